@@ -2,14 +2,11 @@ using MyComponents;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BriviVan.Reports_Folder;
-using BriviVan.Transaksi;
 using BriviVan.Data_Master;
 using System.Data;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using BriviVan.Email;
 using System.IO;
 
 namespace BriviVan

@@ -1,5 +1,4 @@
 using Aspose.Words;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using BriviVan.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

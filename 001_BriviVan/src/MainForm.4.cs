@@ -5,7 +5,6 @@ using System.Data;
 using MyComponents;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
-using BriviVan.Data_Master.Setup;
 using Newtonsoft.Json;
 using BriviVan.Data_Master.Import;
 

@@ -1,4 +1,3 @@
-using BriviVan.Cetak;
 using BriviVan.Data_Master;
 using BriviVan.Data_Master.Data_Filter;
 using System;

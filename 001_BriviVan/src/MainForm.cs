@@ -7,7 +7,6 @@ using FastReport.Utils;
 using BriviVan.Components;
 using BriviVan.Transaction.POS;
 using Newtonsoft.Json;
-using Bravivia_cls;
 using MyComponents;
 
 namespace BriviVan

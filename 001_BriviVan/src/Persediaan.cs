@@ -6,7 +6,6 @@ using System.Data;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using System.Net;
-using MyAPIRestClient;
 
 namespace BriviVan
 {

@@ -15,7 +15,6 @@ using FastReport.Table;
 using FastReport.Math;
 using FastReport.Utils;
 
-using Zenroto.BriviVanProgram.Models.MizanModel;
 
 namespace BriviVan
 {

@@ -4,26 +4,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BriviVan.ModulAccess;
-using WelvalinLibrary;
 using System.Data.SqlClient;
 using MyComponents;
 using Telerik.WinControls.UI;
 using BriviVan.Transaction;
-using BriviVan.Transaction.PenyesuaianPersediaan;
-using BriviVan.Laporan.Keuangan;
-using BriviVan.Laporan.Persediaan;
-using BriviVan.Laporan.Akuntansi;
-using BriviVan.Laporan.Penjualan;
-using BriviVan.Laporan.Pembelian;
-using BriviVan.Laporan.KasBank;
 
 using FastReport;
 using FastReport.Preview;
-using MyControl;
 using Newtonsoft.Json;
 using RestSharp;
-using BriviVan.Library;
 using Newtonsoft.Json.Linq;
 
 namespace BriviVan

@@ -1,12 +1,4 @@
-using MemoryMappedFileSpace;
-using BriviVan.Data;
-using BriviVan.Data_Financial;
 using BriviVan.Data_Master;
-using BriviVan.Report;
-using BriviVan.Report.POS;
-using BriviVan.Report.Retail;
-using BriviVan.Setting;
-using BriviVan.Theme;
 using BriviVan.Transaction;
 using BriviVan.Transaction.POS;
 using Newtonsoft.Json;
@@ -20,7 +12,7 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using static BriviVan.Data.FirebirdAccess;
+using static BriviVan.FirebirdAccess;
 using Control = System.Windows.Forms.Control;
 using ListView = System.Windows.Forms.ListView;
 

@@ -9,8 +9,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 
-using MyGeneration;
-using MyGeneration.dao;
 using MyComponents;
 
 using Newtonsoft.Json;
@@ -26,7 +24,6 @@ using FastReport.Utils;
 using FastReport.Design;
 using FastReport.Design.PageDesigners.Page;
 
-using sofIT.mRFunctions;
 
 namespace BriviVan {
     public partial class frmFrontData : Form

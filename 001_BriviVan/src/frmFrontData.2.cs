@@ -1,17 +1,8 @@
 using CsvHelper;
 using FastReport;
 using FastReport.Utils;
-using FIFO;
 using LPrinterTest;
 using BriviVan.Data_Master;
-using BriviVan.Pembelian.PenerimaanPesanan;
-using BriviVan.Penjualan;
-using BriviVan.Penjualan.PenerimaanPesanan;
-using BriviVan.Report.LaporanGrafik;
-using BriviVanount.Admin;
-using Mizani.Login;
-using MyComponents.MyDateTimePicker;
-using MyComponents.MyForm;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;

@@ -1,5 +1,4 @@
 namespace BriviVan {
-    using BriviVan.Logic;
     using System.Windows.Forms;
     using MyComponents;
     using BriviVan.Components;

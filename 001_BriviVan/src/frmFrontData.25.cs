@@ -1,5 +1,3 @@
-using MyLibrary;
-using MyLibrary.Component;
 using System.Windows.Forms;
 
 namespace BriviVan

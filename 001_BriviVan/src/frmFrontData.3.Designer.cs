@@ -1,4 +1,3 @@
-using ATPControls;
 
 namespace BriviVan {
     public partial class frmFrontData {

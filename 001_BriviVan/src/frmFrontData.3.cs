@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using MyComponents;
-using BriviVan.Report;
 using BriviVan.Components;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
@@ -14,9 +13,6 @@ using System.Net.Sockets;
 using Telerik.WinControls.UI;
 using Items = BriviVan.Item;
 
-using BriviVan.Report.Component;
-using BriviVan.Report.Preview;
-using BriviVan.Report.Template;
 #pragma warning disable CS0659 // 'MyComboBox' overrides Object.Equals(object o) but does not override Object.GetHashCode()
 #pragma warning disable CS0659 // 'Categories' overrides Object.Equals(object o) but does not override Object.GetHashCode()
 namespace BriviVan

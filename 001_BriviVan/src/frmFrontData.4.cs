@@ -8,10 +8,8 @@ using System.Windows.Forms;
 using FastReport.Design.StandardDesigner;
 using BriviVan.Components;
 using MyComponents;
-using MyComponents.ComboBoxAutocomplete;
 using Newtonsoft.Json.Linq;
 using Telerik.WinControls;
-using static BriviVan.Global;
 
 namespace BriviVan
 {

@@ -9,7 +9,6 @@ using static BriviVan.ServiceFunction;
 using static BriviVan.mjson;
 using Newtonsoft.Json.Linq;
 using System.Data;
-using BriviVan.Model;
 using BriviVan;
 using static System.Convert;
 

@@ -1,4 +1,3 @@
-using BriviVan.Class;
 using MyComponents;
 using System;
 

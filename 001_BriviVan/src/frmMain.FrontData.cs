@@ -1,13 +1,11 @@
 using FastReport.Data.ConnectionEditors;
 using MyComponents;
-using MyLibrary;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Miscellaneous.PublicDefine;
 
 namespace BriviVan
 {

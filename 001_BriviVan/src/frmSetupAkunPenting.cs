@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BriviVan.Data_Master;
-using BriviVan.Transaksi;
 using System.IO;
 
 namespace BriviVan

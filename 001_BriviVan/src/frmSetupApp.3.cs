@@ -1,5 +1,4 @@
 using FirebirdSql.Data.FirebirdClient;
-using BriviVan.Util;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -3,16 +3,11 @@ using System.Data.OleDb;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
-using DoubleLib;
 using FirebirdSql;
-using MComponent;
 using MyComponents;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Raido.Library.Common;
 using RestSharp;
-using Ruko.Component;
-using Ruko.Component.Util;
 
 namespace BriviVan
 {

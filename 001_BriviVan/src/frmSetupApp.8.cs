@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using FastReport;
-using BriviVan.Core.Json;
 
 
 namespace BriviVan

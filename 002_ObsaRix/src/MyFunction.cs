@@ -12,7 +12,6 @@ using System.Text.RegularExpressions;
 using ObsaRix.Data_Master;
 using System.Drawing.Printing;
 using System.Diagnostics;
-using ObsaRix.My_Report;
 using System.Data.OleDb;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Primitives;

@@ -1,14 +1,10 @@
-using CYRELIO.Array;
-using CYRELIO.Controls;
 using CYRELIO.Data;
 using FastReport;
 using FastReport.Export.Pdf;
 using FirebirdSql.Data.FirebirdClient;
 using MComponents;
 using ObsaRix.Data_Master;
-using ObsaRix.Global;
 using ObsaRix.Transaction;
-using ObsaRix.Laporan;
 using MyComponents;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using BriviVan.Helpers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using FastReport;
 using BriviVan.Components;
-using BriviVan.Interface;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -12,7 +12,7 @@ using MyComponents;
 
 namespace BriviVan.Data_Master
 {
-    public class frmDataSatuan : BriviVan.Components.frmStandar
+    public class frmDataSatuan : BriviVan.frmStandar
     {
         private string _idSatuan;
         private Panel panel4;

@@ -1,4 +1,3 @@
-using FireBirdClient.Class;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Bravivia.Logic;
 using System.Linq;
 
 namespace BriviVan.Data_Master

@@ -10,7 +10,7 @@ namespace BriviVan.Data_Master
 {
 
 
-    public partial class frmService : BriviVan.Data_Master.frmStandar
+    public partial class frmService : BriviVan.frmStandar
     {
         public frmService()
         {

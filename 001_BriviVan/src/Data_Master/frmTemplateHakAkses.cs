@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ISD_TrialBalance.Source;
 using MyComponents;
 using BriviVan.Components;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using GlobalFuncts;
 
 namespace BriviVan.Data_Master
 {

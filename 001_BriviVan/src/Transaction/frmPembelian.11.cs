@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using CsvHelper;
 using CsvHelper.Configuration;
-using Utils = Solution.Jalvizo.ArenaUtilities.Utils;
 
 namespace BriviVan.Transaction
 {

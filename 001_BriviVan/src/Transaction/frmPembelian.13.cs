@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Windows.Forms;
-using BriviVan.Notifikasi.Text;
 using Telerik.WinControls.UI;
 
 namespace BriviVan.Transaction

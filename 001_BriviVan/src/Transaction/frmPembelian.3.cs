@@ -7,11 +7,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using BriviVan;
 using BriviVan.Accounting;
-using BriviVan.Helper;
-using BriviVan.Helper.HelperForm;
-using BriviVan.Helper.HelperItems;
-using BriviVan.Windows.Browses;
-using BriviVan.Windows.QuickAdd;
 using FastReport;
 using BriviVan.Components;
 

@@ -6,9 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
-using BriviVan.Class;
-using BriviVan.Report;
-using BriviVan.Utility;
 #endregion
 
 namespace BriviVan.Transaction

@@ -1,4 +1,3 @@
-using BriviVan.Settings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,9 +12,6 @@ using FastReport.Export.PdfSimple;
 using Aspose.Words.Tables;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using BriviVan.Utility.Classes;
-using BriviVan.Utility.DataAccess;
-using static BriviVan.Utility.MyUtils;
 using RestSharp;
 
 namespace BriviVan.Transaction

@@ -1,6 +1,4 @@
 using BriviVan.Data_Master;
-using BriviVan.Other;
-using BriviVan.SubForm;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -10,9 +10,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Diagnostics.Eventing.Reader;
-using BriviVan.Objects;
-using BriviVanPOS.Objects;
-using BriviVanPOS.Transaksi.ConvertTransaksi;
 using BriviVan.Components;
 
 namespace BriviVan.Transaction

@@ -1,4 +1,3 @@
-using BriviVan.Zone;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -8,8 +7,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using AccessDataLayer;
-using BriviVan.BSL;
 using BriviVan.Data_Master;
 using System.Xml.Serialization;
 using Telerik.WinControls.UI;

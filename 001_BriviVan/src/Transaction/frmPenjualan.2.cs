@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MyComponents;
 using FastReport;
-using BriviVan.Helper;
 
 namespace BriviVan.Transaction
 {

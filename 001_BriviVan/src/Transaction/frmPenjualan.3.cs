@@ -3,15 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using BriviVan;
 using BriviVan.Transaction;
-using BriviVan.Report;
-using BriviVan.Setting.PenggunaDanGroup;
 using BriviVan.Components;
-using BriviVan.MasterData;
-using BriviVan.Setting;
 using System.Data;
-using BriviVan.Components.SearchWindow;
-using BriviVan.Daftar;
-using BriviVan.Setting.NonActiveUser;
 using BriviVan.Transaction.POS;
 namespace BriviVan.Transaction
 {

@@ -5,9 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.Odbc;
-using BriviVan.Class;
-using BriviVan.Report.Laporan;
-using BriviVan.SetupApp;
 using System.IO;
 
 namespace BriviVan.Transaction

@@ -2,23 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using FastReport;
-using BriviVan.Print;
-using BriviVan.Transaction.PaymentMethod;
 using Newtonsoft.Json.Linq;
-using BriviVan.邏輯.Akuntansi;
-using BriviVan.邏輯.API;
-using BriviVan.邏輯.Apotik;
-using BriviVan.邏輯.Bisnis;
-using BriviVan.邏輯.Crm;
-using BriviVan.邏輯.General;
-using BriviVan.邏輯.Inventory;
-using BriviVan.邏輯.IO;
-using BriviVan.邏輯.Logistik;
-using BriviVan.邏輯.Pos;
-using BriviVan.邏輯.Sales;
-using BriviVan.邏輯.Transaction;
-using MyLib.邏輯.SQL;
-using BriviVan.邏輯.UI.Transaction;
 
 namespace BriviVan.Transaction
 {

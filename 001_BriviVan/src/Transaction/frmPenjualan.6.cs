@@ -1,11 +1,5 @@
 using FastReport;
 using BriviVan.Accounting;
-using BriviVan.About;
-using BriviVan.Master;
-using BriviVan.Report.Sales;
-using BriviVan.Report.Transaction;
-using BriviVan.Report.Werehouse;
-using BriviVan.Tools;
 using MyComponents;
 using System;
 using System.Linq;

@@ -1,10 +1,6 @@
-using Components;
 using BriviVan.Accounting;
-using BriviVan.Apotek;
 using BriviVan.Components;
 using BriviVan.Data_Master;
-using BriviVan.Linq;
-using BriviVan.Report;
 using MyComponents;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

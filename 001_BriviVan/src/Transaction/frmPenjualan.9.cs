@@ -1,7 +1,5 @@
 using BriviVan.Components;
 using BriviVan.Data_Master;
-using BriviVan.Piutang;
-using BriviVan.Tables;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 using System.Drawing;
-using BriviVan.Report;
 using MyComponents;
 
 namespace BriviVan.Transaction

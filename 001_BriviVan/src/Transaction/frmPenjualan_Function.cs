@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BriviVan.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;

@@ -1,6 +1,3 @@
-using BriviVan.LapBarang;
-using BriviVan.Report;
-using BriviVan.Setting;
 using MyComponents;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

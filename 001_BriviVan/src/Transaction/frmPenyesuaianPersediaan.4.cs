@@ -1,7 +1,3 @@
-using BriviVan.Core;
-using BriviVan.Printing;
-using BriviVan.Report;
-using BriviVan.Transaction.TransactionProperty;
 using MyComponents;
 using System;
 using System.Data;

@@ -3,8 +3,6 @@ namespace BriviVan.Transaction
     using BriviVan;
     using BriviVan.Components;
     using BriviVan.Data_Master;
-    using BriviVan.Report;
-    using BriviVan.Report.Engine;
     using Newtonsoft.Json.Linq;
     using System;
     using System.Collections.Generic;

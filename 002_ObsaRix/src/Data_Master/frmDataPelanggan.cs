@@ -4,11 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ObsaRix.Class;
 
 namespace ObsaRix.Data_Master
 {
-    public partial class frmDataPelanggan : frmStandar
+    public partial class frmDataPelanggan : BriviVan.frmStandar
     {
         string _idDataPelanggan;
         bool _isEdited = true;

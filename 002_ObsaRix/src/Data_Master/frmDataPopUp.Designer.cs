@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MComponents;
-using gudangAPIMariaDB;
 using System.Data;
 
 namespace ObsaRix.Data_Master {

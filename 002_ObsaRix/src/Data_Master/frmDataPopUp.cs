@@ -5,12 +5,11 @@ using MComponents;
 using ObsaRix.Data_Source;
 using ObsaRix.Data_Source.DSDataPopUpTableAdapters;
 using ObsaRix.Data_Source.DS_MasterPPHBPMPPNTableAdapters;
-using gudangAPIMariaDB;
 using ObsaRix.Data_Source.DS_HotelPopUpTableAdapters;
 
 
 namespace ObsaRix.Data_Master {
-    public partial class frmDataPopUp : frmStandar {
+    public partial class frmDataPopUp : BriviVan.frmStandar {
         /// <summary>
         /// Names the current listing. It drives btnBaru_Click, btnEdit_Click and btnOk_Click; only
         /// the names matched there get add, edit or extra results.

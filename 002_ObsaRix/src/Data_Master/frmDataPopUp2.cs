@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace ObsaRix.Data_Master
 {
-    public partial class frmDataPopUp2 : frmStandar
+    public partial class frmDataPopUp2 : BriviVan.frmStandar
     {
         private ToolTip toolTip1;
         /// <summary>

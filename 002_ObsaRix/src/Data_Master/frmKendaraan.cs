@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace ObsaRix.Data_Master
 {
-    public partial class frmKendaraan : ObsaRix.frmStandar
+    public partial class frmKendaraan : BriviVan.frmStandar
     {
         private string _idDataKendaraan;
         /// <summary>

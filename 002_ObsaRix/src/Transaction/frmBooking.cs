@@ -14,7 +14,7 @@ using FirebirdSql.Data.Isql;
 
 namespace ObsaRix.Transaction
 {
-    public partial class frmBooking : frmStandar
+    public partial class frmBooking : BriviVan.frmStandar
     {
         /// <summary>
         /// 32 symbols with no I, O, V or 0.

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using ObsaRix.Data_Source;
 using ObsaRix.Data_Source.DS_HotelTransactionTableAdapters;
-using DataSourceMyClass;
 using FirebirdSql.Data.Isql;
 
 namespace ObsaRix.Transaction

@@ -10,7 +10,7 @@ using System.ComponentModel;
 
 namespace ObsaRix.Transaction
 {
-    public partial class frmPembayaranCheckOut : ObsaRix.Data_Master.frmStandar
+    public partial class frmPembayaranCheckOut : BriviVan.frmStandar
     {
         private String _idCheckin;
         private int _Nojurnal;

@@ -8,7 +8,7 @@ using ObsaRix.Data_Source.DS_HotelTransactionTableAdapters;
 
 namespace ObsaRix.Transaction
 {
-    public partial class frmTambahDeposit : ObsaRix.Data_Master.frmStandar
+    public partial class frmTambahDeposit : BriviVan.frmStandar
     {
         #region Variabel
         private int _Nojurnal;

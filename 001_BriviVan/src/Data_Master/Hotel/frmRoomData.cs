@@ -6,7 +6,6 @@ using BriviVan.Components;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using BriviVan.Transaksi.Pembelian;
 
 namespace BriviVan.Data_Master.Hotel
 {

@@ -11,7 +11,7 @@ namespace BriviVan.Data_Master.Hotel
     /// Add/edit dialog for one H_ROOMFASILITAS row. Run blocks in ShowDialog until the dialog is
     /// closed.
     /// </summary>
-    public class frmRoomFasilitas : PopUp.frmStandar
+    public class frmRoomFasilitas : BriviVan.frmStandar
     {
         private string _idFasilitas;
         private bool _isEdited = true;

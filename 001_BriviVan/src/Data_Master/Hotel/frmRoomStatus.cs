@@ -11,7 +11,7 @@ namespace BriviVan.Data_Master.Hotel
     /// Add/edit dialog for one H_ROOMSTATUS row, including its display colour and open-room flag.
     /// Run blocks in ShowDialog until closed.
     /// </summary>
-    public class frmRoomStatus : PopUp.frmStandar
+    public class frmRoomStatus : BriviVan.frmStandar
     {
         private string _idRoomStatus;
         private bool _isEdited = true;

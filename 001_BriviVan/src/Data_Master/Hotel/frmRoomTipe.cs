@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace BriviVan.Data_Master.Hotel
 {
-    public partial class frmRoomTipe : MyComponents.frmStandar
+    public partial class frmRoomTipe : BriviVan.frmStandar
     {
         private string _idRoomTipe;
         private bool _isEdited = true;

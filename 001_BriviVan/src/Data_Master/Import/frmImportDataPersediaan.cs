@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using MyComponents.mDateTimePicker;
 
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -17,9 +16,7 @@ using System.IO;
 
 
 using FastReport.Design.StandardDesigner;
-using MyComponents.mSmartTextBox;
 using FastReport.Forms;
-using BriviVan.Pembelian;
 using FastReport;
 using BriviVan.Reporting;
 

@@ -1,4 +1,3 @@
-using BriviVan.Data_Master.Penjualan;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

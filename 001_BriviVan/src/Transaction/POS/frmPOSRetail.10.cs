@@ -11,20 +11,8 @@ using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using FastReport.Export.Image;
 using FastReport.Utils;
-using MyApps;
-using BriviVan.MasterData.Akuntansi;
-using BriviVan.MasterData.Inventory;
-using BriviVan.Lapoutput.Penjualan;
-using BriviVan.MasterData.SaldoAwal;
-using BriviVan.MasterData.Keuangan;
-using BriviVan.MasterData.Penjualan;
-using BriviVan.Reports.Laporan;
-using BriviVan.Transaction.Inventory;
-using BriviVan.Transaction.Keuangan;
-using BriviVan.Transaction.SaldoAwal;
 using Newtonsoft.Json;
 using Telerik.WinControls.UI;
-using TelveZa;
 using MyComponents;
 
 #endregion

@@ -7,9 +7,7 @@ using System.Drawing;
 using FastReport;
 using FastReport.Data;
 using BriviVan.Data_Master;
-using BriviVan.Report_Design;
 using MyComponents;
-using BriviVan.POS;
 
 namespace BriviVan.Transaction.POS
 {

@@ -1,7 +1,5 @@
-using DASHBOARD_APP.Data_Master;
 using BriviVan.Components;
 using BriviVan.Data_Master;
-using BriviVan.Transaction.POS.Dialog;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Data;

@@ -4,14 +4,11 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using BriviVan.Class;
 using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
-using BriviVan.MyClass;
 using System.Data.OleDb;
-using MdtControls;
 using FastReport;
 using BriviVan.Data_Master;
 

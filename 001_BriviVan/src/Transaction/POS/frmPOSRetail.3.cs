@@ -1,7 +1,3 @@
-using BriviVan.Business;
-using BriviVan.IL.Services;
-using BriviVan.Model;
-using prinera.PrinterHelper;
 using MyComponents;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -12,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using static BriviVan.IL.Services.ILMobileApi;
 
 namespace BriviVan.Transaction.POS
 {

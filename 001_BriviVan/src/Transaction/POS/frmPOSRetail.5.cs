@@ -1,17 +1,10 @@
-using BriviVan.Data_Model;
-using BriviVan.Data_Model.Pos;
-using BriviVan.Entity;
-using BriviVan.Entity.Pos;
-using BriviVan.Transaction.Formulir;
 using Newtonsoft.Json;
 using System;
 using CsvHelper;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BriviVan.Transaction.POS.DataModel;
 using RestSharp;
-using Logger = BriviVan.Entity.Logger;
 
 namespace BriviVan.Transaction.POS
 {

@@ -11,12 +11,10 @@ using BriviVan.Data_Master;
 using System.Security.Cryptography;
 using Aspose.Words;
 using Aspose.Words.Lists;
-using BriviVan.Report.LabaRugi;
 using System.Xml.Serialization;
 using BriviVan.Transaction;
 using FastReport;
 using System.Net.Http;
-using BriviVan.Transaction.POS.BengkelView;
 
 namespace BriviVan.Transaction.POS
 {

@@ -12,13 +12,11 @@ using System.Threading;
 using System.Windows.Forms;
 using MyComponents;
 using FastReport;
-using BriviVan.Medifirst;
 using System.Management;
 using BriviVan.Data_Master;
 
 using Timer = System.Windows.Forms.Timer;
 using FastReport.Export.Pdf;
-using BriviVan.Main;
 using MenuSystem = System.Windows.Forms;
 namespace BriviVan.Transaction.POS
 {

@@ -7,7 +7,6 @@ using System.IO;
 using MyComponents;
 using FastReport;
 using BriviVan.Data_Master;
-using BriviVan.Report;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using Telerik.WinControls.UI;

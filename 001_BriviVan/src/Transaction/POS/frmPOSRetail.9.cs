@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
-using BriviVan.Report;
-using BriviVan.Master;
 using FastReport;
 using BriviVan.Components;
 using System.Linq;
-using TelveZa.Service;
-using BriviVan.Service;
 using System.Drawing.Printing;
-using TelveZa.Transaction.Cash;
-using BriviVan.CrossCutting;
-using CustomTransaction;
 
 namespace BriviVan.Transaction.POS
 {

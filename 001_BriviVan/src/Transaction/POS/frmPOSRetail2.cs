@@ -9,9 +9,6 @@ using FastReport;
 using BriviVan.Data_Master;
 using BriviVan.Components;
 using BriviVan.Transaction.POS;
-using BriviVan.Lookup.Status;
-using BriviVan.Transaction.Printing;
-using BriviVan.CekForm;
 
 
 namespace BriviVan.Transaction.POS
