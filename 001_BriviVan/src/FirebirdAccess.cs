@@ -11,6 +11,14 @@ namespace BriviVan
 {
     class FirebirdAccess
     {
+        public void setstrKoneksi(string server, string database, string user, string password)
+        {
+            MyDB.DBServer = server;
+            MyDB.DBPath = database;
+            MyDB.DBUSER = user;
+            MyDB.DBPASSWORD = password;
+        }
+
         public static string encodeValue(string value)
         {
             string encodedValue = "";

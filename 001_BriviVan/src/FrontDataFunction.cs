@@ -93,4 +93,13 @@ namespace BriviVan
             }
         }
     }
+
+    /// <summary>
+    /// How the POS window was opened; passed to frmPOSRetail.RunMPOS as its transaction group.
+    /// From the front page it opens a sale (group 2), as the main window's POS button does.
+    /// </summary>
+    public static class POSMethod
+    {
+        public const int DariDataFront = 2;
+    }
 }

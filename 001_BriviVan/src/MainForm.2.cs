@@ -580,9 +580,9 @@ namespace BriviVan
         private void labaRugiStandarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frm.Reports = null;
-            if ((frm.Reports = (frmReports)MyFunction.AssignedForm(typeof(frmReports))) == null)
+            if ((frm.Reports = (ObsaRix.frmReports)MyFunction.AssignedForm(typeof(ObsaRix.frmReports))) == null)
             {
-                frm.Reports = new frmReports();
+                frm.Reports = new ObsaRix.frmReports();
                 frm.Reports.MdiParent = frm.MainForm;
                 frm.Reports.WindowState = FormWindowState.Maximized;
                 frm.Reports.report1.Load(Variables.appPath + @"\Laporan_json\POS\Struk Penjualan.frx");

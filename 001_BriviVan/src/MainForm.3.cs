@@ -588,6 +588,10 @@ namespace BriviVan
 
         }
 
+        private void postingTransaksiToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
         private void roomTipeToolStripMenuItem_Click(object sender, EventArgs e)
         {
 

@@ -365,13 +365,5 @@ namespace BriviVan
             // Opened as a modal dialog, so this menu blocks until the form closes.
             Data_Master.frmUpdateLaporanFaktur frm = new Data_Master.frmUpdateLaporanFaktur(); frm.ShowDialog();
         }
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal. A null stays null,
-        /// and string concatenation turns it into an empty literal.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -16,6 +16,22 @@ namespace BriviVan
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
         public static extern bool LockWindowUpdate(IntPtr hWndLock);
 
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SetParent")]
+        public static extern IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent);
+
+        private bool isClosing;
+        private bool _checking;
+        private bool _lastOnline;
+
+        public MainForm()
+        {
+            // The layout events raised inside InitializeComponent already reach the controls
+            // through frm.MainForm.
+            frm.MainForm = this;
+            InitializeComponent();
+            RegisterReports();
+        }
+
         /// <summary>
         /// This exposes methods of Reporting as FastReport functions, grouped by the category
         /// string given with each one.
@@ -182,7 +198,7 @@ namespace BriviVan
         /// This is static and works on frm.MainForm rather than this, so frm.MainForm must be
         /// assigned before ThemesDesign runs.
         /// </summary>
-        private static void SettingColor()
+        internal static void SettingColor()
         {
             IniFile ini = new IniFile(Variables.AppThemes + "\\Color.ini");
             Color clr = new Color();

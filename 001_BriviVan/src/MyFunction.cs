@@ -17,7 +17,6 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using CsvHelper;
-using FastReport.Export.Pdf;
 using FastReport;
 using System.Globalization;
 using RestSharp;
@@ -369,7 +368,7 @@ namespace BriviVan
                                 _isedited = MyConvert.toBool(v[1]);
                         }
 
-                        var data = new ar<String, String, String, String, Boolean, String>(genjurid, penjualanid, transaksidetailid, serialid, _isedited, BraviviaEdition.BraviviaReleaseVersion);
+                        var data = new { genjurid, penjualanid, transaksidetailid, serialid, isedited = _isedited, version = BraviviaEdition.BraviviaReleaseVersion };
 
                         request.Method = Method.POST;
                         request.AddHeader("Accept", "application/json");
@@ -400,7 +399,7 @@ namespace BriviVan
                                 idedit = value;
                         }
 
-                        var data2 = new at<String, String, String, String, String>(genjurid, penjualanid, transaksidetailid, serialid, idedit);
+                        var data2 = new { genjurid, penjualanid, transaksidetailid, serialid, idedit };
 
                         request.Method = Method.POST;
                         request.AddHeader("Accept", "application/json");
@@ -450,7 +449,7 @@ namespace BriviVan
 
                 var request = new RestRequest();
 
-                var data = new au<String>(genjurid);
+                var data = new { genjurid };
 
                 request.Method = Method.POST;
                 request.AddHeader("Accept", "application/json");
@@ -666,12 +665,12 @@ namespace BriviVan
             String strDept = "select IDDEPT from LIMITDEPT_USER WHERE IDUSER = '" + EscapeSql(Variables.AppUserID) + "'";
 
             // Query String JSON
-            var paramtoko = new av<string, string, string, string>(
-                strCek,
-                strUser,
-                strGudang,
-                strDept
-            );
+            var paramtoko = new {
+                qrycekuser = strCek,
+                qryuser = strUser,
+                qrylimitgudang = strGudang,
+                qrylimitdept = strDept
+            };
 
 
             var jcollectiveData = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(paramtoko), "getmultiquery"));
@@ -1407,23 +1406,23 @@ namespace BriviVan
                 // Akun Penting
                 String strAktenPenting = $@"select ac.*, (select acc.acc_name from acc where acc.acc_code = ac.acc_code)  as namaakun from acc_config ac where ac.currencyid =(select CURRENCYID from company) and ac.deptid=" + MyConvert.ToInt32(ini.IniReadValue("SETUPUMUM", "Setting_DeptDefault"));
 
-                var paramtoko = new aw<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string>(
-                    strSetupApplication,
-                    strPelangganUmum,
-                    strDepartment,
-                    strCompany,
-                    strCurrency,
-                    strGudang,
-                    strPrefiks,
-                    strKelTrans,
-                    strMultiPayment,
-                    strInitData,
-                    strInformasiPersediaan,
-                    strPajak,
-                    strGolongan,
-                    strGolonganLimitInvg,
-                    strAktenPenting
-                );
+                var paramtoko = new {
+                    qrysetupprogram = strSetupApplication,
+                    qrypelanggan = strPelangganUmum,
+                    qrydept = strDepartment,
+                    qrycompany = strCompany,
+                    qrycurrency = strCurrency,
+                    qrygudang = strGudang,
+                    qryprefix = strPrefiks,
+                    qrykeltrans = strKelTrans,
+                    qrymultipayment = strMultiPayment,
+                    qryinvnew = strInitData,
+                    qryinvg = strInformasiPersediaan,
+                    qrypajak = strPajak,
+                    qrygolongan = strGolongan,
+                    qrygolonganlimitinvg = strGolonganLimitInvg,
+                    qryakunpenting = strAktenPenting
+                };
 
                 var jcollectiveData = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(paramtoko), "getmultiquery"));
 
@@ -1849,10 +1848,10 @@ namespace BriviVan
             String strVersi = $@"select * from versi";
 
             // Query String JSON
-            var paramCekServer = new ax<string, string>(
-                strTanggalServer,
-                strVersi
-            );
+            var paramCekServer = new {
+                qrytanggal = strTanggalServer,
+                qryversi = strVersi
+            };
 
             var jTableConfig = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(paramCekServer), "getmultiquery"));
             DataTable dtTanggal = mjson.toDataTable(jTableConfig["data"]["qrytanggal"].ToString());
@@ -1986,7 +1985,7 @@ namespace BriviVan
             {
                 frm.SQLScript.Close();
             }
-            if ((frm.Reports = (frmReports)AssignedForm(typeof(frmReports))) != null)
+            if ((frm.Reports = (ObsaRix.frmReports)AssignedForm(typeof(ObsaRix.frmReports))) != null)
             {
                 frm.Reports.Close();
             }

@@ -112,7 +112,7 @@ namespace BriviVan
         {
             try
             {
-                frm.Reports = new frmReports();
+                frm.Reports = new ObsaRix.frmReports();
                 frm.Reports.MdiParent = frm.MainForm;
                 frm.Reports.WindowState = FormWindowState.Maximized;
                 frm.Reports.report1.Load(Variables.appPath + "\\Laporan_json\\Laporan Klik\\HistoryBatchED.frx");

@@ -11,7 +11,7 @@ namespace BriviVan
         /// <summary>
         /// new DateTime() is DateTime.MinValue, so any real timestamp compares later.
         /// </summary>
-        public static DateTime LastModifiedMizanFTP = new DateTime();
+        public static DateTime LastModifiedBraviviaFTP = new DateTime();
 
 
     }
@@ -131,6 +131,7 @@ namespace BriviVan
         public static bool Persediaan_TransferBarangEdit = true;
         public static bool Persediaan_TransferBarangInput = true;
         public static bool Persediaan_RubahHargaJual = true;
+        public static bool Persediaan_StokPerGudang = true;
 
         public static bool Perbankan_KasMasuk = true;
         public static bool Perbankan_KasMasukInput = true;
@@ -192,6 +193,29 @@ namespace BriviVan
         public static double _NominalVoucher;
         public static string _idRoom = "";
         public static string _idCheckin;
+
+        public static string FITUR
+        {
+            get { return MFitur._POSEdition; }
+        }
+
+        public static class DefaultPengaturan
+        {
+            public static int HOTEL
+            {
+                get { return MFitur._isHotelEdition ? 1 : 0; }
+            }
+        }
+
+        public static string Base64Decode(string value)
+        {
+            return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(value));
+        }
+
+        public static int DecimalToInt(double value)
+        {
+            return Convert.ToInt32(value);
+        }
 
     }
     /// <summary>

@@ -21,7 +21,7 @@ namespace BriviVan
         public static frmBukaData BukaData;
         public static frmBukuBesar BukuBesar;
         public static frmSQLScript SQLScript;
-        public static frmReports Reports;
+        public static ObsaRix.frmReports Reports;
         /// <summary>
         /// The field name differs from its type, so search by frmSaldoAwal when tracing uses.
         /// </summary>
@@ -100,9 +100,9 @@ namespace BriviVan
         public static BriviVan.Data_Master.frmInputSaldoAwalHutang InputSaldoAwalHutang;
         public static BriviVan.Data_Master.frmInputSaldoAwalPiutang InputSaldoAwalPiutang;
 		/// <summary>
-		/// Loading holds type frmLoadin, which is distinct from the frmLoading2 held in Loading2.
+		/// Loading and Loading2 hold separate instances of the same loading dialog.
 		/// </summary>
-		public static BriviVan.Data_Master.frmLoadin Loading;
+		public static BriviVan.Data_Master.frmLoading2 Loading;
 		public static BriviVan.Data_Master.frmLoading2 Loading2;
         public static BriviVan.Data_Master.frmShipVia ShipVia;
         public static BriviVan.Data_Master.frmTermOfPayment TermOfPayment;

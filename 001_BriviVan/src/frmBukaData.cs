@@ -211,6 +211,8 @@ namespace BriviVan
                     MyDB.idClient = iniFile.IniReadValue("SERVICE", "IDCLIENT");
                     MyDB.JavaServicePort = iPort;
                     MyDB.PHPServiceName = PHPServiceName;                   
+                    MyDB.ServiceUrl = iniFile.IniReadValue("SERVICE", "SERVICEURL");
+                    MyDB.UrlLogin = iniFile.IniReadValue("SERVICE", "URLLOGIN");
                 }
                 else
                 {
@@ -231,6 +233,7 @@ namespace BriviVan
                         BraviviaEdition.BraviviaViaService = true;
                         this.pnlService.Visible = true;
                         MyDB.GunakanService = true;
+                        MyDB.tenant = this.txtCompanyCode.Text;
 
                         iniFile.IniWriteValue("DATABASE", "GunakanService", "1");
                         iniFile.IniWriteValue("SERVICE", "ISONLINE", "1");
@@ -266,9 +269,10 @@ namespace BriviVan
                     MyDB.JavaServicePort = iPort;
                     MyDB.PHPServiceName = PHPServiceName;
 
-                    // Service URL, public URL and ISPUBLICURL are loaded into MyDB only on this
-                    // branch, used when the recent list is empty.
+                    // Public URL and ISPUBLICURL are loaded into MyDB only on this branch, used
+                    // when the recent list is empty.
                     MyDB.ServiceUrl = iniFile.IniReadValue("SERVICE", "SERVICEURL");
+                    MyDB.UrlLogin = iniFile.IniReadValue("SERVICE", "URLLOGIN");
                     MyDB.PublicUrl = iniFile.IniReadValue("SERVICE", "PUBLICURL");
                     MyDB.isPublicUrl = MyConvert.ToInt32(iniFile.IniReadValue("SERVICE", "ISPUBLICURL"));
                 }

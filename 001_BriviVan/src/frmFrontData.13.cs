@@ -11,8 +11,6 @@ using RestSharp;
 
 using FastReport;
 using FastReport.Data;
-using FastReport.Table;
-using FastReport.Math;
 using FastReport.Utils;
 
 

@@ -281,9 +281,9 @@ namespace BriviVan
             {
 
                 frm.Reports = null;
-                if ((frm.Reports = (frmReports)MyFunction.AssignedForm(typeof(frmReports))) == null)
+                if ((frm.Reports = (ObsaRix.frmReports)MyFunction.AssignedForm(typeof(ObsaRix.frmReports))) == null)
                 {
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.MdiParent = frm.MainForm;
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(reportlocation);
@@ -789,9 +789,9 @@ namespace BriviVan
         private void button1_Click_1(object sender, EventArgs e)
         {
             frm.Reports = null;
-            if ((frm.Reports = (frmReports)MyFunction.AssignedForm(typeof(frmReports))) == null)
+            if ((frm.Reports = (ObsaRix.frmReports)MyFunction.AssignedForm(typeof(ObsaRix.frmReports))) == null)
             {
-                frm.Reports = new frmReports();
+                frm.Reports = new ObsaRix.frmReports();
                 frm.Reports.MdiParent = frm.MainForm;
                 frm.Reports.WindowState = FormWindowState.Maximized;
                 frm.Reports.report1.Preview = frm.Reports.previewControl1;

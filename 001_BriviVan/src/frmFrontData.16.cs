@@ -697,7 +697,7 @@ namespace BriviVan
 			// Redraw of the main window is suspended while rows are deleted and the form
 			// refreshes. It must be released with IntPtr.Zero, because Win32 allows only one
 			// locked window at a time.
-			LockWindowUpdate(this.frm.MainForm.Handle);
+			LockWindowUpdate(frm.MainForm.Handle);
 			// isTransaction decides whether a delete removes transactions of the current type or
 			// master records shown in the same grid.
 			if (this.isTransaction)
@@ -997,23 +997,23 @@ namespace BriviVan
 			}
 			string text = dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells[0].Value.ToString();
 			int num = MyConvert.ToInt32(dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells["deptid"].Value);
-			LockWindowUpdate(this.frm.MainForm.Handle);
-			this.frm.DetailHutangPiutang = null;
+			LockWindowUpdate(frm.MainForm.Handle);
+			frm.DetailHutangPiutang = null;
 			// An already open detail form is reused and reloaded rather than opened a second time.
-			if ((this.frm.DetailHutangPiutang = (frmDetailHutangPiutang)MyFunction.AssignedForm(typeof(frmDetailHutangPiutang))) == null)
+			if ((frm.DetailHutangPiutang = (frmDetailHutangPiutang)MyFunction.AssignedForm(typeof(frmDetailHutangPiutang))) == null)
 			{
-				this.frm.DetailHutangPiutang = new frmDetailHutangPiutang();
-				this.frm.DetailHutangPiutang.MdiParent = (Form)this.frm.MainForm;
-				this.frm.DetailHutangPiutang.WindowState = FormWindowState.Maximized;
+				frm.DetailHutangPiutang = new frmDetailHutangPiutang();
+				frm.DetailHutangPiutang.MdiParent = (Form)frm.MainForm;
+				frm.DetailHutangPiutang.WindowState = FormWindowState.Maximized;
 				// Data is loaded before Show, so the maximized MDI child first appears already
 				// filled.
-				this.frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
-				this.frm.DetailHutangPiutang.Show();
+				frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
+				frm.DetailHutangPiutang.Show();
 			}
 			else
 			{
-				this.frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
-				this.frm.DetailHutangPiutang.Activate();
+				frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
+				frm.DetailHutangPiutang.Activate();
 			}
 			this.Refresh();
 			LockWindowUpdate(IntPtr.Zero);

@@ -767,7 +767,7 @@ namespace BriviVan
 			{
 				text += "_json";
 			}
-			frm.Reports = new frmReports();
+			frm.Reports = new ObsaRix.frmReports();
 			frm.Reports.MdiParent = frm.MainForm;
 			frm.Reports.WindowState = FormWindowState.Maximized;
 			frm.Reports.report1.Load(Variables.appPath + "\\" + text + "\\Penjualan\\Service - Penerimaan Service.frx");

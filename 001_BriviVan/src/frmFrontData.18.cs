@@ -11,19 +11,7 @@ using System.IO.Ports;
 using System.Drawing.Printing;
 using FastReport;
 using FastReport.Export.Text;
-using FastReport.Export.Image;
-using FastReport.Export.Mht;
-using FastReport.Export.Dbf;
-using FastReport.Export.Excel;
-using FastReport.Export.Html;
-using FastReport.Export.Pdf;
-using FastReport.Export.Odf;
-using FastReport.Export.PowerPoint;
-using FastReport.Export.Rtf;
-using FastReport.Export.Xml;
 
-using FastReport.Dialog;
-using FastReport.Editor;
 
 
 namespace BriviVan
@@ -665,7 +653,7 @@ namespace BriviVan
                 // and dot-matrix path.
                 if (MyConvert.ToInt32(iniSetupApp.IniReadValue("POS", "POS_DotMatrixPrinter")) != 1)
                 {
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);
                     frm.Reports.report1.SetParameterValue("NOJURNAL", GenjurID);
@@ -684,7 +672,7 @@ namespace BriviVan
                     // Accounting\Laporan.docx and is overwritten on every call.
                     var concatPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.MdiParent = frm.MainForm;
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);

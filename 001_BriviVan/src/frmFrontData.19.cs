@@ -43,7 +43,7 @@ namespace BriviVan
                 // unreadable one, opens the normal FastReport preview.
                 if (!MyConvert.ToInt32(iniSetupApp.IniReadValue("PENJUALAN", "Penjualan_DotMatrixPrinter")).Equals(1))
                 {
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);
                     frm.Reports.report1.RegisterData(dsFrontData);
@@ -64,7 +64,7 @@ namespace BriviVan
                     }
                     else
                     {
-                        frm.Reports = new frmReports();
+                        frm.Reports = new ObsaRix.frmReports();
                         frm.Reports.WindowState = FormWindowState.Maximized;
                         frm.Reports.report1.Load(NamaLaporan);
                         frm.Reports.report1.RegisterData(dsFrontData);
@@ -109,7 +109,7 @@ namespace BriviVan
                 // Same dot-matrix switch as the overload above.
                 if (!MyConvert.ToInt32(iniSetupApp.IniReadValue("PENJUALAN", "Penjualan_DotMatrixPrinter")).Equals(1))
                 {
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);
                     frm.Reports.report1.SetParameterValue("NOJURNAL", GenjurID);
@@ -134,7 +134,7 @@ namespace BriviVan
                         // Aspose print document.
                         var localAppPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
 
-                        frm.Reports = new frmReports();
+                        frm.Reports = new ObsaRix.frmReports();
                         // Here the report form is attached to the main form as an MDI child.
                         frm.Reports.MdiParent = frm.MainForm;
                         frm.Reports.WindowState = FormWindowState.Maximized;
@@ -549,7 +549,7 @@ namespace BriviVan
                         Accounting.PostingJurnalKhususPengeluaranKasPencairanGiro(idJurnal);
                         FirebirdAccess.HapusDataTable("Jurnal2", "genjurid", idJurnal);
                         Accounting.PostingJurnal2(idJurnal);
-                        Accounting.PostingNeraca(TahunNeraca, BulanNeraca);
+                        Accounting.HitungUlangSaldoAkun(TahunNeraca, BulanNeraca);
 
                         // Outgoing cheques are matched on noindex here, while incoming ones above
                         // are matched on NOJURNAL.

@@ -22,7 +22,6 @@ using FastReport;
 using FastReport.Data;
 using FastReport.Utils;
 using FastReport.Design;
-using FastReport.Design.PageDesigners.Page;
 
 
 namespace BriviVan {

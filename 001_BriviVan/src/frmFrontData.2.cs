@@ -74,7 +74,7 @@ namespace BriviVan
         {
             // The loading form is shown before InitializeComponent so that something is visible
             // during the slow designer setup.
-            frm.Loading = new frmLoadin(); frm.Loading.Show();
+            frm.Loading = new frmLoading2(); frm.Loading.Show();
 
             if (frm.Loading != null)
             {

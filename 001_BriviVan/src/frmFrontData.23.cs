@@ -7,14 +7,10 @@ using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using MyComponents;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Primitives;
 using FastReport;
 using FastReport.Data;
 using FastReport.Design;
-using FastReport.Dialog;
-using FastReport.Engine;
 namespace BriviVan
 {
     public partial class frmFrontData : Form

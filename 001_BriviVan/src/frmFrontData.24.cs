@@ -907,6 +907,7 @@ namespace BriviVan
             this.dgvSales2.TabIndex = 16;
             this.dgvSales2.CurrentCellChanged += new System.EventHandler(this.dgvSales2_CurrentCellChanged);
             this.dgvSales2.Sorted += new System.EventHandler(this.dgvSales2_Sorted);
+            this.dgvSales2.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSales2_CellDoubleClick);
             // 
             // dataGridViewTextBoxColumn7
             // 

@@ -7,7 +7,6 @@ using BriviVan.Components;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using FastReport;
-using FastReport.Barcode;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using Telerik.WinControls.UI;

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using Aspose.Words;
 using Telerik.WinControls.UI;
 using Telerik.Charting;
-using Telerik.WinControls.Primitives;
 
 namespace BriviVan
 {
@@ -592,16 +591,16 @@ namespace BriviVan
             switch (this.NamaGrid)
             {
                 case "GolPelanggan":
-                    this.frm.DataGolongan = new frmDataGolongan();
-                    this.frm.DataGolongan.Run(0, false, "-1");
+                    frm.DataGolongan = new frmDataGolongan();
+                    frm.DataGolongan.Run(0, false, "-1");
                     break;
                 case "GolKaryawan":
-                    this.frm.DataGolongan = new frmDataGolongan();
-                    this.frm.DataGolongan.Run(2, false, "-1");
+                    frm.DataGolongan = new frmDataGolongan();
+                    frm.DataGolongan.Run(2, false, "-1");
                     break;
                 case "DaftarAkun":
-                    this.frm.DataAkun = new frmDataAkun();
-                    this.frm.DataAkun.Run(false, "-1");
+                    frm.DataAkun = new frmDataAkun();
+                    frm.DataAkun.Run(false, "-1");
                     // After reloading the account list, the code tries to reselect the row at
                     // indexAkun. If that index is out of range, the exception is swallowed and the
                     // selection is left as it is.
@@ -614,18 +613,18 @@ namespace BriviVan
                     catch { }
                     break;
                 case "DaftarKasBank":
-                    this.frm.DataAkun = new frmDataAkun();
-                    this.frm.DataAkun.Run(false, "-1");
+                    frm.DataAkun = new frmDataAkun();
+                    frm.DataAkun.Run(false, "-1");
                     this.RunDataKasBank(dgv);
                     break;
                 case "DaftarKelompokPersediaan":
-                    this.frm.DataKelompokPersediaan = new frmDataKelompokPersediaan();
-                    this.frm.DataKelompokPersediaan.Run(false, "-1");
+                    frm.DataKelompokPersediaan = new frmDataKelompokPersediaan();
+                    frm.DataKelompokPersediaan.Run(false, "-1");
                     this.RunDataKelompokPersediaan(dgv);
                     break;
                 case "DaftarDataSatuan":
-                    this.frm.DataSatuan = new frmDataSatuan();
-                    this.frm.DataSatuan.Run(false, "-1");
+                    frm.DataSatuan = new frmDataSatuan();
+                    frm.DataSatuan.Run(false, "-1");
                     this.RunDataSatuan(dgv);
                     break;
                 // Global_FormDataNama picks the entry form: 0 for frmDataCards, 1 for
@@ -634,16 +633,16 @@ namespace BriviVan
                 case "DaftarPelanggan":
                     if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 0)
                     {
-                        this.frm.DataCards = new frmDataCards();
+                        frm.DataCards = new frmDataCards();
                         // The first Run argument selects the kind of card. By the case names here,
                         // 0 is customers, 1 suppliers, 2 employees and 3 others. The same numbers
                         // are passed to RunDataCards.
-                        this.frm.DataCards.Run(0, false, "-1");
+                        frm.DataCards.Run(0, false, "-1");
                     }
                     else if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 1)
                     {
-                        this.frm.DataCardsComplete = new frmDataCardsComplete();
-                        this.frm.DataCardsComplete.Run(0, false, "-1");
+                        frm.DataCardsComplete = new frmDataCardsComplete();
+                        frm.DataCardsComplete.Run(0, false, "-1");
                     }
                     // ColumnFilter is set just before every RunDataCards call in this file, so the
                     // reload uses the ISAKTIF = 1 filter.
@@ -653,13 +652,13 @@ namespace BriviVan
                 case "DaftarSupplier":
                     if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 0)
                     {
-                        this.frm.DataCards = new frmDataCards();
-                        this.frm.DataCards.Run(1, false, "-1");
+                        frm.DataCards = new frmDataCards();
+                        frm.DataCards.Run(1, false, "-1");
                     }
                     else if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 1)
                     {
-                        this.frm.DataCardsComplete = new frmDataCardsComplete();
-                        this.frm.DataCardsComplete.Run(1, false, "-1");
+                        frm.DataCardsComplete = new frmDataCardsComplete();
+                        frm.DataCardsComplete.Run(1, false, "-1");
                     }
                     this.ColumnFilter = "ISAKTIF = 1";
                     this.RunDataCards(1, dgv);
@@ -667,13 +666,13 @@ namespace BriviVan
                 case "DaftarKaryawan":
                     if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 0)
                     {
-                        this.frm.DataCards = new frmDataCards();
-                        this.frm.DataCards.Run(2, false, "-1");
+                        frm.DataCards = new frmDataCards();
+                        frm.DataCards.Run(2, false, "-1");
                     }
                     else if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 1)
                     {
-                        this.frm.DataCardsComplete = new frmDataCardsComplete();
-                        this.frm.DataCardsComplete.Run(2, false, "-1");
+                        frm.DataCardsComplete = new frmDataCardsComplete();
+                        frm.DataCardsComplete.Run(2, false, "-1");
                     }
                     this.ColumnFilter = "ISAKTIF = 1";
                     this.RunDataCards(2, dgv);
@@ -681,57 +680,57 @@ namespace BriviVan
                 case "DaftarLainnya":
                     if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 0)
                     {
-                        this.frm.DataCards = new frmDataCards();
-                        this.frm.DataCards.Run(3, false, "-1");
+                        frm.DataCards = new frmDataCards();
+                        frm.DataCards.Run(3, false, "-1");
                     }
                     else if (SetupProgram.GetIntValueSetupProgram("Global_FormDataNama") == 1)
                     {
-                        this.frm.DataCardsComplete = new frmDataCardsComplete();
-                        this.frm.DataCardsComplete.Run(3, false, "-1");
+                        frm.DataCardsComplete = new frmDataCardsComplete();
+                        frm.DataCardsComplete.Run(3, false, "-1");
                     }
                     this.ColumnFilter = "ISAKTIF = 1";
                     this.RunDataCards(3, dgv);
                     break;
                 case "DaftarDataGudang":
-                    this.frm.DataGudang = new frmDataGudang();
-                    this.frm.DataGudang.Run(false, "-1");
+                    frm.DataGudang = new frmDataGudang();
+                    frm.DataGudang.Run(false, "-1");
                     break;
                 case "DaftarDataDepartemen":
-                    this.frm.DataDept = new frmDataDept();
+                    frm.DataDept = new frmDataDept();
                     // This form's Run takes the id as an int, not a string.
-                    this.frm.DataDept.Run(false, -1);
+                    frm.DataDept.Run(false, -1);
                     break;
                 case "DaftarDataPajak":
-                    this.frm.DataPajak = new frmDataPajak();
-                    this.frm.DataPajak.Run(false, "-1");
+                    frm.DataPajak = new frmDataPajak();
+                    frm.DataPajak.Run(false, "-1");
                     break;
                 case "DaftarDataPersediaan":
-                    this.frm.DataPersediaan = new frmDataPersediaan();
-                    this.frm.DataPersediaan.Run(false, "-1");
+                    frm.DataPersediaan = new frmDataPersediaan();
+                    frm.DataPersediaan.Run(false, "-1");
                     // The stock grid is reloaded only when the form closed with Yes and the
                     // update-after-edit setting is on.
-                    if (this.frm.DataPersediaan.DialogResult == DialogResult.Yes)
+                    if (frm.DataPersediaan.DialogResult == DialogResult.Yes)
                     {
                         if (SetupProgram.GetBoolValueSetupProgram("Persediaan_UpdateAfterEdit")) this.RunDataPersediaan(dgv, 1);
                     }
                     break;
                 case "DaftarDataKurs":
-                    this.frm.DataMataUang = new frmDataMataUang();
-                    this.frm.DataMataUang.Run(false, "-1");
+                    frm.DataMataUang = new frmDataMataUang();
+                    frm.DataMataUang.Run(false, "-1");
                     break;
                 case "DaftarDataLokasiPersediaan":
-                    this.frm.LokasiPersediaan = new frmDataLokasiPersediaan();
-                    this.frm.LokasiPersediaan.Run(false, "-1");
+                    frm.LokasiPersediaan = new frmDataLokasiPersediaan();
+                    frm.LokasiPersediaan.Run(false, "-1");
                     this.RunDataLokasiPersediaan(dgv);
                     break;
                 case "DaftarGaransi":
-                    this.frm.Garansi = new frmGaransi();
-                    this.frm.Garansi.Run(false, "-1");
+                    frm.Garansi = new frmGaransi();
+                    frm.Garansi.Run(false, "-1");
                     this.RunDataGaransi(dgv);
                     break;
                 case "DaftarService":
-                    this.frm.Service = new frmService();
-                    this.frm.Service.Run(false, "-1");
+                    frm.Service = new frmService();
+                    frm.Service.Run(false, "-1");
                     this.RunDataService(dgv);
                     break;
             }

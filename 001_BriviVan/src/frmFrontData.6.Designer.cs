@@ -437,6 +437,7 @@ namespace BriviVan
             this.pnlHomeContentGiroKeluar.Size = new System.Drawing.Size(294, 142);
             this.pnlHomeContentGiroKeluar.TabIndex = 3;
             this.pnlHomeContentGiroKeluar.Tag = "101";
+            this.pnlHomeContentGiroKeluar.Layout += new System.Windows.Forms.LayoutEventHandler(this.pnlHomeContentGiroKeluar_Layout);
             // 
             // colorWithAlpha4
             // 
@@ -490,6 +491,7 @@ namespace BriviVan
             this.dgvHomeGiroKeluar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHomeGiroKeluar.Size = new System.Drawing.Size(292, 141);
             this.dgvHomeGiroKeluar.TabIndex = 20;
+            this.dgvHomeGiroKeluar.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHomeGiroKeluar_DataError);
             // 
             // dataGridViewTextBoxColumn53
             // 
@@ -572,6 +574,7 @@ namespace BriviVan
             this.buttonImg56.TabIndex = 4;
             this.buttonImg56.TabStop = false;
             this.buttonImg56.Tag = "500";
+            this.buttonImg56.Click += new System.EventHandler(this.buttonImg56_Click);
             // 
             // pictureBox68
             // 
@@ -637,6 +640,7 @@ namespace BriviVan
             this.pnlHomeContent4.Size = new System.Drawing.Size(294, 142);
             this.pnlHomeContent4.TabIndex = 3;
             this.pnlHomeContent4.Tag = "101";
+            this.pnlHomeContent4.Layout += new System.Windows.Forms.LayoutEventHandler(this.pnlHomeContent4_Layout);
             // 
             // dgvHomeStokMinimum
             // 
@@ -684,6 +688,7 @@ namespace BriviVan
             this.dgvHomeStokMinimum.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHomeStokMinimum.Size = new System.Drawing.Size(292, 141);
             this.dgvHomeStokMinimum.TabIndex = 20;
+            this.dgvHomeStokMinimum.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHomeStokMinimum_DataError);
             // 
             // dataGridViewTextBoxColumn33
             // 
@@ -766,6 +771,7 @@ namespace BriviVan
             this.buttonImg7.TabIndex = 4;
             this.buttonImg7.TabStop = false;
             this.buttonImg7.Tag = "500";
+            this.buttonImg7.Click += new System.EventHandler(this.buttonImg7_Click);
             // 
             // pictureBox54
             // 
@@ -831,6 +837,7 @@ namespace BriviVan
             this.pnlHomeContent5.Size = new System.Drawing.Size(294, 142);
             this.pnlHomeContent5.TabIndex = 3;
             this.pnlHomeContent5.Tag = "101";
+            this.pnlHomeContent5.Layout += new System.Windows.Forms.LayoutEventHandler(this.pnlHomeContent5_Layout);
             // 
             // dgvHomeSaldoKasBank
             // 
@@ -878,6 +885,7 @@ namespace BriviVan
             this.dgvHomeSaldoKasBank.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHomeSaldoKasBank.Size = new System.Drawing.Size(292, 141);
             this.dgvHomeSaldoKasBank.TabIndex = 20;
+            this.dgvHomeSaldoKasBank.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHomeSaldoKasBank_DataError);
             // 
             // dataGridViewTextBoxColumn35
             // 
@@ -960,6 +968,7 @@ namespace BriviVan
             this.buttonImg15.TabIndex = 4;
             this.buttonImg15.TabStop = false;
             this.buttonImg15.Tag = "500";
+            this.buttonImg15.Click += new System.EventHandler(this.buttonImg15_Click);
             // 
             // pictureBox56
             // 
@@ -1027,6 +1036,7 @@ namespace BriviVan
             this.pnlHomeContent6.Size = new System.Drawing.Size(294, 142);
             this.pnlHomeContent6.TabIndex = 3;
             this.pnlHomeContent6.Tag = "101";
+            this.pnlHomeContent6.Layout += new System.Windows.Forms.LayoutEventHandler(this.pnlHomeContent6_Layout);
             // 
             // imLRNext
             // 

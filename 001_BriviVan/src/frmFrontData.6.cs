@@ -67,7 +67,7 @@ public partial class frmFrontData : Form
                 break;
             case "DaftarKelompokPersediaan":
                 frm.DataKelompokPersediaan = new BriviVan.Data_Master.frmDataKelompokPersediaan();
-                frm.DataKelompokPersediaan.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.DataKelompokPersediaan.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 RunDataKelompokPersediaan(dgv);
                 break;
             case "DaftarDataSatuan":
@@ -140,20 +140,20 @@ public partial class frmFrontData : Form
                     break;
                 }
                 frm.DataGudang = new BriviVan.Data_Master.frmDataGudang();
-                frm.DataGudang.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.DataGudang.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 break;
             case "DaftarDataDepartemen":
                 frm.DataDept = new BriviVan.Data_Master.frmDataDept();
                 // Department keys are passed as integers, while the other lists pass the key text.
-                frm.DataDept.Run(isEdit: true, MyConvert.ToInt32(dgv.Rows[currentIndex].Cells[0].Value.ToString()));
+                frm.DataDept.Run(isEdited: true, MyConvert.ToInt32(dgv.Rows[currentIndex].Cells[0].Value.ToString()));
                 break;
             case "DaftarDataPajak":
                 frm.DataPajak = new BriviVan.Data_Master.frmDataPajak();
-                frm.DataPajak.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.DataPajak.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 break;
             case "DaftarDataPersediaan":
                 frm.DataPersediaan = new BriviVan.Data_Master.frmDataPersediaan();
-                frm.DataPersediaan.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.DataPersediaan.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 // The stock list is reloaded only when the dialog closed with Yes and the
                 // Persediaan_UpdateAfterEdit setting is on. Otherwise the grid keeps the rows it
                 // had.
@@ -168,17 +168,17 @@ public partial class frmFrontData : Form
                 break;
             case "DaftarDataLokasiPersediaan":
                 frm.LokasiPersediaan = new BriviVan.Data_Master.frmDataLokasiPersediaan();
-                frm.LokasiPersediaan.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.LokasiPersediaan.Run(true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 RunDataLokasiPersediaan(dgv);
                 break;
             case "DaftarGaransi":
                 frm.Garansi = new BriviVan.Data_Master.frmGaransi();
-                frm.Garansi.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.Garansi.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 RunDataGaransi(dgv);
                 break;
             case "DaftarService":
                 frm.Service = new BriviVan.Data_Master.frmService();
-                frm.Service.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.Service.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 RunDataService(dgv);
                 break;
         }
@@ -299,16 +299,16 @@ public partial class frmFrontData : Form
                         break;
                     }
                     frm.DataGudang = new BriviVan.Data_Master.frmDataGudang();
-                    frm.DataGudang.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                    frm.DataGudang.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                     break;
                 }
             case "DaftarDataDepartemen":
                 frm.DataDept = new BriviVan.Data_Master.frmDataDept();
-                frm.DataDept.Run(isEdit: true, MyConvert.ToInt32(dgv.Rows[currentIndex].Cells[0].Value.ToString()));
+                frm.DataDept.Run(isEdited: true, MyConvert.ToInt32(dgv.Rows[currentIndex].Cells[0].Value.ToString()));
                 break;
             case "DaftarDataPajak":
                 frm.DataPajak = new BriviVan.Data_Master.frmDataPajak();
-                frm.DataPajak.Run(isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+                frm.DataPajak.Run(isEdited: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
                 break;
             case "DaftarDataPersediaan":
                 frm.DataPersediaan = new BriviVan.Data_Master.frmDataPersediaan();
@@ -712,7 +712,7 @@ public partial class frmFrontData : Form
             frm.Pembelian.MdiParent = frm.MainForm;
             frm.Pembelian.WindowState = FormWindowState.Maximized;
             // IsEdit false together with the record key "-1" opens the form for a new transaction.
-            frm.Pembelian.RunPembelian(PurchaseType, IsEdit: false, "-1");
+            frm.Pembelian.RunPembelian(PurchaseType, isEdit: false, "-1");
         }
         else
         {
@@ -740,7 +740,7 @@ public partial class frmFrontData : Form
             frm.Pembelian = new BriviVan.Transaction.frmPembelian();
             frm.Pembelian.MdiParent = frm.MainForm;
             frm.Pembelian.WindowState = FormWindowState.Maximized;
-            frm.Pembelian.RunPembelian(purchaseType, IsEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
+            frm.Pembelian.RunPembelian(purchaseType, isEdit: true, dgv.Rows[currentIndex].Cells[0].Value.ToString());
         }
         else
         {
@@ -851,7 +851,7 @@ public partial class frmFrontData : Form
             frm.Penjualan.MdiParent = frm.MainForm;
             frm.Penjualan.WindowState = FormWindowState.Maximized;
             // IsEdit false together with the record key "-1" opens the form for a new sale.
-            frm.Penjualan.RunPenjualan(SalesType, IsEdit: false, "-1");
+            frm.Penjualan.RunPenjualan(SalesType, isEdit: false, "-1");
         }
         else
         {

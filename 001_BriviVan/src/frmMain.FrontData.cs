@@ -1,4 +1,3 @@
-using FastReport.Data.ConnectionEditors;
 using MyComponents;
 using Newtonsoft.Json.Linq;
 using System;
@@ -280,6 +279,7 @@ namespace BriviVan
             this.buttonImg18.TabIndex = 4;
             this.buttonImg18.TabStop = false;
             this.buttonImg18.Tag = "500";
+            this.buttonImg18.Click += new System.EventHandler(this.buttonImg18_Click);
             // 
             // pictureBox58
             // 
@@ -555,6 +555,7 @@ namespace BriviVan
             this.pnlHomeContent2.Size = new System.Drawing.Size(395, 142);
             this.pnlHomeContent2.TabIndex = 3;
             this.pnlHomeContent2.Tag = "101";
+            this.pnlHomeContent2.Layout += new System.Windows.Forms.LayoutEventHandler(this.pnlHomeContent2_Layout);
             // 
             // dgvHomePiutangUsaha
             // 
@@ -602,6 +603,8 @@ namespace BriviVan
             this.dgvHomePiutangUsaha.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHomePiutangUsaha.Size = new System.Drawing.Size(393, 141);
             this.dgvHomePiutangUsaha.TabIndex = 19;
+            this.dgvHomePiutangUsaha.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvHomePiutangUsaha_CellDoubleClick);
+            this.dgvHomePiutangUsaha.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHomePiutangUsaha_DataError);
             // 
             // dataGridViewTextBoxColumn31
             // 
@@ -684,6 +687,7 @@ namespace BriviVan
             this.buttonImg4.TabIndex = 4;
             this.buttonImg4.TabStop = false;
             this.buttonImg4.Tag = "500";
+            this.buttonImg4.Click += new System.EventHandler(this.buttonImg4_Click);
             // 
             // pictureBox49
             // 

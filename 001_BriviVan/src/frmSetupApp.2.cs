@@ -13,8 +13,6 @@ using System.Security.Policy;
 using System.Windows.Forms;
 using Telerik.Charting.Styles;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.TrackBar;
-using Telerik.WinControls.UI.Zoomer.Events;
 
 namespace BriviVan
 {
@@ -202,7 +200,7 @@ namespace BriviVan
             frm.SetupApp.lbInfo.Left = content.Left + 10;
 
             SettingImageMainForm();
-            SettingColor();
+            MainForm.SettingColor();
         }
         #endregion
         private void frmSetupApp_Load(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using LPrinterTest;
 using FirebirdSql.Data.FirebirdClient;
 using System;
 using System.CodeDom.Compiler;

@@ -1,3 +1,4 @@
+using LPrinterTest;
 using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.IO;

@@ -137,9 +137,9 @@ namespace ObsaRix
                             try
                             {
                                 FbBatchExecution fbBatch = new FbBatchExecution(connect);
-                                foreach (String batch in script.Results)
+                                foreach (FbStatement batch in script.Results)
                                 {
-                                    fbBatch.SqlStatements.Add(batch);
+                                    fbBatch.Statements.Add(batch);
                                 }
                                 fbBatch.Execute(true);
 

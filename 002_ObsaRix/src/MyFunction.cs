@@ -1,3 +1,4 @@
+using LPrinterTest;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,13 +15,7 @@ using System.Drawing.Printing;
 using System.Diagnostics;
 using System.Data.OleDb;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.RenderableElements;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Localization;
-using Telerik.WinControls.Enumerations;
 namespace ObsaRix
 {
     class MyFunction
@@ -45,7 +40,7 @@ namespace ObsaRix
             }
             return Result;
         }
-        public static void SettingImageCari(MComponents.ButtonImg btn)
+        public static void SettingImageCari(BriviVan.Components.ButtonImg btn)
         {
             btn.Text = "";
             btn.NormalImage = new Bitmap(Variables.AppThemes + @"\DataPopup\" + "search_normal.png");

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using MComponents;
+using ButtonImg = BriviVan.Components.ButtonImg;
 using MyComponents;
 
 namespace ObsaRix
@@ -549,6 +550,9 @@ namespace ObsaRix
 
         private void frmFixedAssetHome_Load(object sender, EventArgs e)
         {
+            // Opens the database and logs in before anything reads it; without it the window closes.
+            frm.ObsaRixHome = this;
+            if (!BukaData()) { Close(); return; }
             // Settings are read from a fixed subfolder of appDataPath.
             iniSetupApp = new IniFile(appDataPath + "\\Bravivia Accounting\\iniSetupApp.ini");
 

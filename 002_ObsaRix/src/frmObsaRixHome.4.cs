@@ -1,6 +1,5 @@
 using CYRELIO.Data;
 using FastReport;
-using FastReport.Export.Pdf;
 using FirebirdSql.Data.FirebirdClient;
 using MComponents;
 using ObsaRix.Data_Master;
@@ -13,11 +12,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls;
-using Telerik.WinControls.Charts;
 using Aspose.Words;
-using Aspose.Words.Reporting;
-using Aspose.Words.Saving;
-using Aspose.Words.Tables;
 
 namespace ObsaRix
 {

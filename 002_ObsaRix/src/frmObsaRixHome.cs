@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using MyComponents;
 using MComponents;
+using ButtonImg = BriviVan.Components.ButtonImg;
 using ObsaRix;
 using ObsaRix.Data_Source;
 using CYRELIO;
@@ -58,7 +59,7 @@ namespace ObsaRix
         private ToolStripButton btnTutup_Purchase2;
         private Panel pnlEditButtonPembelian;
         private Panel panel19;
-        private MComponents.ButtonImg btnCariPembelian;
+        private BriviVan.Components.ButtonImg btnCariPembelian;
         private TextBox txtCariPembelian;
         private ButtonImg buttonImg34;
         private ToolStrip toolStrip2;

@@ -13,17 +13,11 @@ using ObsaRix.Data_Source;
 using System.ComponentModel;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Table;
 using FastReport.Utils;
 using FastReport.Preview;
 
-using FastReport.Export.Html;
 using FastReport.Export.RichText;
 using Aspose.Words;
-using Aspose.Words.Drawing;
-using Aspose.Words.Reporting;
 using System.Data.Common;
 using FastReport.Export.Email;
 using FastReport.Design.StandardDesigner;

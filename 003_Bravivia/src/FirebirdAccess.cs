@@ -10,6 +10,8 @@ using System.IO;
 using FirebirdSql.Data.Isql;
 using System.Windows.Forms;
 
+using BriviVan;
+using MyDB = ObsaRix.MyDB;
 namespace Bravivia
 {
     /// <summary>
@@ -39,7 +41,7 @@ namespace Bravivia
         #region Set String setting untuk diisikan ke program
         public static void SetConnectionString()
         {
-            RalbeLix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
         }
         #endregion
 

@@ -7,6 +7,8 @@ using FirebirdSql.Data.FirebirdClient;
 using System.Drawing;
 using System.Text.RegularExpressions;
 
+using BriviVan;
+using MyDB = ObsaRix.MyDB;
 namespace Bravivia
 {
     class MyFunction

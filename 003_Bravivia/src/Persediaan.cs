@@ -3,6 +3,7 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 
+using BriviVan;
 namespace Bravivia
 {
     class Persediaan
@@ -643,7 +644,7 @@ namespace Bravivia
         /// </summary>
         public static void HitungUlangSaldoPersediaan()
         {
-            frm.Loading2 = new frmLoading2();
+            frm.Loading2 = new BriviVan.Data_Master.frmLoading2();
             frm.Loading2.Show();
 
             DataTable tbBarang = Bravivia.FirebirdAccess.GetDataTable("Select * from Inventory Where IsActive = 1");

@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 
+using BriviVan;
 namespace Bravivia
 {
     class Accounting

@@ -433,7 +433,7 @@ namespace BriviVan.Data_Master
                 cbIsActive.Checked = true;
             }
             // Blocks until the dialog closes.
-            frm.DataCards.ShowDialog();
+            this.ShowDialog();
 
             // Runs after the dialog closes, whether the user saved or cancelled. This switch uses
             // the original typeCard, so -1, 2 and 3 reload no grid.

@@ -229,7 +229,7 @@ namespace BriviVan.Data_Master
                 // Otherwise the dialog stays open with its input intact.
                 if (FirebirdAccess.RunSQLScript(strSQL + strSQLLimit))
                 {
-                    l<string, string> nMultiQueryColumnName = new l<string, string>("select * from golongan ", "select linvg.noindex, linvg.indextable, linvg.idgolongan, g.kode_gol as kode_golongan, g.nama_gol as nama_golongan, linvg.idinventory_group, invg.kode, invg.nama, linvg.izinkan from GOLONGAN_LIMIT_INVG linvg inner join golongan g on linvg.idgolongan = g.noindex inner join inventory_group invg on linvg.idinventory_group = invg.noindex ");
+                    var nMultiQueryColumnName = new { qrygolongan = "select * from golongan ", qrygolonganlimitinvg = "select linvg.noindex, linvg.indextable, linvg.idgolongan, g.kode_gol as kode_golongan, g.nama_gol as nama_golongan, linvg.idinventory_group, invg.kode, invg.nama, linvg.izinkan from GOLONGAN_LIMIT_INVG linvg inner join golongan g on linvg.idgolongan = g.noindex inner join inventory_group invg on linvg.idinventory_group = invg.noindex " };
 
                     // The response's data object must hold qrygolongan and qrygolonganlimitinvg.
                     // Both tables replace the cached copies in PublicTableAdapter.

@@ -528,27 +528,13 @@ namespace BriviVan.Data_Master
                 DataTable dtMultiSatuan = mjson.dgvToJsonFormat(dgvMultiSatuan);
                 DataTable dtMultiLokasi = mjson.dgvToJsonFormat(dgvLokasi);
                 #region json
-                // Json.NET writes each Tuple as Item1..Item7 plus Rest for the overflow, so the
-                // service reads these fields only by position. Reordering, inserting or retyping
-                // any element shifts every field after it. The six outer items are the item
-                // fields, the assembly header, then the assembly, price, unit and location rows.
+                // Json.NET writes each Tuple as Item1..Item6, so the service reads the outer items
+                // by position: the item fields (by their names), the assembly header, then the
+                // assembly, price, unit and location rows.
                 var newMasterBarang = Tuple.Create
                 (
                     
-                    new Tuple<
-
-                        string, string, string, string, string, string, string, string, string,
-
-                        int, int, int, int, int, int, int,
-
-                        string, string, string, string, string, string, string, string,
-
-                        double, double, double, double, double, double,
-
-                        string, string, string, string, int, string, string, string, int, int,
-
-                        string, int, int, int, string, double, string, string, string, string, string, int
-                        >(
+                    new {
                                     
                             nInding, kode, nama, kelPersediaan, kel2, satuan, gudang, dept, ket,
 
@@ -567,7 +553,7 @@ namespace BriviVan.Data_Master
 
                             noindexlokasi, jenishitungberdasar, ishargajualdariitemrakitan, ishppsamadengannilaijual, noindexservice, persennilaijual, info1, info2, info3, info4, info5, tipePersediaan                            
 
-                    ),
+                    },
                     //Tuple 1
                     
                     new Tuple<string, double, double, dynamic, decimal, dynamic>(

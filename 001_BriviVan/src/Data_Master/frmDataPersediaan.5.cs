@@ -43,8 +43,8 @@ namespace BriviVan.Data_Master
             {
                 // resultKey is read from frmDataPopUp itself, not from the instance. It only holds
                 // this pick after an OK result.
-                txtDept.Text = FirebirdAccess.MyLookup("DEPTNAME", "DEPARTMENT", "DEPTID", BriviVan.frmDataPopUp.resultKey.ToString());
-                txtDept.Tag = BriviVan.frmDataPopUp.resultKey.ToString();
+                txtDept.Text = FirebirdAccess.MyLookup("DEPTNAME", "DEPARTMENT", "DEPTID", BriviVan.Data_Master.frmDataPopUp.resultKey.ToString());
+                txtDept.Tag = BriviVan.Data_Master.frmDataPopUp.resultKey.ToString();
             }
         }
 
@@ -162,7 +162,7 @@ namespace BriviVan.Data_Master
                     this.dgvLokasi.EndEdit();
                     // Fetches the picked location by its key. If no row matches, nothing in the
                     // grid changes.
-                    DataTable dt = BriviVan.FirebirdAccess.GetDataTable("select noindex, kodelokasi, namalokasi from INV_LOCATION where noindex = '" + SqlText(BriviVan.frmDataPopUp.resultKey) + "'");
+                    DataTable dt = BriviVan.FirebirdAccess.GetDataTable("select noindex, kodelokasi, namalokasi from INV_LOCATION where noindex = '" + SqlText(BriviVan.Data_Master.frmDataPopUp.resultKey) + "'");
                     foreach (DataRow dr in dt.Rows)
                     {
                         if (defaultFocus)
@@ -195,8 +195,8 @@ namespace BriviVan.Data_Master
                 frm.DataPopUp.ShowDialog();
                 if (frm.DataPopUp.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
-                    this.dgvLokasi["IDGUDANG", this.dgvLokasi.CurrentRow.Index].Value = BriviVan.frmDataPopUp.resultKey;
-                    this.dgvLokasi.CurrentCell.Value = FirebirdAccess.GetFieldResult("select NAMAGUDANG from GUDANG where NOINDEX = '" + SqlText(BriviVan.frmDataPopUp.resultKey) + "'", "NAMAGUDANG"); 
+                    this.dgvLokasi["IDGUDANG", this.dgvLokasi.CurrentRow.Index].Value = BriviVan.Data_Master.frmDataPopUp.resultKey;
+                    this.dgvLokasi.CurrentCell.Value = FirebirdAccess.GetFieldResult("select NAMAGUDANG from GUDANG where NOINDEX = '" + SqlText(BriviVan.Data_Master.frmDataPopUp.resultKey) + "'", "NAMAGUDANG"); 
                 }
             }
         }
@@ -220,11 +220,11 @@ namespace BriviVan.Data_Master
                 frm.DataPopUp.ShowDialog(this);
                 if (frm.DataPopUp.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
-                    txtKelompok2.Text = FirebirdAccess.MyLookup("NAMA", "INVENTORY_GROUP2", "NOINDEX", BriviVan.frmDataPopUp.resultKey);
-                    txtKelompok2.Tag = BriviVan.frmDataPopUp.resultKey.ToString();
+                    txtKelompok2.Text = FirebirdAccess.MyLookup("NAMA", "INVENTORY_GROUP2", "NOINDEX", BriviVan.Data_Master.frmDataPopUp.resultKey);
+                    txtKelompok2.Tag = BriviVan.Data_Master.frmDataPopUp.resultKey.ToString();
                     // Loads item group data for the chosen group 2. Any failure in this handler is
                     // ignored.
-                    LoadKelompokPersediaan(BriviVan.frmDataPopUp.resultKey);
+                    LoadKelompokPersediaan(BriviVan.Data_Master.frmDataPopUp.resultKey);
                 }
             }
             catch { }
@@ -239,8 +239,8 @@ namespace BriviVan.Data_Master
             frm.DataPopUp.ShowDialog();
             if (frm.DataPopUp.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                txtSubSupplier.Tag = BriviVan.frmDataPopUp.resultKey;
-                txtSubSupplier.Text = FirebirdAccess.MyLookup("NAMA", "SALESMAN_BELI", "NOINDEX", BriviVan.frmDataPopUp.resultKey);
+                txtSubSupplier.Tag = BriviVan.Data_Master.frmDataPopUp.resultKey;
+                txtSubSupplier.Text = FirebirdAccess.MyLookup("NAMA", "SALESMAN_BELI", "NOINDEX", BriviVan.Data_Master.frmDataPopUp.resultKey);
             }
         }
 

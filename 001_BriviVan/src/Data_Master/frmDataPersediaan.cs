@@ -22,99 +22,7 @@ namespace BriviVan.Data_Master
 
         #region control
 
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private Label label1;
-        private Components.MyTextBox txtKodePersediaan;
-        private TextBox txtNamaPersediaan;
-        private Label label2;
-        private TextBox txtKelompokPersediaan;
-        private Label label4;
-        private Components.MyTabControl tabControl1;
-        private TabPage tpInformasi;
-        private TabPage tpRakitan;
-        private GroupBox groupBox2;
-        private RadioButton rbJasa;
-        private RadioButton rbNonPersediaan;
-        private RadioButton rbPersediaan;
-        private CheckBox cbKonsinyasi;
-        private CheckBox cbRakitan;
-        private TabPage tpAkuntansi;
-        private TabPage tpHargaJual;
-        private TabPage tpGambar;
         public String noindexPersediaan = "";
-        private TextBox txtPersediaan;
-        private Label lbPersediaan;
-        private TextBox txtKonsinyasi;
-        private Label lbKonsinyasi;
-        private TextBox txtPendapatan;
-        private Label lbPenjualan;
-        private TextBox txtHargaPokok;
-        private Label lbHargaPokok;
-        private TextBox txtMerek;
-        private Label label5;
-        private TextBox txtGudang;
-        private Label label6;
-        private Label label7;
-        private GroupBox groupBox1;
-        private RadioButton rbAverage;
-        private RadioButton rbLIFO;
-        private RadioButton rbFIFO;
-        private GroupBox groupBox5;
-        private TextBox txtPajakPembelian;
-        private Label label16;
-        private TextBox txtPajakPenjualan;
-        private Label label17;
-        private GroupBox gbInfoHarga;
-        private TextBox txtHargaJual;
-        private Label lbHargaJual;
-        private Label lbInfoHargaPokok;
-        private Label lbHPP;
-        private Label lbHargaBeliTerakhir;
-        private GroupBox groupBox3;
-        private TextBox txtStockMinimum;
-        private Label label15;
-        private Label lbCustomerOrder;
-        private Label label13;
-        private Label lbSupplierOrder;
-        private Label label11;
-        private Label lbInfoStock;
-        private Label label8;
-        private TextBox txtJumlahRakit;
-        private Label label9;
-        private DataGridView dgvItemRakitan;
-        private TextBox txtAkunBiayaPerakitan;
-        private Label label18;
-        private TextBox txtBiayaPerakitan;
-        private Label label12;
-        private Label label10;
-        private TextBox txtKurs;
-        private Label label20;
-        private DataGridView dgvHargaJual;
-        private DataGridViewTextBoxColumn GOL;
-        private DataGridViewTextBoxColumn DARI;
-        private DataGridViewTextBoxColumn HINGGA;
-        private DataGridViewTextBoxColumn SATUANJUAL;
-        private DataGridViewTextBoxColumn HARGAJUAL;
-        private Label label40;
-        private PictureBox gAMBARPictureBox;
-        private OpenFileDialog openFileDialog1;
-        private TextBox txtBeban;
-        private Label lbBeban;
-        private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem hapusDaftarToolStripMenuItem;
-        private CheckBox cbIsActive;
-        private TextBox txtReturPenjualan;
-        private Label lbReturPenjualan;
-        private TextBox txtReturPembelian;
-        private Label lbReturPembelian;
-        private CheckBox cbSerial;
-        private ButtonImg buttonImg3;
-        private DataGridViewTextBoxColumn KODEBARANG;
-        private DataGridViewTextBoxColumn NAMABARANG;
-        private DataGridViewTextBoxColumn NAMASATUAN;
-        private DataGridViewTextBoxColumn JUMLAH;
         private string defaulStr = "Barcode / Kode Barang";
         private string defaultKode = "Kode Default by Service";
         /// <summary>
@@ -122,46 +30,11 @@ namespace BriviVan.Data_Master
         /// </summary>
         private bool _isEdited = true;
         private string NoindexRakitan = "";
-        private ButtonImg btnBeban;
-        private ButtonImg btnKonsinyasi;
-        private ButtonImg btnReturPenjualan;
-        private ButtonImg btnReturPembelian;
-        private ButtonImg btnHargaPokok;
-        private ButtonImg btnPenjualan;
-        private ButtonImg btnPersediaan;
-        private ButtonImg buttonImg5;
-        private ButtonImg buttonImg6;
-        private ContextMenuStrip cmsItem;
-        private ToolStripMenuItem hapusBarisToolStripMenuItem;
-        private Panel panel2;
-        private Panel panel1;
-        private TextBox txtLokasi;
-        private Label label22;
-        private ButtonImg btnMerek;
-        private ButtonImg btnSupplierUtama;
-        private TextBox txtSupplierUtama;
-        private Label label25;
-        private TextBox txtHargaBeli;
-        private CheckBox cbExDate;
-        private ButtonImg btnKelompokPersediaan;
-        private ButtonImg btnLokasi;
-        private ButtonImg btnGudang;
-        private ButtonImg btnPajakPenjualan;
-        private TextBox txtHargaMaster;
-        private Label lbHargaMaster;
-        private ButtonImg btnSatuan1;
-        private CheckBox cbHargaJualPersen;
-        private Label lbBerdasar;
-        private ComboBox cbHitungBerdasar;
-        private ButtonImg btnSubSupplier;
-        private TextBox txtSubSupplier;
-        private Label label32;
         /// <summary>
         /// Set only in edit mode, when the load query finds at least one posted mutation for the
         /// item.
         /// </summary>
         private bool isSudahAdaMutasi = false;
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
 
@@ -401,8 +274,8 @@ namespace BriviVan.Data_Master
             if (_isEdited) {
                 try {
                     string idSql = SqlText(_idDataPersediaan);
-                    Jbinder<string, string, string, string, string> jsonParam = new Jbinder<string, string, string, string, string>(
-                                   "select " +
+                    var jsonParam = new {
+                                   qryinv = "select " +
                                    "inv.noindex, inv.kode, inv.nama, inv.kelompok, invg.nama as namakelompok, inv.kelompok2, invg2.nama as namakelompok2, " +
                                    "inv.koderakitan, inv.supplierutama, suput.nama as namasupplierutama, inv.idmerek, invb.nama as namamerek, inv.satuan, " +
                                    "uom.kode as kodesatuan, inv.gudang, g.namagudang, inv.location as idLokasi, " +
@@ -441,7 +314,7 @@ namespace BriviVan.Data_Master
                                    "where " +
                                    "inv.noindex = '" + idSql + "'; ",
 
-                                   "select " +
+                                   qrymultihargajual = "select " +
                                    "hj.*, gol.kode_gol, u.kode as kode_satuan  " +
                                    "from hargajual hj " +
                                    "inner join golongan gol on hj.golongan = gol.noindex " +
@@ -449,7 +322,7 @@ namespace BriviVan.Data_Master
                                    "where kodebarang='" + idSql + "' " +
                                    "ORDER BY GOLONGAN, SATUAN, DARI ASC",
 
-                                   "select " +
+                                   qrymultisatuan = "select " +
                                    "um.noindex, um.idbarang, um.idsatuan, uSatuan.kode as kodeSatuan, um.barcode, um.idsatuanpengali, uPengali.kode as kodeSatuanPengali, " +
                                    "um.qtysatuanpengali " +
                                    "from uom_multi um " +
@@ -457,9 +330,9 @@ namespace BriviVan.Data_Master
                                    "inner join uom uPengali on um.idsatuanpengali = uPengali.noindex " +
                                    "where idbarang = '" + idSql + "'",
 
-                                   sqlDataPopUp.qryInvLocation(_idDataPersediaan),
+                                   qrymultilokasi = sqlDataPopUp.qryInvLocation(_idDataPersediaan),
 
-                                   "select first 1 mut.indextable as jumlah from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idSql + "'; ");
+                                   qrymutasi = "select first 1 mut.indextable as jumlah from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idSql + "'; " };
 
                     // All five queries go to the service in one "getmultiquery" call. The answer
                     // is read back by the names under "data" (qryinv, qrymultihargajual,
@@ -523,34 +396,6 @@ namespace BriviVan.Data_Master
         }
 
       
-        Components.ButtonImg btnKelompok2;
-        private TabPage tabPage1;
-        private TextBox txtInfo3;
-        private Label label29;
-        private TextBox txtInfo2;
-        private Label label28;
-        private TextBox txtInfo1;
-        private Label label27;
-        private TextBox txtInfo5;
-        private Label label30;
-        private TextBox txtInfo4;
-        private Label label31;
-        private TabPage tpMultiSatuan;
-        private DataGridView dgvMultiSatuan;
-        private DataGridViewTextBoxColumn MUOM_Satuan;
-        private DataGridViewTextBoxColumn MUOM_Kode;
-        private DataGridViewTextBoxColumn MUOM_QtyPengali;
-        private DataGridViewTextBoxColumn MUOM_SatuanPengali;
-        private TabPage tpMultiLokasi;
-        private DataGridView dgvLokasi;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-        private TextBox txtKelompok2;
-        private Label label26;
-        private TextBox txtKeterangan;
-        private Label label3;
-        private TextBox txtSatuan;
 
         #region function
 
@@ -634,34 +479,10 @@ namespace BriviVan.Data_Master
 
         #endregion
 
-        private ComboBox cbTipePersediaan;
 
-        private Button btnGenerate;
 
         #region designer
 
-        private Button btnCalc;
-        private TextBox txtPersenHJ;
-        private Label label21;
-        private ButtonImg btnDept;
-        private TextBox txtDept;
-        private Label label23;
-        private CheckBox cbHargaJualDariItemRakitan;
-        private CheckBox cbisHPPSamaDenganHargaJual;
-        private ButtonImg btnAkunMarkup;
-        private TextBox txtAkunMarkup;
-        private Label label14;
-        private Label label19;
-        private NumericUpDown nmMarkupPersen;
-        private Panel pnlPersenHJ;
-        private ButtonImg buttonImg1;
-        private TextBox txtService;
-        private Label label24;
-        private ButtonImg btnAkunPembelian;
-        private TextBox txtAkunPembelian;
-        private Label lbPembelian;
-        private TextBox txtHargaPembelian;
-        private Label label33;
 
         #endregion
     }

@@ -3758,9 +3758,9 @@ namespace BriviVan.Data_Master
                 if (kon == System.Windows.Forms.DialogResult.OK)
                 {
 
-                    // The chosen warehouse is read from the static kodeGudang of frmDataFilter
+                    // The chosen warehouse is read from the static gudang of frmFilterStockPerGudang
                     // after the filter dialog returns OK.
-                    this.RunDataStockPersediaan(frmDataFilter.kodeGudang);
+                    this.RunDataStockPersediaan(BriviVan.Data_Filter.frmFilterStockPerGudang.gudang);
                 }
             }
         }

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FastReport.Table;
 using BriviVan.Transaction;
 using System.Linq;
 using System.Runtime.InteropServices;

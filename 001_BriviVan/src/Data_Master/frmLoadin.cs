@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BriviVan.Data_Master
 {
-    public class frmLoadin : Form
+    public class frmLoading2 : Form
     {
         public Label lbHeader;
         public Label lbDetail;
@@ -14,7 +14,7 @@ namespace BriviVan.Data_Master
 
         private IContainer components = null;
 
-        public frmLoadin()
+        public frmLoading2()
         {
             InitializeComponent();
             IniFile ini = new IniFile(Variables.AppThemes + "\\Color.ini");
@@ -107,7 +107,7 @@ namespace BriviVan.Data_Master
             this.imloading.TabIndex = 2;
             this.imloading.TabStop = false;
             // 
-            // frmLoadin
+            // frmLoading2
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -118,7 +118,7 @@ namespace BriviVan.Data_Master
             this.FormBorderStyle = FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmLoadin";
+            this.Name = "frmLoading2";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;

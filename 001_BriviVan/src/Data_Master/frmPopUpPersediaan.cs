@@ -797,13 +797,13 @@ namespace BriviVan.Data_Master
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            Data_Filter.frmFilterStockPerGudang f = new Data_Filter.frmFilterStockPerGudang();
+            BriviVan.Data_Filter.frmFilterStockPerGudang f = new BriviVan.Data_Filter.frmFilterStockPerGudang();
             f.RunStockPerGudang(gudang);
             f.ShowDialog(this);
             if (f.DialogResult == DialogResult.OK)
             {
-                gudang = Data_Filter.frmFilterStockPerGudang.gudang;
-                RunDataPersediaan(Data_Filter.frmFilterStockPerGudang.gudang);
+                gudang = BriviVan.Data_Filter.frmFilterStockPerGudang.gudang;
+                RunDataPersediaan(BriviVan.Data_Filter.frmFilterStockPerGudang.gudang);
 
             }
         }

@@ -175,7 +175,6 @@ namespace BriviVan.Data_Master
         DataSet dsTingkatAkses = new DataSet();
         DataTable dtUsersPosition = new DataTable();
 
-        IContainer components = null;
 
         public frmTemplateHakAkses()
         {

@@ -8,7 +8,6 @@ using FastReport;
 using FastReport.Data;
 using MyComponents;
 using BriviVan.Data_Master;
-using BriviVan.Reporting;
 using BriviVan.Transaction;
 
 namespace BriviVan.Transaction

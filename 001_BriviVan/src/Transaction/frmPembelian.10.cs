@@ -660,7 +660,7 @@ namespace BriviVan.Transaction
                     // record, and items with no STOCKPERGUDANG row in the selected warehouse. Only
                     // active items are returned. The uom_multi query has no ISACTIVE condition, so
                     // it can also return units of inactive items.
-                    ag<string, string> lookUp2 = new ag<string, string>("select inv.noindex, inv.kode, inv.nama, inv.kelompok as idkelompok, invg.nama as nama_kelompok, invg.isnonpoin, inv.kelompok2 as idkelompok2, invg2.nama as nama_kelompok2, inv.koderakitan as idrakitan, inv.supplierutama as idsuplierutama, coalesce(suput.nama, '') as nama_suplier_utama, inv.idsalesman_beli, coalesce(sb.nama, '') as nama_salesman_beli, " +
+                    var lookUp2 = new { sqlinv = "select inv.noindex, inv.kode, inv.nama, inv.kelompok as idkelompok, invg.nama as nama_kelompok, invg.isnonpoin, inv.kelompok2 as idkelompok2, invg2.nama as nama_kelompok2, inv.koderakitan as idrakitan, inv.supplierutama as idsuplierutama, coalesce(suput.nama, '') as nama_suplier_utama, inv.idsalesman_beli, coalesce(sb.nama, '') as nama_salesman_beli, " +
                            "inv.idmerek, coalesce(invb.nama, '') as nama_merek, inv.satuan as idsatuan, uom.kode as kode_satuan, inv.gudang AS IDGUDANG, coalesce(g.kodegudang, '') as kode_gudang, coalesce(g.namagudang, '') as nama_gudang, " +
                            "inv.location as idlokasi, coalesce(invlok.namalokasi, '') as nama_lokasi, inv.matauang as idmatauang, coalesce(curr.currencyname, '') as nama_mata_uang, inv.deptid as iddept, coalesce(d.deptname, '') as nama_dept, spg.stock as stok, " +
                            "inv.stockminimum as stok_minimum, inv.isactive, inv.ispersediaan, inv.isjasa, inv.israkitan, inv.isserial, inv.iskonsinyasi, " +
@@ -696,11 +696,11 @@ namespace BriviVan.Transaction
                             "left outer join h_service on inv.idservice = h_service.noindex " +
                             "left outer join salesman_beli sb on inv.idsalesman_beli = sb.noindex " +
                             "where inv.SUPPLIERUTAMA = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSupplier.Tag)) + "' and inv.IDSALESMAN_BELI = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSubSupplier.Tag)) + "' AND INV.ISACTIVE = 1 ORDER BY INV.NAMA; ",
-                            "select um.noindex, um.idbarang, um.idsatuan, uSatuan.kode as kode_satuan, um.barcode, um.idsatuanpengali, uPengali.kode as kode_satuan_Pengali, um.qtysatuanpengali from uom_multi um " +
+                            sqluommulti = "select um.noindex, um.idbarang, um.idsatuan, uSatuan.kode as kode_satuan, um.barcode, um.idsatuanpengali, uPengali.kode as kode_satuan_Pengali, um.qtysatuanpengali from uom_multi um " +
                             "inner join uom uSatuan on um.idsatuan = usatuan.noindex " +
                             "inner join uom uPengali on um.idsatuanpengali = uPengali.noindex " +
                             "inner join inventory inv on um.idbarang = inv.noindex " +
-                            "where inv.SUPPLIERUTAMA = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSupplier.Tag)) + "' and inv.IDSALESMAN_BELI = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSubSupplier.Tag)) + "'; ");
+                            "where inv.SUPPLIERUTAMA = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSupplier.Tag)) + "' and inv.IDSALESMAN_BELI = '" + EscapeSqlLiteral(MyConvert.ToStr(txtSubSupplier.Tag)) + "'; " };
 
                     // Both queries go out in one getmultiquery call. Their results are read from
                     // data.sqlinv and data.sqluommulti, and a missing key throws into the catch

@@ -48,6 +48,23 @@ namespace BriviVan.Transaction
                 ReportFile.WriteToFile(ex.Message);
             }
         }
+        /// <summary>
+        /// Shows only the lines of the supplier's items whose code or name holds the search text;
+        /// an empty box or its hint shows them all.
+        /// </summary>
+        private void CariBarang()
+        {
+            string cari = txtCariBarangPerSupplier.Text.Trim().ToUpper();
+            if (cari == txtCariBarangPerSupplier.TextHighlight.ToUpper()) cari = "";
+            dgvItemPembelian.CurrentCell = null;
+            foreach (DataGridViewRow row in dgvItemPembelian.Rows)
+            {
+                if (row.IsNewRow) continue;
+                row.Visible = cari == "" || MyConvert.ToStr(row.Cells["KODEBARANG"].Value).ToUpper().Contains(cari)
+                    || MyConvert.ToStr(row.Cells["NAMABARANG"].Value).ToUpper().Contains(cari);
+            }
+        }
+
         private void SetDataGridPesananOutlet()
         {
             // Columns are rebuilt from scratch so repeated toggling never duplicates them.

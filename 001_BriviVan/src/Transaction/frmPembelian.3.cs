@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using BriviVan;
-using BriviVan.Accounting;
 using FastReport;
 using BriviVan.Components;
 

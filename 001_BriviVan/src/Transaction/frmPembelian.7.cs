@@ -11,12 +11,6 @@ namespace BriviVan.Transaction
 {
     public partial class frmPembelian : Form
     {
-        private static string EscapeSql(string value)
-        {
-            // Doubles single quotes for SQL literals. A null result turns into an empty string
-            // when concatenated.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         private bool PostingPembelianJasa(int KelTrans)
         {

@@ -8,8 +8,6 @@ using System.IO;
 using System.Windows.Forms;
 using FastReport.Utils;
 using System.Linq;
-using FastReport.Export.PdfSimple;
-using Aspose.Words.Tables;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using RestSharp;

@@ -21,9 +21,6 @@ namespace BriviVan.Transaction
         private bool RunOrder = false;
         private DataGridView dgvOrderStockMinim;
         private string _IDSupplierOrderStockMinim;
-        private string _idGenjur;
-        private string _idPembelian;
-        private int _KelompokTrans;
         private string _NoindexPembelianDetail;
         private double TotalSubPembelian;
         private double TotalPajak;
@@ -113,7 +110,6 @@ namespace BriviVan.Transaction
         private bool _isRunOrderFromStockMinimum = false;
 
         private bool _isEdited = true;
-        private bool _isLoadDataEdit = false;
         private string filterPersediaan = "";
         private TextBox txtQTY;
         private Button btnItemScan;

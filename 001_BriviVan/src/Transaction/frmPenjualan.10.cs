@@ -9,47 +9,6 @@ namespace BriviVan.Transaction
 {
     public partial class frmPenjualan : Form
     {
-        string _idGenjur;
-        int _KelompokTrans = 0;
-
-        private double TotalSubPenjualan = 0;
-        string noindexGudangPersediaan = "";
-
-        private TabPage tpItemPenjualan;
-        private TabPage tpBiayaPenjualan;
-        private TabPage tpUangMukaPenjualan;
-        private DataGridView dgvItemPenjualan;
-        private ComboBox cbShipVia;
-        private TextBox txtBiayaLain;
-        private TextBox txtDiskonNominal;
-        private TextBox txtDiskonPersen;
-        private ComboBox cbTOP;
-        private TextBox txtQTY;
-        public TextBox txtItemScan;
-        private DataGridView dgvSerial;
-        private DataGridViewTextBoxColumn NOJURNAL;
-        private ToolStripMenuItem masukkanNoSeriToolStripMenuItem;
-        private TabControl tabControl1;
-        private DataGridView dgvBiayaPenjualan;
-        private ComboBox cbSalesman;
-        private TextBox txtRuanganKomisiNominal;
-        private TextBox txtRuanganKomisiPersen;
-        private TextBox txtDokterKomisiNominal;
-        private TextBox txtDokterKomisiPersen;
-        private TextBox txtRuanganNama;
-        private TextBox txtDokterNama;
-        private TextBox txtNoResep;
-        private Label lbNoResep;
-        private CheckBox cbGunakanResep;
-        private TextBox txtAkunEmbalase;
-        private TextBox txtAkunTuslah;
-        private ToolStripMenuItem miMasukkanExpireDate;
-        private ToolStripMenuItem masukkanItemRacikanToolStripMenuItem;
-        private TextBox txtGudang;
-
-        string defaulStr = "";
-        string golPelanggan = "";
-        string golPelanggan2 = "";
 
         #region "Funct"
 
@@ -188,14 +147,6 @@ namespace BriviVan.Transaction
 
         }
 
-        /// <summary>
-        /// These tables are appended to on every successful scan or pick. They grow across items
-        /// and are never replaced here.
-        /// </summary>
-        private DataTable dtPenjualanInv;
-        private DataTable dtPenjualanUomMulti;
-        private DataTable dtPenjualanHargaJual;
-        private DataTable dtPenjualanHargaJualByTanggal;
         void HitungTotalBaris(int baris)
         {
             try

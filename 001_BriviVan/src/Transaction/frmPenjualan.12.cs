@@ -148,14 +148,6 @@ namespace BriviVan.Transaction
             }
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a quoted SQL literal. A null value
-        /// becomes an empty string.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Tries price sources in a fixed order and returns the first non-zero result: the customer

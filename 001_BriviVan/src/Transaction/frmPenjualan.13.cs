@@ -17,10 +17,6 @@ namespace BriviVan.Transaction
 {
     public partial class frmPenjualan : Form
     {
-        private static string EscapeSql(string value)
-        {
-            return value?.Replace("'", "''");
-        }
         public double GetHargaJual(string idProduk, string Golongan, string Golongan2, string satuan, double Jumlah, bool isResep)
         {
             double Result = 0;

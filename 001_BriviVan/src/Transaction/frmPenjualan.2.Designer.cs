@@ -33,7 +33,7 @@ namespace BriviVan.Transaction
                 System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
                 System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
                 this.pnlHeader = new System.Windows.Forms.Panel();
-                this.txtPelanggan = new System.Windows.Forms.TextBox();
+                this.txtPelanggan = new BriviVan.Components.MyTextBox();
                 this.btnDept = new BriviVan.Components.ButtonImg();
                 this.txtDept = new System.Windows.Forms.TextBox();
                 this.label26 = new System.Windows.Forms.Label();

@@ -1,5 +1,4 @@
 using FastReport;
-using BriviVan.Accounting;
 using MyComponents;
 using System;
 using System.Linq;

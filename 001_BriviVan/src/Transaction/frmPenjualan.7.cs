@@ -1,4 +1,3 @@
-using BriviVan.Accounting;
 using BriviVan.Components;
 using BriviVan.Data_Master;
 using MyComponents;

@@ -296,7 +296,7 @@ namespace BriviVan.Transaction
                         if (txtSql.Equals("") == false)
                         {
                             q.Add($"penjualan_detail|" + txtSql);
-                            if (!MyFunction.PostingTransaksi("simpanpenjualan", q))
+                            if (!MyFunction.PostingTransaksi("simpanpenjualan", q, 0))
                             {
                                 if (frm.Loading2 != null)
                                 {
@@ -402,7 +402,7 @@ namespace BriviVan.Transaction
                                 {
                                     q_sales.Add($"penjualan_detail|" + txtSql2);
 
-                                    if (!MyFunction.PostingTransaksi("simpanpenjualan", q_sales))
+                                    if (!MyFunction.PostingTransaksi("simpanpenjualan", q_sales, 0))
                                     {
                                         if (frm.Loading2 != null)
                                         {
@@ -433,7 +433,7 @@ namespace BriviVan.Transaction
                         // For an edit, this extra entry names the journal being replaced and the
                         // command sent is updatepenjualan.
                         q.Add($"id|'{_idGenjur}'");
-                        if (!MyFunction.PostingTransaksi("updatepenjualan", q))
+                        if (!MyFunction.PostingTransaksi("updatepenjualan", q, 0))
                         {
                             if (frm.Loading2 != null)
                             {
@@ -447,7 +447,7 @@ namespace BriviVan.Transaction
                     }
                     else
                     {
-                        if (!MyFunction.PostingTransaksi("simpanpenjualan", q))
+                        if (!MyFunction.PostingTransaksi("simpanpenjualan", q, 0))
                         {
                             if (frm.Loading2 != null)
                             {

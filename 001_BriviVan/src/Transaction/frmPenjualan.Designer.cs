@@ -10,30 +10,6 @@ namespace BriviVan.Transaction
     public partial class frmPenjualan : Form
     {
         #region Variabel
-        string _idGenjur = null;
-        private DataGridView dgvItemPenjualan;
-        private DataGridViewTextBoxColumn IDBARANG;
-        private CheckBox cbGunakanResep;
-        private DataGridView dgvExpireDate;
-        private DataGridView dgvItemRacikanED;
-        private DataGridView dgvItemRacikan;
-        private DataGridViewTextBoxColumn ITEMRACIK_IDBARANGRACIK;
-        private DataGridViewTextBoxColumn ITEMRACIK_IDBARANG;
-        private DataGridViewTextBoxColumn ITEMRACIK_IDSATUAN;
-        private DataGridViewTextBoxColumn ITEMRACIK_JUMLAH;
-        private DataGridViewTextBoxColumn ITEMRACIK_HARGA;
-        private DataGridViewTextBoxColumn ITEMRACIK_IDSATUANPENGALI;
-        private DataGridViewTextBoxColumn ITEMRACIK_QTYSATUANPENGALI;
-        private DataGridViewTextBoxColumn ITEMRACIKED_IDBARANGRACIKAN;
-        private DataGridViewTextBoxColumn ITEMRACIKED_IDBARANG;
-        private DataGridViewTextBoxColumn ITEMRACIKED_BATCHNO;
-        private DataGridViewTextBoxColumn ITEMRACIKED_EXDATE;
-        private DataGridViewTextBoxColumn ITEMRACIKED_QTYKELUAR;
-        private DataGridViewTextBoxColumn ITEMRACIKED_NOJURNAL;
-        private DataGridViewTextBoxColumn IDBARANGEXDATE;
-        private DataGridViewTextBoxColumn BATCHNO;
-        private DataGridViewTextBoxColumn EXDATE;
-        private DataGridViewTextBoxColumn QTYKELUAR;
         #endregion
         #region Function
         private void masukkanItemRacikan()

@@ -129,11 +129,11 @@ namespace BriviVan.Transaction
                 // literal. "+ \"\"" turns a null id into an empty string, so Replace is never
                 // called on null. Payment terms are sorted by duedays, so cbTOP lists the shortest
                 // term first.
-                ah<string, string, string, string> pembantu = new ah<string, string, string, string>(
-                sqlDataPopUp.qryCards(2, ""),
-                "select t.noindex, t.termofpayment, t.duedays from termofpaymen t order by t.duedays",
-                "select noindex, nama from shipvia",
-                "select nama, golongan, gol2, GOL.DISCOUNT from cards INNER JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX where CARDS.noindex = '" + (POSVar.IDPelanggan + "").Replace("'", "''") + "'");
+                var pembantu = new {
+                qrybagpenjualan = sqlDataPopUp.qryCards(2, ""),
+                qrydatatop = "select t.noindex, t.termofpayment, t.duedays from termofpaymen t order by t.duedays",
+                qryshipvia = "select noindex, nama from shipvia",
+                qrypelanggan = "select nama, golongan, gol2, GOL.DISCOUNT from cards INNER JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX where CARDS.noindex = '" + (POSVar.IDPelanggan + "").Replace("'", "''") + "'" };
 
                 // A JObject returns null for a missing key, so a reply without "data" or one of
                 // the four names throws when indexed below and is caught here.
@@ -355,7 +355,7 @@ namespace BriviVan.Transaction
             btnItemScan.Select();
             // The code's single quotes are doubled so it stays inside the literal; a null code
             // becomes an empty string.
-            System.Data.DataTable myDT = MyFunction.runQueryOLD("select * from items where CODE = '" + (kode + "").Replace("'", "''") + "'");
+            System.Data.DataTable myDT = FirebirdAccess.GetDataTable("select * from items where CODE = '" + (kode + "").Replace("'", "''") + "'");
             Boolean retVal = false;
             foreach (DataRow dr in myDT.Rows)
             {
@@ -372,10 +372,6 @@ namespace BriviVan.Transaction
         #endregion
 
         #region CONTEXTMENU
-        private void masukkanNoSeriToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            MasukkanNoSeriBarang();
-        }
         
         #endregion
 
@@ -405,21 +401,6 @@ namespace BriviVan.Transaction
 
         }
 
-        /// <summary>
-        /// The row removed is the one holding the current cell, and a selection must exist.
-        /// </summary>
-        private void btnHapusBaris_Click(object sender, EventArgs e)
-        {
-            if (dgvItemPenjualan.Rows.Count > 0 && dgvItemPenjualan.SelectedRows.Count > 0)
-            {
-                int myInt = MyConvert.ToInt32(dgvItemPenjualan.CurrentRow.Index);
-                dgvItemPenjualan.Rows.RemoveAt(myInt);
-            }
-            else if (dgvItemPenjualan.Rows.Count > 1)
-            {
-                MessageBox.Show("Pilih data/baris yang ingin dihapus..", "Notification");
-            }
-        }
 
         double TotalBelanjaPoin = 0.0;
 
@@ -595,90 +576,8 @@ namespace BriviVan.Transaction
         {
         }
 
-        /// <summary>
-        /// Index 0 sets "KREDIT", hides the credit panel and salesman, and enables the down payment
-        /// and its account. Any other index sets "CASH", shows the credit panel and salesman, and
-        /// disables the down payment. Either way the down payment resets to "0".
-        /// </summary>
-        private void cbTipe_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cbTipe.SelectedIndex == 0)
-            {
-                pnlKredit.Visible = false;
-
-                btnSalesman.Visible = false;
-                cbSalesman.Visible = false;
-
-                cbTipe.Visible = true;
-                txtUangMuka.Text = "0";
-                txtUangMuka.Enabled = true;
-
-                btnAkunUangMuka.Enabled = true;
-                btnAkunUangMuka.Refresh();
-                txtAkunUangMuka.Enabled = true;
-                txtAkunUangMuka.Refresh();
-
-                btnAkunPembelian.Enabled = false;
-                btnAkunPembelian.Refresh();
-
-                txtAkunPenjualan.Enabled = false;
-                txtAkunPenjualan.Refresh();
-                // The default account is filled only when the field is empty and no edit is
-                // loading, so a chosen or loaded account is kept. Tag is cleared so it no longer
-                // refers to an earlier account.
-                if (_isLoadDataEdit == false)
-                {
-                    if (txtAkunPenjualan.Text == "")
-                    {
-                        txtAkunPenjualan.Tag = null;
-                        txtAkunPenjualan.Text = ATTRANS._AkunHutang;
-                    }
-                }
-
-                _transType = "KREDIT";
-            }
-            else
-            {
-                pnlKredit.Visible = true;
-
-                // Choosing a non-zero index hides cbTipe itself, so the user cannot switch back
-                // through this combo.
-                cbTipe.Visible = false;
-
-                btnSalesman.Visible = true;
-                cbSalesman.Visible = true;
-
-                txtUangMuka.Text = "0";
-                txtUangMuka.Enabled = false;
-
-                btnAkunUangMuka.Enabled = false;
-                btnAkunUangMuka.Refresh();
-
-                btnAkunPembelian.Enabled = true;
-                btnAkunPembelian.Refresh();
-                txtAkunPenjualan.Enabled = true;
-                txtAkunPenjualan.Refresh();
-                if (_isLoadDataEdit == false)
-                {
-                    if (txtAkunPenjualan.Text == "")
-                    {
-                        txtAkunPenjualan.Tag = null;
-                        txtAkunPenjualan.Text = ATTRANS._AkunPenjualan;
-                    }
-                }
-                _transType = "CASH";
-            }
-        }
 
         #region HITUNGTUSLAH
-        /// <summary>
-        /// Every text change, including assignments made in code, recomputes the tuslah and
-        /// embalase totals.
-        /// </summary>
-        private void txtHitungTuslah_TextChanged(object sender, EventArgs e)
-        {
-            hitungTotalTuslahEmbalase();
-        }
 
         /// <summary>
         /// Only non-empty input is converted and hidden; an empty box stays visible. Writing Text

@@ -1,3 +1,4 @@
+using LPrinterTest;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -12,7 +13,6 @@ using CsvHelper.Configuration;
 using Aspose.Words;
 using System.Drawing.Printing;
 using Aspose.Words.Rendering;
-using Aspose.Words.Tables;
 
 namespace BriviVan.Transaction
 {
@@ -23,7 +23,7 @@ namespace BriviVan.Transaction
             IniFile setupApp = new IniFile(Variables.appPath + "\\SetupApp.ini");
             if (MyConvert.ToInt32(setupApp.IniReadValue("POS", "POS_DotMatrixPrinter")) != 1)
             {
-	            frm.Reports = new frmReports();
+	            frm.Reports = new ObsaRix.frmReports();
 				frm.Reports.WindowState = FormWindowState.Maximized;
 	            frm.Reports.report1.Load(namalaporan);
 				frm.Reports.report1.SetParameterValue("NOJURNAL", nojurnal);
@@ -37,7 +37,7 @@ namespace BriviVan.Transaction
             {
 	            try
 	            {
-		            frm.Reports = new frmReports();
+		            frm.Reports = new ObsaRix.frmReports();
 		            frm.Reports.MdiParent = frm.MainForm;
 		            frm.Reports.WindowState = FormWindowState.Maximized;
 		            frm.Reports.report1.Load(namalaporan);

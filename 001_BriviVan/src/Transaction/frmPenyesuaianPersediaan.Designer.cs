@@ -3,11 +3,6 @@ namespace BriviVan.Transaction
     public partial class frmPenyesuaianPersediaan
     {
         /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
@@ -20,12 +15,5 @@ namespace BriviVan.Transaction
             base.Dispose(disposing);
         }
 
-        private System.Windows.Forms.TextBox txtKeterangan;
-        private System.Windows.Forms.TextBox txtGudangTujuan;
-        private System.Windows.Forms.DataGridView dgvPenyesuaian;
-        private System.Windows.Forms.DataGridViewTextBoxColumn IDBARANG;
-        private System.Windows.Forms.TextBox txtDept;
-        private System.Windows.Forms.TextBox txtAkunPenyesuaian;
-        private System.Windows.Forms.TextBox txtNoPesananCabang;
     }
 }

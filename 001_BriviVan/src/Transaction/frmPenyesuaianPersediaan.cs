@@ -56,7 +56,6 @@ namespace BriviVan.Transaction
         private DataTable dtPenyesuaianInv = new DataTable();
         private DataTable dtPenyesuaianUomMulti = new DataTable();
 
-        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panel3;
         private BriviVan.Components.MDateTimePicker dtTgl;
         private System.Windows.Forms.TextBox txtKeterangan;
@@ -224,7 +223,7 @@ namespace BriviVan.Transaction
             dgvPenyesuaian.Columns.Clear();
             dgvPenyesuaian.Rows.Clear();
 
-            var calenderColumn = new Classes.MDataGridView.CalendarColumn();
+            var calenderColumn = new MDataGridView.CalendarColumn();
             calenderColumn.Name = "EXDATE";
             calenderColumn.HeaderText = "Expire Date";
 

@@ -43,9 +43,9 @@ namespace ObsaRix.Data_Master
                     c.BackColor = System.Drawing.Color.Transparent;
                     c.SendToBack();
                 }
-                if (c.GetType() == typeof(MComponents.ButtonImg))
+                if (c.GetType() == typeof(BriviVan.Components.ButtonImg))
                 {
-                    MComponents.ButtonImg btn = (MComponents.ButtonImg)c;
+                    BriviVan.Components.ButtonImg btn = (BriviVan.Components.ButtonImg)c;
                     if (btn.Tag == "600")
                     {
                         btn.Text = "";

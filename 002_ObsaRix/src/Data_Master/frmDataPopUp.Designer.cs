@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MComponents;
+using ButtonImg = BriviVan.Components.ButtonImg;
 using System.Data;
 
 namespace ObsaRix.Data_Master {
@@ -48,14 +49,14 @@ namespace ObsaRix.Data_Master {
             this.button1 = new System.Windows.Forms.Button();
             this.panel18 = new System.Windows.Forms.Panel();
             this.pnlEditButtonKasBank = new System.Windows.Forms.Panel();
-            this.btnTutup = new MComponents.ButtonImg();
+            this.btnTutup = new BriviVan.Components.ButtonImg();
             this.panel58 = new System.Windows.Forms.Panel();
-            this.btnCari = new MComponents.ButtonImg();
+            this.btnCari = new BriviVan.Components.ButtonImg();
             this.txtCari = new System.Windows.Forms.TextBox();
-            this.pnlSeparator_KasBank = new MComponents.ButtonImg();
-            this.btnHapus = new MComponents.ButtonImg();
-            this.btnEdit = new MComponents.ButtonImg();
-            this.btnBaru = new MComponents.ButtonImg();
+            this.pnlSeparator_KasBank = new BriviVan.Components.ButtonImg();
+            this.btnHapus = new BriviVan.Components.ButtonImg();
+            this.btnEdit = new BriviVan.Components.ButtonImg();
+            this.btnBaru = new BriviVan.Components.ButtonImg();
             this.toolStrip10 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton60 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton61 = new System.Windows.Forms.ToolStripButton();
@@ -68,7 +69,7 @@ namespace ObsaRix.Data_Master {
             this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripButton65 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton66 = new System.Windows.Forms.ToolStripButton();
-            this.btnOk = new MComponents.ButtonImg();
+            this.btnOk = new BriviVan.Components.ButtonImg();
             this.dS_DataPopUp1 = new ObsaRix.Data_Source.DSDataPopUp();         
             this.panel20001.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();

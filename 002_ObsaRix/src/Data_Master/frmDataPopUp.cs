@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MComponents;
+using ButtonImg = BriviVan.Components.ButtonImg;
 using ObsaRix.Data_Source;
 using ObsaRix.Data_Source.DSDataPopUpTableAdapters;
-using ObsaRix.Data_Source.DS_MasterPPHBPMPPNTableAdapters;
 using ObsaRix.Data_Source.DS_HotelPopUpTableAdapters;
 
 

@@ -42,14 +42,14 @@ namespace ObsaRix.Data_Master
             this.button1 = new System.Windows.Forms.Button();
             this.panel18 = new System.Windows.Forms.Panel();
             this.pnlEditButtonKasBank = new System.Windows.Forms.Panel();
-            this.btnTutup = new MComponents.ButtonImg();
+            this.btnTutup = new BriviVan.Components.ButtonImg();
             this.panel58 = new System.Windows.Forms.Panel();
-            this.btnCari = new MComponents.ButtonImg();
+            this.btnCari = new BriviVan.Components.ButtonImg();
             this.txtCari = new System.Windows.Forms.TextBox();
-            this.pnlSeparator_KasBank = new MComponents.ButtonImg();
-            this.btnHapus = new MComponents.ButtonImg();
-            this.btnEdit = new MComponents.ButtonImg();
-            this.btnBaru = new MComponents.ButtonImg();
+            this.pnlSeparator_KasBank = new BriviVan.Components.ButtonImg();
+            this.btnHapus = new BriviVan.Components.ButtonImg();
+            this.btnEdit = new BriviVan.Components.ButtonImg();
+            this.btnBaru = new BriviVan.Components.ButtonImg();
             this.toolStrip10 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton60 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton61 = new System.Windows.Forms.ToolStripButton();
@@ -62,7 +62,7 @@ namespace ObsaRix.Data_Master
             this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripButton65 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton66 = new System.Windows.Forms.ToolStripButton();
-            this.btnOk = new MComponents.ButtonImg();
+            this.btnOk = new BriviVan.Components.ButtonImg();
             this.panel20001.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsDataPopup)).BeginInit();
@@ -526,14 +526,14 @@ namespace ObsaRix.Data_Master
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Panel panel18;
         private System.Windows.Forms.Panel pnlEditButtonKasBank;
-        private MComponents.ButtonImg btnTutup;
+        private BriviVan.Components.ButtonImg btnTutup;
         private System.Windows.Forms.Panel panel58;
-        private MComponents.ButtonImg btnCari;
+        private BriviVan.Components.ButtonImg btnCari;
         private System.Windows.Forms.TextBox txtCari;
-        private MComponents.ButtonImg pnlSeparator_KasBank;
-        private MComponents.ButtonImg btnHapus;
-        private MComponents.ButtonImg btnEdit;
-        private MComponents.ButtonImg btnBaru;
+        private BriviVan.Components.ButtonImg pnlSeparator_KasBank;
+        private BriviVan.Components.ButtonImg btnHapus;
+        private BriviVan.Components.ButtonImg btnEdit;
+        private BriviVan.Components.ButtonImg btnBaru;
         private System.Windows.Forms.ToolStrip toolStrip10;
         private System.Windows.Forms.ToolStripButton toolStripButton60;
         private System.Windows.Forms.ToolStripButton toolStripButton61;
@@ -546,6 +546,6 @@ namespace ObsaRix.Data_Master
         private System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
         private System.Windows.Forms.ToolStripButton toolStripButton65;
         private System.Windows.Forms.ToolStripButton toolStripButton66;
-        private MComponents.ButtonImg btnOk;
+        private BriviVan.Components.ButtonImg btnOk;
     }
 }

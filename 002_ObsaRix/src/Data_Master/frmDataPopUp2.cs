@@ -33,7 +33,7 @@ namespace ObsaRix.Data_Master
         private void imgbtn_MouseEnter(object sender, EventArgs e)
         {
             string ket = "";
-            MComponents.ButtonImg IMB = sender as MComponents.ButtonImg;
+            BriviVan.Components.ButtonImg IMB = sender as BriviVan.Components.ButtonImg;
             if (IMB == null)
                 return;
             toolTip1.InitialDelay = 500;
@@ -57,7 +57,7 @@ namespace ObsaRix.Data_Master
 
         private void imgbtn_MouseLeave(object sender, EventArgs e)
         {
-            MComponents.ButtonImg IMB = sender as MComponents.ButtonImg;
+            BriviVan.Components.ButtonImg IMB = sender as BriviVan.Components.ButtonImg;
             if (IMB != null)
                 toolTip1.Hide(IMB);
         }
@@ -104,9 +104,9 @@ namespace ObsaRix.Data_Master
                     ComponentConfig.DataGridView_List(dgv);
                 }
 
-                if (Ctrl.GetType() == typeof(MComponents.ButtonImg))
+                if (Ctrl.GetType() == typeof(BriviVan.Components.ButtonImg))
                 {
-                    MComponents.ButtonImg imgbtn = (MComponents.ButtonImg)Ctrl;
+                    BriviVan.Components.ButtonImg imgbtn = (BriviVan.Components.ButtonImg)Ctrl;
 
                     Ctrl.MouseEnter += new EventHandler(imgbtn_MouseEnter);
                     Ctrl.MouseLeave += new EventHandler(imgbtn_MouseLeave);

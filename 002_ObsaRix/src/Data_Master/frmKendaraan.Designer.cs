@@ -54,7 +54,7 @@ namespace ObsaRix.Data_Master
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.bNKMEREKKENDARAANBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bNK_MEREKKENDARAANTableAdapter = new ObsaRix.Data_Source.DSDATAMASTERTableAdapters.BNK_MEREKKENDARAANTableAdapter();
-            this.buttonImg2 = new MComponents.ButtonImg();
+            this.buttonImg2 = new BriviVan.Components.ButtonImg();
             System.Windows.Forms.Label aCC_NAMELabel = new System.Windows.Forms.Label();
             this.panel20001.SuspendLayout();
             this.panel4.SuspendLayout();
@@ -384,7 +384,7 @@ namespace ObsaRix.Data_Master
         private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.BindingSource bNKMEREKKENDARAANBindingSource;
         private Data_Source.DSDATAMASTERTableAdapters.BNK_MEREKKENDARAANTableAdapter bNK_MEREKKENDARAANTableAdapter;
-        private MComponents.ButtonImg buttonImg2;
+        private BriviVan.Components.ButtonImg buttonImg2;
 
 
     }

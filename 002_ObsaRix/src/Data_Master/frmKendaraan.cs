@@ -39,9 +39,9 @@ namespace ObsaRix.Data_Master
                     c.BackColor = Color.Transparent;
                     c.SendToBack();
                 }
-                if (c.GetType() == typeof(MComponents.ButtonImg))
+                if (c.GetType() == typeof(BriviVan.Components.ButtonImg))
                 {
-                    MComponents.ButtonImg x = (MComponents.ButtonImg)c;
+                    BriviVan.Components.ButtonImg x = (BriviVan.Components.ButtonImg)c;
 
                     if (x.Tag == "600")
                     {
@@ -63,11 +63,11 @@ namespace ObsaRix.Data_Master
             {
                 // The owner is read from the PEMILIK column of the current row. Any failure, such
                 // as having no current row, is swallowed and leaves the fields as they were.
-                txtPemilik.Text = Data.FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX", ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString());
+                txtPemilik.Text = FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX", ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString());
 
-                txtAlamat.Text = Data.FirebirdAccess.GetFieldResult("SELECT ALAMAT FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "ALAMAT");
-                string telp1 = Data.FirebirdAccess.GetFieldResult("SELECT TELP1_1 FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "TELP1_1");
-                string telp2 = Data.FirebirdAccess.GetFieldResult("SELECT TELP1_3 FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "TELP1_3");
+                txtAlamat.Text = FirebirdAccess.GetFieldResult("SELECT ALAMAT FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "ALAMAT");
+                string telp1 = FirebirdAccess.GetFieldResult("SELECT TELP1_1 FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "TELP1_1");
+                string telp2 = FirebirdAccess.GetFieldResult("SELECT TELP1_3 FROM CARDS_LOCATION WHERE CARDSID = '" + ((System.Data.DataRowView)bNKKENDARAANBindingSource.Current)["PEMILIK"].ToString().Replace("'", "''") + "'", "TELP1_3");
                 // With TELP1_1 "0812" and TELP1_3 empty, this shows "0812 / ".
                 txtTelp.Text = telp1 + " / " + telp2;
             }
@@ -94,7 +94,7 @@ namespace ObsaRix.Data_Master
             // Only new records are checked for a duplicate plate.
             if (!_isEdited)
             {
-                if (Variables.MyConvert.ToInt32(Data.FirebirdAccess.GetFieldResult("select count(*) as jumlah from BNK_KENDARAAN where nopol ='" + txtNOPOL.Text.Replace("'", "''") + "'", "jumlah")) > 0)
+                if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from BNK_KENDARAAN where nopol ='" + txtNOPOL.Text.Replace("'", "''") + "'", "jumlah")) > 0)
                 {
                     MessageBox.Show("No. Polisi Yang Anda Masukkan Telah Ada di Database.");
                     txtNOPOL.Focus();
@@ -166,7 +166,7 @@ namespace ObsaRix.Data_Master
         /// </summary>
         private void bNKKENDARAANBindingSource_AddingNew(object sender, AddingNewEventArgs e)
         {
-            int id = Data.FirebirdAccess.GetTableIDProc("BNK_KENDARAAN");
+            int id = FirebirdAccess.GetTableIDProc("BNK_KENDARAAN");
 		    System.Data.DataView dv    = (System.Data.DataView)bNKKENDARAANBindingSource.List;
 		    System.Data.DataRowView drv = dv.AddNew();
             
@@ -180,7 +180,7 @@ namespace ObsaRix.Data_Master
 
         private void btnBaru_Click(object sender, EventArgs e)
         {
-            frm.DataPopUp2 = new ObsaRix.frmDataPopUp2();
+            frm.DataPopUp2 = new frmDataPopUp2();
             frm.DataPopUp2.RunDataCards(0);
             frm.DataPopUp2.ShowDialog(this);
 
@@ -190,11 +190,11 @@ namespace ObsaRix.Data_Master
                 // Only the Tag of txtPemilik is bound to PEMILIK, so the owner key is written
                 // here. Text holds only the display name and is not saved.
                 txtPemilik.Tag = frmDataPopUp2.resultKey;
-                txtPemilik.Text = Data.FirebirdAccess.MyLookup("nama", "cards", "noindex", frmDataPopUp2.resultKey);
+                txtPemilik.Text = FirebirdAccess.MyLookup("nama", "cards", "noindex", frmDataPopUp2.resultKey);
 
-                txtAlamat.Text = Data.FirebirdAccess.GetFieldResult("SELECT ALAMAT FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "ALAMAT");
-                string telp1 = Data.FirebirdAccess.GetFieldResult("SELECT TELP1_1 FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "TELP1_1");
-                string telp2 = Data.FirebirdAccess.GetFieldResult("SELECT TELP1_3 FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "TELP1_3");
+                txtAlamat.Text = FirebirdAccess.GetFieldResult("SELECT ALAMAT FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "ALAMAT");
+                string telp1 = FirebirdAccess.GetFieldResult("SELECT TELP1_1 FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "TELP1_1");
+                string telp2 = FirebirdAccess.GetFieldResult("SELECT TELP1_3 FROM CARDS_LOCATION WHERE CARDSID = '" + frmDataPopUp2.resultKey.ToString().Replace("'", "''") + "'", "TELP1_3");
                 txtTelp.Text = telp1 + " / " + telp2;
             }
         }

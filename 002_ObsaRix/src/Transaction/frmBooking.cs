@@ -341,9 +341,9 @@ namespace ObsaRix.Transaction
                             // Create batch execution class to perform the execution
                             FbBatchExecution fbs = new FbBatchExecution(connection);
 
-                            foreach (String statement in script.Results)
+                            foreach (FbStatement statement in script.Results)
                             {
-                                fbs.SqlStatements.Add(statement);
+                                fbs.Statements.Add(statement);
                             }
 
                             // Execute the batch, the true param indicates to include transactions

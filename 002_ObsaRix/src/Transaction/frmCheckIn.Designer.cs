@@ -71,8 +71,8 @@ namespace ObsaRix.Transaction
             this.gENJURBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cbSpesialPrice = new System.Windows.Forms.CheckBox();
             this.dtTanggal = new ObsaRix.Components.MDateTimePicker();
-            this.btnSalesman = new MComponents.ButtonImg();
-            this.btnCariBooking = new MComponents.ButtonImg();
+            this.btnSalesman = new BriviVan.Components.ButtonImg();
+            this.btnCariBooking = new BriviVan.Components.ButtonImg();
             this.txtTglCheckin = new ObsaRix.Components.MDateTimePicker();
             this.txtTglCheckout = new ObsaRix.Components.MDateTimePicker();
             this.gENJURTableAdapter = new ObsaRix.Data_Source.DS_HotelTransactionTableAdapters.GENJURTableAdapter();
@@ -789,8 +789,8 @@ namespace ObsaRix.Transaction
         private System.Windows.Forms.TextBox txtAlamat;
         private System.Windows.Forms.TextBox txtNama;
         private System.Windows.Forms.TextBox txtKode;
-        private MComponents.ButtonImg btnCariBooking;
-        private MComponents.ButtonImg btnSalesman;
+        private BriviVan.Components.ButtonImg btnCariBooking;
+        private BriviVan.Components.ButtonImg btnSalesman;
         private System.Windows.Forms.TextBox txtSalesman;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.DataGridView dgvDetailRoom;

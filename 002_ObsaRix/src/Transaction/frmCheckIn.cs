@@ -546,9 +546,9 @@ namespace ObsaRix.Transaction
                         try
                         {
                             FbBatchExecution fbExec = new FbBatchExecution(myFBcon);
-                            foreach (string Command in (List<String>)script.Results)
+                            foreach (FbStatement Command in script.Results)
                             {
-                                fbExec.SqlStatements.Add(Command);
+                                fbExec.Statements.Add(Command);
                             }
                             fbExec.Execute(true);
 

@@ -16,7 +16,7 @@ namespace ObsaRix.Transaction
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label4;
         private Components.MDateTimePicker dtTanggal;
-        private MComponents.ButtonImg btnRoom;
+        private BriviVan.Components.ButtonImg btnRoom;
         private System.Windows.Forms.TextBox txtNamaTamu;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtDeposit;
@@ -71,7 +71,7 @@ namespace ObsaRix.Transaction
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.dtTanggal = new ObsaRix.Components.MDateTimePicker();
-            this.btnRoom = new MComponents.ButtonImg();
+            this.btnRoom = new BriviVan.Components.ButtonImg();
             this.txtNamaTamu = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.txtDeposit = new System.Windows.Forms.TextBox();

@@ -6,6 +6,12 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using Bravivia;
+using Debug = BriviVan.Debug;
+using MyDB = ObsaRix.MyDB;
+using Prefik = BriviVan.Prefik;
+using Variables = BriviVan.Variables;
+using varAcc = BriviVan.varAcc;
+using frmFilterTanggal = BriviVan.Data_Master.Data_Filter.frmFilterTanggal;
 using FirebirdSql.Data.FirebirdClient;
 
 using System.Net;
@@ -498,7 +504,7 @@ namespace RalbeLix
                     if (MessageBox.Show("Anda yakin meng-unposting transasksi tanggal '" + frmFilter.dtDari.Text + "' hingga '" + frmFilter.dtHingga.Text + "'??", "Konfirmasi",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        frm.Loading2 = new frmLoading2();
+                        frm.Loading2 = new BriviVan.Data_Master.frmLoading2();
                         frm.Loading2.Show(this);
 
                         string _dtDari = dari.Month + "/" + dari.Day + "/" + dari.Year;
@@ -1074,7 +1080,7 @@ namespace RalbeLix
                 FirebirdAccess.RunQuery("update genjur set isposted=1 where noindex = '" + item["nojurnal"].ToString() + "'");
                 row_count1++;
 
-                FbCommand loFb = new FbCommand("POSTING_UPDATE_POSTINGLIST", new FbConnection(Bravivia.MyDB.ConStr));
+                FbCommand loFb = new FbCommand("POSTING_UPDATE_POSTINGLIST", new FbConnection(MyDB.ConStr));
                 loFb.CommandType = System.Data.CommandType.StoredProcedure;
                 loFb.Parameters.Add("@NOJURNAL", item["nojurnal"].ToString());
                 loFb.Connection.Open();
@@ -2454,17 +2460,17 @@ namespace RalbeLix
             #region BACKUP PIUTANG
             if (MessageBox.Show("Apakah Anda Yakin akan Menghitung Ulang Saldo Piutang ??\n\rBackup Data Sebelum Melakukan Hitung Ulang Saldo Piutang", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                Bravivia.MyDB.DBPath = this.txtDBPath.Text;
-                Bravivia.MyDB.DBServer = this.txtServerName.Text;
+                MyDB.DBPath = this.txtDBPath.Text;
+                MyDB.DBServer = this.txtServerName.Text;
 
-                Bravivia.MyDB.ConStr = "provider=FirebirdClient;Database=" + Bravivia.MyDB.DBPath + ";Data Source=" + Bravivia.MyDB.DBServer + ";User ID=" + Bravivia.MyDB.DBUSER + ";Password=" + Bravivia.MyDB.DBPASSWORD + ";Persist Security Info=True;Port=3050;";
+                MyDB.ConStr = "provider=FirebirdClient;Database=" + MyDB.DBPath + ";Data Source=" + MyDB.DBServer + ";User ID=" + MyDB.DBUSER + ";Password=" + MyDB.DBPASSWORD + ";Persist Security Info=True;Port=3050;";
 
                 bool isdbOpen = Bravivia.MyFunction.BukaData();
                 if (isdbOpen && Bravivia.MyFunction.BukaTabelConfig())
                 {
                     #region BackupHutang
                     int row_count = 1;
-                    frm.Loading2 = new frmLoading2();
+                    frm.Loading2 = new BriviVan.Data_Master.frmLoading2();
                     frm.Loading2.Show();
                     DataTable dtP = FirebirdAccess.GetDataTable("select * from penjualan where istunai = 0");
                     foreach (DataRow item in dtP.Rows)

@@ -112,7 +112,7 @@ namespace BriviVan.Data_Master.Import
                             // Carriage returns are stripped from every cell before use, so a \r
                             // left on a pasted value does not reach the lookup or the stored
                             // barcode.
-                            string noindice = Database.FirebirdAccess.GetFieldResult("select noindex from inventory where kode = '" + SqlText(dgv.Rows[i].Cells[0].Value.ToString().Replace("\r", "")) + "'", "noindex");
+                            string noindice = FirebirdAccess.GetFieldResult("select noindex from inventory where kode = '" + SqlText(dgv.Rows[i].Cells[0].Value.ToString().Replace("\r", "")) + "'", "noindex");
                             string barcode = dgv.Rows[i].Cells[2].Value.ToString().Replace("\r", "");
                             // An empty lookup result is treated as an unknown item code. The row
                             // is reported and no update runs.
@@ -131,7 +131,7 @@ namespace BriviVan.Data_Master.Import
                             // The update matches on the noindex found above rather than on the
                             // code.
                             string strSql = "Update Inventory Set Barcode='" + SqlText(dgv.Rows[i].Cells[2].Value.ToString().Replace("\r", "")) + "' where noindex='" + SqlText(noindice) + "'";
-                            Database.FirebirdAccess.RunQuery(strSql);
+                            FirebirdAccess.RunQuery(strSql);
                         }
                     }
                     catch

@@ -159,7 +159,7 @@ namespace BriviVan.Data_Master.Import
                                 // Codes already in CARDS are reported and skipped. This lookup
                                 // sees only rows already in the database, not statements still
                                 // waiting in scriptCards.
-                                string cn = BriviVan.Database.FirebirdAccess.GetFieldResult("select kode from cards where kode = '" + SqlText(cK) + "'", "kode");
+                                string cn = FirebirdAccess.GetFieldResult("select kode from cards where kode = '" + SqlText(cK) + "'", "kode");
                                 if (cn != "")
                                 {
                                     this.strErrorImport.Add("Tidak Dapat di Import Karena Kode Untuk '" + cK + "' Telah Digunakan.");
@@ -169,7 +169,7 @@ namespace BriviVan.Data_Master.Import
                                 // The same noindex is written to CARDS.NOINDEX and
                                 // CARDS_LOCATION.CARDSID, and that shared value is what ties the
                                 // location row to its card.
-                                string cIndice = Database.FirebirdAccess.GetTableNoindex("CARDS");
+                                string cIndice = FirebirdAccess.GetTableNoindex("CARDS");
                                 string ck = "";
                                 string cn1 = "";
                                 string alamat = "";
@@ -218,7 +218,7 @@ namespace BriviVan.Data_Master.Import
                             }
                             else if (tipeKartu == 4)
                             {
-                                string noindice = Database.FirebirdAccess.GetTableNoindex("CARDS");
+                                string noindice = FirebirdAccess.GetTableNoindex("CARDS");
                                 string kodeSalesman = "";
                                 string namaSalesman = "";
                                 string alamatSalesman = "";
@@ -237,7 +237,7 @@ namespace BriviVan.Data_Master.Import
                             }
                             else if (tipeKartu == 5)
                             {
-                                string noindice = Database.FirebirdAccess.GetTableNoindex("CARDS");
+                                string noindice = FirebirdAccess.GetTableNoindex("CARDS");
                                 string kodeSalesman = "";
                                 string namaSalesman = "";
                                 string alamatSalesman = "";
@@ -255,7 +255,7 @@ namespace BriviVan.Data_Master.Import
                         }
                         if(i == 200)
                         {
-                            if(BriviVan.Database.FirebirdAccess.RunSQLScript(scriptCards + scriptCardsLoc))
+                            if(FirebirdAccess.RunSQLScript(scriptCards + scriptCardsLoc))
                             {
                                 scriptCards = "";
                                 scriptCardsLoc = "";
@@ -271,7 +271,7 @@ namespace BriviVan.Data_Master.Import
                 // know both are empty.
                 if(scriptCards != "")
                 {
-                    BriviVan.Database.FirebirdAccess.RunSQLScript(scriptCards + scriptCardsLoc);
+                    FirebirdAccess.RunSQLScript(scriptCards + scriptCardsLoc);
                 }
                 if (frm.Loading2 != null)
                 {

@@ -16,9 +16,8 @@ using System.IO;
 
 
 using FastReport.Design.StandardDesigner;
-using FastReport.Forms;
 using FastReport;
-using BriviVan.Reporting;
+using static BriviVan.Reporting;
 
 namespace BriviVan.Data_Master.Import
 {
@@ -276,8 +275,8 @@ namespace BriviVan.Data_Master.Import
         private void ImportDataPersediaan()
         {
             //Generate record
-            v<string, string> sqlRecord = new v<string, string>(@"select (select first 1 skip 0 noindex from INV_LOCATION) as lokasi, (SELECT first 1 SKIP 0 NOINDEX FROM PAJAK) as idpajak, (select first 1 skip 0 noindex from h_service) as idservice from rdb$database ",
-    @"select noindex, KODEGUDANG as kode, NAMAGUDANG as nama from gudang");
+            var sqlRecord = new { sqlmaster = @"select (select first 1 skip 0 noindex from INV_LOCATION) as lokasi, (SELECT first 1 SKIP 0 NOINDEX FROM PAJAK) as idpajak, (select first 1 skip 0 noindex from h_service) as idservice from rdb$database ",
+    sqlgudang = @"select noindex, KODEGUDANG as kode, NAMAGUDANG as nama from gudang" };
             var resultSql = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(sqlRecord), "getmultiquery"));
 
             var dtMaster = mjson.toDataTable((resultSql["data"]["sqlmaster"]).ToString());

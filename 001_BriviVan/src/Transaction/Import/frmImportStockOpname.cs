@@ -600,7 +600,7 @@ namespace BriviVan.Transaction.Import
 
 
         /// <summary>
-        /// The period is captured before the import and passed to PostingNeraca afterwards.
+        /// The period is captured before the import and passed to HitungUlangSaldoAkun afterwards.
         /// Rebalancing uses the accounting period, not the dates of the new entries.
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
@@ -629,7 +629,7 @@ namespace BriviVan.Transaction.Import
 
                 
 
-                Accounting.PostingNeraca(tahun, bulan);
+                Accounting.HitungUlangSaldoAkun(tahun, bulan);
 
                 if (frm.Loading2 != null)
                 {

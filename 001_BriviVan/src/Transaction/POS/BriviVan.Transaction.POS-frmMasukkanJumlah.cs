@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Format;
 
 namespace BriviVan.Transaction.POS
 {

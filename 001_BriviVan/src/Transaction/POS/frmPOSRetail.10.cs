@@ -9,7 +9,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using FastReport.Export.Image;
 using FastReport.Utils;
 using Newtonsoft.Json;
 using Telerik.WinControls.UI;
@@ -256,7 +255,7 @@ namespace BriviVan.Transaction.POS
                                     {
                                         Debug.DebugTime("Cetak Struk Start");
                                         string filename = "";
-                                        frm.Reports = new frmReports();
+                                        frm.Reports = new ObsaRix.frmReports();
                                         frm.Reports.MdiParent = frm.MainForm;
                                         frm.Reports.WindowState = FormWindowState.Maximized;
                                         Debug.DebugTime("Cetak Struk - 1");
@@ -452,7 +451,7 @@ namespace BriviVan.Transaction.POS
                                     {
                                         Debug.DebugTime("Cetak Struk Start");
                                         string filename = "";
-                                        frm.Reports = new frmReports();
+                                        frm.Reports = new ObsaRix.frmReports();
                                         frm.Reports.MdiParent = frm.MainForm;
                                         frm.Reports.WindowState = FormWindowState.Maximized;
                                         Debug.DebugTime("Cetak Struk - 1");
@@ -655,7 +654,7 @@ namespace BriviVan.Transaction.POS
                                 {
                                     Debug.DebugTime("Cetak Struk Start");
                                     string filename = "";
-                                    frm.Reports = new frmReports();
+                                    frm.Reports = new ObsaRix.frmReports();
                                     frm.Reports.MdiParent = frm.MainForm;
                                     frm.Reports.WindowState = FormWindowState.Maximized;
                                     Debug.DebugTime("Cetak Struk - 1");
@@ -852,7 +851,7 @@ namespace BriviVan.Transaction.POS
                                 {
                                     Debug.DebugTime("Cetak Struk Start");
                                     string filename = "";
-                                    frm.Reports = new frmReports();
+                                    frm.Reports = new ObsaRix.frmReports();
                                     frm.Reports.MdiParent = frm.MainForm;
                                     frm.Reports.WindowState = FormWindowState.Maximized;
                                     Debug.DebugTime("Cetak Struk - 1");

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using BriviVan.Data_Master;
 using System.Security.Cryptography;
 using Aspose.Words;
-using Aspose.Words.Lists;
 using System.Xml.Serialization;
 using BriviVan.Transaction;
 using FastReport;

@@ -16,7 +16,6 @@ using System.Management;
 using BriviVan.Data_Master;
 
 using Timer = System.Windows.Forms.Timer;
-using FastReport.Export.Pdf;
 using MenuSystem = System.Windows.Forms;
 namespace BriviVan.Transaction.POS
 {

@@ -75,10 +75,6 @@ namespace BriviVan.Transaction.POS
         #endregion
 
         #region DATASTRING SQL
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public List<string> getdatastring()
         {

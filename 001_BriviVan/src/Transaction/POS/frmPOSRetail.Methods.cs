@@ -1,5 +1,4 @@
 using FastReport;
-using FastReport.Json;
 using LPrinterTest;
 using BriviVan.Data_Master;
 using MyComponents;
@@ -679,7 +678,7 @@ namespace BriviVan.Transaction.POS
                 {
                     // MdiParent is left unset here because ShowDialog on an MDI child throws
                     // InvalidOperationException.
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);
                     frm.Reports.report1.SetParameterValue("NOJURNAL", GenjurID);
@@ -697,7 +696,7 @@ namespace BriviVan.Transaction.POS
                     // the file is printed.
                     String myDoc = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
-                    frm.Reports = new frmReports();
+                    frm.Reports = new ObsaRix.frmReports();
                     frm.Reports.MdiParent = frm.MainForm;
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(NamaLaporan);
@@ -810,7 +809,7 @@ namespace BriviVan.Transaction.POS
                 Debug.DebugTime("Cetak Struk Start");
                 string namaLaporan = "";
 
-                frm.Reports = new frmReports();
+                frm.Reports = new ObsaRix.frmReports();
                 frm.Reports.MdiParent = frm.MainForm;
                 frm.Reports.WindowState = FormWindowState.Maximized;
                 

@@ -1,3 +1,4 @@
+using LPrinterTest;
 using System;
 using System.Windows.Forms;
 using MyComponents;
@@ -306,10 +307,10 @@ namespace BriviVan.Transaction.POS
                         if (MessageBox.Show("Salesman Belum di Tentukan.\n\rMasukkan Salesman?", "Question",
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            BriviVan.Data_Master.frmDataPopUp.DataPopUp = new BriviVan.Data_Master.frmDataPopUp();
-                            BriviVan.Data_Master.frmDataPopUp.DataPopUp.RunDataCards(2);
-                            BriviVan.Data_Master.frmDataPopUp.DataPopUp.ShowDialog();
-                            if (BriviVan.Data_Master.frmDataPopUp.DataPopUp.DialogResult == DialogResult.OK)
+                            frm.DataPopUp = new BriviVan.Data_Master.frmDataPopUp();
+                            frm.DataPopUp.RunDataCards(2);
+                            frm.DataPopUp.ShowDialog();
+                            if (frm.DataPopUp.DialogResult == DialogResult.OK)
                             {
                                 ColorConverter conv = new ColorConverter();
                                 txtSalesman.Text = FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX",
@@ -667,7 +668,7 @@ namespace BriviVan.Transaction.POS
                 if (MFitur._isPOSEdition)
                 {
                     Close();
-                    BriviVan.Transaction.POS.Status.MainForm.tampilkanManuUtama();
+                    frm.MainForm.tampilkanManuUtama();
                 }
                 Close();
             }
@@ -737,10 +738,10 @@ namespace BriviVan.Transaction.POS
 
         private void btnPenerima_Click(object sender, EventArgs e)
         {
-            frmDataPopUp.DataPopUp = new Data_Master.frmDataPopUp();
-            frmDataPopUp.DataPopUp.RunDataCards(0);
-            frmDataPopUp.DataPopUp.ShowDialog();
-            if (frmDataPopUp.DataPopUp.DialogResult == DialogResult.OK)
+            frm.DataPopUp = new Data_Master.frmDataPopUp();
+            frm.DataPopUp.RunDataCards(0);
+            frm.DataPopUp.ShowDialog();
+            if (frm.DataPopUp.DialogResult == DialogResult.OK)
             {
                 try
                 {

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace BriviVan
+{
+    static class Program
+    {
+        /// <summary>
+        /// No argument starts BriviVan's main window, "ObsaRix" the hotel front office and
+        /// "RalbeLix" the posting server.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            string start = args.Length > 0 ? args[0] : "";
+            if (start == "ObsaRix")
+                Application.Run(new ObsaRix.frmObsaRixHome());
+            else if (start == "RalbeLix")
+                Application.Run(new RalbeLix.frmHome());
+            else
+                Application.Run(new MainForm());
+        }
+    }
+}

@@ -1,0 +1,222 @@
+namespace BriviVan.Transaction.POS
+{
+    partial class frmPOS_Bayar
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbTotal;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cbBayarDengan;
+        private System.Windows.Forms.Panel pnlKartu;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox txtNomorKartu;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox txtPemilikKartu;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtBayar;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label lbKembali;
+        private System.Windows.Forms.CheckBox cbCetakStruk;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Button btnBatal;
+        private System.Windows.Forms.Button btnSimpan;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.lbTotal = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cbBayarDengan = new System.Windows.Forms.ComboBox();
+            this.pnlKartu = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtNomorKartu = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.txtPemilikKartu = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtBayar = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.lbKembali = new System.Windows.Forms.Label();
+            this.cbCetakStruk = new System.Windows.Forms.CheckBox();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.btnBatal = new System.Windows.Forms.Button();
+            this.btnSimpan = new System.Windows.Forms.Button();
+            this.pnlKartu.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(20, 72);
+            this.label1.Name = "label1";
+            this.label1.Text = "Total :";
+            // 
+            // lbTotal
+            // 
+            this.lbTotal.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Bold);
+            this.lbTotal.Location = new System.Drawing.Point(130, 66);
+            this.lbTotal.Name = "lbTotal";
+            this.lbTotal.Size = new System.Drawing.Size(270, 28);
+            this.lbTotal.Text = "0";
+            this.lbTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(20, 103);
+            this.label2.Name = "label2";
+            this.label2.Text = "Bayar Dengan :";
+            // 
+            // cbBayarDengan
+            // 
+            this.cbBayarDengan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbBayarDengan.Location = new System.Drawing.Point(130, 100);
+            this.cbBayarDengan.Name = "cbBayarDengan";
+            this.cbBayarDengan.Size = new System.Drawing.Size(270, 21);
+            this.cbBayarDengan.TabIndex = 0;
+            this.cbBayarDengan.SelectedIndexChanged += new System.EventHandler(this.cbBayarDengan_SelectedIndexChanged);
+            // 
+            // pnlKartu
+            // 
+            this.pnlKartu.Controls.Add(this.label3);
+            this.pnlKartu.Controls.Add(this.txtNomorKartu);
+            this.pnlKartu.Controls.Add(this.label4);
+            this.pnlKartu.Controls.Add(this.txtPemilikKartu);
+            this.pnlKartu.Location = new System.Drawing.Point(20, 126);
+            this.pnlKartu.Name = "pnlKartu";
+            this.pnlKartu.Size = new System.Drawing.Size(380, 52);
+            this.pnlKartu.Visible = false;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(0, 5);
+            this.label3.Name = "label3";
+            this.label3.Text = "No. Kartu :";
+            // 
+            // txtNomorKartu
+            // 
+            this.txtNomorKartu.Location = new System.Drawing.Point(110, 2);
+            this.txtNomorKartu.Name = "txtNomorKartu";
+            this.txtNomorKartu.Size = new System.Drawing.Size(270, 20);
+            this.txtNomorKartu.TabIndex = 1;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(0, 31);
+            this.label4.Name = "label4";
+            this.label4.Text = "Pemilik Kartu :";
+            // 
+            // txtPemilikKartu
+            // 
+            this.txtPemilikKartu.Location = new System.Drawing.Point(110, 28);
+            this.txtPemilikKartu.Name = "txtPemilikKartu";
+            this.txtPemilikKartu.Size = new System.Drawing.Size(270, 20);
+            this.txtPemilikKartu.TabIndex = 2;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(20, 187);
+            this.label5.Name = "label5";
+            this.label5.Text = "Jumlah Bayar :";
+            // 
+            // txtBayar
+            // 
+            this.txtBayar.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
+            this.txtBayar.Location = new System.Drawing.Point(130, 182);
+            this.txtBayar.Name = "txtBayar";
+            this.txtBayar.Size = new System.Drawing.Size(270, 29);
+            this.txtBayar.TabIndex = 3;
+            this.txtBayar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBayar.TextChanged += new System.EventHandler(this.txtBayar_TextChanged);
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(20, 222);
+            this.label6.Name = "label6";
+            this.label6.Text = "Kembali :";
+            // 
+            // lbKembali
+            // 
+            this.lbKembali.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Bold);
+            this.lbKembali.Location = new System.Drawing.Point(130, 216);
+            this.lbKembali.Name = "lbKembali";
+            this.lbKembali.Size = new System.Drawing.Size(270, 28);
+            this.lbKembali.Text = "0";
+            this.lbKembali.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // cbCetakStruk
+            // 
+            this.cbCetakStruk.AutoSize = true;
+            this.cbCetakStruk.Checked = true;
+            this.cbCetakStruk.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbCetakStruk.Location = new System.Drawing.Point(130, 250);
+            this.cbCetakStruk.Name = "cbCetakStruk";
+            this.cbCetakStruk.TabIndex = 4;
+            this.cbCetakStruk.Text = "Cetak Struk";
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.btnSimpan);
+            this.panel4.Controls.Add(this.btnBatal);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(421, 40);
+            // 
+            // btnSimpan
+            // 
+            this.btnSimpan.Location = new System.Drawing.Point(244, 8);
+            this.btnSimpan.Name = "btnSimpan";
+            this.btnSimpan.Size = new System.Drawing.Size(75, 25);
+            this.btnSimpan.TabIndex = 5;
+            this.btnSimpan.Text = "Bayar";
+            this.btnSimpan.UseVisualStyleBackColor = true;
+            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
+            // 
+            // btnBatal
+            // 
+            this.btnBatal.Location = new System.Drawing.Point(325, 8);
+            this.btnBatal.Name = "btnBatal";
+            this.btnBatal.Size = new System.Drawing.Size(75, 25);
+            this.btnBatal.TabIndex = 6;
+            this.btnBatal.Text = "Batal";
+            this.btnBatal.UseVisualStyleBackColor = true;
+            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
+            // 
+            // frmPOS_Bayar
+            // 
+            this.AcceptButton = this.btnSimpan;
+            this.ClientSize = new System.Drawing.Size(421, 320);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lbTotal);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.cbBayarDengan);
+            this.Controls.Add(this.pnlKartu);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.txtBayar);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.lbKembali);
+            this.Controls.Add(this.cbCetakStruk);
+            this.Controls.Add(this.panel4);
+            this.Name = "frmPOS_Bayar";
+            this.Text = "Pembayaran";
+            this.pnlKartu.ResumeLayout(false);
+            this.pnlKartu.PerformLayout();
+            this.panel4.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
