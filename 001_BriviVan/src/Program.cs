@@ -18,7 +18,7 @@ namespace BriviVan
             if (start == "ObsaRix")
                 Application.Run(new ObsaRix.frmObsaRixHome());
             else if (start == "RalbeLix")
-                Application.Run(new RalbeLix.frmHome());
+                Application.Run(Bravivia.frm.Home = new RalbeLix.frmHome());
             else
                 Application.Run(new MainForm());
         }

@@ -235,7 +235,7 @@ namespace BriviVan
         public static string DBServer = "LOCALHOST";
         public static int DBPort = 3050;
         public static string DBUSER = @"MYDB";
-        public static string DBPASSWORD = @"<DB_PASSWORD>";
+        public static string DBPASSWORD = @"DB_PASSWORD_PLACEHOLDER";
         public static bool GunakanService = false;
         public static int JavaServicePort = 556;
         public static string ServiceUrl = "";

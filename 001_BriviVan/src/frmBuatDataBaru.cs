@@ -75,17 +75,18 @@ namespace BriviVan
             csb.DataSource = server;
             csb.Port = MyDB.DBPort;
             csb.Database = path;
-            csb.UserID = MyDB.SYSUSER;
-            csb.Password = MyDB.SYSPassword;
+            csb.UserID = MyDB.DBUSER;
+            csb.Password = MyDB.DBPASSWORD;
             csb.Charset = "UTF8";
-            FbConnection.CreateDatabase(csb.ToString(), 8192, true, false);
+            string[] scripts = new string[] { File.ReadAllText(Variables.appPath + "\\db\\schema.sql"), File.ReadAllText(Variables.appPath + "\\db\\seed.sql") };
+            FbConnection.CreateDatabase(csb.ToString(), 16384, true, false);
 
             using (FbConnection con = new FbConnection(csb.ToString()))
             {
                 con.Open();
-                foreach (string file in new string[] { "schema.sql", "seed.sql" })
+                foreach (string sql in scripts)
                 {
-                    FbScript script = new FbScript(File.ReadAllText(Variables.appPath + "\\db\\" + file));
+                    FbScript script = new FbScript(sql);
                     script.Parse();
                     FbBatchExecution fbe = new FbBatchExecution(con);
                     fbe.AppendSqlStatements(script);

@@ -636,20 +636,18 @@ namespace BriviVan
                 dgv.Columns["TANGGAL"].Visible = true;
                 dgv.Columns["NOREF"].Visible = true;
                 dgv.Columns["KETERANGAN"].Visible = true;
-                // These two column names are mixed case, unlike the others, and must match the
-                // query's column names as written.
-                dgv.Columns["NamaGudang"].Visible = true;
-                dgv.Columns["NamaGudang2"].Visible = true;
+                dgv.Columns["NAMAGUDANG"].Visible = true;
+                dgv.Columns["NAMAGUDANG2"].Visible = true;
                 dgv.Columns["TANGGAL"].HeaderText = "Tanggal";
                 dgv.Columns["NOREF"].HeaderText = "No. Transaksi";
                 dgv.Columns["KETERANGAN"].HeaderText = "Keterangan";
-                dgv.Columns["NamaGudang"].HeaderText = "Gudang Asal";
-                dgv.Columns["NamaGudang2"].HeaderText = "Gudang Tujuan";
+                dgv.Columns["NAMAGUDANG"].HeaderText = "Gudang Asal";
+                dgv.Columns["NAMAGUDANG2"].HeaderText = "Gudang Tujuan";
                 dgv.Columns["TANGGAL"].FillWeight = 100;
                 dgv.Columns["NOREF"].FillWeight = 100;
                 dgv.Columns["KETERANGAN"].FillWeight = 200;
-                dgv.Columns["NamaGudang"].FillWeight = 100;
-                dgv.Columns["NamaGudang2"].FillWeight = 100;
+                dgv.Columns["NAMAGUDANG"].FillWeight = 100;
+                dgv.Columns["NAMAGUDANG2"].FillWeight = 100;
             }
             catch { }
         }

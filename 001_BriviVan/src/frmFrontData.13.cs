@@ -102,16 +102,16 @@ namespace BriviVan
                 dgv.Columns["TANGGAL"].Visible = true;
                 dgv.Columns["NOREF"].Visible = true;
                 dgv.Columns["KETERANGAN"].Visible = true;
-                dgv.Columns["NamaGudang"].Visible = true;
-                dgv.Columns["NamaGudang2"].Visible = true;
+                dgv.Columns["NAMAGUDANG"].Visible = true;
+                dgv.Columns["NAMAGUDANG2"].Visible = true;
                 #endregion
 
                 #region *Set Header Columns*
                 dgv.Columns["TANGGAL"].HeaderText = "Tanggal";
                 dgv.Columns["NOREF"].HeaderText = "No. Transaksi";
                 dgv.Columns["KETERANGAN"].HeaderText = "Keterangan";
-                dgv.Columns["NamaGudang"].HeaderText = "Gudang Asal";
-                dgv.Columns["NamaGudang2"].HeaderText = "Gudang Tujuan";
+                dgv.Columns["NAMAGUDANG"].HeaderText = "Gudang Asal";
+                dgv.Columns["NAMAGUDANG2"].HeaderText = "Gudang Tujuan";
                 #endregion
 
                 #region *Set Width Column*
@@ -121,8 +121,8 @@ namespace BriviVan
                 dgv.Columns["TANGGAL"].FillWeight = 100;
                 dgv.Columns["NOREF"].FillWeight = 100;
                 dgv.Columns["KETERANGAN"].FillWeight = 200;
-                dgv.Columns["NamaGudang"].FillWeight = 100;
-                dgv.Columns["NamaGudang2"].FillWeight = 100;
+                dgv.Columns["NAMAGUDANG"].FillWeight = 100;
+                dgv.Columns["NAMAGUDANG2"].FillWeight = 100;
 
                 #endregion
 

@@ -108,8 +108,7 @@ namespace BriviVan
         /// </summary>
         private void dgvHargaJual_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // "ishitung" matches the "ISHITUNG" column because name lookup ignores case.
-            if (e.ColumnIndex == dgvHargaJual.Columns["ishitung"].Index)
+            if (e.ColumnIndex == dgvHargaJual.Columns["ISHITUNG"].Index)
             {
                 for (int i = 0; i < dgvHargaJual.Rows.Count; i++)
                 {

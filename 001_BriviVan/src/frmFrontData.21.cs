@@ -54,36 +54,36 @@ namespace BriviVan {
                     // would throw there, and the empty catch would hide it.
                     if (dgvHomeStokMinimum.Rows.Count == 0) return;
 
-                    dgvHomeStokMinimum.Columns["Kode"].Visible = true;
-                    dgvHomeStokMinimum.Columns["Nama"].Visible = true;
+                    dgvHomeStokMinimum.Columns["KODE"].Visible = true;
+                    dgvHomeStokMinimum.Columns["NAMA"].Visible = true;
                     dgvHomeStokMinimum.Columns["SATUAN"].Visible = true;
-                    dgvHomeStokMinimum.Columns["Stock"].Visible = true;
-                    dgvHomeStokMinimum.Columns["StockMinimum"].Visible = true;
+                    dgvHomeStokMinimum.Columns["STOCK"].Visible = true;
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].Visible = true;
 
-                    dgvHomeStokMinimum.Columns["Kode"].HeaderText = "Kode";
-                    dgvHomeStokMinimum.Columns["Nama"].HeaderText = "Nama";
+                    dgvHomeStokMinimum.Columns["KODE"].HeaderText = "Kode";
+                    dgvHomeStokMinimum.Columns["NAMA"].HeaderText = "Nama";
                     dgvHomeStokMinimum.Columns["SATUAN"].HeaderText = "Satuan";
-                    dgvHomeStokMinimum.Columns["Stock"].HeaderText = "Stok";
-                    dgvHomeStokMinimum.Columns["StockMinimum"].HeaderText = "Stok Minimum";
+                    dgvHomeStokMinimum.Columns["STOCK"].HeaderText = "Stok";
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].HeaderText = "Stok Minimum";
 
-                    dgvHomeStokMinimum.Columns["Kode"].FillWeight = 100;
-                    dgvHomeStokMinimum.Columns["Nama"].FillWeight = 150;
+                    dgvHomeStokMinimum.Columns["KODE"].FillWeight = 100;
+                    dgvHomeStokMinimum.Columns["NAMA"].FillWeight = 150;
                     dgvHomeStokMinimum.Columns["SATUAN"].FillWeight = 100;
-                    dgvHomeStokMinimum.Columns["Stock"].FillWeight = 100;
-                    dgvHomeStokMinimum.Columns["StockMinimum"].FillWeight = 100;
+                    dgvHomeStokMinimum.Columns["STOCK"].FillWeight = 100;
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].FillWeight = 100;
 
                     // Declaring the columns as double lets the numeric format below apply to their
                     // values.
-                    dgvHomeStokMinimum.Columns["Stock"].ValueType = typeof(double);
-                    dgvHomeStokMinimum.Columns["StockMinimum"].ValueType = typeof(double);
+                    dgvHomeStokMinimum.Columns["STOCK"].ValueType = typeof(double);
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].ValueType = typeof(double);
 
-                    dgvHomeStokMinimum.Columns["Stock"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    dgvHomeStokMinimum.Columns["Stock"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    dgvHomeStokMinimum.Columns["Stock"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                    dgvHomeStokMinimum.Columns["STOCK"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    dgvHomeStokMinimum.Columns["STOCK"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    dgvHomeStokMinimum.Columns["STOCK"].DefaultCellStyle.Format = MyFunction.FormatCurr();
 
-                    dgvHomeStokMinimum.Columns["StockMinimum"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    dgvHomeStokMinimum.Columns["StockMinimum"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    dgvHomeStokMinimum.Columns["StockMinimum"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    dgvHomeStokMinimum.Columns["STOCKMINIMUM"].DefaultCellStyle.Format = MyFunction.FormatCurr();
                 }
             }
             catch

@@ -531,15 +531,13 @@ namespace BriviVan
             dgv.Columns["SATUAN"].HeaderText = "Satuan";
             dgv.Columns["MEREK"].HeaderText = "Merek";
             dgv.Columns["NAMALOKASI"].HeaderText = "Lokasi";
-            // Column lookup by name ignores case, so this reaches the KELOMPOK column, as the
-            // lowercase supplier names below do too.
-            dgv.Columns["Kelompok"].HeaderText = "Kelompok";
+            dgv.Columns["KELOMPOK"].HeaderText = "Kelompok";
             dgv.Columns["HARGABELI"].HeaderText = "Harga Beli";
             dgv.Columns["HARGAPOKOK"].HeaderText = "HPP";
             dgv.Columns["HARGAJUAL"].HeaderText = "Harga Jual";
             dgv.Columns["QTYONHAND"].HeaderText = "Stock";
-            dgv.Columns["kodesupplier"].HeaderText = "Supplier";
-            dgv.Columns["namasupplier"].HeaderText = "Supplier";
+            dgv.Columns["KODESUPPLIER"].HeaderText = "Supplier";
+            dgv.Columns["NAMASUPPLIER"].HeaderText = "Supplier";
             dgv.Columns["KODE_SALESMANBELI"].HeaderText = "Sub Supplier";
             dgv.Columns["NAMA_SALESMANBELI"].HeaderText = "Sub Supplier";
             dgv.Columns["KETERANGAN"].HeaderText = "Ket.";

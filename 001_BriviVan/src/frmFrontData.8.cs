@@ -372,16 +372,16 @@ namespace BriviVan
                 if (MizanEdition.MizanViaService) if (dgv.Rows.Count == 0) return;
                 dgv.Columns["KODE"].Visible = true;
                 dgv.Columns["NAMA"].Visible = true;
-                dgv.Columns["kategori"].Visible = true;
+                dgv.Columns["KATEGORI"].Visible = true;
                 dgv.Columns["NAMASATUAN"].Visible = true;
 
                 dgv.Columns["KODE"].HeaderText = "Kode";
                 dgv.Columns["NAMA"].HeaderText = "Nama";
-                dgv.Columns["kategori"].HeaderText = "Kategori";
+                dgv.Columns["KATEGORI"].HeaderText = "Kategori";
                 dgv.Columns["NAMASATUAN"].HeaderText = "Satuan";
                 dgv.Columns["KODE"].FillWeight = 100;
                 dgv.Columns["NAMA"].FillWeight = 200;
-                dgv.Columns["kategori"].FillWeight = 150;
+                dgv.Columns["KATEGORI"].FillWeight = 150;
                 dgv.Columns["NAMASATUAN"].FillWeight = 100;
             }
             catch (Exception ex)
@@ -514,7 +514,7 @@ namespace BriviVan
                 dgv.Columns["NAMA_SUPPLIER"].Visible = true;
                 dgv.Columns["STOCK"].Visible = true;
                 dgv.Columns["STOCKMINIMUM"].Visible = true;
-                dgv.Columns["qtyorder"].Visible = true;
+                dgv.Columns["QTYORDER"].Visible = true;
 
                 dgv.Columns["KODE"].ReadOnly = true;
                 dgv.Columns["NAMA"].ReadOnly = true;
@@ -523,7 +523,7 @@ namespace BriviVan
                 dgv.Columns["STOCK"].ReadOnly = true;
                 dgv.Columns["STOCKMINIMUM"].ReadOnly = true;
                 // The order quantity is the only editable column.
-                dgv.Columns["qtyorder"].ReadOnly = false ;
+                dgv.Columns["QTYORDER"].ReadOnly = false ;
 
                 dgv.Columns["KODE"].HeaderText = "Kode";
                 dgv.Columns["NAMA"].HeaderText = "Nama";
@@ -531,29 +531,29 @@ namespace BriviVan
                 dgv.Columns["NAMA_SUPPLIER"].HeaderText = "Suplier";
                 dgv.Columns["STOCK"].HeaderText = "Stok";
                 dgv.Columns["STOCKMINIMUM"].HeaderText = "Stok Minimum";
-                dgv.Columns["qtyorder"].HeaderText = "Jumlah Order";
+                dgv.Columns["QTYORDER"].HeaderText = "Jumlah Order";
 
 
-                dgv.Columns["Kode"].FillWeight = 100;
-                dgv.Columns["Nama"].FillWeight = 150;
+                dgv.Columns["KODE"].FillWeight = 100;
+                dgv.Columns["NAMA"].FillWeight = 150;
                 dgv.Columns["SATUAN"].FillWeight = 100;
                 dgv.Columns["NAMA_SUPPLIER"].FillWeight = 150;
-                dgv.Columns["Stock"].FillWeight = 100;
-                dgv.Columns["StockMinimum"].FillWeight = 100;
-                dgv.Columns["qtyorder"].FillWeight = 100;
+                dgv.Columns["STOCK"].FillWeight = 100;
+                dgv.Columns["STOCKMINIMUM"].FillWeight = 100;
+                dgv.Columns["QTYORDER"].FillWeight = 100;
 
-                dgv.Columns["Stock"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgv.Columns["Stock"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["STOCK"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["STOCK"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 // Stock figures use the same FormatCurr format as amounts.
-                dgv.Columns["Stock"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgv.Columns["STOCK"].DefaultCellStyle.Format = MyFunction.FormatCurr();
 
-                dgv.Columns["StockMinimum"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgv.Columns["StockMinimum"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgv.Columns["StockMinimum"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgv.Columns["STOCKMINIMUM"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["STOCKMINIMUM"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["STOCKMINIMUM"].DefaultCellStyle.Format = MyFunction.FormatCurr();
 
-                dgv.Columns["qtyorder"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgv.Columns["qtyorder"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgv.Columns["qtyorder"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgv.Columns["QTYORDER"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["QTYORDER"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgv.Columns["QTYORDER"].DefaultCellStyle.Format = MyFunction.FormatCurr();
 
             }
             catch (Exception ex)

@@ -1102,7 +1102,7 @@ namespace BriviVan
             this.panel1.Controls.Add(this.btnResetThemes);
             this.panel1.Controls.Add(this.btnSaveThemes);
             this.panel1.Location = new System.Drawing.Point(10, 10);
-            this.panel1.Size = new System.Drawing.Size(560, 80);
+            this.panel1.Size = new System.Drawing.Size(560, 86);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Height = 40;
             // btnResetThemes
@@ -1594,7 +1594,7 @@ namespace BriviVan
             this.panel29.Controls.Add(this.pnlPrefikTransaksi);
             this.panel29.Controls.Add(this.pnlSettingNomorTransaksi);
             this.panel29.Location = new System.Drawing.Point(10, 10);
-            this.panel29.Size = new System.Drawing.Size(560, 80);
+            this.panel29.Size = new System.Drawing.Size(560, 86);
             this.panel29.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel29.Resize += this.panel29_Resize;
             // pnlPrefikTransaksi
@@ -1728,7 +1728,7 @@ namespace BriviVan
             this.pnlSettingNomorTransaksi.Dock = System.Windows.Forms.DockStyle.Fill;
             // btnSimpanPrefik
             this.btnSimpanPrefik.Name = "btnSimpanPrefik";
-            this.btnSimpanPrefik.Location = new System.Drawing.Point(10, 96);
+            this.btnSimpanPrefik.Location = new System.Drawing.Point(10, 102);
             this.btnSimpanPrefik.Size = new System.Drawing.Size(200, 25);
             this.btnSimpanPrefik.Text = "Simpan Prefik";
             this.btnSimpanPrefik.Click += this.btnSimpanPrefik_Click;
@@ -2039,31 +2039,32 @@ namespace BriviVan
             this.gbControlSerial.Controls.Add(this.lbPersediaan_PanjangSerial);
             this.gbControlSerial.Controls.Add(this.txtPersediaan_PanjangSerial);
             this.gbControlSerial.Location = new System.Drawing.Point(10, 10);
-            this.gbControlSerial.Size = new System.Drawing.Size(560, 158);
+            this.gbControlSerial.Size = new System.Drawing.Size(560, 138);
             this.gbControlSerial.Text = "Control Serial";
             // cbPersediaan_SerialUnique
             this.cbPersediaan_SerialUnique.Name = "cbPersediaan_SerialUnique";
-            this.cbPersediaan_SerialUnique.Location = new System.Drawing.Point(10, 10);
+            this.cbPersediaan_SerialUnique.Location = new System.Drawing.Point(10, 20);
             this.cbPersediaan_SerialUnique.AutoSize = true;
             this.cbPersediaan_SerialUnique.Text = "Serial Unique";
             // cbPersediaan_SerialIsDigit
             this.cbPersediaan_SerialIsDigit.Name = "cbPersediaan_SerialIsDigit";
-            this.cbPersediaan_SerialIsDigit.Location = new System.Drawing.Point(10, 34);
+            this.cbPersediaan_SerialIsDigit.Location = new System.Drawing.Point(10, 44);
             this.cbPersediaan_SerialIsDigit.AutoSize = true;
             this.cbPersediaan_SerialIsDigit.Text = "Serial Is Digit";
             // cbPersediaan_BatasiPanjangSerial
             this.cbPersediaan_BatasiPanjangSerial.Name = "cbPersediaan_BatasiPanjangSerial";
-            this.cbPersediaan_BatasiPanjangSerial.Location = new System.Drawing.Point(10, 58);
+            this.cbPersediaan_BatasiPanjangSerial.Location = new System.Drawing.Point(10, 68);
             this.cbPersediaan_BatasiPanjangSerial.AutoSize = true;
             this.cbPersediaan_BatasiPanjangSerial.Text = "Batasi Panjang Serial";
             this.cbPersediaan_BatasiPanjangSerial.CheckedChanged += this.cbPersediaan_BatasiPanjangSerial_CheckedChanged;
             // lbPersediaan_PanjangSerial
             this.lbPersediaan_PanjangSerial.Name = "lbPersediaan_PanjangSerial";
-            this.lbPersediaan_PanjangSerial.Location = new System.Drawing.Point(10, 82);
+            this.lbPersediaan_PanjangSerial.Location = new System.Drawing.Point(10, 95);
             this.lbPersediaan_PanjangSerial.AutoSize = true;
+            this.lbPersediaan_PanjangSerial.Text = "Panjang Serial";
             // txtPersediaan_PanjangSerial
             this.txtPersediaan_PanjangSerial.Name = "txtPersediaan_PanjangSerial";
-            this.txtPersediaan_PanjangSerial.Location = new System.Drawing.Point(220, 104);
+            this.txtPersediaan_PanjangSerial.Location = new System.Drawing.Point(220, 92);
             this.txtPersediaan_PanjangSerial.Size = new System.Drawing.Size(200, 21);
             // cbPenjualan_DiskonDalam
             this.cbPenjualan_DiskonDalam.Name = "cbPenjualan_DiskonDalam";
@@ -2071,32 +2072,36 @@ namespace BriviVan
             this.cbPenjualan_DiskonDalam.Size = new System.Drawing.Size(200, 21);
             // lbPenjualan_DiskonDalam
             this.lbPenjualan_DiskonDalam.Name = "lbPenjualan_DiskonDalam";
-            this.lbPenjualan_DiskonDalam.Location = new System.Drawing.Point(10, 212);
+            this.lbPenjualan_DiskonDalam.Location = new System.Drawing.Point(10, 189);
             this.lbPenjualan_DiskonDalam.AutoSize = true;
+            this.lbPenjualan_DiskonDalam.Text = "Diskon Dalam";
             // cbPembelian_DiskonDalam
             this.cbPembelian_DiskonDalam.Name = "cbPembelian_DiskonDalam";
             this.cbPembelian_DiskonDalam.Location = new System.Drawing.Point(220, 130);
             this.cbPembelian_DiskonDalam.Size = new System.Drawing.Size(200, 21);
             // lbPembelian_DiskonDalam
             this.lbPembelian_DiskonDalam.Name = "lbPembelian_DiskonDalam";
-            this.lbPembelian_DiskonDalam.Location = new System.Drawing.Point(10, 156);
+            this.lbPembelian_DiskonDalam.Location = new System.Drawing.Point(10, 133);
             this.lbPembelian_DiskonDalam.AutoSize = true;
+            this.lbPembelian_DiskonDalam.Text = "Diskon Dalam";
             // cbPembelian_DiskonPer
             this.cbPembelian_DiskonPer.Name = "cbPembelian_DiskonPer";
-            this.cbPembelian_DiskonPer.Location = new System.Drawing.Point(220, 178);
+            this.cbPembelian_DiskonPer.Location = new System.Drawing.Point(220, 156);
             this.cbPembelian_DiskonPer.Size = new System.Drawing.Size(200, 21);
             // lbPembelian_DiskonPer
             this.lbPembelian_DiskonPer.Name = "lbPembelian_DiskonPer";
-            this.lbPembelian_DiskonPer.Location = new System.Drawing.Point(10, 204);
+            this.lbPembelian_DiskonPer.Location = new System.Drawing.Point(10, 159);
             this.lbPembelian_DiskonPer.AutoSize = true;
+            this.lbPembelian_DiskonPer.Text = "Diskon Per";
             // cbPenjualan_DiskonPer
             this.cbPenjualan_DiskonPer.Name = "cbPenjualan_DiskonPer";
-            this.cbPenjualan_DiskonPer.Location = new System.Drawing.Point(220, 234);
+            this.cbPenjualan_DiskonPer.Location = new System.Drawing.Point(220, 212);
             this.cbPenjualan_DiskonPer.Size = new System.Drawing.Size(200, 21);
             // lbPenjualan_DiskonPer
             this.lbPenjualan_DiskonPer.Name = "lbPenjualan_DiskonPer";
-            this.lbPenjualan_DiskonPer.Location = new System.Drawing.Point(10, 260);
+            this.lbPenjualan_DiskonPer.Location = new System.Drawing.Point(10, 215);
             this.lbPenjualan_DiskonPer.AutoSize = true;
+            this.lbPenjualan_DiskonPer.Text = "Diskon Per";
             // linkLabel4
             this.linkLabel4.Name = "linkLabel4";
             this.linkLabel4.Location = new System.Drawing.Point(10, 178);
@@ -2177,51 +2182,51 @@ namespace BriviVan
             this.groupBox4.Enter += this.groupBox4_Enter;
             // btnPOS_Printer
             this.btnPOS_Printer.Name = "btnPOS_Printer";
-            this.btnPOS_Printer.Location = new System.Drawing.Point(10, 58);
-            this.btnPOS_Printer.Size = new System.Drawing.Size(200, 25);
-            this.btnPOS_Printer.Text = "Printer";
+            this.btnPOS_Printer.Location = new System.Drawing.Point(425, 58);
+            this.btnPOS_Printer.Size = new System.Drawing.Size(30, 21);
+            this.btnPOS_Printer.Text = "...";
             this.btnPOS_Printer.Click += this.btnPOS_Printer_Click;
             // txtPOS_Printer
             this.txtPOS_Printer.Name = "txtPOS_Printer";
-            this.txtPOS_Printer.Location = new System.Drawing.Point(220, 88);
+            this.txtPOS_Printer.Location = new System.Drawing.Point(220, 58);
             this.txtPOS_Printer.Size = new System.Drawing.Size(200, 21);
             // label50
             this.label50.Name = "label50";
-            this.label50.Location = new System.Drawing.Point(10, 91);
+            this.label50.Location = new System.Drawing.Point(10, 61);
             this.label50.AutoSize = true;
             this.label50.Text = "Printer";
             // txtPOS_FooterStruk
             this.txtPOS_FooterStruk.Name = "txtPOS_FooterStruk";
-            this.txtPOS_FooterStruk.Location = new System.Drawing.Point(220, 114);
+            this.txtPOS_FooterStruk.Location = new System.Drawing.Point(220, 84);
             this.txtPOS_FooterStruk.Size = new System.Drawing.Size(200, 21);
             // label51
             this.label51.Name = "label51";
-            this.label51.Location = new System.Drawing.Point(10, 117);
+            this.label51.Location = new System.Drawing.Point(10, 87);
             this.label51.AutoSize = true;
             this.label51.Text = "Footer Struk";
             // btnPOS_FileStruk
             this.btnPOS_FileStruk.Name = "btnPOS_FileStruk";
-            this.btnPOS_FileStruk.Location = new System.Drawing.Point(10, 140);
-            this.btnPOS_FileStruk.Size = new System.Drawing.Size(200, 25);
-            this.btnPOS_FileStruk.Text = "File Struk";
+            this.btnPOS_FileStruk.Location = new System.Drawing.Point(425, 110);
+            this.btnPOS_FileStruk.Size = new System.Drawing.Size(30, 21);
+            this.btnPOS_FileStruk.Text = "...";
             this.btnPOS_FileStruk.Click += this.btnPOS_FileStruk_Click;
             // txtPOS_FileStruk
             this.txtPOS_FileStruk.Name = "txtPOS_FileStruk";
-            this.txtPOS_FileStruk.Location = new System.Drawing.Point(220, 170);
+            this.txtPOS_FileStruk.Location = new System.Drawing.Point(220, 110);
             this.txtPOS_FileStruk.Size = new System.Drawing.Size(200, 21);
             // label72
             this.label72.Name = "label72";
-            this.label72.Location = new System.Drawing.Point(10, 173);
+            this.label72.Location = new System.Drawing.Point(10, 113);
             this.label72.AutoSize = true;
             this.label72.Text = "File Struk";
             // label73
             this.label73.Name = "label73";
-            this.label73.Location = new System.Drawing.Point(10, 199);
+            this.label73.Location = new System.Drawing.Point(10, 139);
             this.label73.AutoSize = true;
             this.label73.Text = "Jumlah Uang Kasir";
             // dgvPOS_JumlahUangKasir
             this.dgvPOS_JumlahUangKasir.Name = "dgvPOS_JumlahUangKasir";
-            this.dgvPOS_JumlahUangKasir.Location = new System.Drawing.Point(220, 196);
+            this.dgvPOS_JumlahUangKasir.Location = new System.Drawing.Point(220, 136);
             this.dgvPOS_JumlahUangKasir.Size = new System.Drawing.Size(330, 150);
             this.dgvPOS_JumlahUangKasir.ContextMenuStrip = this.cmsItem;
             this.dgvPOS_JumlahUangKasir.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.KASIR, this.JUMLAHUANG });
@@ -2234,318 +2239,319 @@ namespace BriviVan
             this.hapusBarisToolStripMenuItem.Click += this.hapusBarisToolStripMenuItem_Click;
             // cbPOS_BarcodeMenggunakanSerial
             this.cbPOS_BarcodeMenggunakanSerial.Name = "cbPOS_BarcodeMenggunakanSerial";
-            this.cbPOS_BarcodeMenggunakanSerial.Location = new System.Drawing.Point(10, 352);
+            this.cbPOS_BarcodeMenggunakanSerial.Location = new System.Drawing.Point(10, 292);
             this.cbPOS_BarcodeMenggunakanSerial.AutoSize = true;
             this.cbPOS_BarcodeMenggunakanSerial.Text = "Barcode Menggunakan Serial";
             // cbPersediaan_Merek
             this.cbPersediaan_Merek.Name = "cbPersediaan_Merek";
-            this.cbPersediaan_Merek.Location = new System.Drawing.Point(10, 174);
+            this.cbPersediaan_Merek.Location = new System.Drawing.Point(10, 154);
             this.cbPersediaan_Merek.AutoSize = true;
             this.cbPersediaan_Merek.Text = "Merek";
             // cbPersediaan_HargaJual
             this.cbPersediaan_HargaJual.Name = "cbPersediaan_HargaJual";
-            this.cbPersediaan_HargaJual.Location = new System.Drawing.Point(10, 198);
+            this.cbPersediaan_HargaJual.Location = new System.Drawing.Point(10, 178);
             this.cbPersediaan_HargaJual.AutoSize = true;
             this.cbPersediaan_HargaJual.Text = "Harga Jual";
             // cbPersediaan_HPP
             this.cbPersediaan_HPP.Name = "cbPersediaan_HPP";
-            this.cbPersediaan_HPP.Location = new System.Drawing.Point(10, 222);
+            this.cbPersediaan_HPP.Location = new System.Drawing.Point(10, 202);
             this.cbPersediaan_HPP.AutoSize = true;
             this.cbPersediaan_HPP.Text = "HPP";
             // cbPersediaan_HargaBeli
             this.cbPersediaan_HargaBeli.Name = "cbPersediaan_HargaBeli";
-            this.cbPersediaan_HargaBeli.Location = new System.Drawing.Point(10, 246);
+            this.cbPersediaan_HargaBeli.Location = new System.Drawing.Point(10, 226);
             this.cbPersediaan_HargaBeli.AutoSize = true;
             this.cbPersediaan_HargaBeli.Text = "Harga Beli";
             // cbPersediaan_Lokasi
             this.cbPersediaan_Lokasi.Name = "cbPersediaan_Lokasi";
-            this.cbPersediaan_Lokasi.Location = new System.Drawing.Point(10, 270);
+            this.cbPersediaan_Lokasi.Location = new System.Drawing.Point(10, 250);
             this.cbPersediaan_Lokasi.AutoSize = true;
             this.cbPersediaan_Lokasi.Text = "Lokasi";
             // cbPersediaan_Satuan
             this.cbPersediaan_Satuan.Name = "cbPersediaan_Satuan";
-            this.cbPersediaan_Satuan.Location = new System.Drawing.Point(10, 294);
+            this.cbPersediaan_Satuan.Location = new System.Drawing.Point(10, 274);
             this.cbPersediaan_Satuan.AutoSize = true;
             this.cbPersediaan_Satuan.Text = "Satuan";
             // cbPersediaan_Kelompok
             this.cbPersediaan_Kelompok.Name = "cbPersediaan_Kelompok";
-            this.cbPersediaan_Kelompok.Location = new System.Drawing.Point(10, 318);
+            this.cbPersediaan_Kelompok.Location = new System.Drawing.Point(10, 298);
             this.cbPersediaan_Kelompok.AutoSize = true;
             this.cbPersediaan_Kelompok.Text = "Kelompok";
             // cbPersediaan_Kode
             this.cbPersediaan_Kode.Name = "cbPersediaan_Kode";
-            this.cbPersediaan_Kode.Location = new System.Drawing.Point(10, 342);
+            this.cbPersediaan_Kode.Location = new System.Drawing.Point(10, 322);
             this.cbPersediaan_Kode.AutoSize = true;
             this.cbPersediaan_Kode.Text = "Kode";
             // cbOrder_TampilkanHarga
             this.cbOrder_TampilkanHarga.Name = "cbOrder_TampilkanHarga";
-            this.cbOrder_TampilkanHarga.Location = new System.Drawing.Point(10, 282);
+            this.cbOrder_TampilkanHarga.Location = new System.Drawing.Point(10, 238);
             this.cbOrder_TampilkanHarga.AutoSize = true;
             this.cbOrder_TampilkanHarga.Text = "Tampilkan Harga";
             // cbOrder_TampilkanDiskon
             this.cbOrder_TampilkanDiskon.Name = "cbOrder_TampilkanDiskon";
-            this.cbOrder_TampilkanDiskon.Location = new System.Drawing.Point(10, 306);
+            this.cbOrder_TampilkanDiskon.Location = new System.Drawing.Point(10, 262);
             this.cbOrder_TampilkanDiskon.AutoSize = true;
             this.cbOrder_TampilkanDiskon.Text = "Tampilkan Diskon";
             // cbOrder_TampilkanTotal
             this.cbOrder_TampilkanTotal.Name = "cbOrder_TampilkanTotal";
-            this.cbOrder_TampilkanTotal.Location = new System.Drawing.Point(10, 330);
+            this.cbOrder_TampilkanTotal.Location = new System.Drawing.Point(10, 286);
             this.cbOrder_TampilkanTotal.AutoSize = true;
             this.cbOrder_TampilkanTotal.Text = "Tampilkan Total";
             // cbPOS_BuatBarisBaru
             this.cbPOS_BuatBarisBaru.Name = "cbPOS_BuatBarisBaru";
-            this.cbPOS_BuatBarisBaru.Location = new System.Drawing.Point(10, 376);
+            this.cbPOS_BuatBarisBaru.Location = new System.Drawing.Point(10, 316);
             this.cbPOS_BuatBarisBaru.AutoSize = true;
             this.cbPOS_BuatBarisBaru.Text = "Buat Baris Baru";
             // cbPembelian_SetOrderSelesai
             this.cbPembelian_SetOrderSelesai.Name = "cbPembelian_SetOrderSelesai";
-            this.cbPembelian_SetOrderSelesai.Location = new System.Drawing.Point(10, 226);
+            this.cbPembelian_SetOrderSelesai.Location = new System.Drawing.Point(10, 182);
             this.cbPembelian_SetOrderSelesai.AutoSize = true;
             this.cbPembelian_SetOrderSelesai.Text = "Set Order Selesai";
             // txtPOS_TinggiGridItem
             this.txtPOS_TinggiGridItem.Name = "txtPOS_TinggiGridItem";
-            this.txtPOS_TinggiGridItem.Location = new System.Drawing.Point(220, 400);
+            this.txtPOS_TinggiGridItem.Location = new System.Drawing.Point(220, 340);
             this.txtPOS_TinggiGridItem.Size = new System.Drawing.Size(100, 21);
             // label81
             this.label81.Name = "label81";
-            this.label81.Location = new System.Drawing.Point(10, 403);
+            this.label81.Location = new System.Drawing.Point(10, 343);
             this.label81.AutoSize = true;
             this.label81.Text = "Tinggi Grid Item";
             // txtPOS_TinggiGridHeader
             this.txtPOS_TinggiGridHeader.Name = "txtPOS_TinggiGridHeader";
-            this.txtPOS_TinggiGridHeader.Location = new System.Drawing.Point(220, 426);
+            this.txtPOS_TinggiGridHeader.Location = new System.Drawing.Point(220, 366);
             this.txtPOS_TinggiGridHeader.Size = new System.Drawing.Size(100, 21);
             // label80
             this.label80.Name = "label80";
-            this.label80.Location = new System.Drawing.Point(10, 429);
+            this.label80.Location = new System.Drawing.Point(10, 369);
             this.label80.AutoSize = true;
             this.label80.Text = "Tinggi Grid Header";
             // cbPembelian_MasukkanPajakKeHargaPokok
             this.cbPembelian_MasukkanPajakKeHargaPokok.Name = "cbPembelian_MasukkanPajakKeHargaPokok";
-            this.cbPembelian_MasukkanPajakKeHargaPokok.Location = new System.Drawing.Point(10, 250);
+            this.cbPembelian_MasukkanPajakKeHargaPokok.Location = new System.Drawing.Point(10, 206);
             this.cbPembelian_MasukkanPajakKeHargaPokok.AutoSize = true;
             this.cbPembelian_MasukkanPajakKeHargaPokok.Text = "Masukkan Pajak Ke Harga Pokok";
             // cbPOS_DotMatrixPrinter
             this.cbPOS_DotMatrixPrinter.Name = "cbPOS_DotMatrixPrinter";
-            this.cbPOS_DotMatrixPrinter.Location = new System.Drawing.Point(10, 452);
+            this.cbPOS_DotMatrixPrinter.Location = new System.Drawing.Point(10, 392);
             this.cbPOS_DotMatrixPrinter.AutoSize = true;
             this.cbPOS_DotMatrixPrinter.Text = "Dot Matrix Printer";
             // cbPenjualan_DotMatrix
             this.cbPenjualan_DotMatrix.Name = "cbPenjualan_DotMatrix";
-            this.cbPenjualan_DotMatrix.Location = new System.Drawing.Point(10, 354);
+            this.cbPenjualan_DotMatrix.Location = new System.Drawing.Point(10, 310);
             this.cbPenjualan_DotMatrix.AutoSize = true;
             this.cbPenjualan_DotMatrix.Text = "Dot Matrix";
             // btnPenjualan_Printer
             this.btnPenjualan_Printer.Name = "btnPenjualan_Printer";
-            this.btnPenjualan_Printer.Location = new System.Drawing.Point(10, 378);
-            this.btnPenjualan_Printer.Size = new System.Drawing.Size(200, 25);
-            this.btnPenjualan_Printer.Text = "Printer";
+            this.btnPenjualan_Printer.Location = new System.Drawing.Point(425, 334);
+            this.btnPenjualan_Printer.Size = new System.Drawing.Size(30, 21);
+            this.btnPenjualan_Printer.Text = "...";
             this.btnPenjualan_Printer.Click += this.btnPenjualan_Printer_Click;
             // txtPenjualan_Printer
             this.txtPenjualan_Printer.Name = "txtPenjualan_Printer";
-            this.txtPenjualan_Printer.Location = new System.Drawing.Point(220, 408);
+            this.txtPenjualan_Printer.Location = new System.Drawing.Point(220, 334);
             this.txtPenjualan_Printer.Size = new System.Drawing.Size(200, 21);
             // btnPenjualan_FileFaktur
             this.btnPenjualan_FileFaktur.Name = "btnPenjualan_FileFaktur";
-            this.btnPenjualan_FileFaktur.Location = new System.Drawing.Point(10, 434);
-            this.btnPenjualan_FileFaktur.Size = new System.Drawing.Size(200, 25);
-            this.btnPenjualan_FileFaktur.Text = "File Faktur";
+            this.btnPenjualan_FileFaktur.Location = new System.Drawing.Point(425, 360);
+            this.btnPenjualan_FileFaktur.Size = new System.Drawing.Size(30, 21);
+            this.btnPenjualan_FileFaktur.Text = "...";
             this.btnPenjualan_FileFaktur.Click += this.btnPenjualan_FileFaktur_Click;
             // txtPenjualan_FileFaktur
             this.txtPenjualan_FileFaktur.Name = "txtPenjualan_FileFaktur";
-            this.txtPenjualan_FileFaktur.Location = new System.Drawing.Point(220, 464);
+            this.txtPenjualan_FileFaktur.Location = new System.Drawing.Point(220, 360);
             this.txtPenjualan_FileFaktur.Size = new System.Drawing.Size(200, 21);
             // label83
             this.label83.Name = "label83";
-            this.label83.Location = new System.Drawing.Point(10, 467);
+            this.label83.Location = new System.Drawing.Point(10, 363);
             this.label83.AutoSize = true;
             this.label83.Text = "File Faktur";
             // btnPenjualan_FileRetur
             this.btnPenjualan_FileRetur.Name = "btnPenjualan_FileRetur";
-            this.btnPenjualan_FileRetur.Location = new System.Drawing.Point(10, 490);
-            this.btnPenjualan_FileRetur.Size = new System.Drawing.Size(200, 25);
-            this.btnPenjualan_FileRetur.Text = "File Retur";
+            this.btnPenjualan_FileRetur.Location = new System.Drawing.Point(425, 386);
+            this.btnPenjualan_FileRetur.Size = new System.Drawing.Size(30, 21);
+            this.btnPenjualan_FileRetur.Text = "...";
             this.btnPenjualan_FileRetur.Click += this.btnPenjualan_FileRetur_Click;
             // txtPenjualan_FileRetur
             this.txtPenjualan_FileRetur.Name = "txtPenjualan_FileRetur";
-            this.txtPenjualan_FileRetur.Location = new System.Drawing.Point(220, 520);
+            this.txtPenjualan_FileRetur.Location = new System.Drawing.Point(220, 386);
             this.txtPenjualan_FileRetur.Size = new System.Drawing.Size(200, 21);
             // label84
             this.label84.Name = "label84";
-            this.label84.Location = new System.Drawing.Point(10, 523);
+            this.label84.Location = new System.Drawing.Point(10, 389);
             this.label84.AutoSize = true;
             this.label84.Text = "File Retur";
             // cbPersediaan_PopupMerek
             this.cbPersediaan_PopupMerek.Name = "cbPersediaan_PopupMerek";
-            this.cbPersediaan_PopupMerek.Location = new System.Drawing.Point(10, 366);
+            this.cbPersediaan_PopupMerek.Location = new System.Drawing.Point(10, 346);
             this.cbPersediaan_PopupMerek.AutoSize = true;
             this.cbPersediaan_PopupMerek.Text = "Popup Merek";
             // cbPersediaan_PopupLokasi
             this.cbPersediaan_PopupLokasi.Name = "cbPersediaan_PopupLokasi";
-            this.cbPersediaan_PopupLokasi.Location = new System.Drawing.Point(10, 390);
+            this.cbPersediaan_PopupLokasi.Location = new System.Drawing.Point(10, 370);
             this.cbPersediaan_PopupLokasi.AutoSize = true;
             this.cbPersediaan_PopupLokasi.Text = "Popup Lokasi";
             // cbPersediaan_PopupSatuan
             this.cbPersediaan_PopupSatuan.Name = "cbPersediaan_PopupSatuan";
-            this.cbPersediaan_PopupSatuan.Location = new System.Drawing.Point(10, 414);
+            this.cbPersediaan_PopupSatuan.Location = new System.Drawing.Point(10, 394);
             this.cbPersediaan_PopupSatuan.AutoSize = true;
             this.cbPersediaan_PopupSatuan.Text = "Popup Satuan";
             // cbPersediaan_PopupKelompok
             this.cbPersediaan_PopupKelompok.Name = "cbPersediaan_PopupKelompok";
-            this.cbPersediaan_PopupKelompok.Location = new System.Drawing.Point(10, 438);
+            this.cbPersediaan_PopupKelompok.Location = new System.Drawing.Point(10, 418);
             this.cbPersediaan_PopupKelompok.AutoSize = true;
             this.cbPersediaan_PopupKelompok.Text = "Popup Kelompok";
             // cbPersediaan_PopupKode
             this.cbPersediaan_PopupKode.Name = "cbPersediaan_PopupKode";
-            this.cbPersediaan_PopupKode.Location = new System.Drawing.Point(10, 462);
+            this.cbPersediaan_PopupKode.Location = new System.Drawing.Point(10, 442);
             this.cbPersediaan_PopupKode.AutoSize = true;
             this.cbPersediaan_PopupKode.Text = "Popup Kode";
             // rbPersediaan_OpnameGunakanAkunLainnya
             this.rbPersediaan_OpnameGunakanAkunLainnya.Name = "rbPersediaan_OpnameGunakanAkunLainnya";
-            this.rbPersediaan_OpnameGunakanAkunLainnya.Location = new System.Drawing.Point(10, 486);
+            this.rbPersediaan_OpnameGunakanAkunLainnya.Location = new System.Drawing.Point(10, 466);
             this.rbPersediaan_OpnameGunakanAkunLainnya.AutoSize = true;
             this.rbPersediaan_OpnameGunakanAkunLainnya.Text = "Opname Gunakan Akun Lainnya";
             // rbPersediaan_OpnameGunakanAkunHPP
             this.rbPersediaan_OpnameGunakanAkunHPP.Name = "rbPersediaan_OpnameGunakanAkunHPP";
-            this.rbPersediaan_OpnameGunakanAkunHPP.Location = new System.Drawing.Point(10, 510);
+            this.rbPersediaan_OpnameGunakanAkunHPP.Location = new System.Drawing.Point(10, 490);
             this.rbPersediaan_OpnameGunakanAkunHPP.AutoSize = true;
             this.rbPersediaan_OpnameGunakanAkunHPP.Text = "Opname Gunakan Akun HPP";
             this.rbPersediaan_OpnameGunakanAkunHPP.CheckedChanged += this.rbPersediaan_OpnameGunakanAkunHPP_CheckedChanged;
             // txtPersediaan_OpnameGunakanAkunLain
             this.txtPersediaan_OpnameGunakanAkunLain.Name = "txtPersediaan_OpnameGunakanAkunLain";
-            this.txtPersediaan_OpnameGunakanAkunLain.Location = new System.Drawing.Point(220, 534);
+            this.txtPersediaan_OpnameGunakanAkunLain.Location = new System.Drawing.Point(220, 514);
             this.txtPersediaan_OpnameGunakanAkunLain.Size = new System.Drawing.Size(200, 21);
             // lbAkunPenyOpname
             this.lbAkunPenyOpname.Name = "lbAkunPenyOpname";
-            this.lbAkunPenyOpname.Location = new System.Drawing.Point(10, 560);
+            this.lbAkunPenyOpname.Location = new System.Drawing.Point(10, 517);
             this.lbAkunPenyOpname.AutoSize = true;
+            this.lbAkunPenyOpname.Text = "Opname Gunakan Akun Lain";
             // btnAkunPenyOpname
             this.btnAkunPenyOpname.Name = "btnAkunPenyOpname";
-            this.btnAkunPenyOpname.Location = new System.Drawing.Point(10, 582);
+            this.btnAkunPenyOpname.Location = new System.Drawing.Point(10, 540);
             this.btnAkunPenyOpname.Size = new System.Drawing.Size(200, 25);
             this.btnAkunPenyOpname.Click += this.btnAkunPenyOpname_Click;
             // txtPOS_FontGridItem
             this.txtPOS_FontGridItem.Name = "txtPOS_FontGridItem";
-            this.txtPOS_FontGridItem.Location = new System.Drawing.Point(220, 476);
+            this.txtPOS_FontGridItem.Location = new System.Drawing.Point(220, 416);
             this.txtPOS_FontGridItem.Size = new System.Drawing.Size(100, 21);
             // label85
             this.label85.Name = "label85";
-            this.label85.Location = new System.Drawing.Point(10, 479);
+            this.label85.Location = new System.Drawing.Point(10, 419);
             this.label85.AutoSize = true;
             this.label85.Text = "Font Grid Item";
             // txtPOS_FontGridHeader
             this.txtPOS_FontGridHeader.Name = "txtPOS_FontGridHeader";
-            this.txtPOS_FontGridHeader.Location = new System.Drawing.Point(220, 502);
+            this.txtPOS_FontGridHeader.Location = new System.Drawing.Point(220, 442);
             this.txtPOS_FontGridHeader.Size = new System.Drawing.Size(100, 21);
             // label86
             this.label86.Name = "label86";
-            this.label86.Location = new System.Drawing.Point(10, 505);
+            this.label86.Location = new System.Drawing.Point(10, 445);
             this.label86.AutoSize = true;
             this.label86.Text = "Font Grid Header";
             // txtPOS_LebarTombol
             this.txtPOS_LebarTombol.Name = "txtPOS_LebarTombol";
-            this.txtPOS_LebarTombol.Location = new System.Drawing.Point(220, 528);
+            this.txtPOS_LebarTombol.Location = new System.Drawing.Point(220, 468);
             this.txtPOS_LebarTombol.Size = new System.Drawing.Size(100, 21);
             // label90
             this.label90.Name = "label90";
-            this.label90.Location = new System.Drawing.Point(10, 531);
+            this.label90.Location = new System.Drawing.Point(10, 471);
             this.label90.AutoSize = true;
             this.label90.Text = "Lebar Tombol";
             // txtPOS_FontTombol
             this.txtPOS_FontTombol.Name = "txtPOS_FontTombol";
-            this.txtPOS_FontTombol.Location = new System.Drawing.Point(220, 554);
+            this.txtPOS_FontTombol.Location = new System.Drawing.Point(220, 494);
             this.txtPOS_FontTombol.Size = new System.Drawing.Size(100, 21);
             // label89
             this.label89.Name = "label89";
-            this.label89.Location = new System.Drawing.Point(10, 557);
+            this.label89.Location = new System.Drawing.Point(10, 497);
             this.label89.AutoSize = true;
             this.label89.Text = "Font Tombol";
             // txtPOS_TinggiTombol
             this.txtPOS_TinggiTombol.Name = "txtPOS_TinggiTombol";
-            this.txtPOS_TinggiTombol.Location = new System.Drawing.Point(220, 580);
+            this.txtPOS_TinggiTombol.Location = new System.Drawing.Point(220, 520);
             this.txtPOS_TinggiTombol.Size = new System.Drawing.Size(100, 21);
             // label88
             this.label88.Name = "label88";
-            this.label88.Location = new System.Drawing.Point(10, 583);
+            this.label88.Location = new System.Drawing.Point(10, 523);
             this.label88.AutoSize = true;
             this.label88.Text = "Tinggi Tombol";
             // txtPOS_TinggiPanelBawah
             this.txtPOS_TinggiPanelBawah.Name = "txtPOS_TinggiPanelBawah";
-            this.txtPOS_TinggiPanelBawah.Location = new System.Drawing.Point(220, 606);
+            this.txtPOS_TinggiPanelBawah.Location = new System.Drawing.Point(220, 546);
             this.txtPOS_TinggiPanelBawah.Size = new System.Drawing.Size(100, 21);
             // label87
             this.label87.Name = "label87";
-            this.label87.Location = new System.Drawing.Point(10, 609);
+            this.label87.Location = new System.Drawing.Point(10, 549);
             this.label87.AutoSize = true;
             this.label87.Text = "Tinggi Panel Bawah";
             // cmbPOS_PoleTampilkan
             this.cmbPOS_PoleTampilkan.Name = "cmbPOS_PoleTampilkan";
-            this.cmbPOS_PoleTampilkan.Location = new System.Drawing.Point(220, 632);
+            this.cmbPOS_PoleTampilkan.Location = new System.Drawing.Point(220, 572);
             this.cmbPOS_PoleTampilkan.Size = new System.Drawing.Size(200, 21);
             // label92
             this.label92.Name = "label92";
-            this.label92.Location = new System.Drawing.Point(10, 635);
+            this.label92.Location = new System.Drawing.Point(10, 575);
             this.label92.AutoSize = true;
             this.label92.Text = "Pole Tampilkan";
             // cmbPOS_PolePort
             this.cmbPOS_PolePort.Name = "cmbPOS_PolePort";
-            this.cmbPOS_PolePort.Location = new System.Drawing.Point(220, 658);
+            this.cmbPOS_PolePort.Location = new System.Drawing.Point(220, 598);
             this.cmbPOS_PolePort.Size = new System.Drawing.Size(200, 21);
             // cbPOS_UseCustomerDisplay
             this.cbPOS_UseCustomerDisplay.Name = "cbPOS_UseCustomerDisplay";
-            this.cbPOS_UseCustomerDisplay.Location = new System.Drawing.Point(10, 684);
+            this.cbPOS_UseCustomerDisplay.Location = new System.Drawing.Point(10, 624);
             this.cbPOS_UseCustomerDisplay.AutoSize = true;
             this.cbPOS_UseCustomerDisplay.Text = "Use Customer Display";
             this.cbPOS_UseCustomerDisplay.CheckedChanged += this.cbPOS_UseCustomerDisplay_CheckedChanged;
             // cbPOS_AutoCutter
             this.cbPOS_AutoCutter.Name = "cbPOS_AutoCutter";
-            this.cbPOS_AutoCutter.Location = new System.Drawing.Point(10, 708);
+            this.cbPOS_AutoCutter.Location = new System.Drawing.Point(10, 648);
             this.cbPOS_AutoCutter.AutoSize = true;
             this.cbPOS_AutoCutter.Text = "Auto Cutter";
             // btnPOS_PoleSetPosisi
             this.btnPOS_PoleSetPosisi.Name = "btnPOS_PoleSetPosisi";
-            this.btnPOS_PoleSetPosisi.Location = new System.Drawing.Point(10, 732);
+            this.btnPOS_PoleSetPosisi.Location = new System.Drawing.Point(10, 672);
             this.btnPOS_PoleSetPosisi.Size = new System.Drawing.Size(200, 25);
             this.btnPOS_PoleSetPosisi.Text = "Pole Set Posisi";
             this.btnPOS_PoleSetPosisi.Click += this.btnPOS_PoleSetPosisi_Click;
             // txtPOS_PoleLine1
             this.txtPOS_PoleLine1.Name = "txtPOS_PoleLine1";
-            this.txtPOS_PoleLine1.Location = new System.Drawing.Point(220, 762);
+            this.txtPOS_PoleLine1.Location = new System.Drawing.Point(220, 702);
             this.txtPOS_PoleLine1.Size = new System.Drawing.Size(200, 21);
             // label93
             this.label93.Name = "label93";
-            this.label93.Location = new System.Drawing.Point(10, 765);
+            this.label93.Location = new System.Drawing.Point(10, 705);
             this.label93.AutoSize = true;
             this.label93.Text = "Pole Line1";
             // rbPersediaan_SupplierNama
             this.rbPersediaan_SupplierNama.Name = "rbPersediaan_SupplierNama";
-            this.rbPersediaan_SupplierNama.Location = new System.Drawing.Point(10, 612);
+            this.rbPersediaan_SupplierNama.Location = new System.Drawing.Point(10, 570);
             this.rbPersediaan_SupplierNama.AutoSize = true;
             this.rbPersediaan_SupplierNama.Text = "Supplier Nama";
             // rbPersediaan_SupplierKode
             this.rbPersediaan_SupplierKode.Name = "rbPersediaan_SupplierKode";
-            this.rbPersediaan_SupplierKode.Location = new System.Drawing.Point(10, 636);
+            this.rbPersediaan_SupplierKode.Location = new System.Drawing.Point(10, 594);
             this.rbPersediaan_SupplierKode.AutoSize = true;
             this.rbPersediaan_SupplierKode.Text = "Supplier Kode";
             // cbPersediaan_Supplier
             this.cbPersediaan_Supplier.Name = "cbPersediaan_Supplier";
-            this.cbPersediaan_Supplier.Location = new System.Drawing.Point(10, 660);
+            this.cbPersediaan_Supplier.Location = new System.Drawing.Point(10, 618);
             this.cbPersediaan_Supplier.AutoSize = true;
             this.cbPersediaan_Supplier.Text = "Supplier";
             this.cbPersediaan_Supplier.CheckedChanged += this.cbPersediaan_Supplier_CheckedChanged;
             // rbPersediaan_PopupSupplierNama
             this.rbPersediaan_PopupSupplierNama.Name = "rbPersediaan_PopupSupplierNama";
-            this.rbPersediaan_PopupSupplierNama.Location = new System.Drawing.Point(10, 684);
+            this.rbPersediaan_PopupSupplierNama.Location = new System.Drawing.Point(10, 642);
             this.rbPersediaan_PopupSupplierNama.AutoSize = true;
             this.rbPersediaan_PopupSupplierNama.Text = "Popup Supplier Nama";
             // rbPersediaan_PopupSupplierKode
             this.rbPersediaan_PopupSupplierKode.Name = "rbPersediaan_PopupSupplierKode";
-            this.rbPersediaan_PopupSupplierKode.Location = new System.Drawing.Point(10, 708);
+            this.rbPersediaan_PopupSupplierKode.Location = new System.Drawing.Point(10, 666);
             this.rbPersediaan_PopupSupplierKode.AutoSize = true;
             this.rbPersediaan_PopupSupplierKode.Text = "Popup Supplier Kode";
             // cbPersediaan_PopupSupplier
             this.cbPersediaan_PopupSupplier.Name = "cbPersediaan_PopupSupplier";
-            this.cbPersediaan_PopupSupplier.Location = new System.Drawing.Point(10, 732);
+            this.cbPersediaan_PopupSupplier.Location = new System.Drawing.Point(10, 690);
             this.cbPersediaan_PopupSupplier.AutoSize = true;
             this.cbPersediaan_PopupSupplier.Text = "Popup Supplier";
             this.cbPersediaan_PopupSupplier.CheckedChanged += this.cbPersediaan_PopupSupplier_CheckedChanged;
@@ -2677,59 +2683,59 @@ namespace BriviVan
             this.label95.Text = "Order Penjualan";
             // cmbPOS_CashDrawerPort
             this.cmbPOS_CashDrawerPort.Name = "cmbPOS_CashDrawerPort";
-            this.cmbPOS_CashDrawerPort.Location = new System.Drawing.Point(220, 788);
+            this.cmbPOS_CashDrawerPort.Location = new System.Drawing.Point(220, 728);
             this.cmbPOS_CashDrawerPort.Size = new System.Drawing.Size(200, 21);
             // label104
             this.label104.Name = "label104";
-            this.label104.Location = new System.Drawing.Point(10, 791);
+            this.label104.Location = new System.Drawing.Point(10, 731);
             this.label104.AutoSize = true;
             this.label104.Text = "Cash Drawer Port";
             // cbPOS_UseCashDrawerUSB
             this.cbPOS_UseCashDrawerUSB.Name = "cbPOS_UseCashDrawerUSB";
-            this.cbPOS_UseCashDrawerUSB.Location = new System.Drawing.Point(10, 814);
+            this.cbPOS_UseCashDrawerUSB.Location = new System.Drawing.Point(10, 754);
             this.cbPOS_UseCashDrawerUSB.AutoSize = true;
             this.cbPOS_UseCashDrawerUSB.Text = "Use Cash Drawer USB";
             this.cbPOS_UseCashDrawerUSB.CheckedChanged += this.cbPOS_UseCashDrawerUSB_CheckedChanged;
             // cbPOS_TampilkanPiutangTotal
             this.cbPOS_TampilkanPiutangTotal.Name = "cbPOS_TampilkanPiutangTotal";
-            this.cbPOS_TampilkanPiutangTotal.Location = new System.Drawing.Point(10, 838);
+            this.cbPOS_TampilkanPiutangTotal.Location = new System.Drawing.Point(10, 778);
             this.cbPOS_TampilkanPiutangTotal.AutoSize = true;
             this.cbPOS_TampilkanPiutangTotal.Text = "Tampilkan Piutang Total";
             // cbPenjualan_TampilkanStock
             this.cbPenjualan_TampilkanStock.Name = "cbPenjualan_TampilkanStock";
-            this.cbPenjualan_TampilkanStock.Location = new System.Drawing.Point(10, 546);
+            this.cbPenjualan_TampilkanStock.Location = new System.Drawing.Point(10, 412);
             this.cbPenjualan_TampilkanStock.AutoSize = true;
             this.cbPenjualan_TampilkanStock.Text = "Tampilkan Stock";
             // label105
             this.label105.Name = "label105";
-            this.label105.Location = new System.Drawing.Point(10, 865);
+            this.label105.Location = new System.Drawing.Point(10, 805);
             this.label105.AutoSize = true;
             this.label105.Text = "Jarak Footer";
             // txtPOS_JarakFooter
             this.txtPOS_JarakFooter.Name = "txtPOS_JarakFooter";
-            this.txtPOS_JarakFooter.Location = new System.Drawing.Point(220, 862);
+            this.txtPOS_JarakFooter.Location = new System.Drawing.Point(220, 802);
             this.txtPOS_JarakFooter.Size = new System.Drawing.Size(100, 21);
             // cbPenjualan_gbPoinPenjualan
             this.cbPenjualan_gbPoinPenjualan.Name = "cbPenjualan_gbPoinPenjualan";
             this.cbPenjualan_gbPoinPenjualan.Controls.Add(this.button5);
             this.cbPenjualan_gbPoinPenjualan.Controls.Add(this.dgvSetup_Poin);
-            this.cbPenjualan_gbPoinPenjualan.Location = new System.Drawing.Point(10, 570);
+            this.cbPenjualan_gbPoinPenjualan.Location = new System.Drawing.Point(10, 436);
             this.cbPenjualan_gbPoinPenjualan.Size = new System.Drawing.Size(560, 230);
             this.cbPenjualan_gbPoinPenjualan.Text = " Poin Penjualan";
             // button5
             this.button5.Name = "button5";
-            this.button5.Location = new System.Drawing.Point(10, 10);
+            this.button5.Location = new System.Drawing.Point(10, 20);
             this.button5.Size = new System.Drawing.Size(200, 25);
             this.button5.Text = "button5";
             this.button5.Click += this.button5_Click;
             // cbPembelian_TampilkanHargaJual
             this.cbPembelian_TampilkanHargaJual.Name = "cbPembelian_TampilkanHargaJual";
-            this.cbPembelian_TampilkanHargaJual.Location = new System.Drawing.Point(10, 274);
+            this.cbPembelian_TampilkanHargaJual.Location = new System.Drawing.Point(10, 230);
             this.cbPembelian_TampilkanHargaJual.AutoSize = true;
             this.cbPembelian_TampilkanHargaJual.Text = "Tampilkan Harga Jual";
             // cbPembelian_HitungTotalBuatBarisBaru
             this.cbPembelian_HitungTotalBuatBarisBaru.Name = "cbPembelian_HitungTotalBuatBarisBaru";
-            this.cbPembelian_HitungTotalBuatBarisBaru.Location = new System.Drawing.Point(10, 298);
+            this.cbPembelian_HitungTotalBuatBarisBaru.Location = new System.Drawing.Point(10, 254);
             this.cbPembelian_HitungTotalBuatBarisBaru.AutoSize = true;
             this.cbPembelian_HitungTotalBuatBarisBaru.Text = "Hitung Total Buat Baris Baru";
             // lbSetupUmum
@@ -2763,98 +2769,98 @@ namespace BriviVan
             this.pgSetupUmum.Dock = System.Windows.Forms.DockStyle.Fill;
             // btnSetupGudangDefault
             this.btnSetupGudangDefault.Name = "btnSetupGudangDefault";
-            this.btnSetupGudangDefault.Location = new System.Drawing.Point(10, 10);
-            this.btnSetupGudangDefault.Size = new System.Drawing.Size(200, 25);
-            this.btnSetupGudangDefault.Text = "Gudang Default";
+            this.btnSetupGudangDefault.Location = new System.Drawing.Point(425, 10);
+            this.btnSetupGudangDefault.Size = new System.Drawing.Size(30, 21);
+            this.btnSetupGudangDefault.Text = "...";
             this.btnSetupGudangDefault.Click += this.btnSetupGudangDefault_Click;
             // txtSetupGudangDefault
             this.txtSetupGudangDefault.Name = "txtSetupGudangDefault";
-            this.txtSetupGudangDefault.Location = new System.Drawing.Point(220, 40);
+            this.txtSetupGudangDefault.Location = new System.Drawing.Point(220, 10);
             this.txtSetupGudangDefault.Size = new System.Drawing.Size(200, 21);
             // textBox2
             this.textBox2.Name = "textBox2";
-            this.textBox2.Location = new System.Drawing.Point(220, 66);
+            this.textBox2.Location = new System.Drawing.Point(220, 36);
             this.textBox2.Size = new System.Drawing.Size(200, 21);
             // textBox1
             this.textBox1.Name = "textBox1";
-            this.textBox1.Location = new System.Drawing.Point(220, 92);
+            this.textBox1.Location = new System.Drawing.Point(220, 62);
             this.textBox1.Size = new System.Drawing.Size(200, 21);
             // textBox3
             this.textBox3.Name = "textBox3";
-            this.textBox3.Location = new System.Drawing.Point(220, 118);
+            this.textBox3.Location = new System.Drawing.Point(220, 88);
             this.textBox3.Size = new System.Drawing.Size(200, 21);
             // numericUpDown1
             this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Location = new System.Drawing.Point(220, 144);
+            this.numericUpDown1.Location = new System.Drawing.Point(220, 114);
             this.numericUpDown1.Size = new System.Drawing.Size(100, 21);
             // cbPersediaan_Ket
             this.cbPersediaan_Ket.Name = "cbPersediaan_Ket";
-            this.cbPersediaan_Ket.Location = new System.Drawing.Point(10, 756);
+            this.cbPersediaan_Ket.Location = new System.Drawing.Point(10, 714);
             this.cbPersediaan_Ket.AutoSize = true;
             this.cbPersediaan_Ket.Text = "Ket";
             // cbPenjualan_SetOrderSelesai
             this.cbPenjualan_SetOrderSelesai.Name = "cbPenjualan_SetOrderSelesai";
-            this.cbPenjualan_SetOrderSelesai.Location = new System.Drawing.Point(10, 806);
+            this.cbPenjualan_SetOrderSelesai.Location = new System.Drawing.Point(10, 672);
             this.cbPenjualan_SetOrderSelesai.AutoSize = true;
             this.cbPenjualan_SetOrderSelesai.Text = "Set Order Selesai";
             // cbPersediaan_HPPdariHargaBeli
             this.cbPersediaan_HPPdariHargaBeli.Name = "cbPersediaan_HPPdariHargaBeli";
-            this.cbPersediaan_HPPdariHargaBeli.Location = new System.Drawing.Point(10, 780);
+            this.cbPersediaan_HPPdariHargaBeli.Location = new System.Drawing.Point(10, 738);
             this.cbPersediaan_HPPdariHargaBeli.AutoSize = true;
             this.cbPersediaan_HPPdariHargaBeli.Text = "HPPdari Harga Beli";
             // cbPersediaan_CekStockSebelumSimpan
             this.cbPersediaan_CekStockSebelumSimpan.Name = "cbPersediaan_CekStockSebelumSimpan";
-            this.cbPersediaan_CekStockSebelumSimpan.Location = new System.Drawing.Point(10, 804);
+            this.cbPersediaan_CekStockSebelumSimpan.Location = new System.Drawing.Point(10, 762);
             this.cbPersediaan_CekStockSebelumSimpan.AutoSize = true;
             this.cbPersediaan_CekStockSebelumSimpan.Text = "Cek Stock Sebelum Simpan";
             // cbPOS_HarusMenggunakanSalesman
             this.cbPOS_HarusMenggunakanSalesman.Name = "cbPOS_HarusMenggunakanSalesman";
-            this.cbPOS_HarusMenggunakanSalesman.Location = new System.Drawing.Point(10, 888);
+            this.cbPOS_HarusMenggunakanSalesman.Location = new System.Drawing.Point(10, 828);
             this.cbPOS_HarusMenggunakanSalesman.AutoSize = true;
             this.cbPOS_HarusMenggunakanSalesman.Text = "Harus Menggunakan Salesman";
             // cbPOS_HargaJualMinimum
             this.cbPOS_HargaJualMinimum.Name = "cbPOS_HargaJualMinimum";
-            this.cbPOS_HargaJualMinimum.Location = new System.Drawing.Point(10, 912);
+            this.cbPOS_HargaJualMinimum.Location = new System.Drawing.Point(10, 852);
             this.cbPOS_HargaJualMinimum.AutoSize = true;
             this.cbPOS_HargaJualMinimum.Text = "Harga Jual Minimum";
             // cbPOS_ContinuousForm
             this.cbPOS_ContinuousForm.Name = "cbPOS_ContinuousForm";
-            this.cbPOS_ContinuousForm.Location = new System.Drawing.Point(10, 936);
+            this.cbPOS_ContinuousForm.Location = new System.Drawing.Point(10, 876);
             this.cbPOS_ContinuousForm.AutoSize = true;
             this.cbPOS_ContinuousForm.Text = "Continuous Form";
             // btnSetupDeptDefault
             this.btnSetupDeptDefault.Name = "btnSetupDeptDefault";
-            this.btnSetupDeptDefault.Location = new System.Drawing.Point(10, 170);
-            this.btnSetupDeptDefault.Size = new System.Drawing.Size(200, 25);
-            this.btnSetupDeptDefault.Text = "Dept Default";
+            this.btnSetupDeptDefault.Location = new System.Drawing.Point(425, 140);
+            this.btnSetupDeptDefault.Size = new System.Drawing.Size(30, 21);
+            this.btnSetupDeptDefault.Text = "...";
             this.btnSetupDeptDefault.Click += this.btnSetupDeptDefault_Click;
             // txtSetupDeptDefault
             this.txtSetupDeptDefault.Name = "txtSetupDeptDefault";
-            this.txtSetupDeptDefault.Location = new System.Drawing.Point(220, 200);
+            this.txtSetupDeptDefault.Location = new System.Drawing.Point(220, 140);
             this.txtSetupDeptDefault.Size = new System.Drawing.Size(200, 21);
             // cbPenjualan_TampilkanService
             this.cbPenjualan_TampilkanService.Name = "cbPenjualan_TampilkanService";
-            this.cbPenjualan_TampilkanService.Location = new System.Drawing.Point(10, 830);
+            this.cbPenjualan_TampilkanService.Location = new System.Drawing.Point(10, 696);
             this.cbPenjualan_TampilkanService.AutoSize = true;
             this.cbPenjualan_TampilkanService.Text = "Tampilkan Service";
             // cbPersediaan_UpdateAfterEdit
             this.cbPersediaan_UpdateAfterEdit.Name = "cbPersediaan_UpdateAfterEdit";
-            this.cbPersediaan_UpdateAfterEdit.Location = new System.Drawing.Point(10, 828);
+            this.cbPersediaan_UpdateAfterEdit.Location = new System.Drawing.Point(10, 786);
             this.cbPersediaan_UpdateAfterEdit.AutoSize = true;
             this.cbPersediaan_UpdateAfterEdit.Text = "Update After Edit";
             // cbPenjualan_HargaJualIncTaxService
             this.cbPenjualan_HargaJualIncTaxService.Name = "cbPenjualan_HargaJualIncTaxService";
-            this.cbPenjualan_HargaJualIncTaxService.Location = new System.Drawing.Point(10, 854);
+            this.cbPenjualan_HargaJualIncTaxService.Location = new System.Drawing.Point(10, 720);
             this.cbPenjualan_HargaJualIncTaxService.AutoSize = true;
             this.cbPenjualan_HargaJualIncTaxService.Text = "Harga Jual Inc Tax Service";
             // cbGlobal_FilterDataPerDept
             this.cbGlobal_FilterDataPerDept.Name = "cbGlobal_FilterDataPerDept";
-            this.cbGlobal_FilterDataPerDept.Location = new System.Drawing.Point(10, 226);
+            this.cbGlobal_FilterDataPerDept.Location = new System.Drawing.Point(10, 166);
             this.cbGlobal_FilterDataPerDept.AutoSize = true;
             this.cbGlobal_FilterDataPerDept.Text = "Filter Data Per Dept";
             // cbPenjualan_PembHutangPiutangSimple
             this.cbPenjualan_PembHutangPiutangSimple.Name = "cbPenjualan_PembHutangPiutangSimple";
-            this.cbPenjualan_PembHutangPiutangSimple.Location = new System.Drawing.Point(10, 878);
+            this.cbPenjualan_PembHutangPiutangSimple.Location = new System.Drawing.Point(10, 744);
             this.cbPenjualan_PembHutangPiutangSimple.AutoSize = true;
             this.cbPenjualan_PembHutangPiutangSimple.Text = "Pemb Hutang Piutang Simple";
             // gbControlEd
@@ -2862,26 +2868,27 @@ namespace BriviVan
             this.gbControlEd.Controls.Add(this.rbPersediaan_EdMenggunakanManual);
             this.gbControlEd.Controls.Add(this.rbPersediaan_EdMenggunakanFEFO);
             this.gbControlEd.Controls.Add(this.rbPersediaan_EdMenggunakanFIFO);
-            this.gbControlEd.Location = new System.Drawing.Point(10, 852);
-            this.gbControlEd.Size = new System.Drawing.Size(560, 106);
+            this.gbControlEd.Location = new System.Drawing.Point(10, 810);
+            this.gbControlEd.Size = new System.Drawing.Size(560, 112);
             this.gbControlEd.Text = "Control Ed";
             // nmPOS_PembulatanPer
             this.nmPOS_PembulatanPer.Name = "nmPOS_PembulatanPer";
-            this.nmPOS_PembulatanPer.Location = new System.Drawing.Point(220, 960);
+            this.nmPOS_PembulatanPer.Location = new System.Drawing.Point(220, 900);
             this.nmPOS_PembulatanPer.Size = new System.Drawing.Size(100, 21);
             // lbPembulatan
             this.lbPembulatan.Name = "lbPembulatan";
-            this.lbPembulatan.Location = new System.Drawing.Point(10, 986);
+            this.lbPembulatan.Location = new System.Drawing.Point(10, 903);
             this.lbPembulatan.AutoSize = true;
+            this.lbPembulatan.Text = "Pembulatan Per";
             // cbPOS_GunakanPembulatan
             this.cbPOS_GunakanPembulatan.Name = "cbPOS_GunakanPembulatan";
-            this.cbPOS_GunakanPembulatan.Location = new System.Drawing.Point(10, 1008);
+            this.cbPOS_GunakanPembulatan.Location = new System.Drawing.Point(10, 926);
             this.cbPOS_GunakanPembulatan.AutoSize = true;
             this.cbPOS_GunakanPembulatan.Text = "Gunakan Pembulatan";
             this.cbPOS_GunakanPembulatan.CheckedChanged += this.cbPOS_GunakanPembulatan_CheckedChanged;
             // cbPembelian_EditFakturTanpaMutasi
             this.cbPembelian_EditFakturTanpaMutasi.Name = "cbPembelian_EditFakturTanpaMutasi";
-            this.cbPembelian_EditFakturTanpaMutasi.Location = new System.Drawing.Point(10, 322);
+            this.cbPembelian_EditFakturTanpaMutasi.Location = new System.Drawing.Point(10, 278);
             this.cbPembelian_EditFakturTanpaMutasi.AutoSize = true;
             this.cbPembelian_EditFakturTanpaMutasi.Text = "Edit Faktur Tanpa Mutasi";
             // button7
@@ -2892,23 +2899,23 @@ namespace BriviVan
             this.button7.Click += this.button7_Click;
             // cbGlobal_PopupPelangganBy
             this.cbGlobal_PopupPelangganBy.Name = "cbGlobal_PopupPelangganBy";
-            this.cbGlobal_PopupPelangganBy.Location = new System.Drawing.Point(220, 250);
+            this.cbGlobal_PopupPelangganBy.Location = new System.Drawing.Point(220, 190);
             this.cbGlobal_PopupPelangganBy.Size = new System.Drawing.Size(200, 21);
             // label120
             this.label120.Name = "label120";
-            this.label120.Location = new System.Drawing.Point(10, 253);
+            this.label120.Location = new System.Drawing.Point(10, 193);
             this.label120.AutoSize = true;
             this.label120.Text = "Popup Pelanggan By";
             // dgvSetup_Poin
             this.dgvSetup_Poin.Name = "dgvSetup_Poin";
-            this.dgvSetup_Poin.Location = new System.Drawing.Point(220, 40);
+            this.dgvSetup_Poin.Location = new System.Drawing.Point(220, 50);
             this.dgvSetup_Poin.Size = new System.Drawing.Size(330, 150);
             this.dgvSetup_Poin.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn1, this.dataGridViewTextBoxColumn2, this.column3 });
             this.dgvSetup_Poin.CellDoubleClick += this.dgvSetup_Poin_CellDoubleClick;
             this.dgvSetup_Poin.KeyDown += this.dgvSetup_Poin_KeyDown;
             // cbPersediaan_TampilkanGambar
             this.cbPersediaan_TampilkanGambar.Name = "cbPersediaan_TampilkanGambar";
-            this.cbPersediaan_TampilkanGambar.Location = new System.Drawing.Point(10, 964);
+            this.cbPersediaan_TampilkanGambar.Location = new System.Drawing.Point(10, 928);
             this.cbPersediaan_TampilkanGambar.AutoSize = true;
             this.cbPersediaan_TampilkanGambar.Text = "Tampilkan Gambar";
             // txtPrefikDataRekan
@@ -2922,97 +2929,98 @@ namespace BriviVan
             this.label74.Text = "Data Rekan";
             // cbGlobal_CetakFakturPilihFile
             this.cbGlobal_CetakFakturPilihFile.Name = "cbGlobal_CetakFakturPilihFile";
-            this.cbGlobal_CetakFakturPilihFile.Location = new System.Drawing.Point(10, 276);
+            this.cbGlobal_CetakFakturPilihFile.Location = new System.Drawing.Point(10, 216);
             this.cbGlobal_CetakFakturPilihFile.AutoSize = true;
             this.cbGlobal_CetakFakturPilihFile.Text = "Cetak Faktur Pilih File";
             // rbGlobal_PenomoranTahunan
             this.rbGlobal_PenomoranTahunan.Name = "rbGlobal_PenomoranTahunan";
-            this.rbGlobal_PenomoranTahunan.Location = new System.Drawing.Point(10, 300);
+            this.rbGlobal_PenomoranTahunan.Location = new System.Drawing.Point(10, 240);
             this.rbGlobal_PenomoranTahunan.AutoSize = true;
             this.rbGlobal_PenomoranTahunan.Text = "Penomoran Tahunan";
             // rbGlobal_PenomoranBulanan
             this.rbGlobal_PenomoranBulanan.Name = "rbGlobal_PenomoranBulanan";
-            this.rbGlobal_PenomoranBulanan.Location = new System.Drawing.Point(10, 324);
+            this.rbGlobal_PenomoranBulanan.Location = new System.Drawing.Point(10, 264);
             this.rbGlobal_PenomoranBulanan.AutoSize = true;
             this.rbGlobal_PenomoranBulanan.Text = "Penomoran Bulanan";
             // rbGlobal_PenomoranHarian
             this.rbGlobal_PenomoranHarian.Name = "rbGlobal_PenomoranHarian";
-            this.rbGlobal_PenomoranHarian.Location = new System.Drawing.Point(10, 348);
+            this.rbGlobal_PenomoranHarian.Location = new System.Drawing.Point(10, 288);
             this.rbGlobal_PenomoranHarian.AutoSize = true;
             this.rbGlobal_PenomoranHarian.Text = "Penomoran Harian";
             // cbGlobal_AktifkanPenomoran
             this.cbGlobal_AktifkanPenomoran.Name = "cbGlobal_AktifkanPenomoran";
-            this.cbGlobal_AktifkanPenomoran.Location = new System.Drawing.Point(10, 372);
+            this.cbGlobal_AktifkanPenomoran.Location = new System.Drawing.Point(10, 312);
             this.cbGlobal_AktifkanPenomoran.AutoSize = true;
             this.cbGlobal_AktifkanPenomoran.Text = "Aktifkan Penomoran";
             this.cbGlobal_AktifkanPenomoran.CheckedChanged += this.cbGlobal_AktifkanPenomoran_CheckedChanged;
             // cbPembelian_TampilkanStock
             this.cbPembelian_TampilkanStock.Name = "cbPembelian_TampilkanStock";
-            this.cbPembelian_TampilkanStock.Location = new System.Drawing.Point(10, 346);
+            this.cbPembelian_TampilkanStock.Location = new System.Drawing.Point(10, 302);
             this.cbPembelian_TampilkanStock.AutoSize = true;
             this.cbPembelian_TampilkanStock.Text = "Tampilkan Stock";
             // rbPersediaan_EdMenggunakanManual
             this.rbPersediaan_EdMenggunakanManual.Name = "rbPersediaan_EdMenggunakanManual";
-            this.rbPersediaan_EdMenggunakanManual.Location = new System.Drawing.Point(10, 10);
+            this.rbPersediaan_EdMenggunakanManual.Location = new System.Drawing.Point(10, 20);
             this.rbPersediaan_EdMenggunakanManual.AutoSize = true;
             this.rbPersediaan_EdMenggunakanManual.Text = "Ed Menggunakan Manual";
             // rbPersediaan_EdMenggunakanFEFO
             this.rbPersediaan_EdMenggunakanFEFO.Name = "rbPersediaan_EdMenggunakanFEFO";
-            this.rbPersediaan_EdMenggunakanFEFO.Location = new System.Drawing.Point(10, 34);
+            this.rbPersediaan_EdMenggunakanFEFO.Location = new System.Drawing.Point(10, 44);
             this.rbPersediaan_EdMenggunakanFEFO.AutoSize = true;
             this.rbPersediaan_EdMenggunakanFEFO.Text = "Ed Menggunakan FEFO";
             // rbPersediaan_EdMenggunakanFIFO
             this.rbPersediaan_EdMenggunakanFIFO.Name = "rbPersediaan_EdMenggunakanFIFO";
-            this.rbPersediaan_EdMenggunakanFIFO.Location = new System.Drawing.Point(10, 58);
+            this.rbPersediaan_EdMenggunakanFIFO.Location = new System.Drawing.Point(10, 68);
             this.rbPersediaan_EdMenggunakanFIFO.AutoSize = true;
             this.rbPersediaan_EdMenggunakanFIFO.Text = "Ed Menggunakan FIFO";
             // cbPenjualan_ReOrderPenjualan
             this.cbPenjualan_ReOrderPenjualan.Name = "cbPenjualan_ReOrderPenjualan";
-            this.cbPenjualan_ReOrderPenjualan.Location = new System.Drawing.Point(10, 902);
+            this.cbPenjualan_ReOrderPenjualan.Location = new System.Drawing.Point(10, 768);
             this.cbPenjualan_ReOrderPenjualan.AutoSize = true;
             this.cbPenjualan_ReOrderPenjualan.Text = "Re Order Penjualan";
             // nmPOS_ApotekNominal1R
             this.nmPOS_ApotekNominal1R.Name = "nmPOS_ApotekNominal1R";
-            this.nmPOS_ApotekNominal1R.Location = new System.Drawing.Point(220, 1032);
+            this.nmPOS_ApotekNominal1R.Location = new System.Drawing.Point(220, 950);
             this.nmPOS_ApotekNominal1R.Size = new System.Drawing.Size(100, 21);
             // lbApotekNominal1R
             this.lbApotekNominal1R.Name = "lbApotekNominal1R";
-            this.lbApotekNominal1R.Location = new System.Drawing.Point(10, 1058);
+            this.lbApotekNominal1R.Location = new System.Drawing.Point(10, 953);
             this.lbApotekNominal1R.AutoSize = true;
+            this.lbApotekNominal1R.Text = "Apotek Nominal1 R";
             // cbPOS_ApotekTambahkanTuslah
             this.cbPOS_ApotekTambahkanTuslah.Name = "cbPOS_ApotekTambahkanTuslah";
-            this.cbPOS_ApotekTambahkanTuslah.Location = new System.Drawing.Point(10, 1080);
+            this.cbPOS_ApotekTambahkanTuslah.Location = new System.Drawing.Point(10, 976);
             this.cbPOS_ApotekTambahkanTuslah.AutoSize = true;
             this.cbPOS_ApotekTambahkanTuslah.Text = "Apotek Tambahkan Tuslah";
             this.cbPOS_ApotekTambahkanTuslah.CheckedChanged += this.cbPOS_ApotekTambahkanTuslah_CheckedChanged;
             // cbGlobal_FormDataNama
             this.cbGlobal_FormDataNama.Name = "cbGlobal_FormDataNama";
-            this.cbGlobal_FormDataNama.Location = new System.Drawing.Point(220, 396);
+            this.cbGlobal_FormDataNama.Location = new System.Drawing.Point(220, 336);
             this.cbGlobal_FormDataNama.Size = new System.Drawing.Size(200, 21);
             // label75
             this.label75.Name = "label75";
-            this.label75.Location = new System.Drawing.Point(10, 399);
+            this.label75.Location = new System.Drawing.Point(10, 339);
             this.label75.AutoSize = true;
             this.label75.Text = "Form Data Nama";
             // cbPenjualan_PenolakanOrder
             this.cbPenjualan_PenolakanOrder.Name = "cbPenjualan_PenolakanOrder";
-            this.cbPenjualan_PenolakanOrder.Location = new System.Drawing.Point(10, 926);
+            this.cbPenjualan_PenolakanOrder.Location = new System.Drawing.Point(10, 792);
             this.cbPenjualan_PenolakanOrder.AutoSize = true;
             this.cbPenjualan_PenolakanOrder.Text = "Penolakan Order";
             // cbPenjualan_ControlPenarikanOrder
             this.cbPenjualan_ControlPenarikanOrder.Name = "cbPenjualan_ControlPenarikanOrder";
-            this.cbPenjualan_ControlPenarikanOrder.Location = new System.Drawing.Point(10, 950);
+            this.cbPenjualan_ControlPenarikanOrder.Location = new System.Drawing.Point(10, 816);
             this.cbPenjualan_ControlPenarikanOrder.AutoSize = true;
             this.cbPenjualan_ControlPenarikanOrder.Text = "Control Penarikan Order";
             this.cbPenjualan_ControlPenarikanOrder.CheckedChanged += this.cbPenjualan_ControlPenarikanOrder_CheckedChanged;
             // cbPenjualan_SplitFakturBerdasarKategori
             this.cbPenjualan_SplitFakturBerdasarKategori.Name = "cbPenjualan_SplitFakturBerdasarKategori";
-            this.cbPenjualan_SplitFakturBerdasarKategori.Location = new System.Drawing.Point(10, 974);
+            this.cbPenjualan_SplitFakturBerdasarKategori.Location = new System.Drawing.Point(10, 840);
             this.cbPenjualan_SplitFakturBerdasarKategori.AutoSize = true;
             this.cbPenjualan_SplitFakturBerdasarKategori.Text = "Split Faktur Berdasar Kategori";
             // cbPembelian_SplitFakturBerdasarKategori
             this.cbPembelian_SplitFakturBerdasarKategori.Name = "cbPembelian_SplitFakturBerdasarKategori";
-            this.cbPembelian_SplitFakturBerdasarKategori.Location = new System.Drawing.Point(10, 370);
+            this.cbPembelian_SplitFakturBerdasarKategori.Location = new System.Drawing.Point(10, 326);
             this.cbPembelian_SplitFakturBerdasarKategori.AutoSize = true;
             this.cbPembelian_SplitFakturBerdasarKategori.Text = "Split Faktur Berdasar Kategori";
             // lbInfoPerusahaan
@@ -3151,111 +3159,111 @@ namespace BriviVan
             this.label107.Text = "No Izin";
             // cbPersediaan_PencarianMenggunakanBatch
             this.cbPersediaan_PencarianMenggunakanBatch.Name = "cbPersediaan_PencarianMenggunakanBatch";
-            this.cbPersediaan_PencarianMenggunakanBatch.Location = new System.Drawing.Point(10, 988);
+            this.cbPersediaan_PencarianMenggunakanBatch.Location = new System.Drawing.Point(10, 952);
             this.cbPersediaan_PencarianMenggunakanBatch.AutoSize = true;
             this.cbPersediaan_PencarianMenggunakanBatch.Text = "Pencarian Menggunakan Batch";
             // cbPersediaan_CekEdBatch
             this.cbPersediaan_CekEdBatch.Name = "cbPersediaan_CekEdBatch";
-            this.cbPersediaan_CekEdBatch.Location = new System.Drawing.Point(10, 1012);
+            this.cbPersediaan_CekEdBatch.Location = new System.Drawing.Point(10, 976);
             this.cbPersediaan_CekEdBatch.AutoSize = true;
             this.cbPersediaan_CekEdBatch.Text = "Cek Ed Batch";
             // cbPersediaan_PopupKeterangan
             this.cbPersediaan_PopupKeterangan.Name = "cbPersediaan_PopupKeterangan";
-            this.cbPersediaan_PopupKeterangan.Location = new System.Drawing.Point(10, 1036);
+            this.cbPersediaan_PopupKeterangan.Location = new System.Drawing.Point(10, 1000);
             this.cbPersediaan_PopupKeterangan.AutoSize = true;
             this.cbPersediaan_PopupKeterangan.Text = "Popup Keterangan";
             // rbPersediaan_SalesmanBeliNama
             this.rbPersediaan_SalesmanBeliNama.Name = "rbPersediaan_SalesmanBeliNama";
-            this.rbPersediaan_SalesmanBeliNama.Location = new System.Drawing.Point(10, 1060);
+            this.rbPersediaan_SalesmanBeliNama.Location = new System.Drawing.Point(10, 1024);
             this.rbPersediaan_SalesmanBeliNama.AutoSize = true;
             this.rbPersediaan_SalesmanBeliNama.Text = "Salesman Beli Nama";
             // rbPersediaan_SalesmanBeliKode
             this.rbPersediaan_SalesmanBeliKode.Name = "rbPersediaan_SalesmanBeliKode";
-            this.rbPersediaan_SalesmanBeliKode.Location = new System.Drawing.Point(10, 1084);
+            this.rbPersediaan_SalesmanBeliKode.Location = new System.Drawing.Point(10, 1048);
             this.rbPersediaan_SalesmanBeliKode.AutoSize = true;
             this.rbPersediaan_SalesmanBeliKode.Text = "Salesman Beli Kode";
             // cbPersediaan_SalesmanBeli
             this.cbPersediaan_SalesmanBeli.Name = "cbPersediaan_SalesmanBeli";
-            this.cbPersediaan_SalesmanBeli.Location = new System.Drawing.Point(10, 1108);
+            this.cbPersediaan_SalesmanBeli.Location = new System.Drawing.Point(10, 1072);
             this.cbPersediaan_SalesmanBeli.AutoSize = true;
             this.cbPersediaan_SalesmanBeli.Text = "Salesman Beli";
             this.cbPersediaan_SalesmanBeli.CheckedChanged += this.cbPersediaan_SalesmanBeli_CheckedChanged;
             // rbPersediaan_SalesmanJualNama
             this.rbPersediaan_SalesmanJualNama.Name = "rbPersediaan_SalesmanJualNama";
-            this.rbPersediaan_SalesmanJualNama.Location = new System.Drawing.Point(10, 1132);
+            this.rbPersediaan_SalesmanJualNama.Location = new System.Drawing.Point(10, 1096);
             this.rbPersediaan_SalesmanJualNama.AutoSize = true;
             this.rbPersediaan_SalesmanJualNama.Text = "Salesman Jual Nama";
             // rbPersediaan_SalesmanJualKode
             this.rbPersediaan_SalesmanJualKode.Name = "rbPersediaan_SalesmanJualKode";
-            this.rbPersediaan_SalesmanJualKode.Location = new System.Drawing.Point(10, 1156);
+            this.rbPersediaan_SalesmanJualKode.Location = new System.Drawing.Point(10, 1120);
             this.rbPersediaan_SalesmanJualKode.AutoSize = true;
             this.rbPersediaan_SalesmanJualKode.Text = "Salesman Jual Kode";
             // cbPersediaan_SalesmanJual
             this.cbPersediaan_SalesmanJual.Name = "cbPersediaan_SalesmanJual";
-            this.cbPersediaan_SalesmanJual.Location = new System.Drawing.Point(10, 1180);
+            this.cbPersediaan_SalesmanJual.Location = new System.Drawing.Point(10, 1144);
             this.cbPersediaan_SalesmanJual.AutoSize = true;
             this.cbPersediaan_SalesmanJual.Text = "Salesman Jual";
             this.cbPersediaan_SalesmanJual.CheckedChanged += this.cbPersediaan_SalesmanJual_CheckedChanged;
             // rbPersediaan_PopUpSalesmanJualNama
             this.rbPersediaan_PopUpSalesmanJualNama.Name = "rbPersediaan_PopUpSalesmanJualNama";
-            this.rbPersediaan_PopUpSalesmanJualNama.Location = new System.Drawing.Point(10, 1204);
+            this.rbPersediaan_PopUpSalesmanJualNama.Location = new System.Drawing.Point(10, 1168);
             this.rbPersediaan_PopUpSalesmanJualNama.AutoSize = true;
             this.rbPersediaan_PopUpSalesmanJualNama.Text = "Pop Up Salesman Jual Nama";
             // rbPersediaan_PopUpSalesmanJualKode
             this.rbPersediaan_PopUpSalesmanJualKode.Name = "rbPersediaan_PopUpSalesmanJualKode";
-            this.rbPersediaan_PopUpSalesmanJualKode.Location = new System.Drawing.Point(10, 1228);
+            this.rbPersediaan_PopUpSalesmanJualKode.Location = new System.Drawing.Point(10, 1192);
             this.rbPersediaan_PopUpSalesmanJualKode.AutoSize = true;
             this.rbPersediaan_PopUpSalesmanJualKode.Text = "Pop Up Salesman Jual Kode";
             // cbPersediaan_PopUpSalesmanJual
             this.cbPersediaan_PopUpSalesmanJual.Name = "cbPersediaan_PopUpSalesmanJual";
-            this.cbPersediaan_PopUpSalesmanJual.Location = new System.Drawing.Point(10, 1252);
+            this.cbPersediaan_PopUpSalesmanJual.Location = new System.Drawing.Point(10, 1216);
             this.cbPersediaan_PopUpSalesmanJual.AutoSize = true;
             this.cbPersediaan_PopUpSalesmanJual.Text = "Pop Up Salesman Jual";
             this.cbPersediaan_PopUpSalesmanJual.CheckedChanged += this.cbPersediaan_PopUpSalesmanJual_CheckedChanged;
             // rbPersediaan_PopUpSalesmanBeliNama
             this.rbPersediaan_PopUpSalesmanBeliNama.Name = "rbPersediaan_PopUpSalesmanBeliNama";
-            this.rbPersediaan_PopUpSalesmanBeliNama.Location = new System.Drawing.Point(10, 1276);
+            this.rbPersediaan_PopUpSalesmanBeliNama.Location = new System.Drawing.Point(10, 1240);
             this.rbPersediaan_PopUpSalesmanBeliNama.AutoSize = true;
             this.rbPersediaan_PopUpSalesmanBeliNama.Text = "Pop Up Salesman Beli Nama";
             // rbPersediaan_PopUpSalesmanBeliKode
             this.rbPersediaan_PopUpSalesmanBeliKode.Name = "rbPersediaan_PopUpSalesmanBeliKode";
-            this.rbPersediaan_PopUpSalesmanBeliKode.Location = new System.Drawing.Point(10, 1300);
+            this.rbPersediaan_PopUpSalesmanBeliKode.Location = new System.Drawing.Point(10, 1264);
             this.rbPersediaan_PopUpSalesmanBeliKode.AutoSize = true;
             this.rbPersediaan_PopUpSalesmanBeliKode.Text = "Pop Up Salesman Beli Kode";
             // cbPersediaan_PopUpSalesmanBeli
             this.cbPersediaan_PopUpSalesmanBeli.Name = "cbPersediaan_PopUpSalesmanBeli";
-            this.cbPersediaan_PopUpSalesmanBeli.Location = new System.Drawing.Point(10, 1324);
+            this.cbPersediaan_PopUpSalesmanBeli.Location = new System.Drawing.Point(10, 1288);
             this.cbPersediaan_PopUpSalesmanBeli.AutoSize = true;
             this.cbPersediaan_PopUpSalesmanBeli.Text = "Pop Up Salesman Beli";
             this.cbPersediaan_PopUpSalesmanBeli.CheckedChanged += this.cbPersediaan_PopUpSalesmanBeli_CheckedChanged;
             // cbPenjualan_DaftarPenjualanPerTanggal
             this.cbPenjualan_DaftarPenjualanPerTanggal.Name = "cbPenjualan_DaftarPenjualanPerTanggal";
-            this.cbPenjualan_DaftarPenjualanPerTanggal.Location = new System.Drawing.Point(10, 998);
+            this.cbPenjualan_DaftarPenjualanPerTanggal.Location = new System.Drawing.Point(10, 864);
             this.cbPenjualan_DaftarPenjualanPerTanggal.AutoSize = true;
             this.cbPenjualan_DaftarPenjualanPerTanggal.Text = "Daftar Penjualan Per Tanggal";
             // cbPembelian_JatuhTempoFormatTanggal
             this.cbPembelian_JatuhTempoFormatTanggal.Name = "cbPembelian_JatuhTempoFormatTanggal";
-            this.cbPembelian_JatuhTempoFormatTanggal.Location = new System.Drawing.Point(10, 394);
+            this.cbPembelian_JatuhTempoFormatTanggal.Location = new System.Drawing.Point(10, 350);
             this.cbPembelian_JatuhTempoFormatTanggal.AutoSize = true;
             this.cbPembelian_JatuhTempoFormatTanggal.Text = "Jatuh Tempo Format Tanggal";
             // cbPenjualan_JatuhTempoFormatTanggal
             this.cbPenjualan_JatuhTempoFormatTanggal.Name = "cbPenjualan_JatuhTempoFormatTanggal";
-            this.cbPenjualan_JatuhTempoFormatTanggal.Location = new System.Drawing.Point(10, 1022);
+            this.cbPenjualan_JatuhTempoFormatTanggal.Location = new System.Drawing.Point(10, 888);
             this.cbPenjualan_JatuhTempoFormatTanggal.AutoSize = true;
             this.cbPenjualan_JatuhTempoFormatTanggal.Text = "Jatuh Tempo Format Tanggal";
             // cbPOS_TampilkanPanelInfoBarang
             this.cbPOS_TampilkanPanelInfoBarang.Name = "cbPOS_TampilkanPanelInfoBarang";
-            this.cbPOS_TampilkanPanelInfoBarang.Location = new System.Drawing.Point(10, 1104);
+            this.cbPOS_TampilkanPanelInfoBarang.Location = new System.Drawing.Point(10, 1000);
             this.cbPOS_TampilkanPanelInfoBarang.AutoSize = true;
             this.cbPOS_TampilkanPanelInfoBarang.Text = "Tampilkan Panel Info Barang";
             // cbPembelian_GunakanPesananSupplier
             this.cbPembelian_GunakanPesananSupplier.Name = "cbPembelian_GunakanPesananSupplier";
-            this.cbPembelian_GunakanPesananSupplier.Location = new System.Drawing.Point(10, 418);
+            this.cbPembelian_GunakanPesananSupplier.Location = new System.Drawing.Point(10, 374);
             this.cbPembelian_GunakanPesananSupplier.AutoSize = true;
             this.cbPembelian_GunakanPesananSupplier.Text = "Gunakan Pesanan Supplier";
             // cbGlobal_FormatingNumber
             this.cbGlobal_FormatingNumber.Name = "cbGlobal_FormatingNumber";
-            this.cbGlobal_FormatingNumber.Location = new System.Drawing.Point(220, 422);
+            this.cbGlobal_FormatingNumber.Location = new System.Drawing.Point(220, 362);
             this.cbGlobal_FormatingNumber.Size = new System.Drawing.Size(200, 21);
             // 
             // frmSetupApp

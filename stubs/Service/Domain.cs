@@ -1,13 +1,355 @@
+// The service stand-in's domain endpoints (mizanfunction, postingtransaksi, barang, datanama, jurnalumum,
+// kasmasuk, piutang, pembelian, penyesuaian_persediaan, logo): each stores what its caller in 001 sends and
+// posts it the way the project posts: journals, ledger and inventory through 003_Bravivia's own posting
+// classes (Bravivia.Accounting, Bravivia.Persediaan, Bravivia.MyFunction, found by name in the Program
+// assembly), sales into TEMP_POSTINGLIST for the RalbeLix posting server, which is told over TCP 4051.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using FirebirdSql.Data.FirebirdClient;
 using Newtonsoft.Json.Linq;
 
 namespace BriviVan.Service
 {
     public static partial class Server
     {
-        static bool TryFile(System.Net.HttpListenerContext ctx, Request req) => false;
-        static Reply MizanFunction(Request req, string name) => Reply.Error("mizanfunction/" + name + " tidak dikenal");
-        static Reply PostingTransaksi(Request req, string jenis) => Reply.Error("postingtransaksi/" + jenis + " tidak dikenal");
-        static Reply Domain(Request req, string name) => Reply.Error(name + " tidak dikenal");
+        static readonly object ProjectGate = new object();
+        public static string SmartPosting = "127.0.0.1";
+
+        // ---------------------------------------------------------------- the project's own posting code
+
+        static object Project(string conStr, string type, string method, params object[] args)
+        {
+            lock (ProjectGate)
+            {
+                var t = Type.GetType(type + ", Program") ?? throw new Exception(type + " tidak ada di build program");
+                var db = Type.GetType("ObsaRix.MyDB, Program") ?? throw new Exception("ObsaRix.MyDB tidak ada di build program");
+                db.GetField("ConStr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, conStr);
+                var m = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                    .First(x => x.Name == method && x.GetParameters().Length == args.Length &&
+                                x.GetParameters().Select(p => p.ParameterType).SequenceEqual(args.Select(a => a.GetType())));
+                try { return m.Invoke(null, args); }
+                catch (TargetInvocationException ex) { throw ex.InnerException; }
+            }
+        }
+
+        // Company period, prefixes and the important accounts of the tenant (Bravivia.MyFunction.BukaTabelConfig).
+        static void LoadConfig(string conStr)
+        {
+            if (!(bool)Project(conStr, "Bravivia.MyFunction", "BukaTabelConfig"))
+                throw new Exception("Data perusahaan tidak dapat dibuka");
+        }
+
+        static void PostJurnal(string conStr, string genjurid, string khusus)
+        {
+            lock (ProjectGate)
+            {
+                LoadConfig(conStr);
+                if (khusus != null) Project(conStr, "Bravivia.Accounting", khusus, genjurid);
+                Project(conStr, "Bravivia.Accounting", "PostingJurnal2", genjurid);
+                Project(conStr, "Bravivia.Accounting", "PostingNeraca", genjurid);
+            }
+            using (var con = Open(conStr))
+                Execute(con, null, "update genjur set isposted = 1 where noindex = @p0", genjurid);
+        }
+
+        // RalbeLix (003) posts whatever waits when any text reaches it on TCP 4051 (as MyFunction.SendUsingSocket sends).
+        static void NotifyPosting()
+        {
+            try
+            {
+                using (var client = new TcpClient())
+                {
+                    if (!client.ConnectAsync(SmartPosting, 4051).Wait(200)) return;
+                    byte[] bytes = Encoding.Unicode.GetBytes("Posting");
+                    client.GetStream().Write(bytes, 0, bytes.Length);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        // ---------------------------------------------------------------- mizanfunction
+
+        static Reply MizanFunction(Request req, string name)
+        {
+            switch (name)
+            {
+                case "setglobalvar":
+                case "setsetupprogram":
+                    lock (ProjectGate) LoadConfig(req.ConStr);
+                    return Reply.Ok(new JArray());
+                case "sethakaksesuser":
+                    Query(req.ConStr, "select first 1 noindex from users");
+                    return Reply.Ok(new JArray());
+                case "tutupbukubulanan":
+                    TutupBukuBulanan(req.ConStr);
+                    return Reply.Ok(new JArray());
+            }
+            return Reply.Error("mizanfunction/" + name + " tidak dikenal");
+        }
+
+        // Month-end close: each account's closing balance of the current period becomes its opening balance
+        // (DEBITA/KREDITA) of the next one, and COMPANY moves to the next period.
+        static void TutupBukuBulanan(string conStr)
+        {
+            using (var con = Open(conStr))
+            {
+                var tx = con.BeginTransaction();
+                var c = Query(con, tx, "select periodmonth, periodyear from company")[0];
+                int bulan = (int)c["PERIODMONTH"], tahun = (int)c["PERIODYEAR"];
+                int bulanBaru = bulan == 12 ? 1 : bulan + 1, tahunBaru = bulan == 12 ? tahun + 1 : tahun;
+                int lama = tahun * 100 + bulan, baru = tahunBaru * 100 + bulanBaru;
+                foreach (JObject n in Query(con, tx, "select acc_code, deptid, sum(coalesce(debita,0) + coalesce(debit,0) - coalesce(kredita,0) - coalesce(kredit,0)) as saldo from neraca where tahunbulan = @p0 group by acc_code, deptid", lama))
+                {
+                    double saldo = (double)n["SALDO"];
+                    Execute(con, tx, "update or insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debita, kredita, debit, kredit) " +
+                        "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce((select debit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0), " +
+                        "coalesce((select kredit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0)) matching (acc_code, deptid, tahunbulan)",
+                        (string)n["ACC_CODE"], (long?)n["DEPTID"], tahunBaru, bulanBaru, baru, Math.Max(saldo, 0), Math.Max(-saldo, 0));
+                }
+                Execute(con, tx, "update company set periodmonth = @p0, periodyear = @p1", bulanBaru, tahunBaru);
+                tx.Commit();
+            }
+        }
+
+        // ---------------------------------------------------------------- postingtransaksi
+
+        static Reply PostingTransaksi(Request req, string jenis)
+        {
+            var b = req.Json;
+            string genjurid = (string)b["genjurid"] ?? "";
+            switch (jenis)
+            {
+                case "postingjurnal2":
+                    PostJurnal(req.ConStr, genjurid, null);
+                    return Reply.Ok(new JArray());
+                case "postingjurnalpenjualan":
+                    PostJurnal(req.ConStr, genjurid, KelTrans(req.ConStr, genjurid) == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan");
+                    return Reply.Ok(new JArray());
+                case "postingpersediaan":
+                    PostJurnal(req.ConStr, genjurid, "PostingJurnalKhususPersediaan");
+                    return Reply.Ok(new JArray());
+                case "simpanpenjualan":
+                case "updatepenjualan":
+                case "pendingpenjualan":
+                    return SimpanPenjualan(req, jenis);
+                case "deletepenjualan":
+                    Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, genjurid); HapusPenjualan(con, tx, genjurid); });
+                    return Reply.Ok(new JArray());
+                case "unpostingpenjualan":
+                    Transaction(req.ConStr, (con, tx) =>
+                    {
+                        Unposting(con, tx, genjurid);
+                        Execute(con, tx, "update genjur set isposted = 0 where noindex = @p0", genjurid);
+                        Execute(con, tx, "update or insert into temp_postinglist (nojurnal, keltrans, isposting) values (@p0, (select keltrans from genjur where noindex = @p0), 0) matching (nojurnal)", genjurid);
+                    });
+                    return Reply.Ok(new JArray());
+                case "deletepembayaranhutang":
+                case "deletepembayaranpiutang":
+                    Transaction(req.ConStr, (con, tx) => HapusPembayaran(con, tx, genjurid));
+                    return Reply.Ok(new JArray());
+            }
+            return Reply.Error("postingtransaksi/" + jenis + " tidak dikenal");
+        }
+
+        static int KelTrans(string conStr, string genjurid)
+        {
+            var r = Query(conStr, "select keltrans from genjur where noindex = @p0", genjurid);
+            return r.Count == 0 ? 0 : (int)(r[0]["KELTRANS"] ?? 0);
+        }
+
+        // The sale arrives as the client builds it: "col='value'::col=value" per row, rows of penjualan_detail
+        // separated by "--" (MyFunction.PostingTransaksi with frmPenjualan/frmPOSRetail getSql...).
+        static Reply SimpanPenjualan(Request req, string jenis)
+        {
+            var b = req.Json;
+            var genjur = ParseRow((string)b["genjurid"]);
+            var penjualan = ParseRow((string)b["penjualanid"]);
+            string lama = ((string)b["idedit"] ?? (string)b["id"] ?? "").Trim('\'', ' ');
+            string nojurnal = genjur.TryGetValue("NOINDEX", out var n) ? n : "";
+            if (nojurnal == "") return Reply.Error("Data genjur kosong");
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                if (jenis == "updatepenjualan" && lama != "")
+                {
+                    Unposting(con, tx, lama);
+                    HapusPenjualan(con, tx, lama);
+                }
+                if (jenis == "pendingpenjualan") genjur["ISPENDING"] = "1";
+                Upsert(con, tx, "GENJUR", genjur);
+                Upsert(con, tx, "PENJUALAN", penjualan);
+                foreach (var row in ((string)b["transaksidetailid"] ?? "").Split(new[] { "--" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    var detail = ParseRow(row);
+                    if (detail.Count > 0) Upsert(con, tx, "PENJUALAN_DETAIL", detail);
+                }
+                if (jenis != "pendingpenjualan")
+                    Execute(con, tx, "update or insert into temp_postinglist (nojurnal, keltrans, isposting) values (@p0, (select keltrans from genjur where noindex = @p0), 0) matching (nojurnal)", nojurnal);
+            });
+            if (jenis != "pendingpenjualan") NotifyPosting();
+            return Reply.Ok(new JObject { ["NOINDEX"] = nojurnal });
+        }
+
+        static Dictionary<string, string> ParseRow(string text)
+        {
+            var row = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var part in (text ?? "").Split(new[] { "::" }, StringSplitOptions.None))
+            {
+                int eq = part.IndexOf('=');
+                if (eq <= 0) continue;
+                string value = part.Substring(eq + 1).Trim();
+                if (value.Length >= 2 && value.StartsWith("'") && value.EndsWith("'"))
+                    value = value.Substring(1, value.Length - 2).Replace("''", "'");
+                else if (value.Equals("null", StringComparison.OrdinalIgnoreCase))
+                    value = null;
+                row[part.Substring(0, eq).Trim().ToUpperInvariant()] = value;
+            }
+            return row;
+        }
+
+        static void HapusPenjualan(FbConnection con, FbTransaction tx, string genjurid)
+        {
+            Execute(con, tx, "delete from penjualan_detail where indexpenjualan in (select noindex from penjualan where nojurnal = @p0)", genjurid);
+            Execute(con, tx, "delete from penjualan_multi_bayar where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from penjualan where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from temp_postinglist where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from genjur where noindex = @p0", genjurid);
+        }
+
+        // Takes back what posting a transaction left: its stock moves (stock per warehouse and on hand), the
+        // sold-from-purchase details, its receivable/payable rows and its journals with their ledger sums.
+        static void Unposting(FbConnection con, FbTransaction tx, string genjurid)
+        {
+            foreach (JObject m in Query(con, tx, "select kodebarang, gudang, sum(coalesce(masuk,0) - coalesce(keluar,0)) as qty from mutasipersediaan where nojurnal = @p0 group by kodebarang, gudang", genjurid))
+            {
+                Execute(con, tx, "execute procedure upsert_stokpergudang(@p0, @p1, @p2)", (string)m["KODEBARANG"], (string)m["GUDANG"], -(double)m["QTY"]);
+                Execute(con, tx, "update inventory set qtyonhand = coalesce(qtyonhand, 0) - @p1 where noindex = @p0", (string)m["KODEBARANG"], (double)m["QTY"]);
+            }
+            Execute(con, tx, "delete from mutasipersediaan where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from penjualan_detail_rincian where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from hutangpiutang where masterjurnal = @p0 and indexjurnal = @p0", genjurid);
+            var akun = Query(con, tx, "select distinct acc_code, tahunbulan from jurnal2 where genjurid = @p0", genjurid);
+            Execute(con, tx, "delete from jurnal where genjurid = @p0", genjurid);
+            Execute(con, tx, "delete from jurnal2 where genjurid = @p0", genjurid);
+            foreach (JObject a in akun)
+                Execute(con, tx, "update neraca n set debit = coalesce((select sum(debit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan), 0), " +
+                    "kredit = coalesce((select sum(kredit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan), 0) where n.acc_code = @p0 and n.tahunbulan = @p1",
+                    (string)a["ACC_CODE"], (long?)a["TAHUNBULAN"]);
+        }
+
+        // A payment of payables/receivables: its instalment rows go, the paid invoices get their remainder back.
+        static void HapusPembayaran(FbConnection con, FbTransaction tx, string genjurid)
+        {
+            var master = Query(con, tx, "select distinct masterjurnal from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
+            Execute(con, tx, "delete from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
+            foreach (JObject m in master)
+                HitungSisa(con, tx, (string)m["MASTERJURNAL"]);
+            Unposting(con, tx, genjurid);
+            Execute(con, tx, "delete from kasmasuk_detail where indexkasmasuk in (select noindex from kasmasuk where nojurnal = @p0)", genjurid);
+            Execute(con, tx, "delete from kasmasuk where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from kaskeluar_detail where indexkaskeluar in (select noindex from kaskeluar where nojurnal = @p0)", genjurid);
+            Execute(con, tx, "delete from kaskeluar where nojurnal = @p0", genjurid);
+            Execute(con, tx, "delete from tagihan_piutang where idgenjur_master = @p0", genjurid);
+            Execute(con, tx, "delete from genjur where noindex = @p0", genjurid);
+        }
+
+        static void HitungSisa(FbConnection con, FbTransaction tx, string masterjurnal)
+        {
+            Execute(con, tx, "update hutangpiutang set cicilan = coalesce((select sum(cicilan) from hutangpiutang h where h.masterjurnal = @p0 and h.indexjurnal <> @p0), 0) " +
+                "where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
+            Execute(con, tx, "update hutangpiutang set sisa = coalesce(total, 0) - coalesce(cicilan, 0) where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
+        }
+
+        // ---------------------------------------------------------------- rows
+
+        static void Transaction(string conStr, Action<FbConnection, FbTransaction> work)
+        {
+            using (var con = Open(conStr))
+            {
+                var tx = con.BeginTransaction();
+                try { work(con, tx); tx.Commit(); }
+                catch { tx.Rollback(); throw; }
+            }
+        }
+
+        static readonly Dictionary<string, Dictionary<string, string>> ColumnCache = new Dictionary<string, Dictionary<string, string>>();
+
+        // Column name -> Firebird type name of a table, read once per database.
+        static Dictionary<string, string> Columns(FbConnection con, FbTransaction tx, string table)
+        {
+            string key = con.ConnectionString + "|" + table;
+            lock (ColumnCache)
+                if (ColumnCache.TryGetValue(key, out var known)) return known;
+            var cols = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (JObject r in Query(con, tx, "select trim(rf.rdb$field_name) as nama, f.rdb$field_type as tipe from rdb$relation_fields rf " +
+                "join rdb$fields f on f.rdb$field_name = rf.rdb$field_source where rf.rdb$relation_name = @p0", table.ToUpperInvariant()))
+            {
+                int t = (int)r["TIPE"];
+                cols[(string)r["NAMA"]] = t == 7 || t == 8 || t == 16 ? "int" : t == 10 || t == 27 ? "double" : t == 12 || t == 13 || t == 35 ? "date" : t == 261 ? "blob" : "text";
+            }
+            lock (ColumnCache) ColumnCache[key] = cols;
+            return cols;
+        }
+
+        static object Value(string type, object value)
+        {
+            if (value == null || value is JValue jv && jv.Type == JTokenType.Null) return DBNull.Value;
+            string s = value is JToken tok ? (tok.Type == JTokenType.Date ? ((DateTime)tok).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : tok.ToString()) : value.ToString();
+            switch (type)
+            {
+                case "int":
+                    if (s == "" ) return DBNull.Value;
+                    if (s.Equals("true", StringComparison.OrdinalIgnoreCase) || s == "T") return 1L;
+                    if (s.Equals("false", StringComparison.OrdinalIgnoreCase) || s == "F") return 0L;
+                    return (long)Math.Round(double.Parse(s, CultureInfo.InvariantCulture));
+                case "double":
+                    return s == "" ? (object)DBNull.Value : double.Parse(s, CultureInfo.InvariantCulture);
+                case "date":
+                    if (s == "") return DBNull.Value;
+                    return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? (object)d
+                        : DateTime.ParseExact(s, new[] { "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss", "dd-MM-yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+                default:
+                    return s;
+            }
+        }
+
+        // Inserts or updates (matching NOINDEX where the table has one) the given values; keys that are no
+        // column of the table are left out.
+        static void Upsert(FbConnection con, FbTransaction tx, string table, IEnumerable<KeyValuePair<string, object>> values)
+        {
+            var cols = Columns(con, tx, table);
+            var use = values.Where(v => cols.ContainsKey(v.Key)).GroupBy(v => v.Key.ToUpperInvariant()).Select(g => g.Last()).ToList();
+            if (use.Count == 0) return;
+            bool match = cols.ContainsKey("NOINDEX") && use.Any(v => v.Key.ToUpperInvariant() == "NOINDEX" && v.Value != null && v.Value.ToString() != "");
+            string sql = (match ? "update or insert into " : "insert into ") + table + " (" + string.Join(", ", use.Select(v => v.Key.ToUpperInvariant())) +
+                ") values (" + string.Join(", ", use.Select((v, i) => "@p" + i)) + ")" + (match ? " matching (NOINDEX)" : "");
+            Execute(con, tx, sql, use.Select(v => Value(cols[v.Key], v.Value)).ToArray());
+        }
+
+        static void Upsert(FbConnection con, FbTransaction tx, string table, Dictionary<string, string> values) =>
+            Upsert(con, tx, table, values.Select(v => new KeyValuePair<string, object>(v.Key, v.Value)));
+
+        static void Upsert(FbConnection con, FbTransaction tx, string table, JObject values) =>
+            Upsert(con, tx, table, values.Properties().Select(p => new KeyValuePair<string, object>(p.Name, p.Value)));
+
+        static string NewNoindex(FbConnection con, FbTransaction tx) => (string)Query(con, tx, "select noindex from get_noindex_jurnal")[0]["NOINDEX"];
+
+        static JObject Lower(JObject o)
+        {
+            var r = new JObject();
+            if (o != null) foreach (var p in o.Properties()) r[p.Name.ToUpperInvariant()] = p.Value;
+            return r;
+        }
+
+        static string Str(JToken t) => t == null || t.Type == JTokenType.Null ? "" : t.ToString();
+        static double Num(JToken t) => double.TryParse(Str(t), NumberStyles.Any, CultureInfo.InvariantCulture, out var d) ? d : 0;
     }
 }

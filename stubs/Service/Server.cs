@@ -37,6 +37,7 @@ namespace BriviVan.Service
         public string ConStr;
         public string Path;
         public string Body;
+        public byte[] Raw;
         public NameValueLookup Query;
         public JObject Json => json ??= string.IsNullOrWhiteSpace(Body) ? new JObject() : JObject.Parse(Body);
         private JObject json;
@@ -88,8 +89,12 @@ namespace BriviVan.Service
                     Tenant = ctx.Request.Headers["company-code"] ?? "",
                     Query = new NameValueLookup(HttpUtility.ParseQueryString(ctx.Request.Url.Query))
                 };
-                using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
-                    req.Body = reader.ReadToEnd();
+                using (var ms = new MemoryStream())
+                {
+                    ctx.Request.InputStream.CopyTo(ms);
+                    req.Raw = ms.ToArray();
+                    req.Body = Encoding.UTF8.GetString(req.Raw);
+                }
                 if (!Tenants.TryGetValue(req.Tenant, out var db))
                     reply = Reply.Error("company-code '" + req.Tenant + "' tidak terdaftar");
                 else

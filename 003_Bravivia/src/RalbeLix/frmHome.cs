@@ -489,7 +489,7 @@ namespace RalbeLix
                     DateTime hingga = default(DateTime);
                     int rowCount = 0;
                     frmFilterTanggal frmFilter = new frmFilterTanggal();
-                    if (frmFilter.ShowDialog(this) == DialogResult.Yes)
+                    if (frmFilter.ShowDialog(this) == DialogResult.OK)
                     {
                         dari = frmFilter.dtDari.Value;
                         hingga = frmFilter.dtHingga.Value;

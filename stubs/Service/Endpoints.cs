@@ -1,0 +1,476 @@
+// The service stand-in's data endpoints for the forms of 001 (see Domain.cs for the posting side).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using FirebirdSql.Data.FirebirdClient;
+using Newtonsoft.Json.Linq;
+
+namespace BriviVan.Service
+{
+    public static partial class Server
+    {
+        static Reply Domain(Request req, string name)
+        {
+            var b = req.Json;
+            switch (name)
+            {
+                case "jurnalumum/insertfull":
+                case "jurnalumum/editfull":
+                    return JurnalUmum(req, Lower((JObject)b["jurnalheader"]), (JArray)b["jurnaldetail"], name.EndsWith("editfull"));
+                case "jurnalumum/delete":
+                    return Hapus(req, Str(b["noindex"]));
+                case "kasmasuk/insertfull":
+                case "kasmasuk/editfull":
+                case "piutang/insert/pembayaran":
+                case "piutang/edit/pembayaran":
+                    return KasMasuk(req, Lower((JObject)b["genjur"]), Lower((JObject)b["kasmasuk"]), (JArray)b["dtKasMasuk"], name.StartsWith("piutang"));
+                case "kasmasuk/delete":
+                    return Hapus(req, Str(b["idgenjur"]));
+                case "pembelian/insertfull":
+                case "pembelian/editfull":
+                    return Pembelian(req, Lower((JObject)b["header"]), Lower((JObject)b["pembelian"]), (JArray)b["detail"], name.EndsWith("editfull"));
+                case "pembelian/delete":
+                    return Hapus(req, Str(b["idjurnal"]));
+                case "penyesuaian_persediaan/insert":
+                case "penyesuaian_persediaan/edit":
+                    return Penyesuaian(req, (JObject)b["d"], (JArray)b["data"], name.EndsWith("edit"));
+                case "penyesuaian_persediaan/delete":
+                    return Hapus(req, Str(b["GenJurID"]));
+                case "datanama/insert":
+                case "datanama/edit":
+                    Transaction(req.ConStr, (con, tx) =>
+                    {
+                        var cards = Lower((JObject)b["cards"]);
+                        Upsert(con, tx, "CARDS", cards);
+                        var lokasi = Lower((JObject)b["cards_location"]);
+                        lokasi["CARDSID"] = cards["NOINDEX"];
+                        var ada = Query(con, tx, "select first 1 noindex from cards_location where cardsid = @p0", Str(cards["NOINDEX"]));
+                        if (ada.Count > 0) lokasi["NOINDEX"] = ada[0]["NOINDEX"];
+                        Upsert(con, tx, "CARDS_LOCATION", lokasi);
+                    });
+                    return Reply.Ok(new JObject { ["NOINDEX"] = Str(b["cards"]?["noindex"]) });
+                case "datanama/delete":
+                    Transaction(req.ConStr, (con, tx) =>
+                    {
+                        Execute(con, tx, "delete from cards_location where cardsid = @p0", Str(b["noindex"]));
+                        Execute(con, tx, "delete from cards where noindex = @p0", Str(b["noindex"]));
+                    });
+                    return Reply.Ok(new JArray());
+                case "barang/insertfull":
+                case "barang/editfull":
+                    return Barang(req, b);
+                case "barang/caribarangjual":
+                case "barang/caribarangbeli":
+                    return CariBarang(req, req.Query["idgudang"], req.Query["cari"]);
+                case "barang/rincianbarangpenjualan":
+                    return Reply.Ok(RincianBarang(req.ConStr, Query(req.ConStr,
+                        "select distinct d.kodebarang as noindex from penjualan_detail d join penjualan p on d.indexpenjualan = p.noindex where p.nojurnal = @p0",
+                        req.Query["idgenjur"]).Select(r => Str(r["NOINDEX"])).ToList(), ""));
+                case "barang/gethpp":
+                    double hpp;
+                    lock (ProjectGate)
+                    {
+                        LoadConfig(req.ConStr);
+                        hpp = (double)Project(req.ConStr, "Bravivia.Persediaan", "GetHargaPokok", req.Query["idbarang"], req.Query["idgudang"],
+                            double.Parse(req.Query["qty"] == "" ? "0" : req.Query["qty"], System.Globalization.CultureInfo.InvariantCulture));
+                    }
+                    return Reply.Ok(new JObject { ["hpp"] = hpp });
+            }
+            return Reply.Error(name + " tidak dikenal");
+        }
+
+        static Reply Hapus(Request req, string genjurid)
+        {
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                Unposting(con, tx, genjurid);
+                foreach (var sql in new[]
+                {
+                    "delete from kasmasuk_detail where indexkasmasuk in (select noindex from kasmasuk where nojurnal = @p0)",
+                    "delete from kasmasuk where nojurnal = @p0",
+                    "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)",
+                    "delete from pembelian where nojurnal = @p0",
+                    "delete from jurnal_persediaan where genjurid = @p0",
+                    "delete from expiredate where nojurnal = @p0",
+                })
+                    Execute(con, tx, sql, genjurid);
+                HapusPembayaran(con, tx, genjurid);
+            });
+            return Reply.Ok(new JArray());
+        }
+
+        static int TahunBulan(DateTime d) => d.Year * 100 + d.Month;
+
+        static DateTime Tanggal(JToken t) => (DateTime)Value("date", t);
+
+        static Reply JurnalUmum(Request req, JObject h, JArray detail, bool edit)
+        {
+            string id = Str(h["NO_GENJURID"]);
+            DateTime tgl = Tanggal(h["TANGGAL"]);
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                if (edit) Unposting(con, tx, id);
+                Upsert(con, tx, "GENJUR", new JObject
+                {
+                    ["NOINDEX"] = id, ["KELTRANS"] = h["KELTRANS"], ["DEPTID"] = h["DEPTID"], ["TANGGAL"] = h["TANGGAL"], ["NOREF"] = h["NOREF"],
+                    ["KETERANGAN"] = h["KETERANGAN"], ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null,
+                    ["ISEDITED"] = edit ? 1 : 0, ["ISPOSTED"] = 0, ["ISPENDING"] = 0
+                });
+                foreach (JObject r in detail ?? new JArray())
+                {
+                    var d = Lower(r);
+                    if (Str(d["ACC_CODE"]) == "") continue;
+                    Upsert(con, tx, "JURNAL", new JObject
+                    {
+                        ["GENJURID"] = id, ["ACC_CODE"] = d["ACC_CODE"], ["DEPTID"] = h["DEPTID"], ["DEBIT"] = Num(d["DEBIT"]), ["KREDIT"] = Num(d["KREDIT"]),
+                        ["TAHUN"] = tgl.Year, ["BULAN"] = tgl.Month, ["TAHUNBULAN"] = TahunBulan(tgl)
+                    });
+                }
+            });
+            PostJurnal(req.ConStr, id, null);
+            return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        // Cash receipt (keltrans 4) or receivable payment (piutang: the rows are invoices paid, BAYAR each).
+        static Reply KasMasuk(Request req, JObject g, JObject k, JArray rows, bool piutang)
+        {
+            string id = Str(g["NOINDEX"]);
+            if (id == "") return Reply.Error("No. jurnal kosong");
+            bool giro = Num(k["ISGIRO"]) == 1;
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                var lama = Query(con, tx, "select first 1 noindex from kasmasuk where nojurnal = @p0", id);
+                Unposting(con, tx, id);
+                HapusPembayaranRows(con, tx, id);
+                g["ISPOSTED"] = 0;
+                Upsert(con, tx, "GENJUR", g);
+                string kasId = lama.Count > 0 ? Str(lama[0]["NOINDEX"]) : NewNoindex(con, tx);
+                k["NOINDEX"] = kasId;
+                k["NOJURNAL"] = id;
+                Upsert(con, tx, "KASMASUK", k);
+                foreach (JObject r in rows ?? new JArray())
+                {
+                    var d = Lower(r);
+                    if (piutang)
+                    {
+                        string master = Str(d["NOINDEX"]);
+                        double bayar = Num(d["BAYAR"]);
+                        if (master == "" || bayar == 0) continue;
+                        Upsert(con, tx, "HUTANGPIUTANG", new JObject
+                        {
+                            ["ISHUTANG"] = 0, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["CICILAN"] = bayar + Num(d["DISKON"]),
+                            ["IDCARDS"] = Query(con, tx, "select first 1 idcards from hutangpiutang where masterjurnal = @p0", master).Select(x => x["IDCARDS"]).FirstOrDefault(),
+                            ["KETERANGAN"] = d["KETERANGAN"]
+                        });
+                        HitungSisa(con, tx, master);
+                        Upsert(con, tx, "KASMASUK_DETAIL", new JObject { ["INDEXKASMASUK"] = kasId, ["KODEAKUN"] = AkunPiutang(con, tx), ["JUMLAH"] = bayar + Num(d["DISKON"]), ["KETERANGAN"] = d["NOREF"] });
+                        if (Num(d["DISKON"]) != 0)
+                            Upsert(con, tx, "KASMASUK_DETAIL", new JObject { ["INDEXKASMASUK"] = kasId, ["KODEAKUN"] = d["AKUNDISKON"], ["JUMLAH"] = -Num(d["DISKON"]), ["KETERANGAN"] = d["NOREF"] });
+                    }
+                    else
+                    {
+                        if (Str(d["ACC_CODE"]) == "" || Num(d["NILAI"]) == 0) continue;
+                        Upsert(con, tx, "KASMASUK_DETAIL", new JObject { ["INDEXKASMASUK"] = kasId, ["KODEAKUN"] = d["ACC_CODE"], ["JUMLAH"] = Num(d["NILAI"]), ["KETERANGAN"] = d["KETERANGAN"] });
+                    }
+                }
+            });
+            PostJurnal(req.ConStr, id, giro ? "PostingJurnalKhususPenerimaanKasGiro" : "PostingJurnalKhususPenerimaanKas");
+            return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        static void HapusPembayaranRows(FbConnection con, FbTransaction tx, string id)
+        {
+            var master = Query(con, tx, "select distinct masterjurnal from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", id);
+            Execute(con, tx, "delete from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", id);
+            foreach (JObject m in master) HitungSisa(con, tx, Str(m["MASTERJURNAL"]));
+            Execute(con, tx, "delete from kasmasuk_detail where indexkasmasuk in (select noindex from kasmasuk where nojurnal = @p0)", id);
+        }
+
+        static string AkunPiutang(FbConnection con, FbTransaction tx) =>
+            Str(Query(con, tx, "select first 1 acc_code from acc_config where keterangan = 'Piutang Usaha'").Select(x => x["ACC_CODE"]).FirstOrDefault());
+
+        static readonly Dictionary<string, string> PembelianKolom = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["TUNAI"] = "ISTUNAI", ["TOTAL"] = "TOTAL_PEMBELIAN", ["BIAYALAIN"] = "TOTAL_BIAYA", ["DISKONPERSEN"] = "DISKON_PERSEN",
+            ["DISKONNOMINAL"] = "DISKON_NOMINAL", ["UANGMUKA"] = "TOTAL_UANGMUKA", ["TOTALPAJAK"] = "TOTAL_PAJAK", ["AKUNBIAYALAIN"] = "AKUNBIAYA",
+            ["DISKONDALAM"] = "DISKON_DALAM", ["DISKONPER"] = "DISKON_PER", ["TIPE"] = "TIPEPEMBELIAN", ["TANGGALPENGANTARAN"] = "TGLPENGANTARAN",
+            ["AMBILDARIPESANANOUTLET"] = "AMBILDARIPESANANCABANG",
+            ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["HARGA"] = "HARGA1", ["IDGUDANG"] = "GUDANG", ["IDSATUANPENGALI"] = "IDSATUANPENGALI"
+        };
+
+        static JObject Rename(JObject o, Dictionary<string, string> names)
+        {
+            var r = new JObject();
+            foreach (var p in o.Properties()) r[names.TryGetValue(p.Name, out var n) ? n : p.Name] = p.Value;
+            return r;
+        }
+
+        // Purchase invoice (3), return (31), order (32) ...: header, detail rows, the payable of a credit
+        // invoice, the stock it brings in (or takes back), then the purchase journals.
+        static Reply Pembelian(Request req, JObject h, JObject p, JArray detail, bool edit)
+        {
+            string id = Str(h["NOINDEX"]);
+            int keltrans = (int)Num(h["KELOMPOKTRANS"]);
+            DateTime tgl = Tanggal(h["TANGGAL"]);
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                var lama = Query(con, tx, "select first 1 noindex from pembelian where nojurnal = @p0", id);
+                if (edit)
+                {
+                    Unposting(con, tx, id);
+                    Execute(con, tx, "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)", id);
+                }
+                Upsert(con, tx, "GENJUR", new JObject
+                {
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KETERANGAN"],
+                    ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["USERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
+                    ["ISPOSTED"] = 0, ["ISPENDING"] = 0
+                });
+                var beli = Rename(p, PembelianKolom);
+                string beliId = lama.Count > 0 ? Str(lama[0]["NOINDEX"]) : NewNoindex(con, tx);
+                beli["NOINDEX"] = beliId;
+                beli["NOJURNAL"] = id;
+                Upsert(con, tx, "PEMBELIAN", beli);
+                foreach (JObject r in detail ?? new JArray())
+                {
+                    var d = Rename(Lower(r), PembelianKolom);
+                    if (Str(d["KODEBARANG"]) == "") continue;
+                    d["INDEXPEMBELIAN"] = beliId;
+                    if (Str(d["NOINDEX"]) == "") d["NOINDEX"] = NewNoindex(con, tx);
+                    Upsert(con, tx, "PEMBELIAN_DETAIL", d);
+                    double qty = Num(d["QTY"]) * (Num(d["QTYSATUANPENGALI"]) == 0 ? 1 : Num(d["QTYSATUANPENGALI"]));
+                    if (keltrans == 3 || keltrans == 31)
+                        Mutasi(con, tx, id, Str(d["KODEBARANG"]), Str(d["GUDANG"]) == "" ? Str(beli["GUDANG"]) : Str(d["GUDANG"]), keltrans == 3 ? qty : -qty, Num(d["HARGA1"]));
+                }
+                if ((keltrans == 3 || keltrans == 31) && Num(beli["ISTUNAI"]) == 0)
+                {
+                    double total = Num(beli["TOTAL_PEMBELIAN"]);
+                    Upsert(con, tx, "HUTANGPIUTANG", new JObject
+                    {
+                        ["ISHUTANG"] = 1, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = id, ["IDCARDS"] = beli["IDSUPPLIER"],
+                        ["TOTAL"] = keltrans == 3 ? total : -total, ["CICILAN"] = 0, ["SISA"] = keltrans == 3 ? total : -total
+                    });
+                }
+            });
+            if (keltrans == 3 || keltrans == 31)
+                PostJurnal(req.ConStr, id, keltrans == 3 ? "PostingJurnalKhususPembelian" : "PostingJurnalKhususReturPembelian");
+            return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        // One stock move: MUTASIPERSEDIAAN, the warehouse stock and the item's quantity on hand.
+        static void Mutasi(FbConnection con, FbTransaction tx, string genjurid, string barang, string gudang, double qty, double harga)
+        {
+            if (barang == "" || qty == 0) return;
+            Upsert(con, tx, "MUTASIPERSEDIAAN", new JObject
+            {
+                ["NOINDEX"] = NewNoindex(con, tx), ["KODEBARANG"] = barang, ["GUDANG"] = gudang, ["NOJURNAL"] = genjurid,
+                ["MASUK"] = Math.Max(qty, 0), ["KELUAR"] = Math.Max(-qty, 0), ["HARGAPOKOK"] = harga, ["TERJUAL"] = 0, ["HARGAJUAL"] = 0
+            });
+            Execute(con, tx, "execute procedure upsert_stokpergudang(@p0, @p1, @p2)", barang, gudang, qty);
+            Execute(con, tx, "update inventory set qtyonhand = coalesce(qtyonhand, 0) + @p1 where noindex = @p0", barang, qty);
+        }
+
+        // Inventory adjustment (5), stock opname (51), assembly (52) or transfer (53): the rows as
+        // JURNAL_PERSEDIAAN, their stock moves, then Bravivia.Accounting.PostingJurnalKhususPersediaan.
+        static Reply Penyesuaian(Request req, JObject d, JArray rows, bool edit)
+        {
+            var h = Lower(d);
+            string id = Str(h["JURID"]);
+            int keltrans = (int)Num(h["KELOMPOKPERSEDIAAN"]);
+            var kolom = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+            {
+                ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["IDGUDANG"] = "GUDANG", ["IDGUDANG2"] = "GUDANG2",
+                ["IDRAKITANDARI"] = "RAKITANDARI", ["STOCKPROGRAM"] = "OPN_STOKPROGRAM", ["STOCKFISIK"] = "OPN_STOKFISIK"
+            };
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                if (edit)
+                {
+                    Unposting(con, tx, id);
+                    Execute(con, tx, "delete from jurnal_persediaan where genjurid = @p0", id);
+                }
+                Upsert(con, tx, "GENJUR", new JObject
+                {
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KET"],
+                    ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
+                    ["ISPOSTED"] = 0, ["ISPENDING"] = 0
+                });
+                foreach (JObject r in rows ?? new JArray())
+                {
+                    var j = Rename(Lower(r), kolom);
+                    if (Str(j["KODEBARANG"]) == "" || Num(j["JUMLAH"]) == 0) continue;
+                    j["GENJURID"] = id;
+                    j["NOINDEX"] = NewNoindex(con, tx);
+                    Upsert(con, tx, "JURNAL_PERSEDIAAN", j);
+                    double qty = Num(j["JUMLAH"]) * (Num(j["QTYSATUANPENGALI"]) == 0 ? 1 : Num(j["QTYSATUANPENGALI"]));
+                    if (keltrans == 53)
+                    {
+                        Mutasi(con, tx, id, Str(j["KODEBARANG"]), Str(j["GUDANG"]), -Math.Abs(qty), Num(j["HARGA"]));
+                        Mutasi(con, tx, id, Str(j["KODEBARANG"]), Str(j["GUDANG2"]), Math.Abs(qty), Num(j["HARGA"]));
+                    }
+                    else
+                        Mutasi(con, tx, id, Str(j["KODEBARANG"]), Str(j["GUDANG"]), qty, Num(j["HARGA"]));
+                }
+            });
+            PostJurnal(req.ConStr, id, "PostingJurnalKhususPersediaan");
+            return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        static readonly Dictionary<string, string> BarangKolom = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["nInding"] = "NOINDEX", ["kelPersediaan"] = "KELOMPOK", ["kel2"] = "KELOMPOK2", ["dept"] = "DEPTID", ["ket"] = "KETERANGAN",
+            ["valuation"] = "METODEHPP", ["persediaan"] = "ISPERSEDIAAN", ["nonStok"] = "ISNONPERSEDIAAN", ["jasa"] = "ISJASA", ["rakitan"] = "ISRAKITAN",
+            ["konsinyasi"] = "ISKONSINYASI", ["serial"] = "ISSERIAL", ["persediaanakun"] = "AKUNPERSEDIAAN", ["pendapatan"] = "AKUNPENDAPATAN",
+            ["hargapokok"] = "AKUNHPP", ["konsinyasiakun"] = "AKUNKONSINYASI", ["beban"] = "AKUNBEBAN", ["returpembelian"] = "AKUNRETURPEMBELIAN",
+            ["returpenjualan"] = "AKUNRETURPENJUALAN", ["akunPembelian"] = "AKUNPEMBELIAN", ["stokMin"] = "STOCKMINIMUM", ["hargaBeliDouble"] = "HARGABELI",
+            ["hargaMaster"] = "HARGAMASTER", ["hargaPembelianDouble"] = "HARGABELIMASTER", ["noindexpajakpenjualan"] = "PAJAKPENJUALAN",
+            ["noindexpajakpembelian"] = "PAJAKPEMBELIAN", ["rakitanGuid"] = "KODERAKITAN", ["kurs"] = "MATAUANG", ["merek"] = "IDMEREK",
+            ["supplier1"] = "SUPPLIERUTAMA", ["isexpdate"] = "ISEXDATE", ["noindexlokasi"] = "LOCATION", ["jenishitungberdasar"] = "HARGAJUALBERDASAR",
+            ["ishargajualdariitemrakitan"] = "HARGAJUALFROMITEMRAKITAN", ["ishppsamadengannilaijual"] = "ISHPPSAMADENGANHARGAJUAL",
+            ["noindexservice"] = "IDSERVICE", ["persennilaijual"] = "PERSEN_HJ", ["info1"] = "INFOLAIN_1", ["info2"] = "INFOLAIN_2",
+            ["info3"] = "INFOLAIN_3", ["info4"] = "INFOLAIN_4", ["info5"] = "INFOLAIN_5", ["tipePersediaan"] = "TIPE_PERSEDIAAN"
+        };
+
+        // frmDataPersediaan: Item1 the item, Item2 the assembly header, Item3..Item6 the assembly parts,
+        // prices, units and locations (each row keyed by the grid's column names).
+        static Reply Barang(Request req, JObject b)
+        {
+            var item = Rename((JObject)b["Item1"], BarangKolom);
+            string id = Str(item["NOINDEX"]);
+            Transaction(req.ConStr, (con, tx) =>
+            {
+                item["LASTUPDATE"] = DateTime.Now;
+                Upsert(con, tx, "INVENTORY", item);
+                var r = (JObject)b["Item2"];
+                if (Num(item["ISRAKITAN"]) == 1 && r != null)
+                {
+                    string rakitan = Str(item["KODERAKITAN"]) != "" ? Str(item["KODERAKITAN"]) : Str(r["Item1"]);
+                    Upsert(con, tx, "RAKITAN", new JObject
+                    {
+                        ["NOINDEX"] = rakitan, ["JUMLAHRAKITAN"] = r["Item2"], ["BIAYARAKITAN"] = r["Item3"], ["AKUNBIAYA"] = r["Item4"],
+                        ["MARKUPPERSEN"] = r["Item5"], ["AKUNMARKUP"] = r["Item6"]
+                    });
+                    Execute(con, tx, "delete from itemrakitan where indexrakitan = @p0", rakitan);
+                    foreach (JObject row in (JArray)b["Item3"] ?? new JArray())
+                        Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-" }).With("INDEXRAKITAN", rakitan));
+                }
+                Rows(con, tx, "HARGAJUAL", "KODEBARANG", id, (JArray)b["Item4"]);
+                Rows(con, tx, "UOM_MULTI", "IDBARANG", id, (JArray)b["Item5"]);
+                Rows(con, tx, "INVLOCATION_DETAIL", "IDBARANG", id, (JArray)b["Item6"]);
+            });
+            return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        static JObject With(this JObject o, string name, JToken value) { o[name] = value; return o; }
+
+        static void Rows(FbConnection con, FbTransaction tx, string table, string key, string id, JArray rows)
+        {
+            Execute(con, tx, "delete from " + table + " where " + key + " = @p0", id);
+            foreach (JObject row in rows ?? new JArray())
+            {
+                var r = Lower(row);
+                r[key] = id;
+                if (Str(r["NOINDEX"]) == "") r["NOINDEX"] = NewNoindex(con, tx);
+                Upsert(con, tx, table, r);
+            }
+        }
+
+        // Item search of the sale and purchase forms: one hit gives its details ("rincian"), several the
+        // list to choose from ("daftar"), none an "error".
+        static Reply CariBarang(Request req, string gudang, string cari)
+        {
+            var hits = Query(req.ConStr,
+                "select distinct i.noindex, i.kode, i.nama, i.hargajual, coalesce(s.stock, 0) as stock from inventory i " +
+                "left join stockpergudang s on s.kodebarang = i.noindex and s.gudang = @p0 left join uom_multi u on u.idbarang = i.noindex " +
+                "where i.isactive = 1 and (upper(i.kode) = upper(@p1) or i.barcode = @p1 or u.barcode = @p1 or upper(i.nama) containing upper(@p1)) order by i.nama",
+                gudang, cari);
+            var exact = hits.Where(h => string.Equals(Str(h["KODE"]), cari, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (hits.Count == 1 || exact.Count == 1)
+                return Reply.Ok(new JObject { ["tipe"] = "rincian", ["item"] = RincianBarang(req.ConStr, new List<string> { Str((exact.Count == 1 ? exact[0] : hits[0])["NOINDEX"]) }, gudang) });
+            if (hits.Count == 0)
+                return Reply.Ok(new JObject { ["tipe"] = "error", ["item"] = new JArray() }, "Barang '" + cari + "' tidak ditemukan");
+            return Reply.Ok(new JObject { ["tipe"] = "daftar", ["item"] = hits });
+        }
+
+        static JObject RincianBarang(string conStr, List<string> ids, string gudang)
+        {
+            var result = new JObject { ["detail_barang"] = new JArray(), ["multi_satuan"] = new JArray(), ["multi_harga"] = new JArray(), ["harga_tanggal"] = new JArray() };
+            using (var con = Open(conStr))
+                foreach (var id in ids)
+                {
+                    foreach (var r in Query(con, null, "select i.*, uom.kode as kodesatuan, coalesce((select sum(stock) from stockpergudang s where s.kodebarang = i.noindex and (@p1 = '' or s.gudang = @p1)), 0) as stock " +
+                        "from inventory i left join uom on uom.noindex = i.satuan where i.noindex = @p0", id, gudang ?? "")) ((JArray)result["detail_barang"]).Add(r);
+                    foreach (var r in Query(con, null, "select * from uom_multi where idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
+                    foreach (var r in Query(con, null, "select * from hargajual where kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);
+                    foreach (var r in Query(con, null, "select * from hargajualbytanggal where kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
+                }
+            return result;
+        }
+
+        // ---------------------------------------------------------------- pictures
+
+        // GET barang/download[/thumbnail]/{id}, datanama/download/gambar/{id}, logo/download/{tenant};
+        // POST (multipart) barang/upload, datanama/upload/gambar, logo/upload.
+        static bool TryFile(HttpListenerContext ctx, Request req)
+        {
+            string p = req.Path;
+            string[] targets = { "/api/barang/download/thumbnail/", "/api/barang/download/", "/api/datanama/download/gambar/", "/api/logo/download/" };
+            foreach (var t in targets)
+            {
+                if (!p.StartsWith(t)) continue;
+                string id = Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath.Substring(t.Length));
+                var rows = t.Contains("logo") ? Query(req.ConStr, "select logo as gambar from company")
+                    : t.Contains("datanama") ? Query(req.ConStr, "select gambar from cards where noindex = @p0", id)
+                    : Query(req.ConStr, "select gambar from inventory where noindex = @p0", id);
+                string b64 = rows.Count == 0 ? "" : Str(rows[0]["GAMBAR"]);
+                byte[] bytes = b64 == "" ? new byte[0] : Convert.FromBase64String(b64);
+                ctx.Response.StatusCode = bytes.Length == 0 ? 404 : 200;
+                ctx.Response.ContentType = "application/octet-stream";
+                ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+                return true;
+            }
+            if (p == "/api/barang/upload" || p == "/api/datanama/upload/gambar" || p == "/api/logo/upload")
+            {
+                var form = Multipart(ctx.Request.ContentType, req.Raw);
+                form.TryGetValue("file", out var file);
+                string id = form.TryGetValue("idbarang", out var v) ? Encoding.UTF8.GetString(v) : form.TryGetValue("idnama", out v) ? Encoding.UTF8.GetString(v) : "logo";
+                using (var con = Open(req.ConStr))
+                {
+                    if (p == "/api/logo/upload" || id == "logo") Execute(con, null, "update company set logo = @p0", file);
+                    else if (p.StartsWith("/api/datanama")) Execute(con, null, "update cards set gambar = @p0 where noindex = @p1", file, id);
+                    else Execute(con, null, "update inventory set gambar = @p0, isimageexists = 1 where noindex = @p1", file, id);
+                }
+                byte[] ok = Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(Reply.Ok(new JArray())));
+                ctx.Response.ContentType = "application/json";
+                ctx.Response.OutputStream.Write(ok, 0, ok.Length);
+                ctx.Response.Close();
+                return true;
+            }
+            return false;
+        }
+
+        static Dictionary<string, byte[]> Multipart(string contentType, byte[] body)
+        {
+            var parts = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
+            int bi = (contentType ?? "").IndexOf("boundary=", StringComparison.OrdinalIgnoreCase);
+            if (bi < 0) return parts;
+            string text = Encoding.GetEncoding(28591).GetString(body);
+            foreach (var part in text.Split(new[] { "--" + contentType.Substring(bi + 9).Trim('"') }, StringSplitOptions.None))
+            {
+                int headEnd = part.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+                if (headEnd < 0) continue;
+                var name = System.Text.RegularExpressions.Regex.Match(part.Substring(0, headEnd), "name=\"([^\"]*)\"");
+                if (!name.Success) continue;
+                string content = part.Substring(headEnd + 4);
+                if (content.EndsWith("\r\n")) content = content.Substring(0, content.Length - 2);
+                parts[name.Groups[1].Value] = Encoding.GetEncoding(28591).GetBytes(content);
+            }
+            return parts;
+        }
+    }
+}
