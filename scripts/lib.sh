@@ -76,12 +76,13 @@ free_port() { # first free port from $1
 
 # The service stand-in (stubs/Service): built, then run with mono on 127.0.0.1:$1, tenant DEMO on database $2.
 service_start() { # port dbfile
-  local out="$ROOT/stubs/Service/bin/run"
-  dotnet build "$ROOT/stubs/Service/Service.csproj" -v q -nologo -o "$out" >/tmp/service-build.log 2>&1 \
-    || { cat /tmp/service-build.log >&2; return 1; }
+  local out="$ROOT/stubs/Service/bin/run${BUILD_SLOT:+-$BUILD_SLOT}"
+  rm -rf "$out" && mkdir -p "$out"
+  dotnet build "$ROOT/stubs/Service/Service.csproj" -v q -nologo -o "$out" >"$out.log" 2>&1 \
+    || { cat "$out.log" >&2; return 1; }
   printf "[SERVICE]\nPORT=%s\n[TENANT]\nDEMO=127.0.0.1:%s\n[DATABASE]\nUSER=%s\nPASSWORD=%s\n" \
     "$1" "$2" "$DB_USER" "$DB_PASSWORD" >"$out/Service.ini"
-  mono "$out/Service.exe" "$out/Service.ini" >/tmp/service.log 2>&1 &
+  mono "$out/Service.exe" "$out/Service.ini" >"$out/service.log" 2>&1 &
   STARTED_PIDS+=($!)
   wait_port "$1" 60
 }

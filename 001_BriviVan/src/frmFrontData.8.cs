@@ -108,15 +108,15 @@ namespace BriviVan
 
                 var objData = new
                 {
-                    QueryKlas1 = strSQL + "where acc.ACC_CLASS = " + 1 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas2 = strSQL + "where acc.ACC_CLASS = " + 2 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas3 = strSQL + "where acc.ACC_CLASS = " + 3 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas4 = strSQL + "where acc.ACC_CLASS = " + 4 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas5 = strSQL + "where acc.ACC_CLASS = " + 5 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas6 = strSQL + "where acc.ACC_CLASS = " + 6 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas7 = strSQL + "where acc.ACC_CLASS = " + 7 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas8 = strSQL + "where acc.ACC_CLASS = " + 8 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
-                    QueryKlas9 = strSQL + "where acc.ACC_CLASS = " + 9 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas1 = strSQL + "where acc.ACC_CLASS = " + 1 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas2 = strSQL + "where acc.ACC_CLASS = " + 2 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas3 = strSQL + "where acc.ACC_CLASS = " + 3 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas4 = strSQL + "where acc.ACC_CLASS = " + 4 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas5 = strSQL + "where acc.ACC_CLASS = " + 5 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas6 = strSQL + "where acc.ACC_CLASS = " + 6 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas7 = strSQL + "where acc.ACC_CLASS = " + 7 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas8 = strSQL + "where acc.ACC_CLASS = " + 8 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
+                    qryKlas9 = strSQL + "where acc.ACC_CLASS = " + 9 + " order by acc.ACC_CLASS, acc.ACC_CODE ",
                 };
 
                 // All nine class queries go out in one getmultiquery call. Each result is read

@@ -603,7 +603,6 @@ namespace BriviVan
             this.dgvHomePiutangUsaha.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHomePiutangUsaha.Size = new System.Drawing.Size(393, 141);
             this.dgvHomePiutangUsaha.TabIndex = 19;
-            this.dgvHomePiutangUsaha.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvHomePiutangUsaha_CellDoubleClick);
             this.dgvHomePiutangUsaha.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHomePiutangUsaha_DataError);
             // 
             // dataGridViewTextBoxColumn31

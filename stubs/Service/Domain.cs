@@ -1,15 +1,14 @@
 // The service stand-in's domain endpoints (mizanfunction, postingtransaksi, barang, datanama, jurnalumum,
 // kasmasuk, piutang, pembelian, penyesuaian_persediaan, logo): each stores what its caller in 001 sends and
-// posts it the way the project posts: journals, ledger and inventory through 003_Bravivia's own posting
+// posts it the way the project posts: journals, ledger and cost prices through 003_Bravivia's own posting
 // classes (Bravivia.Accounting, Bravivia.Persediaan, Bravivia.MyFunction, found by name in the Program
-// assembly), sales into TEMP_POSTINGLIST for the RalbeLix posting server, which is told over TCP 4051.
+// assembly); an unposted sale goes back into TEMP_POSTINGLIST, the list the RalbeLix posting server works off.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
@@ -20,7 +19,6 @@ namespace BriviVan.Service
     public static partial class Server
     {
         static readonly object ProjectGate = new object();
-        public static string SmartPosting = "127.0.0.1";
 
         // ---------------------------------------------------------------- the project's own posting code
 
@@ -57,23 +55,6 @@ namespace BriviVan.Service
             }
             using (var con = Open(conStr))
                 Execute(con, null, "update genjur set isposted = 1 where noindex = @p0", genjurid);
-        }
-
-        // RalbeLix (003) posts whatever waits when any text reaches it on TCP 4051 (as MyFunction.SendUsingSocket sends).
-        static void NotifyPosting()
-        {
-            try
-            {
-                using (var client = new TcpClient())
-                {
-                    if (!client.ConnectAsync(SmartPosting, 4051).Wait(200)) return;
-                    byte[] bytes = Encoding.Unicode.GetBytes("Posting");
-                    client.GetStream().Write(bytes, 0, bytes.Length);
-                }
-            }
-            catch (Exception)
-            {
-            }
         }
 
         // ---------------------------------------------------------------- mizanfunction
@@ -167,15 +148,29 @@ namespace BriviVan.Service
         }
 
         // The sale arrives as the client builds it: "col='value'::col=value" per row, rows of penjualan_detail
-        // separated by "--" (MyFunction.PostingTransaksi with frmPenjualan/frmPOSRetail getSql...).
+        // separated by "--" (MyFunction.PostingTransaksi with frmPenjualan/frmPOSRetail getSql...). A sale (2)
+        // or return (21) then moves its stock, books a credit sale's receivable and gets its journal from
+        // Bravivia.Accounting; the client posts that journal next (postingjurnal2).
         static Reply SimpanPenjualan(Request req, string jenis)
         {
             var b = req.Json;
             var genjur = ParseRow((string)b["genjurid"]);
             var penjualan = ParseRow((string)b["penjualanid"]);
+            var details = ((string)b["transaksidetailid"] ?? "").Split(new[] { "--" }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(ParseRow).Where(d => d.Count > 0).ToList();
             string lama = ((string)b["idedit"] ?? (string)b["id"] ?? "").Trim('\'', ' ');
             string nojurnal = genjur.TryGetValue("NOINDEX", out var n) ? n : "";
             if (nojurnal == "") return Reply.Error("Data genjur kosong");
+            int keltrans = genjur.TryGetValue("KELTRANS", out var k) && int.TryParse(k, out var kt) ? kt : 2;
+            bool posting = jenis != "pendingpenjualan" && (keltrans == 2 || keltrans == 21);
+            var hpp = new Dictionary<string, double>();
+            if (posting)
+                lock (ProjectGate)
+                {
+                    LoadConfig(req.ConStr);
+                    foreach (var d in details)
+                        hpp[Get(d, "NOINDEX")] = (double)Project(req.ConStr, "Bravivia.Persediaan", "GetHargaPokok", Get(d, "KODEBARANG"), Get(d, "GUDANG"), Qty(d));
+                }
             Transaction(req.ConStr, (con, tx) =>
             {
                 if (jenis == "updatepenjualan" && lama != "")
@@ -186,16 +181,38 @@ namespace BriviVan.Service
                 if (jenis == "pendingpenjualan") genjur["ISPENDING"] = "1";
                 Upsert(con, tx, "GENJUR", genjur);
                 Upsert(con, tx, "PENJUALAN", penjualan);
-                foreach (var row in ((string)b["transaksidetailid"] ?? "").Split(new[] { "--" }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (var d in details)
                 {
-                    var detail = ParseRow(row);
-                    if (detail.Count > 0) Upsert(con, tx, "PENJUALAN_DETAIL", detail);
+                    Upsert(con, tx, "PENJUALAN_DETAIL", d);
+                    if (posting)
+                        Mutasi(con, tx, nojurnal, Get(d, "KODEBARANG"), Get(d, "GUDANG"), keltrans == 2 ? -Qty(d) : Qty(d), hpp[Get(d, "NOINDEX")]);
                 }
-                if (jenis != "pendingpenjualan")
-                    Execute(con, tx, "update or insert into temp_postinglist (nojurnal, keltrans, isposting) values (@p0, (select keltrans from genjur where noindex = @p0), 0) matching (nojurnal)", nojurnal);
+                if (posting && Get(penjualan, "ISTUNAI") == "0")
+                {
+                    double total = double.Parse(Get(penjualan, "TOTAL_PENJUALAN") == "" ? "0" : Get(penjualan, "TOTAL_PENJUALAN"), CultureInfo.InvariantCulture);
+                    Upsert(con, tx, "HUTANGPIUTANG", new JObject
+                    {
+                        ["ISHUTANG"] = 0, ["INDEXJURNAL"] = nojurnal, ["MASTERJURNAL"] = nojurnal, ["IDCARDS"] = Get(penjualan, "IDCUSTOMER"),
+                        ["TOTAL"] = keltrans == 2 ? total : -total, ["CICILAN"] = 0, ["SISA"] = keltrans == 2 ? total : -total
+                    });
+                }
             });
-            if (jenis != "pendingpenjualan") NotifyPosting();
+            if (posting)
+                lock (ProjectGate)
+                {
+                    LoadConfig(req.ConStr);
+                    Project(req.ConStr, "Bravivia.Accounting", keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan", nojurnal);
+                }
             return Reply.Ok(new JObject { ["NOINDEX"] = nojurnal });
+        }
+
+        static string Get(Dictionary<string, string> row, string key) => row.TryGetValue(key, out var v) ? v ?? "" : "";
+
+        static double Qty(Dictionary<string, string> d)
+        {
+            double.TryParse(Get(d, "QTY"), NumberStyles.Any, CultureInfo.InvariantCulture, out var qty);
+            double.TryParse(Get(d, "QTYSATUANPENGALI"), NumberStyles.Any, CultureInfo.InvariantCulture, out var pengali);
+            return qty * (pengali == 0 ? 1 : pengali);
         }
 
         static Dictionary<string, string> ParseRow(string text)

@@ -385,7 +385,7 @@ namespace BriviVan.Service
             var hits = Query(req.ConStr,
                 "select distinct i.noindex, i.kode, i.nama, i.hargajual, coalesce(s.stock, 0) as stock from inventory i " +
                 "left join stockpergudang s on s.kodebarang = i.noindex and s.gudang = @p0 left join uom_multi u on u.idbarang = i.noindex " +
-                "where i.isactive = 1 and (upper(i.kode) = upper(@p1) or i.barcode = @p1 or u.barcode = @p1 or upper(i.nama) containing upper(@p1)) order by i.nama",
+                "where i.isactive = 1 and (upper(i.kode) = upper(cast(@p1 as varchar(200))) or i.barcode = @p1 or u.barcode = @p1 or upper(i.nama) containing upper(cast(@p1 as varchar(200)))) order by i.nama",
                 gudang, cari);
             var exact = hits.Where(h => string.Equals(Str(h["KODE"]), cari, StringComparison.OrdinalIgnoreCase)).ToList();
             if (hits.Count == 1 || exact.Count == 1)
@@ -401,7 +401,7 @@ namespace BriviVan.Service
             using (var con = Open(conStr))
                 foreach (var id in ids)
                 {
-                    foreach (var r in Query(con, null, "select i.*, uom.kode as kodesatuan, coalesce((select sum(stock) from stockpergudang s where s.kodebarang = i.noindex and (@p1 = '' or s.gudang = @p1)), 0) as stock " +
+                    foreach (var r in Query(con, null, "select i.*, uom.kode as kodesatuan, coalesce((select sum(stock) from stockpergudang s where s.kodebarang = i.noindex and (cast(@p1 as varchar(60)) = '' or s.gudang = @p1)), 0) as stock " +
                         "from inventory i left join uom on uom.noindex = i.satuan where i.noindex = @p0", id, gudang ?? "")) ((JArray)result["detail_barang"]).Add(r);
                     foreach (var r in Query(con, null, "select * from uom_multi where idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
                     foreach (var r in Query(con, null, "select * from hargajual where kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);

@@ -1,5 +1,7 @@
 /* Stand-in for the Windows API functions the program imports by P/Invoke (kernel32 INI file functions and SetSystemTime, user32 LockWindowUpdate, winspool SetDefaultPrinter), for Mono on Linux. */
+#define _GNU_SOURCE
 #include <ctype.h>
+#include <dlfcn.h>
 #include <dirent.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -409,3 +411,19 @@ EXPORT int SetSystemTime(const void *systemTime) { (void)systemTime; return 0; }
 EXPORT int SetDefaultPrinterA(const char *name) { (void)name; return 1; }
 EXPORT int SetDefaultPrinterW(const uint16_t *name) { (void)name; return 1; }
 EXPORT int SetDefaultPrinter(const char *name) { (void)name; return 1; }
+
+/* ---- Windows file names in native code ---- */
+
+/* libgdiplus opens the program's image files (new Bitmap(appPath + "\\Themes\\...")) with fopen,
+   where MONO_IOMAP does not reach. When this library is preloaded (LD_PRELOAD, as the scripts do),
+   a path holding '\\' is resolved as Windows would before it is opened. */
+EXPORT FILE *fopen(const char *path, const char *mode)
+{
+    static FILE *(*real_fopen)(const char *, const char *);
+    if (!real_fopen) real_fopen = (FILE *(*)(const char *, const char *))dlsym(RTLD_NEXT, "fopen");
+    if (!path || !strchr(path, '\\')) return real_fopen(path, mode);
+    char *p = resolve_path(path);
+    FILE *f = real_fopen(p, mode);
+    free(p);
+    return f;
+}

@@ -1,9 +1,11 @@
+using System.Windows.Forms;
 using BriviVan.Components;
 using Xunit;
 
 namespace Program.Tests
 {
-    // The images the designer code reads from the embedded resources (.resx files and Properties.Resources).
+    // The images and icons the designer code reads from the embedded resources (each form's .resx and
+    // Properties.Resources, under the names their ResourceManagers ask for).
     public class ResourcesTests
     {
         [Fact]
@@ -16,6 +18,10 @@ namespace Program.Tests
                 Assert.NotNull(panel.ImageCenterCenter);
                 Assert.NotNull(panel.ImageButtomRight);
             }
+            // Each form's constructor reads its own .resx (a missing one throws MissingManifestResourceException):
+            // the icon of frmStandar and RalbeLix, the 111 images and the icon of ObsaRix's main window.
+            foreach (Form form in new Form[] { new BriviVan.frmStandar(), new RalbeLix.frmHome(), new ObsaRix.frmObsaRixHome() })
+                form.Dispose();
         }
     }
 }

@@ -142,7 +142,7 @@ namespace ObsaRix.Data_Source
                 this.Columns.Add("WARNA", typeof(string));
                 this.Columns.Add("DEALER", typeof(string));
                 this.Columns.Add("PEMILIK", typeof(string));
-                this.Columns.Add("KILOMETER", typeof(double));
+                this.Columns.Add("KILOMETER", typeof(string));
             }
         }
 

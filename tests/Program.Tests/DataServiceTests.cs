@@ -1,0 +1,133 @@
+using System;
+using System.Data;
+using System.Threading.Tasks;
+using BriviVan;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 001 reaches its data only through the service (MyDB.ServiceUrl + "/api/..."), here the stand-in that
+    // scripts/test starts on the fresh test database (seeded user admin / admin, tenant DEMO).
+    public class DataServiceTests
+    {
+        static readonly object Gate = new object();
+
+        static string Url => Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
+
+        // The program's calls show a message box on failure; a wait that long means one is open.
+        static T Within<T>(Func<T> call)
+        {
+            var task = Task.Run(call);
+            Assert.True(task.Wait(TimeSpan.FromSeconds(60)), "no answer (a message box is open?)");
+            return task.Result;
+        }
+
+        static JObject Login(string user, string password)
+        {
+            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.ServiceUrl = Url;
+            MyDB.UrlLogin = Url + "/api/login";
+            return JObject.Parse(Within(() => ServiceFunction.login(user, password)));
+        }
+
+        static void LogIn()
+        {
+            var reply = Login("admin", "admin");
+            MyDB.token = (string)reply["data"]["token"];
+        }
+
+        [Fact]
+        public void LoginAcceptsTheSeededUserAndRefusesAWrongPassword()
+        {
+            lock (Gate)
+            {
+                var ok = Login("admin", "admin");
+                Assert.Equal(0, (int)ok["status"]);
+                Assert.False(string.IsNullOrEmpty((string)ok["data"]["token"]));
+
+                var wrong = Login("admin", "salah");
+                Assert.Equal(1, (int)wrong["status"]);
+                Assert.Null(wrong["data"]?.Type == JTokenType.Object ? wrong["data"]["token"] : null);
+            }
+        }
+
+        [Fact]
+        public void ScriptWrittenThroughExecIsReadBackThroughGetData()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string kode = "T" + DateTime.Now.Ticks % 100000;
+                Assert.True(Within(() => FirebirdAccess.RunSQLScript(
+                    "insert into gudang (kodegudang, namagudang, deptid) values ('" + kode + "', 'Gudang + Tes; 100%', 1); " +
+                    "update gudang set penanggungjawab = 'Budi' where kodegudang = '" + kode + "';")));
+
+                DataTable dt = Within(() => FirebirdAccess.GetDataTable("select kodegudang, namagudang, penanggungjawab, deptid from gudang where kodegudang = '" + kode + "'"));
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("Gudang + Tes; 100%", dt.Rows[0]["NAMAGUDANG"].ToString());
+                Assert.Equal("Budi", dt.Rows[0]["PENANGGUNGJAWAB"].ToString());
+                Assert.Equal("Gudang + Tes; 100%", Within(() => FirebirdAccess.MyLookup("NAMAGUDANG", "GUDANG", "KODEGUDANG", kode)));
+            }
+        }
+
+        [Fact]
+        public void AnUnknownTokenGetsNoData()
+        {
+            lock (Gate)
+            {
+                MyDB.ServiceUrl = Url;
+                MyDB.token = "tidak-sah";
+                Assert.Equal("", Within(() => FirebirdAccess.GetFieldResult("select companyname from company", "COMPANYNAME")));
+                LogIn();
+                Assert.Equal("PT DEMO BRAVIVIA", Within(() => FirebirdAccess.GetFieldResult("select companyname from company", "COMPANYNAME")));
+            }
+        }
+
+        // MyFunction.BukaData asks the service to load the company's settings and the user's rights.
+        [Fact]
+        public void TheServiceLoadsTheCompanySettingsForTheLoggedInUser()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                Assert.True(Within(() => ServiceFunction.SetGlobalVar()));
+                Assert.True(Within(() => ServiceFunction.SetSetupProgram()));
+                Assert.True(Within(() => ServiceFunction.SetHakAksesUser()));
+            }
+        }
+
+        [Fact]
+        public void PostingJurnal2PostsTheJournalIntoTheLedger()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string id = "T-" + DateTime.Now.Ticks;
+                DateTime now = DateTime.Now;
+                int tahunbulan = now.Year * 100 + now.Month;
+                Assert.True(Within(() => FirebirdAccess.RunSQLScript(
+                    "insert into genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, isposted, ispending) values ('" + id + "', 1, 1, current_date, 'JU-TES', 'tes', 0, 0); " +
+                    Accounting.sqlJurnal(id, "1-1000", 1, 150000, 0, now.Year, now.Month) +
+                    Accounting.sqlJurnal(id, "3-1000", 1, 0, 150000, now.Year, now.Month))));
+                double kasSebelum = Kas(tahunbulan);
+
+                Assert.True(Within(() => MyFunction.PostingTransaksi("postingjurnal2", id, 0)));
+
+                DataTable jurnal2 = Within(() => FirebirdAccess.GetDataTable("select acc_code, debit, kredit from jurnal2 where genjurid = '" + id + "' order by acc_code"));
+                Assert.Equal(2, jurnal2.Rows.Count);
+                Assert.Equal(150000, Convert.ToDouble(jurnal2.Rows[0]["DEBIT"]));
+                Assert.Equal(150000, Convert.ToDouble(jurnal2.Rows[1]["KREDIT"]));
+                Assert.Equal(kasSebelum + 150000, Kas(tahunbulan));
+                Assert.Equal("1", Within(() => FirebirdAccess.GetFieldResult("select isposted from genjur where noindex = '" + id + "'", "ISPOSTED")));
+            }
+        }
+
+        static double Kas(int tahunbulan)
+        {
+            string saldo = Within(() => FirebirdAccess.GetFieldResult(
+                "select sum(debit - kredit) as saldo from neraca where acc_code = '1-1000' and tahunbulan = " + tahunbulan, "SALDO"));
+            return saldo == "" ? 0 : double.Parse(saldo, System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+}

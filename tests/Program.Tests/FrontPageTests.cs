@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BriviVan;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The front page (frmFrontData), opened after the login as MainForm.RunForm opens it; its pages
+    // are filled through the service stand-in that scripts/test starts on the test database.
+    public class FrontPageTests
+    {
+        static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();
+        static readonly List<string> Messages = new List<string>();
+
+        static frmFrontData Open()
+        {
+            string url = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
+            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.ServiceUrl = url;
+            MyDB.UrlLogin = url + "/api/login";
+            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
+            MyFunction.BukaTabelConfig();
+            // A message box the page opens is closed and kept, so a failing job can't hang the run.
+            var watch = new Timer { Interval = 200 };
+            watch.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text);
+                    f.Close();
+                }
+            };
+            watch.Start();
+            MainForm main = new MainForm();
+            frmFrontData page = frm.FrontData = new frmFrontData();
+            page.Disposed += (s, e) => { watch.Dispose(); main.Dispose(); };
+            page.Show();
+            Pump(() => false, 1);
+            return page;
+        }
+
+        // Runs the message loop (the home page's workers finish on it) until done() or the time is up.
+        static void Pump(Func<bool> done, int seconds = 20)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        static T Get<T>(frmFrontData page, string field)
+        {
+            return (T)typeof(frmFrontData).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(page);
+        }
+
+        static void Sql(string script)
+        {
+            Assert.True(FirebirdAccess.RunSQLScript(script));
+        }
+
+        static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value).Trim()).ToList();
+        }
+
+        static void ChangePage(frmFrontData page, int index, DataGridView grid, string column, string expected)
+        {
+            Messages.Clear();
+            page.ChangePage(index);
+            Pump(() => Column(grid, column).Contains(expected), 5);
+            Assert.Empty(Messages);
+            Assert.Contains(expected, Column(grid, column));
+        }
+
+        [Fact]
+        public void HomeShowsTheCashBalancesAndTheItemsUnderTheirMinimum()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into uom (noindex, kode, nama) values ('U" + Run + "', 'PCS', 'Pieces'); " +
+                    "insert into inventory (noindex, kode, nama, satuan, stockminimum, isactive, ispersediaan) values ('H" + Run + "', 'MIN" + Run + "', 'Barang Minimum', 'U" + Run + "', 10, 1, 1); " +
+                    "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('H" + Run + "', '1', 'H" + Run + "', 2);");
+                DataGridView kasBank = Get<DataGridView>(page, "dgvHomeSaldoKasBank");
+                DataGridView stokMinimum = Get<DataGridView>(page, "dgvHomeStokMinimum");
+
+                page.ChangePage(0);
+                Pump(() => Column(stokMinimum, "KODE").Contains("MIN" + Run) && kasBank.Rows.Count > 0);
+
+                Assert.Contains("1-1000", Column(kasBank, "ACC_CODE"));
+                Assert.Contains("MIN" + Run, Column(stokMinimum, "KODE"));
+                // Only the columns the panel names are shown.
+                Assert.Equal(new[] { "KODE", "NAMA", "SATUAN", "STOCK", "STOCKMINIMUM" },
+                    stokMinimum.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToArray());
+            }
+        }
+
+        [Fact]
+        public void HomePanelHeaderButtonCollapsesAndExpandsItsPanel()
+        {
+            using (frmFrontData page = Open())
+            {
+                page.ChangePage(0);
+                Control home2 = Get<Control>(page, "pnlHome2");
+                Control content2 = Get<Control>(page, "pnlHomeContent2");
+                BriviVan.Components.ButtonImg toggle = Get<BriviVan.Components.ButtonImg>(page, "buttonImg4");
+
+                toggle.PerformClick();
+                Assert.False(content2.Visible);
+                Assert.Equal(Get<Control>(page, "pnlHomeHeader2").Height, home2.Height);
+
+                toggle.PerformClick();
+                Assert.True(content2.Visible);
+                Assert.Equal(275, home2.Height);
+            }
+        }
+
+        [Fact]
+        public void SalesAndPurchasePagesListTheCustomersAndSuppliers()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into golongan (noindex, kode_gol, nama_gol, deptid) values ('G" + Run + "', 'UMUM', 'Umum', 1); " +
+                    "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('C" + Run + "', 'PEL" + Run + "', 'Pelanggan', 0, 'G" + Run + "', 1, 1); " +
+                    "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('S" + Run + "', 'SUP" + Run + "', 'Supplier', 1, 'G" + Run + "', 1, 1);");
+
+                ChangePage(page, 1, Get<DataGridView>(page, "dgvSales2"), "KODE", "PEL" + Run);
+                Assert.DoesNotContain("SUP" + Run, Column(Get<DataGridView>(page, "dgvSales2"), "KODE"));
+                ChangePage(page, 2, Get<DataGridView>(page, "dgvPurchase2"), "KODE", "SUP" + Run);
+            }
+        }
+
+        [Fact]
+        public void InventoryPageListsTheActiveItems()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into uom (noindex, kode, nama) values ('V" + Run + "', 'BOX', 'Box'); " +
+                    "insert into inventory_group (noindex, kode, nama) values ('K" + Run + "', 'UMUM', 'Umum'); " +
+                    "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan) values ('I" + Run + "', 'INV" + Run + "', 'Barang Persediaan', 'V" + Run + "', 'K" + Run + "', 1, 1);");
+
+                ChangePage(page, 3, Get<DataGridView>(page, "dgvInventory2"), "KODE", "INV" + Run);
+            }
+        }
+
+        [Fact]
+        public void KasBankPageListsTheCashAndBankAccounts()
+        {
+            using (frmFrontData page = Open())
+            {
+                ChangePage(page, 4, Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE", "1-1000");
+                Assert.DoesNotContain("2-1000", Column(Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE"));
+            }
+        }
+
+        [Fact]
+        public void AkuntansiPageListsEachAccountUnderItsClass()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid) values ('6-" + Run + "', 'Biaya Induk', 6, 1, 1, 1, 1, '1'); " +
+                    "insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('6-" + Run + "1', 'Biaya Anak', 6, 2, 0, 1, 1, '1', '6-" + Run + "');");
+
+                ChangePage(page, 5, Get<DataGridView>(page, "dgvAkuntansi2"), "ACC_CODE", "6-" + Run + "1");
+                List<string> codes = Column(Get<DataGridView>(page, "dgvAkuntansi2"), "ACC_CODE");
+                // The class heading (6, Biaya) comes before its accounts.
+                Assert.True(codes.IndexOf("6") < codes.IndexOf("6-" + Run + "1"));
+            }
+        }
+    }
+}

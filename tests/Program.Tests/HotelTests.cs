@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using ObsaRix;
+using ObsaRix.Data_Source;
+using ObsaRix.Data_Source.DS_DMHotelTableAdapters;
+using ObsaRix.Data_Source.DS_HotelHomeTableAdapters;
+using ObsaRix.Data_Source.DS_HotelPopUpTableAdapters;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The hotel front office (002) reads and writes the Firebird database named by Config.ini
+    // [DATABASE] SERVER/PATH beside the program, through its TableAdapters and FirebirdAccess.
+    [Collection("ObsaRix.MyDB")]
+    public class HotelTests
+    {
+        static HotelTests()
+        {
+            // MyDB builds its connection string from [DATABASE] SERVER and PATH of Config.ini in
+            // Variables.appPath; here they name the test database (BRAVIVIA_DB is "server:path").
+            string testDb = Environment.GetEnvironmentVariable("BRAVIVIA_DB");
+            string dir = Path.Combine(Path.GetTempPath(), "hotel_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            IniFile ini = new IniFile(dir + "\\Config.ini");
+            ini.IniWriteValue("DATABASE", "SERVER", testDb.Substring(0, testDb.IndexOf(':')));
+            ini.IniWriteValue("DATABASE", "PATH", testDb.Substring(testDb.IndexOf(':') + 1));
+            Variables.appPath = dir;
+        }
+
+        private static string NewId() { return "T-" + Guid.NewGuid().ToString("N").Substring(0, 12); }
+
+        [Fact]
+        public void BookingSavedIsListedAndOnceCancelledLeavesTheOpenBookings()
+        {
+            string id = NewId();
+            var dm = new DS_DMHotel();
+            DataRow row = dm.H_BOOKING.NewRow();
+            row["NOINDEX"] = id; row["INDEXTABLE"] = 1; row["KODE"] = "TB" + id.Substring(2, 4); row["NAMA"] = "Tamu Uji";
+            row["ALAMAT"] = "Jl. Uji"; row["NO_TELP"] = "0812"; row["CHECKIN"] = DateTime.Today; row["CHECKOUT"] = DateTime.Today.AddDays(2);
+            row["IDBOOKINGSTATUS"] = 1;
+            dm.H_BOOKING.Rows.Add(row);
+            Assert.Equal(1, new H_BOOKINGTableAdapter().Update(dm.H_BOOKING));
+
+            var home = new DS_HotelHome();
+            new qryDaftarBookingTableAdapter().Fill(home.qryDaftarBooking, DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(3));
+            DataRow listed = home.qryDaftarBooking.Select("NOINDEX = '" + id + "'").Single();
+            Assert.Equal("Booking", listed["STATUS"]);
+            var popUp = new DS_HotelPopUp();
+            new DaftarBookingTableAdapter().Fill(popUp.DaftarBooking);
+            Assert.Single(popUp.DaftarBooking.Select("NOINDEX = '" + id + "'"));
+
+            // Cancel Booking on the home window.
+            FirebirdAccess.RunQuery("update H_BOOKING set IDBOOKINGSTATUS=3 where noindex='" + id + "'");
+            new qryDaftarBookingTableAdapter().Fill(home.qryDaftarBooking, DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(3));
+            Assert.Equal("Cancel", home.qryDaftarBooking.Select("NOINDEX = '" + id + "'").Single()["STATUS"]);
+            new DaftarBookingTableAdapter().Fill(popUp.DaftarBooking);
+            Assert.Empty(popUp.DaftarBooking.Select("NOINDEX = '" + id + "'"));
+        }
+
+        [Fact]
+        public void PaymentsBringTheGuestBalanceToZeroAndCheckoutFreesTheRoom()
+        {
+            string checkin = NewId(), genjur = NewId(), room = NewId(), deposit = NewId(), payment = NewId();
+            Assert.True(FirebirdAccess.RunQuery("insert into H_ROOMDATA(noindex, kode, nama, roomstatus) values ('" + room + "', 'R" + room.Substring(2, 4) + "', 'Kamar', 0)"));
+            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + genjur + "', 100, current_timestamp, 'CI-UJI')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN(noindex, genjurid, kodebooking, namatamu, checkin, checkout, total_checkin, ischeckout) " +
+                "values ('" + checkin + "', '" + genjur + "', 'KB', 'Tamu', current_timestamp, current_timestamp, 1000000, 0)"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN_DETAIL(noindex, idcheckin, idroom) values ('" + NewId() + "', '" + checkin + "', '" + room + "')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
+                "values ('" + deposit + "', '" + checkin + "', '" + genjur + "', '" + genjur + "', 0, 400000, 0)"));
+
+            var home = new DS_HotelHome();
+            new qryDaftarPembayaranTableAdapter().Fill(home.qryDaftarPembayaran);
+            DataRow guest = home.qryDaftarPembayaran.Select("NOINDEX = '" + checkin + "'").Single();
+            Assert.Equal(1000000d, guest["TOTAL"]);
+            Assert.Equal(400000d, guest["CICILAN"]);
+            Assert.Equal(600000d, guest["SISA"]);
+            new qryDaftarCheckoutTableAdapter().Fill(home.qryDaftarCheckout);
+            home.qryDaftarCheckout.DefaultView.RowFilter = "Sisa = 0";
+            Assert.DoesNotContain(home.qryDaftarCheckout.DefaultView.Cast<DataRowView>(), r => (string)r["NOINDEX"] == checkin);
+
+            Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
+                "values ('" + payment + "', '" + checkin + "', '" + genjur + "', '" + genjur + "', 0, 600000, 0)"));
+            new qryDaftarCheckoutTableAdapter().Fill(home.qryDaftarCheckout);
+            Assert.Contains(home.qryDaftarCheckout.DefaultView.Cast<DataRowView>(), r => (string)r["NOINDEX"] == checkin);
+            new qryDaftarPembayaranRincianTableAdapter().Fill(home.qryDaftarPembayaranRincian, checkin);
+            Assert.Equal(2, home.qryDaftarPembayaranRincian.Rows.Count);
+
+            // Check Out on the home window: one script, two statements.
+            Assert.True(FirebirdAccess.RunSQLScript("update H_CHECKIN set ISCHECKOUT=1, TGLCHECKOUT=current_timestamp where noindex='" + checkin + "';" +
+                "update H_ROOMDATA set ROOMSTATUS=1 where noindex='" + room + "';"));
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select ISCHECKOUT from H_CHECKIN where noindex='" + checkin + "'", "ISCHECKOUT"));
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select ROOMSTATUS from H_ROOMDATA where noindex='" + room + "'", "ROOMSTATUS"));
+        }
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Bravivia;
+using FirebirdSql.Data.FirebirdClient;
+using RalbeLix;
+using Xunit;
+
+namespace Program.Tests
+{
+    // RalbeLix (003), the posting server: Connect opens the database named by MyDB.ConStr and listens
+    // on IPSMARTPOSTING:4051; every message there runs PostingTransaksi, which posts the unposted
+    // transactions of the accounting month (journal, ledger, stock, receivables).
+    // 003 reads ObsaRix.MyDB, as the hotel tests do: one collection keeps them apart. The sweep posts
+    // everything pending, so it runs on a company database of its own, made by frmBuatDataBaru.
+    [Collection("ObsaRix.MyDB")]
+    public class PostingServerTests : IClassFixture<PostingServerTests.CompanyDb>
+    {
+        public class CompanyDb : IDisposable
+        {
+            public readonly string ConStr;
+            readonly string shared;
+
+            public CompanyDb()
+            {
+                // BRAVIVIA_DB is "server:path" of the test database that scripts/test creates.
+                string testDb = Environment.GetEnvironmentVariable("BRAVIVIA_DB");
+                string server = testDb.Substring(0, testDb.IndexOf(':')), path = testDb.Substring(testDb.IndexOf(':') + 1);
+                string own = path.Replace(".fdb", "_posting.fdb");
+                // The string frmHome.button1_Click builds from Config.ini [DATABASE] SERVER/PATH.
+                string cs = "provider=FirebirdClient;Database={0};Data Source={1};User ID=" + ObsaRix.MyDB.DBUSER + ";Password=" + ObsaRix.MyDB.DBPASSWORD + ";Persist Security Info=True;Port=3050;";
+                ConStr = string.Format(cs, own, server);
+                shared = string.Format(cs, path, server);
+                // Left by the last run (BukaData keeps its connection open, so it can't be dropped at the end).
+                if (File.Exists(own)) FbConnection.DropDatabase(ConStr.Replace("provider=FirebirdClient;", ""));
+                BriviVan.Variables.appPath = AppDomain.CurrentDomain.BaseDirectory;
+                BriviVan.frmBuatDataBaru.BuatDatabase(server, own, "PT Posting", DateTime.Today);
+            }
+
+            public void Dispose() { ObsaRix.MyDB.ConStr = shared; }
+        }
+
+        readonly CompanyDb db;
+        public PostingServerTests(CompanyDb db) { this.db = db; }
+
+        static object Call(frmHome home, string method, params object[] args)
+        {
+            return typeof(frmHome).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, args);
+        }
+
+        static T Field<T>(frmHome home, string name)
+        {
+            return (T)typeof(frmHome).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(home);
+        }
+
+        // Connect's own steps (open the data, read the company's period), with the window handed over.
+        frmHome Connect()
+        {
+            ObsaRix.MyDB.ConStr = db.ConStr;
+            frmHome home = new frmHome();
+            Bravivia.frm.Home = home;
+            Assert.True(MyFunction.BukaData());
+            Assert.True(MyFunction.BukaTabelConfig());
+            return home;
+        }
+
+        static string Value(string sql, string field) { return FirebirdAccess.GetFieldResult(sql, field); }
+
+        static void Sale(string id, bool pos)
+        {
+            FirebirdAccess.RunQuery("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
+                "values ('INV1', 'BRG1', 'Barang Satu', '4-1000', '1-1300', '5-1000', 1, 0, 3000, 5000) matching (noindex)");
+            Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 2, '" + id + "', current_date)"));
+            Assert.True(FirebirdAccess.RunQuery("insert into penjualan (noindex, nojurnal, akunpenjualan, total_penjualan, istunai, gudang, diskon_nominal, total_biaya, idcustomer) " +
+                "values ('" + id + "', '" + id + "', '" + (pos ? "1-1100" : "1-1000") + "', 15000, " + (pos ? 0 : 1) + ", '1', 0, 0, 'C1')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into penjualan_detail (noindex, indexpenjualan, kodebarang, qty, harga1, qtysatuanpengali, gudang, diskon, diskon_currency, apotek_isracik) " +
+                "values ('" + id + "', '" + id + "', 'INV1', 3, 5000, 1, '1', 0, 0, '0')"));
+            if (pos) Assert.True(FirebirdAccess.RunQuery("insert into temp_postinglist (nojurnal, keltrans, isposting) values ('" + id + "', 2, 0)"));
+        }
+
+        static void AssertBalanced(string id, double total)
+        {
+            Assert.Equal(total, MyConvert.ToDouble(Value("select sum(debit) as d from jurnal where genjurid = '" + id + "'", "d")));
+            Assert.Equal(total, MyConvert.ToDouble(Value("select sum(kredit) as k from jurnal where genjurid = '" + id + "'", "k")));
+        }
+
+        [Fact]
+        public void AMessageOnPort4051PostsThePendingSaleIntoJournalAndLedger()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "T-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Sale(id, false);
+                // Connect: the IP comes from the shipped Config.ini, then the listener starts.
+                Call(home, "LoadConfig");
+                Assert.Equal("127.0.0.1", home.Controls.Find("txtIPSmartPosting", true)[0].Text);
+                typeof(frmHome).GetField("isConnect", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(home, true);
+                IntPtr handle = home.Handle;
+                Call(home, "socketconnect");
+                try
+                {
+                    using (TcpClient client = new TcpClient("127.0.0.1", 4051))
+                        client.GetStream().Write(Encoding.Unicode.GetBytes("Posting"), 0, 14);
+                    // ReceiveCallback hands the sweep to the window's thread.
+                    DateTime until = DateTime.Now.AddSeconds(60);
+                    while (Value("select isposted from genjur where noindex = '" + id + "'", "isposted") != "1" && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                finally { Field<Socket>(home, "sListener").Close(); }
+
+                Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
+                AssertBalanced(id, 15000);
+                Assert.Equal(15000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '4-1000'", "kredit")));
+                int tahunbulan = Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
+                Assert.True(MyConvert.ToDouble(Value("select kredit from neraca where acc_code = '4-1000' and tahunbulan = " + tahunbulan, "kredit")) >= 15000);
+                Assert.False(home.isFail);
+            }
+        }
+
+        [Fact]
+        public void PosSaleMovesStockBooksCostAndReceivableAndUnpostingTakesItBack()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "P-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Sale(id, true);
+                Call(home, "PostingTransaksi", "Ready Posting");
+
+                Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
+                Assert.Equal("1", Value("select isposting from temp_postinglist where nojurnal = '" + id + "'", "isposting"));
+                Assert.Equal(3d, MyConvert.ToDouble(Value("select keluar from mutasipersediaan where nojurnal = '" + id + "'", "keluar")));
+                Assert.Equal(15000d, MyConvert.ToDouble(Value("select sisa from hutangpiutang where indexjurnal = '" + id + "'", "sisa")));
+                // Sale 15000 on the receivable, and its cost (3 x 3000) out of stock into HPP.
+                AssertBalanced(id, 24000);
+                Assert.Equal(9000d, MyConvert.ToDouble(Value("select debit from jurnal where genjurid = '" + id + "' and acc_code = '5-1000'", "debit")));
+
+                // Unposting Transaksi reverses each sale with JualBeli.UnpostingPembelian.
+                JualBeli.UnpostingPembelian(id, false);
+                Assert.Equal("0", Value("select count(*) as n from jurnal where genjurid = '" + id + "'", "n"));
+                Assert.Equal("0", Value("select count(*) as n from mutasipersediaan where nojurnal = '" + id + "'", "n"));
+                Assert.Equal("0", Value("select count(*) as n from hutangpiutang where indexjurnal = '" + id + "'", "n"));
+            }
+        }
+
+        [Fact]
+        public void OptionsTickedAreSavedToConfigIniAndReadBackOnStart()
+        {
+            BriviVan.IniFile ini = new BriviVan.IniFile(BriviVan.Variables.appPath + "\\Config.ini");
+            string oldAuto = ini.IniReadValue("SMARTPOSTING", "AUTOCONNECT"), oldNeraca = ini.IniReadValue("SMARTPOSTING", "POSTINGNERACA");
+            try
+            {
+                using (frmHome home = new frmHome())
+                {
+                    ((CheckBox)home.Controls.Find("cbAutoConnect", true)[0]).Checked = true;
+                    ((CheckBox)home.Controls.Find("cbPostingNeraca", true)[0]).Checked = false;
+                }
+                Assert.Equal("1", ini.IniReadValue("SMARTPOSTING", "AUTOCONNECT"));
+                Assert.Equal("0", ini.IniReadValue("SMARTPOSTING", "POSTINGNERACA"));
+
+                using (frmHome home = new frmHome())
+                {
+                    Call(home, "LoadConfig");
+                    Assert.True(((CheckBox)home.Controls.Find("cbAutoConnect", true)[0]).Checked);
+                    Assert.False(((CheckBox)home.Controls.Find("cbPostingNeraca", true)[0]).Checked);
+                }
+            }
+            finally
+            {
+                ini.IniWriteValue("SMARTPOSTING", "AUTOCONNECT", oldAuto);
+                ini.IniWriteValue("SMARTPOSTING", "POSTINGNERACA", oldNeraca);
+            }
+        }
+    }
+}
