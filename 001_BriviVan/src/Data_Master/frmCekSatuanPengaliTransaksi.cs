@@ -33,18 +33,21 @@ namespace BriviVan.Data_Master
             ComponentConfig.DataGridView_List(dgv);
         }
 
+        /// <summary>
+        /// The grid's columns carry the names as Firebird returns them (upper case).
+        /// </summary>
         public void RunCekSatuanPengaliTransaksi()
         {
             dgv.DataSource = FirebirdAccess.GetDataTable(string.Format(sqlSelisih, "penjualan_detail") + " union all " + string.Format(sqlSelisih, "pembelian_detail"));
             if (dgv.Columns.Count == 0) return;
-            dgv.Columns["noindex"].Visible = false;
-            dgv.Columns["idsatuanpengalimaster"].Visible = false;
-            dgv.Columns["sumber"].HeaderText = "Transaksi";
-            dgv.Columns["kode"].HeaderText = "Kode Barang";
-            dgv.Columns["nama"].HeaderText = "Nama Barang";
-            dgv.Columns["satuan"].HeaderText = "Satuan";
-            dgv.Columns["qtysatuanpengali"].HeaderText = "Isi di Transaksi";
-            dgv.Columns["qtysatuanpengalimaster"].HeaderText = "Isi di Data Persediaan";
+            dgv.Columns["NOINDEX"].Visible = false;
+            dgv.Columns["IDSATUANPENGALIMASTER"].Visible = false;
+            dgv.Columns["SUMBER"].HeaderText = "Transaksi";
+            dgv.Columns["KODE"].HeaderText = "Kode Barang";
+            dgv.Columns["NAMA"].HeaderText = "Nama Barang";
+            dgv.Columns["SATUAN"].HeaderText = "Satuan";
+            dgv.Columns["QTYSATUANPENGALI"].HeaderText = "Isi di Transaksi";
+            dgv.Columns["QTYSATUANPENGALIMASTER"].HeaderText = "Isi di Data Persediaan";
         }
 
         /// <summary>
@@ -56,9 +59,9 @@ namespace BriviVan.Data_Master
             string sql = "";
             foreach (DataGridViewRow row in dgv.Rows)
             {
-                string tabel = MyConvert.ToStr(row.Cells["sumber"].Value) == "pembelian_detail" ? "pembelian_detail" : "penjualan_detail";
+                string tabel = MyConvert.ToStr(row.Cells["SUMBER"].Value) == "pembelian_detail" ? "pembelian_detail" : "penjualan_detail";
                 sql += SqlParam.Format("update " + tabel + " set idsatuanpengali = {0}, qtysatuanpengali = {1} where noindex = {2}; ",
-                    MyConvert.ToStr(row.Cells["idsatuanpengalimaster"].Value), MyConvert.ToDouble(row.Cells["qtysatuanpengalimaster"].Value), MyConvert.ToStr(row.Cells["noindex"].Value));
+                    MyConvert.ToStr(row.Cells["IDSATUANPENGALIMASTER"].Value), MyConvert.ToDouble(row.Cells["QTYSATUANPENGALIMASTER"].Value), MyConvert.ToStr(row.Cells["NOINDEX"].Value));
             }
             int jumlah = dgv.Rows.Count;
             if (sql != "" && !FirebirdAccess.RunSQLScript(sql)) jumlah = 0;
