@@ -18,12 +18,6 @@ namespace Program.Tests
 
         static frmFrontData Open()
         {
-            string url = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
-            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
-            MyDB.ServiceUrl = url;
-            MyDB.UrlLogin = url + "/api/login";
-            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
-            MyFunction.BukaTabelConfig();
             // A message box the page opens is closed and kept, so a failing job can't hang the run.
             var watch = new Timer { Interval = 200 };
             watch.Tick += (s, e) =>
@@ -35,6 +29,15 @@ namespace Program.Tests
                 }
             };
             watch.Start();
+            // The settings and theme files lie beside the program (the test host runs elsewhere).
+            Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            Variables.AppThemes = Variables.appPath + @"\Themes\Default";
+            string url = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
+            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.ServiceUrl = url;
+            MyDB.UrlLogin = url + "/api/login";
+            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
+            MyFunction.BukaTabelConfig();
             MainForm main = new MainForm();
             frmFrontData page = frm.FrontData = new frmFrontData();
             page.Disposed += (s, e) => { watch.Dispose(); main.Dispose(); };

@@ -30,7 +30,9 @@ namespace Program.Tests
             MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
             MyDB.ServiceUrl = url;
             MyDB.UrlLogin = url + "/api/login";
-            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
+            string login = ServiceFunction.login("admin", "admin");
+            Assert.True(login.Contains("token"), login + " " + MyDB.UrlLogin + " " + MyDB.tenant);
+            MyDB.token = (string)JObject.Parse(login)["data"]["token"];
             MyFunction.BukaTabelConfig();
             if (frm.MainForm == null) frm.MainForm = new MainForm();
             if (watch != null) return;
@@ -79,34 +81,74 @@ namespace Program.Tests
             return "BRG" + Run;
         }
 
+        // Answers the first open form of type T (a modal dialog the job opens) once, on the message loop.
+        static void WhenOpen<T>(Action<T> answer) where T : Form
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Dispose();
+                answer(f);
+            };
+            t.Start();
+        }
+
+        // A line as the scan puts it in: 2 x 1000 of the test item, 10% tax.
+        static void Baris(DataGridView grid)
+        {
+            int i = grid.Rows.Add();
+            var cells = new Dictionary<string, object> {
+                ["NOINDEX"] = FirebirdAccess.GetTableNoindex("PENJUALAN_DETAIL"), ["IDBARANG"] = "B" + Run, ["KODEBARANG"] = "BRG" + Run,
+                ["NAMABARANG"] = "Barang Uji", ["KODESCAN"] = "BRG" + Run, ["QTYORDER"] = 0, ["QTY"] = 2, ["SATUAN"] = "PCS", ["IDSATUAN"] = "U" + Run,
+                ["IDSATUANPENGALI"] = "U" + Run, ["QTYSATUANPENGALI"] = 1, ["HARGA"] = 1000, ["HARGA_ECER"] = 1000, ["DISKON"] = 0, ["DISKON_CURRENCY"] = 0,
+                ["TUSLAH"] = 0, ["EMBALASE"] = 0, ["MARKUP"] = 0, ["IDPAJAK"] = "P" + Run, ["PERSENPAJAK"] = 10, ["IDSERVICE"] = "", ["PERSENSERVICE"] = 0,
+                ["IDGUDANG"] = "1", ["GUDANG"] = "UTAMA", ["ISRACIK"] = 0, ["ISNONPOIN"] = 0, ["ISJASA"] = 0, ["ISSERIAL"] = 0, ["ISEXDATE"] = 0, ["ISRAKITAN"] = 0,
+                ["BATCHNO"] = "", ["KETERANGAN"] = "" };
+            foreach (var c in cells) grid.Rows[i].Cells[c.Key].Value = c.Value;
+        }
+
         [Fact]
         public void PosSaleIsSavedThroughThePaymentDialog()
         {
             LogIn();
-            string kode = Barang();
+            Barang();
             frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
             try
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Assert.Empty(Messages);
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
-                pos.txtItemScan.Text = kode;
-                Call(pos, "txtItemScan_KeyDown", pos.txtItemScan, new KeyEventArgs(Keys.Return));
                 DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
-                Assert.Equal(1, grid.Rows.Count);
+                Baris(grid);
+                Call(pos, "HitungTotalBaris", 0);
+                Call(pos, "HitungTotal");
+                // Line 2 x 1000, tax 10% on top of the prices.
+                Assert.Equal(2000, Convert.ToDouble(grid.Rows[0].Cells["TOTAL"].Value));
+                Assert.Equal(2000, Get<double>(pos, "TotalSubPenjualan"));
+                Assert.Equal(200, Get<double>(pos, "TotalPajak"));
+                Assert.Equal(2200, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
                 string idGenjur = pos._idGenjur;
 
-                frmPOS_Bayar bayar = new frmPOS_Bayar();
-                bayar.RunPembayaran("C" + Run, 1000, 1100, 100, 0);
-                Get<TextBox>(bayar, "txtBayar").Text = "2000";
-                Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
-                Call(bayar, "btnSimpan_Click", bayar, EventArgs.Empty);
+                // Save: the cash payment dialog takes 5000 and saves the sale.
+                WhenOpen<frmPOS_Bayar>(bayar =>
+                {
+                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
+                    Get<TextBox>(bayar, "txtBayar").Text = "5000";
+                    Get<Button>(bayar, "btnSimpan").PerformClick();
+                });
+                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
 
                 Assert.Empty(Messages);
-                Assert.Equal(DialogResult.OK, bayar.DialogResult);
-                DataTable penjualan = Query("select p.total_penjualan, p.pos_jumlahbayar, p.istunai, g.keltrans from penjualan p inner join genjur g on g.noindex = p.nojurnal where p.nojurnal = '" + idGenjur + "'");
+                DataTable penjualan = Query("select p.total_penjualan, p.pos_jumlahbayar, p.istunai, p.total_pajak from penjualan p where p.nojurnal = '" + idGenjur + "'");
                 Assert.Equal(1, penjualan.Rows.Count);
-                Assert.Equal(1100, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
-                Assert.Equal(2000, Convert.ToDouble(penjualan.Rows[0]["POS_JUMLAHBAYAR"]));
+                Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
+                Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
+                Assert.Equal(5000, Convert.ToDouble(penjualan.Rows[0]["POS_JUMLAHBAYAR"]));
+                Assert.Equal(1, Query("select noindex from penjualan_detail where indexpenjualan = (select noindex from penjualan where nojurnal = '" + idGenjur + "')").Rows.Count);
+                // The till is cleared for the next sale.
+                Assert.Equal(0, grid.Rows.Count);
             }
             finally
             {

@@ -127,51 +127,51 @@ namespace BriviVan.Transaction
                 // The kilometer column is only shown when MFitur._isBengkel is set, but its header
                 // and width are set either way.
                 if (MFitur._isBengkel)
-                    dgvSales2.Columns["kilometer"].Visible = true;
+                    dgvSales2.Columns["KILOMETER"].Visible = true;
                 else
-                    dgvSales2.Columns["kilometer"].Visible = false;
-                dgvSales2.Columns["salesman"].Visible = true;
-                dgvSales2.Columns["kode"].Visible = true;
-                dgvSales2.Columns["nama"].Visible = true;
-                dgvSales2.Columns["qty"].Visible = true;
-                dgvSales2.Columns["harga1"].Visible = true;
-                dgvSales2.Columns["diskon_currency"].Visible = true;
-                dgvSales2.Columns["total"].Visible = true;
+                    dgvSales2.Columns["KILOMETER"].Visible = false;
+                dgvSales2.Columns["SALESMAN"].Visible = true;
+                dgvSales2.Columns["KODE"].Visible = true;
+                dgvSales2.Columns["NAMA"].Visible = true;
+                dgvSales2.Columns["QTY"].Visible = true;
+                dgvSales2.Columns["HARGA1"].Visible = true;
+                dgvSales2.Columns["DISKON_CURRENCY"].Visible = true;
+                dgvSales2.Columns["TOTAL"].Visible = true;
                 dgvSales2.Columns["TANGGAL"].HeaderText = "Tanggal";
                 dgvSales2.Columns["NOREF"].HeaderText = "No.Ref";
                 dgvSales2.Columns["KETERANGAN"].HeaderText = "Ket.";
-                dgvSales2.Columns["kilometer"].HeaderText = "KM";
-                dgvSales2.Columns["Salesman"].HeaderText = "Salesman";
-                dgvSales2.Columns["kode"].HeaderText = "Kode";
-                dgvSales2.Columns["nama"].HeaderText = "Nama";
-                dgvSales2.Columns["qty"].HeaderText = "Qty";
-                dgvSales2.Columns["harga1"].HeaderText = "Harga";
-                dgvSales2.Columns["diskon_currency"].HeaderText = "Diskon (Rp)";
-                dgvSales2.Columns["total"].HeaderText = "Total";
+                dgvSales2.Columns["KILOMETER"].HeaderText = "KM";
+                dgvSales2.Columns["SALESMAN"].HeaderText = "Salesman";
+                dgvSales2.Columns["KODE"].HeaderText = "Kode";
+                dgvSales2.Columns["NAMA"].HeaderText = "Nama";
+                dgvSales2.Columns["QTY"].HeaderText = "Qty";
+                dgvSales2.Columns["HARGA1"].HeaderText = "Harga";
+                dgvSales2.Columns["DISKON_CURRENCY"].HeaderText = "Diskon (Rp)";
+                dgvSales2.Columns["TOTAL"].HeaderText = "Total";
 
                 dgvSales2.Columns["TANGGAL"].FillWeight = 100;
                 dgvSales2.Columns["NOREF"].FillWeight = 100;
                 dgvSales2.Columns["KETERANGAN"].FillWeight = 200;
-                dgvSales2.Columns["kilometer"].FillWeight = 100;
-                dgvSales2.Columns["salesman"].FillWeight = 150;
-                dgvSales2.Columns["kode"].FillWeight = 100;
-                dgvSales2.Columns["nama"].FillWeight = 200;
-                dgvSales2.Columns["qty"].FillWeight = 100;
-                dgvSales2.Columns["harga1"].FillWeight = 100;
-                dgvSales2.Columns["diskon_currency"].FillWeight = 100;
-                dgvSales2.Columns["total"].FillWeight = 100;
+                dgvSales2.Columns["KILOMETER"].FillWeight = 100;
+                dgvSales2.Columns["SALESMAN"].FillWeight = 150;
+                dgvSales2.Columns["KODE"].FillWeight = 100;
+                dgvSales2.Columns["NAMA"].FillWeight = 200;
+                dgvSales2.Columns["QTY"].FillWeight = 100;
+                dgvSales2.Columns["HARGA1"].FillWeight = 100;
+                dgvSales2.Columns["DISKON_CURRENCY"].FillWeight = 100;
+                dgvSales2.Columns["TOTAL"].FillWeight = 100;
 
-                dgvSales2.Columns["harga1"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["harga1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["HARGA1"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["HARGA1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 // The money columns use the shared currency format and right alignment, so amounts
                 // line up.
-                dgvSales2.Columns["harga1"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-                dgvSales2.Columns["diskon_currency"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["diskon_currency"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["diskon_currency"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-                dgvSales2.Columns["total"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["total"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["total"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["HARGA1"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["DISKON_CURRENCY"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["DISKON_CURRENCY"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["DISKON_CURRENCY"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["TOTAL"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["TOTAL"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["TOTAL"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             }
             catch { }
         }
@@ -248,49 +248,49 @@ namespace BriviVan.Transaction
                 dgvSales2.Columns["NOREF"].Visible = true;
                 dgvSales2.Columns["KETERANGAN"].Visible = true;
                 if (MFitur._isBengkel)
-                    dgvSales2.Columns["kilometer"].Visible = true;
+                    dgvSales2.Columns["KILOMETER"].Visible = true;
                 else
-                    dgvSales2.Columns["kilometer"].Visible = false;
-                dgvSales2.Columns["salesman"].Visible = true;
-                dgvSales2.Columns["kode"].Visible = true;
-                dgvSales2.Columns["nama"].Visible = true;
-                dgvSales2.Columns["qty"].Visible = true;
-                dgvSales2.Columns["harga1"].Visible = true;
-                dgvSales2.Columns["diskon_currency"].Visible = true;
-                dgvSales2.Columns["total"].Visible = true;
+                    dgvSales2.Columns["KILOMETER"].Visible = false;
+                dgvSales2.Columns["SALESMAN"].Visible = true;
+                dgvSales2.Columns["KODE"].Visible = true;
+                dgvSales2.Columns["NAMA"].Visible = true;
+                dgvSales2.Columns["QTY"].Visible = true;
+                dgvSales2.Columns["HARGA1"].Visible = true;
+                dgvSales2.Columns["DISKON_CURRENCY"].Visible = true;
+                dgvSales2.Columns["TOTAL"].Visible = true;
                 dgvSales2.Columns["TANGGAL"].HeaderText = "Tanggal";
                 dgvSales2.Columns["NOREF"].HeaderText = "No.Ref";
                 dgvSales2.Columns["KETERANGAN"].HeaderText = "Ket.";
-                dgvSales2.Columns["kilometer"].HeaderText = "KM";
-                dgvSales2.Columns["Salesman"].HeaderText = "Salesman";
-                dgvSales2.Columns["kode"].HeaderText = "Kode";
-                dgvSales2.Columns["nama"].HeaderText = "Nama";
-                dgvSales2.Columns["qty"].HeaderText = "Qty";
-                dgvSales2.Columns["harga1"].HeaderText = "Harga";
-                dgvSales2.Columns["diskon_currency"].HeaderText = "Diskon (Rp)";
-                dgvSales2.Columns["total"].HeaderText = "Total";
+                dgvSales2.Columns["KILOMETER"].HeaderText = "KM";
+                dgvSales2.Columns["SALESMAN"].HeaderText = "Salesman";
+                dgvSales2.Columns["KODE"].HeaderText = "Kode";
+                dgvSales2.Columns["NAMA"].HeaderText = "Nama";
+                dgvSales2.Columns["QTY"].HeaderText = "Qty";
+                dgvSales2.Columns["HARGA1"].HeaderText = "Harga";
+                dgvSales2.Columns["DISKON_CURRENCY"].HeaderText = "Diskon (Rp)";
+                dgvSales2.Columns["TOTAL"].HeaderText = "Total";
 
                 dgvSales2.Columns["TANGGAL"].FillWeight = 100;
                 dgvSales2.Columns["NOREF"].FillWeight = 100;
                 dgvSales2.Columns["KETERANGAN"].FillWeight = 200;
-                dgvSales2.Columns["kilometer"].FillWeight = 100;
-                dgvSales2.Columns["salesman"].FillWeight = 150;
-                dgvSales2.Columns["kode"].FillWeight = 100;
-                dgvSales2.Columns["nama"].FillWeight = 200;
-                dgvSales2.Columns["qty"].FillWeight = 100;
-                dgvSales2.Columns["harga1"].FillWeight = 100;
-                dgvSales2.Columns["diskon_currency"].FillWeight = 100;
-                dgvSales2.Columns["total"].FillWeight = 100;
+                dgvSales2.Columns["KILOMETER"].FillWeight = 100;
+                dgvSales2.Columns["SALESMAN"].FillWeight = 150;
+                dgvSales2.Columns["KODE"].FillWeight = 100;
+                dgvSales2.Columns["NAMA"].FillWeight = 200;
+                dgvSales2.Columns["QTY"].FillWeight = 100;
+                dgvSales2.Columns["HARGA1"].FillWeight = 100;
+                dgvSales2.Columns["DISKON_CURRENCY"].FillWeight = 100;
+                dgvSales2.Columns["TOTAL"].FillWeight = 100;
 
-                dgvSales2.Columns["harga1"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["harga1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["harga1"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-                dgvSales2.Columns["diskon_currency"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["diskon_currency"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["diskon_currency"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-                dgvSales2.Columns["total"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["total"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvSales2.Columns["total"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["HARGA1"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["HARGA1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["HARGA1"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["DISKON_CURRENCY"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["DISKON_CURRENCY"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["DISKON_CURRENCY"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvSales2.Columns["TOTAL"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["TOTAL"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvSales2.Columns["TOTAL"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             }
             catch { }
         }

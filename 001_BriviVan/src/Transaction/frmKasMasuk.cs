@@ -465,21 +465,21 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
             dgvPembayaranPiutang.Columns.Add("TANGGAL", "Tanggal");
             dgvPembayaranPiutang.Columns.Add("JATUHTEMPO", "Jatuh Tempo");
             dgvPembayaranPiutang.Columns.Add("KETERANGAN", "Keterangan");
-            dgvPembayaranPiutang.Columns.Add("TOTAL_PiUTANG", "Total Piutang");
-            dgvPembayaranPiutang.Columns.Add("SISA_PiUTANG", "Sisa Piutang");
+            dgvPembayaranPiutang.Columns.Add("TOTAL_PIUTANG", "Total Piutang");
+            dgvPembayaranPiutang.Columns.Add("SISA_PIUTANG", "Sisa Piutang");
             dgvPembayaranPiutang.Columns.Add("DISKON", "Diskon");
             dgvPembayaranPiutang.Columns.Add("BAYAR", "Jumlah Bayar");
             dgvPembayaranPiutang.Columns.Add("AKUNDISKON", "AKUNDISKON");
             dgvPembayaranPiutang.Columns.Add("NOINDEX", "NOINDEX");
 
             // Number Format
-            dgvPembayaranPiutang.Columns["TOTAL_Piutang"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dgvPembayaranPiutang.Columns["TOTAL_Piutang"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPembayaranPiutang.Columns["TOTAL_Piutang"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPembayaranPiutang.Columns["TOTAL_PIUTANG"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dgvPembayaranPiutang.Columns["TOTAL_PIUTANG"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPembayaranPiutang.Columns["TOTAL_PIUTANG"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            dgvPembayaranPiutang.Columns["SISA_Piutang"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dgvPembayaranPiutang.Columns["SISA_Piutang"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPembayaranPiutang.Columns["SISA_Piutang"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPembayaranPiutang.Columns["SISA_PIUTANG"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dgvPembayaranPiutang.Columns["SISA_PIUTANG"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPembayaranPiutang.Columns["SISA_PIUTANG"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             dgvPembayaranPiutang.Columns["DISKON"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             dgvPembayaranPiutang.Columns["DISKON"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;

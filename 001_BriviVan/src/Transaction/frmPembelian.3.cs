@@ -484,9 +484,9 @@ namespace BriviVan.Transaction
                 dgvItemPembelian.Columns["GUDANG"].Visible = false;
 
             if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanKeterangan"))
-                dgvItemPembelian.Columns["Keterangan"].Visible = true;
+                dgvItemPembelian.Columns["KETERANGAN"].Visible = true;
             else
-                dgvItemPembelian.Columns["Keterangan"].Visible = false;
+                dgvItemPembelian.Columns["KETERANGAN"].Visible = false;
 
             if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanPajak"))
                 dgvItemPembelian.Columns["PAJAK"].Visible = true;
@@ -580,7 +580,7 @@ namespace BriviVan.Transaction
             dgvItemPembelian.Columns["DISKON_CURRENCY"].FillWeight = 75;
             dgvItemPembelian.Columns["PAJAK"].FillWeight = 75;
             dgvItemPembelian.Columns["GUDANG"].FillWeight = 100;
-            dgvItemPembelian.Columns["Keterangan"].FillWeight = 150;
+            dgvItemPembelian.Columns["KETERANGAN"].FillWeight = 150;
             dgvItemPembelian.Columns["TOTAL"].FillWeight = 100;
         }
         private void button2_Click(object sender, EventArgs e)

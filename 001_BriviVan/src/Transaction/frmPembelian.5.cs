@@ -389,7 +389,7 @@ namespace BriviVan.Transaction
                             double stoked = frmDataPopUp.stoked;
                             string batchno = frmDataPopUp.batchno;
                             DateTime ed = frmDataPopUp.ed;
-                            if (MyConvert.ToDouble(this.dgvItemPembelian["qty", this.dgvItemPembelian.CurrentRow.Index].Value) > stoked)
+                            if (MyConvert.ToDouble(this.dgvItemPembelian["QTY", this.dgvItemPembelian.CurrentRow.Index].Value) > stoked)
                             {
                                 MessageBox.Show("Stok Batchno dan Expiredate kurang dari jumlah yg di keluarkan", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 // When the batch holds less than the row's QTY, the warning is

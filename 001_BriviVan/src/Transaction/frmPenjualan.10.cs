@@ -488,7 +488,7 @@ namespace BriviVan.Transaction
                 {
                     return;
                 }
-                if (MyConvert.ToInt32(dgvItemPenjualan["isserial", dgvItemPenjualan.CurrentRow.Index].Value) == 1)
+                if (MyConvert.ToInt32(dgvItemPenjualan["ISSERIAL", dgvItemPenjualan.CurrentRow.Index].Value) == 1)
                     masukkanNoSeriToolStripMenuItem.Visible = true;
                 else
                     masukkanNoSeriToolStripMenuItem.Visible = false;

@@ -186,9 +186,9 @@ namespace BriviVan.Transaction
                 dgvItemPenjualan.Columns["GUDANG"].Visible = false;
 
             if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanKeterangan"))
-                dgvItemPenjualan.Columns["Keterangan"].Visible = true;
+                dgvItemPenjualan.Columns["KETERANGAN"].Visible = true;
             else
-                dgvItemPenjualan.Columns["Keterangan"].Visible = false;
+                dgvItemPenjualan.Columns["KETERANGAN"].Visible = false;
 
             if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanPajak"))
                 dgvItemPenjualan.Columns["PAJAK"].Visible = true;
@@ -283,7 +283,7 @@ namespace BriviVan.Transaction
             dgvItemPenjualan.Columns["PAJAK"].FillWeight = 75;
             dgvItemPenjualan.Columns["SERVICE"].FillWeight = 75;
             dgvItemPenjualan.Columns["GUDANG"].FillWeight = 100;
-            dgvItemPenjualan.Columns["Keterangan"].FillWeight = 150;
+            dgvItemPenjualan.Columns["KETERANGAN"].FillWeight = 150;
             dgvItemPenjualan.Columns["TOTAL"].FillWeight = 100;
         }
 

@@ -94,7 +94,7 @@ namespace BriviVan.Transaction
 
                             // Each pick gets a fresh detail-row key, even when it replaces the
                             // item on an existing row.
-                            dgvItemPenjualan["noindex", dgvItemPenjualan.CurrentRow.Index].Value = FirebirdAccess.GetTableNoindex("PENJUALAN_DETAIL");
+                            dgvItemPenjualan["NOINDEX", dgvItemPenjualan.CurrentRow.Index].Value = FirebirdAccess.GetTableNoindex("PENJUALAN_DETAIL");
 
                             // IDBARANG is set here because the ISEXDATE lookup and the price and
                             // cost lookups below read it back from the grid.
@@ -346,7 +346,7 @@ namespace BriviVan.Transaction
 
                         // The batch must hold at least the quantity on the row before its batch
                         // number, expiry date and stock are copied in.
-                        if (MyConvert.ToInt32(dgvItemPenjualan["qty", dgvItemPenjualan.CurrentRow.Index].Value) > stoked)
+                        if (MyConvert.ToInt32(dgvItemPenjualan["QTY", dgvItemPenjualan.CurrentRow.Index].Value) > stoked)
                         {
                             MessageBox.Show("Stok Batchno dan Expiredate kurang dari jumlah yg di keluarkan", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             // Calling the handler again reopens the batch list, because the
@@ -456,8 +456,8 @@ namespace BriviVan.Transaction
                 // The grid's last row is never summed.
                 for (int i = 0; i < dgvItemPenjualan.Rows.Count - 1; i++)
                 {
-                    string _CI_idpajak = MyConvert.ToStr(dgvItemPenjualan["idpajak", i].Value);
-                    string _CI_idservice = MyConvert.ToStr(dgvItemPenjualan["idservice", i].Value);
+                    string _CI_idpajak = MyConvert.ToStr(dgvItemPenjualan["IDPAJAK", i].Value);
+                    string _CI_idservice = MyConvert.ToStr(dgvItemPenjualan["IDSERVICE", i].Value);
 
                     
                     TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value.ToString());

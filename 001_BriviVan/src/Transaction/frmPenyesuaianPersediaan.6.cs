@@ -307,7 +307,7 @@ namespace BriviVan.Transaction
                     dgvPenyesuaian["GUDANG2", dgvPenyesuaian.CurrentRow.Index].Value = FirebirdAccess.MyLookup("KODEGUDANG", "GUDANG", "noindex", dgvPenyesuaian["IDGUDANG2", dgvPenyesuaian.CurrentRow.Index].Value.ToString());
                     // A new item starts at quantity 0 and a cost price for one base unit on the
                     // entry date.
-                    dgvPenyesuaian["Jumlah", dgvPenyesuaian.CurrentRow.Index].Value = 0;
+                    dgvPenyesuaian["JUMLAH", dgvPenyesuaian.CurrentRow.Index].Value = 0;
                     
                     //***********GENERATE TIME STYLE YYYY-MM-DD 
                     string tanggal = dtTgl.Value.Year.ToString() + "-" + dtTgl.Value.Month.ToString() + "-" + dtTgl.Value.Day.ToString();
@@ -485,7 +485,7 @@ namespace BriviVan.Transaction
             {
                 // A batch and expiry lot is picked only for outgoing rows, where Jumlah is
                 // negative. For zero or positive quantities nothing happens.
-                if (MyConvert.ToDouble(dgvPenyesuaian["Jumlah", dgvPenyesuaian.CurrentRow.Index].Value) < 0)
+                if (MyConvert.ToDouble(dgvPenyesuaian["JUMLAH", dgvPenyesuaian.CurrentRow.Index].Value) < 0)
                 {
                     frm.DataPopUp = new Data_Master.frmDataPopUp();
                     frm.DataPopUp.RunDataExpireDate(dgvPenyesuaian["IDBARANG", dgvPenyesuaian.CurrentRow.Index].Value.ToString(), dgvPenyesuaian["IDGUDANG", dgvPenyesuaian.CurrentRow.Index].Value.ToString());

@@ -130,7 +130,7 @@ namespace BriviVan.Transaction.POS
             double subTotal = 0;
             for (int a = 0; a < dgvMultiVouvher.Rows.Count; a++)
             {
-                subTotal += MyConvert.ToDouble(dgvMultiVouvher["voucher_nominal", a].Value.ToString());
+                subTotal += MyConvert.ToDouble(dgvMultiVouvher["VOUCHER_NOMINAL", a].Value.ToString());
             }
             txtSubTotal.Text = MyFunction.FormatCurr(subTotal, 0);
         }
@@ -157,7 +157,7 @@ namespace BriviVan.Transaction.POS
                 // and case-sensitive.
                 for (int i = 0; i < dgvMultiVouvher.Rows.Count; i++)
                 {
-                    if (dgvMultiVouvher["voucher_kode", i].Value.ToString() == txtItemScan.Text)
+                    if (dgvMultiVouvher["VOUCHER_KODE", i].Value.ToString() == txtItemScan.Text)
                     {
                         MessageBox.Show("Kode Voucher '" + txtItemScan.Text + "' sudah ada di daftar.\n\rSilahkan Gunakan Kode Voucher lainnya.",
                             "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -62,7 +62,7 @@ namespace BriviVan.Transaction.POS
                     string idpajak = dgvItemPenjualan["IDPAJAK", i].Value.ToString();
                     string idservice = dgvItemPenjualan["IDSERVICE", i].Value.ToString();
 
-                    QTY += MyConvert.ToDouble(dgvItemPenjualan["qty", i].Value);
+                    QTY += MyConvert.ToDouble(dgvItemPenjualan["QTY", i].Value);
                     TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
 
                     double persenPajak = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
