@@ -284,7 +284,8 @@ namespace BriviVan
                 if ((frm.Reports = (ObsaRix.frmReports)MyFunction.AssignedForm(typeof(ObsaRix.frmReports))) == null)
                 {
                     frm.Reports = new ObsaRix.frmReports();
-                    frm.Reports.MdiParent = frm.MainForm;
+                    // No MdiParent here: the form is placed in pnlDetailLaporan below (Windows drops the MDI
+                    // parent when it is, Mono's MDI manager fails on it).
                     frm.Reports.WindowState = FormWindowState.Maximized;
                     frm.Reports.report1.Load(reportlocation);
                     if (!isDesign)
@@ -295,8 +296,9 @@ namespace BriviVan
                         frm.Reports.report1.Show();
                         frm.Reports.Text = lv.SelectedItems[0].Text;
 
-                        frm.Reports.Parent = this.pnlDetailLaporan;
+                        // Mono refuses a top-level form as a child control, so TopLevel goes first.
                         frm.Reports.TopLevel = false;
+                        frm.Reports.Parent = this.pnlDetailLaporan;
                         frm.Reports.FormBorderStyle = FormBorderStyle.None;
                         frm.Reports.Dock = DockStyle.Fill;
                         frm.Reports.Show();

@@ -330,7 +330,7 @@ namespace BriviVan.Service
                 case "double":
                     return s == "" ? (object)DBNull.Value : double.Parse(s, CultureInfo.InvariantCulture);
                 case "date":
-                    if (s == "") return DBNull.Value;
+                    if (s == "" || s.Equals("null", StringComparison.OrdinalIgnoreCase)) return DBNull.Value;
                     return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? (object)d
                         : DateTime.ParseExact(s, new[] { "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss", "dd-MM-yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
                 default:

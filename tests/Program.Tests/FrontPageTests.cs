@@ -29,6 +29,7 @@ namespace Program.Tests
                 }
             };
             watch.Start();
+            Messages.Clear();
             // The settings and theme files lie beside the program (the test host runs elsewhere).
             Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             Variables.AppThemes = Variables.appPath + @"\Themes\Default";
@@ -173,6 +174,25 @@ namespace Program.Tests
                 List<string> codes = Column(Get<DataGridView>(page, "dgvAkuntansi2"), "ACC_CODE");
                 // The class heading (6, Biaya) comes before its accounts.
                 Assert.True(codes.IndexOf("6") < codes.IndexOf("6-" + Run + "1"));
+            }
+        }
+
+        [Fact]
+        public void ReportPageListsTheReportsAndOpensTheChosenOneInThePreview()
+        {
+            using (frmFrontData page = Open())
+            {
+                page.ChangePage(6);
+                ListView keuangan = Get<ListView>(page, "lvLaporan_Keuangan");
+                ListViewItem neraca = keuangan.Items.Cast<ListViewItem>().Single(i => i.Text == "Neraca");
+
+                neraca.Selected = true;
+                typeof(frmFrontData).GetMethod("lvDetailLaporan_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { keuangan, EventArgs.Empty });
+
+                Assert.Empty(Messages);
+                Assert.Same(Get<Control>(page, "pnlDetailLaporan"), frm.Reports.Parent);
+                Assert.EndsWith("Neraca.frx", frm.Reports.report1.FileName.Replace('\\', '/'));
+                frm.Reports.Dispose();
             }
         }
     }

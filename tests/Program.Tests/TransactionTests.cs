@@ -34,6 +34,7 @@ namespace Program.Tests
             Assert.True(login.Contains("token"), login + " " + MyDB.UrlLogin + " " + MyDB.tenant);
             MyDB.token = (string)JObject.Parse(login)["data"]["token"];
             MyFunction.BukaTabelConfig();
+            Messages.Clear();
             if (frm.MainForm == null) frm.MainForm = new MainForm();
             if (watch != null) return;
             // A message box a form opens is closed and kept, so a failing job can't hang the run.
@@ -69,14 +70,22 @@ namespace Program.Tests
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
-        // A customer and an item with stock 10 in the seeded warehouse, price 1000, 10% tax on sales.
+        // A customer, a supplier, a payment term and an item with its accounts and stock 10 in the seeded warehouse,
+        // price 1000, 10% tax on sales.
+        static bool adaBarang;
+
         static string Barang()
         {
+            if (adaBarang) return "BRG" + Run;
+            adaBarang = true;
             Sql("insert into uom (noindex, kode, nama) values ('U" + Run + "', 'PCS', 'Pieces'); " +
-                "insert into pajak (noindex, kodepajak, pajak) values ('P" + Run + "', 'PPN', 10); " +
+                "insert into pajak (noindex, kodepajak, pajak, akunjual, akunbeli) values ('P" + Run + "', 'PPN', 10, '2-1300', '2-1300'); " +
+                "insert into termofpaymen (noindex, termofpayment, duedays) values ('" + Run + "', 'Tunai', 0); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('C" + Run + "', 'PLG" + Run + "', 'Pelanggan Uji', 0, 1); " +
-                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan) " +
-                "values ('B" + Run + "', 'BRG" + Run + "', 'Barang Uji', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1); " +
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('S" + Run + "', 'SUP" + Run + "', 'Pemasok Uji', 1, 1); " +
+                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan, " +
+                "akunpersediaan, akunpendapatan, akunhpp, akunpembelian) values ('B" + Run + "', 'BRG" + Run + "', 'Barang Uji', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1, " +
+                "'1-1300', '4-1000', '5-1000', '5-1000'); " +
                 "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('B" + Run + "', '1', 'B" + Run + "', 10);");
             return "BRG" + Run;
         }
@@ -106,7 +115,8 @@ namespace Program.Tests
                 ["TUSLAH"] = 0, ["EMBALASE"] = 0, ["MARKUP"] = 0, ["IDPAJAK"] = "P" + Run, ["PERSENPAJAK"] = 10, ["IDSERVICE"] = "", ["PERSENSERVICE"] = 0,
                 ["IDGUDANG"] = "1", ["GUDANG"] = "UTAMA", ["ISRACIK"] = 0, ["ISNONPOIN"] = 0, ["ISJASA"] = 0, ["ISSERIAL"] = 0, ["ISEXDATE"] = 0, ["ISRAKITAN"] = 0,
                 ["BATCHNO"] = "", ["KETERANGAN"] = "" };
-            foreach (var c in cells) grid.Rows[i].Cells[c.Key].Value = c.Value;
+            foreach (var c in cells)
+                if (grid.Columns.Contains(c.Key)) grid.Rows[i].Cells[c.Key].Value = c.Value;
         }
 
         [Fact]
@@ -118,7 +128,7 @@ namespace Program.Tests
             try
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
-                Assert.Empty(Messages);
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
                 DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
                 Baris(grid);
@@ -137,10 +147,11 @@ namespace Program.Tests
                     Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
                     Get<TextBox>(bayar, "txtBayar").Text = "5000";
                     Get<Button>(bayar, "btnSimpan").PerformClick();
+                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
                 });
                 Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
 
-                Assert.Empty(Messages);
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 DataTable penjualan = Query("select p.total_penjualan, p.pos_jumlahbayar, p.istunai, p.total_pajak from penjualan p where p.nojurnal = '" + idGenjur + "'");
                 Assert.Equal(1, penjualan.Rows.Count);
                 Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
@@ -153,6 +164,99 @@ namespace Program.Tests
             finally
             {
                 pos.Dispose();
+            }
+        }
+    
+        [Fact]
+        public void SalesInvoiceIsSavedThroughItsForm()
+        {
+            LogIn();
+            Barang();
+            frmPenjualan jual = frm.Penjualan = new frmPenjualan();
+            try
+            {
+                jual.RunPenjualan(2, false, "-1");
+                // As the customer picker leaves it: name shown, key in Tag.
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                Baris(grid);
+                Call(jual, "HitungTotalBaris", 0);
+                string idGenjur = Get<string>(jual, "_idGenjur");
+
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+
+                // The form only asks whether to start a new invoice.
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                DataTable penjualan = Query("select total_penjualan, total_pajak, istunai from penjualan where nojurnal = '" + idGenjur + "'");
+                Assert.Equal(1, penjualan.Rows.Count);
+                Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
+                Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
+            }
+            finally
+            {
+                jual.Dispose();
+            }
+        }
+    
+        [Fact]
+        public void PurchaseInvoiceIsSavedThroughItsForm()
+        {
+            LogIn();
+            Barang();
+            frmPembelian beli = frm.Pembelian = new frmPembelian();
+            try
+            {
+                beli.RunPembelian(3, false, "-1");
+                Get<Control>(beli, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
+                DataGridView grid = Get<DataGridView>(beli, "dgvItemPembelian");
+                Baris(grid);
+                string idGenjur = Get<string>(beli, "_idGenjur");
+
+                Call(beli, "btnSimpan_Click", beli, EventArgs.Empty);
+
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                DataTable pembelian = Query("select total_pembelian, total_pajak, idsupplier from pembelian where nojurnal = '" + idGenjur + "'");
+                Assert.Equal(1, pembelian.Rows.Count);
+                Assert.Equal("S" + Run, pembelian.Rows[0]["IDSUPPLIER"].ToString());
+                Assert.Equal(2200, Convert.ToDouble(pembelian.Rows[0]["TOTAL_PEMBELIAN"]));
+            }
+            finally
+            {
+                beli.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CashReceiptIsSavedThroughItsForm()
+        {
+            LogIn();
+            Barang();
+            frmKasMasuk kas = frm.KasMasuk = new frmKasMasuk();
+            try
+            {
+                kas.RunKasMasuk(false, "-1");
+                Get<Control>(kas, "txtTerimaDari").Text = "Pelanggan Uji";
+                Get<Control>(kas, "txtTerimaDari").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(kas, "dgvItemKasMasuk");
+                int i = grid.Rows.Add();
+                grid.Rows[i].Cells["ACC_CODE"].Value = "4-1000";
+                grid.Rows[i].Cells["ACC_NAME"].Value = "Penjualan";
+                grid.Rows[i].Cells["KETERANGAN"].Value = "Uji";
+                grid.Rows[i].Cells["NILAI"].Value = 750000d;
+                string idGenjur = Get<string>(kas, "_idGenjur");
+
+                Call(kas, "button1_Click", kas, EventArgs.Empty);
+
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                DataTable kasmasuk = Query("select jumlah, terimadari from kasmasuk where nojurnal = '" + idGenjur + "'");
+                Assert.Equal(1, kasmasuk.Rows.Count);
+                Assert.Equal(750000, Convert.ToDouble(kasmasuk.Rows[0]["JUMLAH"]));
+            }
+            finally
+            {
+                kas.Dispose();
             }
         }
     }

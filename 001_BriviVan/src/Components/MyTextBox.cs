@@ -92,7 +92,8 @@ namespace BriviVan.Components
             // called, so TextChanged subscribers do not see it.
             if ((this.Text == "" || this.Text == m_Highlight) && this.ForeColor == SystemColors.WindowText)
             {
-                this.Text = m_Highlight;
+                // Mono raises TextChanged again even for the same text, so only a change is written.
+                if (this.Text != (m_Highlight ?? "")) this.Text = m_Highlight;
                 this.ForeColor = (Color)converter.ConvertFromString("#A06D87");
             }
             else

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BriviVan;
+using BriviVan.Data_Filter;
+using BriviVan.Data_Master;
+using BriviVan.Data_Master.Import;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The master-data forms of 001 (Data_Master, Data_Filter) on the test database, through the
+    // service stand-in that scripts/test starts (BRAVIVIA_SERVICEURL, BRAVIVIA_TENANT).
+    public class MasterDataTests : IDisposable
+    {
+        // A message box a form opens is closed, so a failing job can't hang the run.
+        readonly Timer watch = new Timer { Interval = 200 };
+
+        public MasterDataTests()
+        {
+            watch.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    f.Close();
+            };
+            watch.Start();
+        }
+
+        public void Dispose() => watch.Dispose();
+
+        static MasterDataTests()
+        {
+            Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            Variables.AppThemes = Variables.appPath + @"\Themes\Default";
+            MyDB.ServiceUrl = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
+            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.UrlLogin = MyDB.ServiceUrl + "/api/login";
+            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
+        }
+
+        // Keys of the rows a test writes, fresh on every run.
+        static readonly string U = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static T Get<T>(object form, string name)
+        {
+            Type t = form.GetType();
+            while (t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null) t = t.BaseType;
+            return (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Set(object form, string name, string text) => Get<Control>(form, name).Text = text;
+
+        static void Click(object form, string name) => Get<Button>(form, name).PerformClick();
+
+        // Run(...) of the master dialogs shows the dialog itself; the test acts once it is shown.
+        static void WhenShown(Form form, Action act) => form.Shown += (s, e) => { act(); if (form.Visible) form.Close(); };
+
+        static void Sql(string script) => Assert.True(FirebirdAccess.RunSQLScript(script));
+
+        static string Field(string sql, string column) => FirebirdAccess.GetFieldResult(sql, column);
+
+        [Fact]
+        public void ShipViaIsSavedAndLoadedBackForEdit()
+        {
+            frmShipVia baru = new frmShipVia();
+            WhenShown(baru, () => { Set(baru, "txtKode", U); Set(baru, "txtNama", "Kurir O'Neil"); Click(baru, "btnSimpan"); });
+            baru.Run(false, "-1");
+            string id = Field("select noindex from shipvia where kode = '" + U + "'", "noindex");
+            Assert.Equal("Kurir O'Neil", Field("select nama from shipvia where noindex = '" + id + "'", "nama"));
+
+            frmShipVia edit = new frmShipVia();
+            string nama = null;
+            WhenShown(edit, () => nama = Get<TextBox>(edit, "txtNama").Text);
+            edit.Run(true, id);
+            Assert.Equal("Kurir O'Neil", nama);
+        }
+
+        [Fact]
+        public void DataNamaFromTheCompleteFormIsSavedThroughTheService()
+        {
+            // frmDataCardsComplete is frmDataCards under the name chosen by Global_FormDataNama = 1.
+            frmDataCardsComplete f = new frmDataCardsComplete();
+            WhenShown(f, () => { Set(f, "txtNama", "Pelanggan " + U); Set(f, "txtAlamat1", "Jl. Merdeka 1"); Click(f, "btnSimpan"); });
+            f.Run(0, false, "-1");
+            string id = Field("select noindex from cards where nama = 'Pelanggan " + U + "'", "noindex");
+            Assert.NotEqual("", id);
+            Assert.Equal("0", Field("select tipe from cards where noindex = '" + id + "'", "tipe"));
+            Assert.Equal("Jl. Merdeka 1", Field("select alamat from cards_location where cardsid = '" + id + "'", "alamat"));
+        }
+
+        [Fact]
+        public void KendaraanKeepsItsOwnerAndMileage()
+        {
+            frmDataKendaraan f = new frmDataKendaraan();
+            WhenShown(f, () =>
+            {
+                Set(f, "txtNopol", U);
+                Get<TextBox>(f, "txtPemilik").Tag = "1-CUST";
+                Set(f, "txtKM", "15000");
+                Click(f, "btnSimpan");
+            });
+            f.Run(false, "");
+            Assert.Equal("1-CUST", Field("select idpemilik from kendaraan where nopol = '" + U + "'", "idpemilik"));
+            Assert.Equal("15000", Field("select km_terakhir from kendaraan where nopol = '" + U + "'", "km_terakhir"));
+        }
+
+        [Fact]
+        public void LokasiPersediaanIsSaved()
+        {
+            frmDataLokasiPersediaan f = new frmDataLokasiPersediaan();
+            WhenShown(f, () => { Set(f, "txtKodeLokasi", U); Set(f, "txtNamaLokasi", "Rak A"); Click(f, "btnSimpan"); });
+            f.Run(false, "-1");
+            Assert.Equal("Rak A", Field("select namalokasi from inv_location where kodelokasi = '" + U + "'", "namalokasi"));
+        }
+
+        [Fact]
+        public void SerialMasukHandsBackOneSerialPerUnit()
+        {
+            frmSerialMasuk f = new frmSerialMasuk();
+            f.RunSerialMasuk(new List<string> { "SN-1" }, "-", 2);
+            WhenShown(f, () => { Get<DataGridView>(f, "dgvSerial").Rows.Add("SN-2"); Click(f, "btnSimpan"); });
+            Assert.Equal(DialogResult.OK, f.ShowDialog());
+            Assert.Equal(new List<string> { "SN-1", "SN-2" }, frmSerialMasuk.SerialMasuk);
+        }
+
+        [Fact]
+        public void SerialMasukRefusesACountOtherThanTheQuantity()
+        {
+            frmSerialMasuk f = new frmSerialMasuk();
+            f.RunSerialMasuk(new List<string> { "SN-1" }, "-", 2);
+            bool saved = true;
+            WhenShown(f, () => saved = f.Simpan());
+            f.ShowDialog();
+            Assert.False(saved);
+        }
+
+        [Fact]
+        public void SerialKeluarOffersTheUnsoldSerialsOfTheWarehouse()
+        {
+            Sql("insert into serial_masuk (kodebarang, serial_masuk, gudang, isterjual) values ('BRG-SK', 'A1', '" + U + "', 0);" +
+                " insert into serial_masuk (kodebarang, serial_masuk, gudang, isterjual) values ('BRG-SK', 'A2', '" + U + "', 1);" +
+                " insert into serial_masuk (kodebarang, serial_masuk, gudang, isterjual) values ('BRG-SK', 'A3', 'G2', 0);");
+            frmSerialKeluar f = new frmSerialKeluar();
+            f.RunSerialKeluar(new List<string>(), "BRG-SK", 1, U);
+            DataGridView dgv = Get<DataGridView>(f, "dgvSerial");
+            Assert.Equal(1, dgv.Rows.Count);
+            WhenShown(f, () => { dgv.Rows[0].Cells["PILIH"].Value = true; Click(f, "btnSimpan"); });
+            Assert.Equal(DialogResult.OK, f.ShowDialog());
+            Assert.Equal(new List<string> { "A1" }, frmSerialKeluar.SerialKeluar);
+        }
+
+        [Fact]
+        public void ExDateMasukOpensWithTheLineBatchesAndAcceptsTheirTotal()
+        {
+            DataGridView caller = new DataGridView();
+            foreach (string c in new[] { "idbarangExDate", "itemindexexdate", "BATCHNO", "EXDATE", "QTYKELUAR" })
+                caller.Columns.Add(c, c);
+            caller.Rows.Add("BRG", "L1", "B-01", new DateTime(2030, 1, 31), 3.0);
+            caller.Rows.Add("BRG", "L2", "B-02", new DateTime(2030, 2, 28), 5.0);
+            frmExDateIN f = new frmExDateIN();
+            f.RunExDateMasuk(caller, "BRG", 3, "L1");
+            Assert.Equal(2, f.dgvExDateMasuk.Rows.Count);
+            Assert.Equal("B-01", f.dgvExDateMasuk["BATCHNO", 0].Value);
+            WhenShown(f, () => Click(f, "btnSimpan"));
+            Assert.Equal(DialogResult.OK, f.ShowDialog());
+        }
+
+        [Fact]
+        public void FilterHutangPiutangKeepsTheChoice()
+        {
+            frmFilterHutangPiutang f = new frmFilterHutangPiutang();
+            f.RunFilterHutangPiutang(1);
+            WhenShown(f, () => { Get<ComboBox>(f, "cbTampilkan").SelectedIndex = 2; Click(f, "btnSimpan"); });
+            Assert.Equal(DialogResult.OK, f.ShowDialog());
+            Assert.Equal(2, frmFilterHutangPiutang.TampilkanHutPi);
+        }
+
+        [Fact]
+        public void CekSatuanPengaliWritesTheItemMultiplierIntoTheLines()
+        {
+            Sql("insert into uom_multi (noindex, idbarang, idsatuan, idsatuanpengali, qtysatuanpengali) values ('C" + U + "', 'C" + U + "', 'BOX', 'PCS', 12);" +
+                " insert into inventory (noindex, kode, nama, satuan, isactive) values ('C" + U + "', 'C" + U + "', 'Barang CS', 'PCS', 1);" +
+                " insert into penjualan_detail (noindex, kodebarang, satuan, idsatuanpengali, qtysatuanpengali, qty) values ('C" + U + "', 'C" + U + "', 'BOX', 'PCS', 10, 1);");
+            frmCekSatuanPengaliTransaksi f = new frmCekSatuanPengaliTransaksi();
+            f.RunCekSatuanPengaliTransaksi();
+            Assert.True(f.UpdateSatuanPengali() >= 1);
+            Assert.Equal("12", Field("select qtysatuanpengali from penjualan_detail where noindex = 'C" + U + "'", "qtysatuanpengali"));
+            Assert.Equal(0, Get<DataGridView>(f, "dgv").Rows.Count);
+        }
+
+        [Fact]
+        public void ImportKonversiSatuanWritesKnownItemsAndListsUnknownOnes()
+        {
+            Sql("insert into inventory (noindex, kode, nama, isactive) values ('" + U + "', '" + U + "', 'Barang KS', 1);" +
+                " insert into uom (noindex, kode, nama) values ('" + U + "', 'D" + U + "', 'Dus'); insert into uom (noindex, kode, nama) values ('P" + U + "', 'P" + U + "', 'Pcs');");
+            frmImportKonversiSatuan f = new frmImportKonversiSatuan();
+            f.RunImportKonversiSatuan();
+            DataGridView dgv = Get<DataGridView>(f, "dgv");
+            dgv.Rows.Add(U, "D" + U, "899100", "24", "P" + U);
+            dgv.Rows.Add("X" + U, "D" + U, "", "24", "P" + U);
+            string error = f.Import();
+            Assert.Contains("'X" + U + "'", error);
+            Assert.Equal("24", Field("select qtysatuanpengali from uom_multi where idbarang = '" + U + "' and idsatuan = '" + U + "'", "qtysatuanpengali"));
+        }
+
+        [Fact]
+        public void ExportedMasterDataIsImportedBack()
+        {
+            Sql("insert into inventory_group2 (noindex, kode, nama) values ('" + U + "', 'EX', 'Export');");
+            string file = Path.Combine(Path.GetTempPath(), U + ".json");
+            frmExportImportJson.Export(file);
+            Sql("delete from inventory_group2 where noindex = '" + U + "'");
+            Assert.True(frmExportImportJson.Import(file) > 0);
+            Assert.Equal("Export", Field("select nama from inventory_group2 where noindex = '" + U + "'", "nama"));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void BarcodeOfAnItemBecomesItsMultiUnitRow()
+        {
+            Sql("insert into inventory (noindex, kode, nama, satuan, barcode, isactive) values ('B" + U + "', 'B" + U + "', 'Barang B', 'PCS', '8990" + U + "', 1);");
+            Assert.True(new frmConvertReport().UpdateBarcode() >= 1);
+            Assert.Equal("8990" + U, Field("select barcode from uom_multi where idbarang = 'B" + U + "' and idsatuan = 'PCS'", "barcode"));
+        }
+
+        [Fact]
+        public void VoucherRowsAreWrittenAndRemovedRowsDeleted()
+        {
+            frmPOSDataVoucher f = new frmPOSDataVoucher();
+            Get<DataGridView>(f, "dgvVoucher").Rows.Add("V" + U, 50000.0, false);
+            Assert.True(f.Simpan());
+            Assert.Equal("50000", Field("select nilaivoucher from voucher_master where kodevoucher = 'V" + U + "'", "nilaivoucher"));
+
+            frmPOSDataVoucher g = new frmPOSDataVoucher();
+            DataGridView dgv = Get<DataGridView>(g, "dgvVoucher");
+            foreach (DataGridViewRow row in dgv.Rows.Cast<DataGridViewRow>().ToList())
+                if (!row.IsNewRow && (string)row.Cells["KODEVOUCHER"].Value == "V" + U) dgv.Rows.Remove(row);
+            Assert.True(g.Simpan());
+            Assert.Equal("", Field("select kodevoucher from voucher_master where kodevoucher = 'V" + U + "'", "kodevoucher"));
+        }
+
+        [Fact]
+        public void ImportSupplierSetsTheMainSupplierOfTheItem()
+        {
+            Sql("insert into inventory (noindex, kode, nama, isactive) values ('S" + U + "', 'S" + U + "', 'Barang S', 1);" +
+                " insert into cards (noindex, kode, nama, tipe, isaktif) values ('SUP" + U + "', 'SUP" + U + "', 'Supplier', 1, 1);");
+            frmImportDataProdukPerSupplier f = new frmImportDataProdukPerSupplier();
+            f.RunImportDataProdukPerSupplier();
+            Get<DataGridView>(f, "dgv").Rows.Add("S" + U, "SUP" + U);
+            Assert.Equal("", f.Import());
+            Assert.Equal("SUP" + U, Field("select supplierutama from inventory where noindex = 'S" + U + "'", "supplierutama"));
+        }
+    }
+}
