@@ -320,6 +320,9 @@ namespace BriviVan.Service
         {
             if (value == null || value is JValue jv && jv.Type == JTokenType.Null) return DBNull.Value;
             string s = value is JToken tok ? (tok.Type == JTokenType.Date ? ((DateTime)tok).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : tok.ToString()) : value.ToString();
+            // Some callers send SQL literals ('2024-01-31', '', null) as the value.
+            if (s.Length >= 2 && s[0] == '\'' && s[s.Length - 1] == '\'') s = s.Substring(1, s.Length - 2).Replace("''", "'");
+            else if (s.Equals("null", StringComparison.OrdinalIgnoreCase)) return DBNull.Value;
             switch (type)
             {
                 case "int":
@@ -330,7 +333,7 @@ namespace BriviVan.Service
                 case "double":
                     return s == "" ? (object)DBNull.Value : double.Parse(s, CultureInfo.InvariantCulture);
                 case "date":
-                    if (s == "" || s.Equals("null", StringComparison.OrdinalIgnoreCase)) return DBNull.Value;
+                    if (s == "") return DBNull.Value;
                     return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? (object)d
                         : DateTime.ParseExact(s, new[] { "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss", "dd-MM-yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
                 default:

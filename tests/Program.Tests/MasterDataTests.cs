@@ -77,6 +77,11 @@ namespace Program.Tests
             WhenShown(edit, () => nama = Get<TextBox>(edit, "txtNama").Text);
             edit.Run(true, id);
             Assert.Equal("Kurir O'Neil", nama);
+
+            // The "Pengantaran Via" list of frmDataPopUp, whose Baru/Edit open this form, lists it.
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataPengantaranVia();
+            Assert.Contains(U, Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["KODE"].Value));
         }
 
         [Fact]
@@ -115,6 +120,9 @@ namespace Program.Tests
             WhenShown(f, () => { Set(f, "txtKodeLokasi", U); Set(f, "txtNamaLokasi", "Rak A"); Click(f, "btnSimpan"); });
             f.Run(false, "-1");
             Assert.Equal("Rak A", Field("select namalokasi from inv_location where kodelokasi = '" + U + "'", "namalokasi"));
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataLokasiPersediaan();
+            Assert.Contains(U, Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["KODELOKASI"].Value));
         }
 
         [Fact]

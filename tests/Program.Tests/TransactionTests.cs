@@ -35,7 +35,7 @@ namespace Program.Tests
             MyDB.token = (string)JObject.Parse(login)["data"]["token"];
             MyFunction.BukaTabelConfig();
             Messages.Clear();
-            if (frm.MainForm == null) frm.MainForm = new MainForm();
+            if (frm.MainForm == null || frm.MainForm.IsDisposed) frm.MainForm = new MainForm();
             if (watch != null) return;
             // A message box a form opens is closed and kept, so a failing job can't hang the run.
             watch = new Timer { Interval = 200 };
@@ -258,6 +258,63 @@ namespace Program.Tests
             {
                 kas.Dispose();
             }
+        }
+    
+        [Fact]
+        public void PosTotalTakesTheDiscountOffAndTaxOnTopOrInsideThePrices()
+        {
+            LogIn();
+            Barang();
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
+                Baris(grid);
+                Call(pos, "HitungTotalBaris", 0);
+                Get<TextBox>(pos, "txtDiskonNominal").Text = "100";
+
+                // Prices without tax: 2000 + 10% tax - 100 discount.
+                Call(pos, "HitungTotal");
+                Assert.Equal(200, Get<double>(pos, "TotalPajak"), 6);
+                Assert.Equal(2100, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
+
+                // Prices with the tax inside (Penjualan_HargaJualIncTaxService): the tax is taken out of 2000.
+                typeof(frmPOSRetail).GetField("isHargaJualIncTaxService", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
+                Call(pos, "HitungTotal");
+                Assert.Equal(2000 - 2000 / 1.1, Get<double>(pos, "TotalPajak"), 6);
+                Assert.Equal(1900, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            }
+            finally
+            {
+                pos.Dispose();
+            }
+        }
+    
+        [Fact]
+        public void OtherTransactionFormsOpenAsTheFrontPageOpensThem()
+        {
+            LogIn();
+            Barang();
+            var opened = new List<string>();
+            using (frmKasKeluar keluar = frm.KasKeluar = new frmKasKeluar())
+            {
+                keluar.RunKasKeluar(false, "-1");
+                opened.Add(keluar.Text);
+            }
+            using (frmPenyesuaianPersediaan penyesuaian = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan())
+            {
+                penyesuaian.RunPenyesuaianPersediaan(5, false, "-1");
+                opened.Add(penyesuaian.Text);
+            }
+            // A dialog: Run shows it until it is closed.
+            WhenOpen<frmTransferKas>(f => { opened.Add(f.Text); f.Close(); });
+            using (frmTransferKas transfer = frm.TransferKas = new frmTransferKas())
+                transfer.Run(false, "-1");
+
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(3, opened.Count);
         }
     }
 }

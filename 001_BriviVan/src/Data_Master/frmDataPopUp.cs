@@ -1234,17 +1234,17 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["kodelokasi"].Visible				= true;
-            dataGridView1.Columns["namalokasi"].Visible				= true;
+            dataGridView1.Columns["KODELOKASI"].Visible				= true;
+            dataGridView1.Columns["NAMALOKASI"].Visible				= true;
             dataGridView1.Columns["NAMAPENANGGUNGJAWAB"].Visible	= true;
 
 
-            dataGridView1.Columns["kodelokasi"].HeaderText     		= "Kode";
-            dataGridView1.Columns["namalokasi"].HeaderText     		= "Nama";
+            dataGridView1.Columns["KODELOKASI"].HeaderText     		= "Kode";
+            dataGridView1.Columns["NAMALOKASI"].HeaderText     		= "Nama";
             dataGridView1.Columns["NAMAPENANGGUNGJAWAB"].HeaderText	= "Penanggung Jawab";
 
-            dataGridView1.Columns["kodelokasi"].FillWeight	= 100;
-            dataGridView1.Columns["namalokasi"].FillWeight	= 200;
+            dataGridView1.Columns["KODELOKASI"].FillWeight	= 100;
+            dataGridView1.Columns["NAMALOKASI"].FillWeight	= 200;
             dataGridView1.Columns["NAMAPENANGGUNGJAWAB"].FillWeight	= 150;
         }
 
@@ -1395,14 +1395,14 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["nama"].Visible			= true;
-            dataGridView1.Columns["keterangan"].Visible	= true;
+            dataGridView1.Columns["NAMA"].Visible			= true;
+            dataGridView1.Columns["KETERANGAN"].Visible	= true;
 
-            dataGridView1.Columns["nama"].HeaderText     		= "Level Akses";
-            dataGridView1.Columns["keterangan"].HeaderText     = "Keterangan";
+            dataGridView1.Columns["NAMA"].HeaderText     		= "Level Akses";
+            dataGridView1.Columns["KETERANGAN"].HeaderText     = "Keterangan";
 
-            dataGridView1.Columns["nama"].FillWeight		= 100;
-            dataGridView1.Columns["keterangan"].FillWeight = 200;
+            dataGridView1.Columns["NAMA"].FillWeight		= 100;
+            dataGridView1.Columns["KETERANGAN"].FillWeight = 200;
         }
 
         internal void RunDataPengantaranVia()
@@ -1430,20 +1430,20 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["kode"].Visible		= true;
-            dataGridView1.Columns["nama"].Visible		= true;
-            dataGridView1.Columns["pjawab"].Visible	= true;
-            dataGridView1.Columns["alamat"].Visible	= true;
+            dataGridView1.Columns["KODE"].Visible		= true;
+            dataGridView1.Columns["NAMA"].Visible		= true;
+            dataGridView1.Columns["PJAWAB"].Visible	= true;
+            dataGridView1.Columns["ALAMAT"].Visible	= true;
 
-            dataGridView1.Columns["kode"].HeaderText     	= "Kode";
-            dataGridView1.Columns["nama"].HeaderText     	= "Nama";
-            dataGridView1.Columns["pjawab"].HeaderText     = "Penanggung Jawab";
-            dataGridView1.Columns["alamat"].HeaderText     = "Alamat";
+            dataGridView1.Columns["KODE"].HeaderText     	= "Kode";
+            dataGridView1.Columns["NAMA"].HeaderText     	= "Nama";
+            dataGridView1.Columns["PJAWAB"].HeaderText     = "Penanggung Jawab";
+            dataGridView1.Columns["ALAMAT"].HeaderText     = "Alamat";
 
-            dataGridView1.Columns["kode"].FillWeight      = 75;
-            dataGridView1.Columns["nama"].FillWeight		= 100;
-            dataGridView1.Columns["pjawab"].FillWeight	= 100;
-            dataGridView1.Columns["alamat"].FillWeight		= 200;
+            dataGridView1.Columns["KODE"].FillWeight      = 75;
+            dataGridView1.Columns["NAMA"].FillWeight		= 100;
+            dataGridView1.Columns["PJAWAB"].FillWeight	= 100;
+            dataGridView1.Columns["ALAMAT"].FillWeight		= 200;
         }
 
         internal void RunDataRuangan()

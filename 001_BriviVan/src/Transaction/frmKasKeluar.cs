@@ -632,7 +632,8 @@ namespace BriviVan.Transaction
             {
                 for (int i = 0; i < dgvItemKasKeluar.RowCount; i++)
                 {
-                    if (dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value == null) dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value = 0;
+                    // Mono keeps no value on the new row, so filling it would raise this again forever.
+                    if (dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value == null && !dgvItemKasKeluar.Rows[i].IsNewRow) dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value = 0;
                     TotalNilai = TotalNilai += MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value.ToString());
                 }
 

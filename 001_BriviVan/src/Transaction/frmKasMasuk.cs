@@ -725,7 +725,8 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
             {
                 for (int i = 0; i < dgvItemKasMasuk.RowCount; i++)
                 {
-                    if (dgvItemKasMasuk.Rows[i].Cells["NILAI"].Value == null)
+                    // Mono keeps no value on the new row, so filling it would raise this again forever.
+                    if (dgvItemKasMasuk.Rows[i].Cells["NILAI"].Value == null && !dgvItemKasMasuk.Rows[i].IsNewRow)
                         dgvItemKasMasuk.Rows[i].Cells["NILAI"].Value = 0;
 
                     TotalNilai = TotalNilai + MyConvert.ToDouble(dgvItemKasMasuk.Rows[i].Cells["NILAI"].Value);
