@@ -19,6 +19,8 @@ namespace Program.Tests
     [Collection("ObsaRix.MyDB")]
     public class PostingServerTests : IClassFixture<PostingServerTests.CompanyDb>
     {
+        static Socket Listener;
+
         public class CompanyDb : IDisposable
         {
             public readonly string ConStr;
@@ -100,19 +102,18 @@ namespace Program.Tests
                 typeof(frmHome).GetField("isConnect", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(home, true);
                 IntPtr handle = home.Handle;
                 Call(home, "socketconnect");
-                try
+                // The listener stays open to the end of the run: closing it ends its pending accept with an
+                // error that the window reports in a message box.
+                Listener = Field<Socket>(home, "sListener");
+                using (TcpClient client = new TcpClient("127.0.0.1", 4051))
+                    client.GetStream().Write(Encoding.Unicode.GetBytes("Posting"), 0, 14);
+                // ReceiveCallback hands the sweep to the window's thread.
+                DateTime until = DateTime.Now.AddSeconds(60);
+                while (Value("select isposted from genjur where noindex = '" + id + "'", "isposted") != "1" && DateTime.Now < until)
                 {
-                    using (TcpClient client = new TcpClient("127.0.0.1", 4051))
-                        client.GetStream().Write(Encoding.Unicode.GetBytes("Posting"), 0, 14);
-                    // ReceiveCallback hands the sweep to the window's thread.
-                    DateTime until = DateTime.Now.AddSeconds(60);
-                    while (Value("select isposted from genjur where noindex = '" + id + "'", "isposted") != "1" && DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
                 }
-                finally { Field<Socket>(home, "sListener").Close(); }
 
                 Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
                 AssertBalanced(id, 15000);
