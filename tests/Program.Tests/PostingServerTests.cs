@@ -105,8 +105,10 @@ namespace Program.Tests
                 // The listener stays open to the end of the run: closing it ends its pending accept with an
                 // error that the window reports in a message box.
                 Listener = Field<Socket>(home, "sListener");
+                // "<Client Quit>" ends the window's receive loop, so no callback is left behind.
+                byte[] message = Encoding.Unicode.GetBytes("Posting<Client Quit>");
                 using (TcpClient client = new TcpClient("127.0.0.1", 4051))
-                    client.GetStream().Write(Encoding.Unicode.GetBytes("Posting"), 0, 14);
+                    client.GetStream().Write(message, 0, message.Length);
                 // ReceiveCallback hands the sweep to the window's thread.
                 DateTime until = DateTime.Now.AddSeconds(60);
                 while (Value("select isposted from genjur where noindex = '" + id + "'", "isposted") != "1" && DateTime.Now < until)

@@ -261,6 +261,32 @@ namespace Program.Tests
         }
     
         [Fact]
+        public void PosScanOfAnItemCodeAddsItsLineWithItsPrice()
+        {
+            LogIn();
+            string kode = Barang();
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                // Enter in the scan box looks the item up (Persediaan.CariPersediaan), Enter in the quantity box adds it.
+                pos.txtItemScan.Text = kode;
+                Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Call(pos, "txtQTY_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("B" + Run, grid.Rows[0].Cells["IDBARANG"].Value.ToString());
+                Assert.Equal(1000, MyConvert.ToDouble(grid.Rows[0].Cells["HARGA"].Value));
+            }
+            finally
+            {
+                pos.Dispose();
+            }
+        }
+
+        [Fact]
         public void PosTotalTakesTheDiscountOffAndTaxOnTopOrInsideThePrices()
         {
             LogIn();

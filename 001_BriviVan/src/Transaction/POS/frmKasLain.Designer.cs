@@ -9,9 +9,6 @@ namespace BriviVan.Transaction.POS
         private System.Windows.Forms.TextBox txtJumlah;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtKeterangan;
-        private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.Button btnBatal;
-        private System.Windows.Forms.Button btnSimpan;
 
         protected override void Dispose(bool disposing)
         {
@@ -30,10 +27,6 @@ namespace BriviVan.Transaction.POS
             this.txtJumlah = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.txtKeterangan = new System.Windows.Forms.TextBox();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.panel4.SuspendLayout();
             this.SuspendLayout();
             // 
             // lbKelompok
@@ -83,32 +76,14 @@ namespace BriviVan.Transaction.POS
             this.txtKeterangan.Size = new System.Drawing.Size(290, 60);
             this.txtKeterangan.TabIndex = 2;
             // 
-            // panel4
-            // 
-            this.panel4.Controls.Add(this.btnBatal);
-            this.panel4.Controls.Add(this.btnSimpan);
-            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(421, 40);
-            // 
             // btnSimpan
             // 
-            this.btnSimpan.Location = new System.Drawing.Point(244, 8);
-            this.btnSimpan.Name = "btnSimpan";
-            this.btnSimpan.Size = new System.Drawing.Size(75, 25);
             this.btnSimpan.TabIndex = 3;
-            this.btnSimpan.Text = "Simpan";
-            this.btnSimpan.UseVisualStyleBackColor = true;
             this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
             // 
             // btnBatal
             // 
-            this.btnBatal.Location = new System.Drawing.Point(325, 8);
-            this.btnBatal.Name = "btnBatal";
-            this.btnBatal.Size = new System.Drawing.Size(75, 25);
             this.btnBatal.TabIndex = 4;
-            this.btnBatal.Text = "Batal";
-            this.btnBatal.UseVisualStyleBackColor = true;
             this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
             // 
             // frmKasLain
@@ -120,10 +95,8 @@ namespace BriviVan.Transaction.POS
             this.Controls.Add(this.txtJumlah);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtKeterangan);
-            this.Controls.Add(this.panel4);
             this.Name = "frmKasLain";
             this.Text = "Kas Lain";
-            this.panel4.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

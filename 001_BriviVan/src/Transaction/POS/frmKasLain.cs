@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace BriviVan.Transaction.POS
@@ -11,7 +10,7 @@ namespace BriviVan.Transaction.POS
     /// the "Kas Masuk Lain" / "Kas Keluar Lain" lists of frmDataPopUp. The lists show the rows of
     /// today for the cashier name of the logged-in user, so a new row is written with both.
     /// </summary>
-    public partial class frmKasLain : frmStandar
+    public partial class frmKasLain : frmPOS_PopUp
     {
         private bool _isEdited;
         private string _idKasLain;
@@ -24,7 +23,6 @@ namespace BriviVan.Transaction.POS
         public frmKasLain()
         {
             InitializeComponent();
-            panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
         }
 
         public void RunKasKeluarMasukLain(bool isEdited, string idKasLain, bool isKasMasuk)

@@ -3,8 +3,6 @@ namespace BriviVan.Transaction.POS
     partial class frmPOS_Bayar
     {
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lbTotal;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox cbBayarDengan;
         private System.Windows.Forms.Panel pnlKartu;
@@ -16,10 +14,6 @@ namespace BriviVan.Transaction.POS
         private System.Windows.Forms.TextBox txtBayar;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label lbKembali;
-        private System.Windows.Forms.CheckBox cbCetakStruk;
-        private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.Button btnBatal;
-        private System.Windows.Forms.Button btnSimpan;
 
         protected override void Dispose(bool disposing)
         {
@@ -32,8 +26,6 @@ namespace BriviVan.Transaction.POS
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.lbTotal = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.cbBayarDengan = new System.Windows.Forms.ComboBox();
             this.pnlKartu = new System.Windows.Forms.Panel();
@@ -45,29 +37,8 @@ namespace BriviVan.Transaction.POS
             this.txtBayar = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.lbKembali = new System.Windows.Forms.Label();
-            this.cbCetakStruk = new System.Windows.Forms.CheckBox();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
             this.pnlKartu.SuspendLayout();
-            this.panel4.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(20, 72);
-            this.label1.Name = "label1";
-            this.label1.Text = "Total :";
-            // 
-            // lbTotal
-            // 
-            this.lbTotal.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Bold);
-            this.lbTotal.Location = new System.Drawing.Point(130, 66);
-            this.lbTotal.Name = "lbTotal";
-            this.lbTotal.Size = new System.Drawing.Size(270, 28);
-            this.lbTotal.Text = "0";
-            this.lbTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // label2
             // 
@@ -159,48 +130,22 @@ namespace BriviVan.Transaction.POS
             // 
             // cbCetakStruk
             // 
-            this.cbCetakStruk.AutoSize = true;
-            this.cbCetakStruk.Checked = true;
-            this.cbCetakStruk.CheckState = System.Windows.Forms.CheckState.Checked;
             this.cbCetakStruk.Location = new System.Drawing.Point(130, 250);
-            this.cbCetakStruk.Name = "cbCetakStruk";
             this.cbCetakStruk.TabIndex = 4;
-            this.cbCetakStruk.Text = "Cetak Struk";
-            // 
-            // panel4
-            // 
-            this.panel4.Controls.Add(this.btnSimpan);
-            this.panel4.Controls.Add(this.btnBatal);
-            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(421, 40);
             // 
             // btnSimpan
             // 
-            this.btnSimpan.Location = new System.Drawing.Point(244, 8);
-            this.btnSimpan.Name = "btnSimpan";
-            this.btnSimpan.Size = new System.Drawing.Size(75, 25);
             this.btnSimpan.TabIndex = 5;
             this.btnSimpan.Text = "Bayar";
-            this.btnSimpan.UseVisualStyleBackColor = true;
             this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
             // 
             // btnBatal
             // 
-            this.btnBatal.Location = new System.Drawing.Point(325, 8);
-            this.btnBatal.Name = "btnBatal";
-            this.btnBatal.Size = new System.Drawing.Size(75, 25);
             this.btnBatal.TabIndex = 6;
-            this.btnBatal.Text = "Batal";
-            this.btnBatal.UseVisualStyleBackColor = true;
-            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
             // 
             // frmPOS_Bayar
             // 
-            this.AcceptButton = this.btnSimpan;
             this.ClientSize = new System.Drawing.Size(421, 320);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.lbTotal);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.cbBayarDengan);
             this.Controls.Add(this.pnlKartu);
@@ -208,13 +153,10 @@ namespace BriviVan.Transaction.POS
             this.Controls.Add(this.txtBayar);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.lbKembali);
-            this.Controls.Add(this.cbCetakStruk);
-            this.Controls.Add(this.panel4);
             this.Name = "frmPOS_Bayar";
             this.Text = "Pembayaran";
             this.pnlKartu.ResumeLayout(false);
             this.pnlKartu.PerformLayout();
-            this.panel4.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace BriviVan.Transaction.POS
@@ -9,24 +8,16 @@ namespace BriviVan.Transaction.POS
     /// takes the down payment (uang muka), shows what stays owed, fills POSVar and saves the sale
     /// through frm.POSRetail.SimpanTransaksi.
     /// </summary>
-    public partial class frmPOS_BayarKredit : frmStandar
+    public partial class frmPOS_BayarKredit : frmPOS_BayarStandar
     {
-        private double _subTotal, _total, _pajak, _service;
-
         public frmPOS_BayarKredit()
         {
             InitializeComponent();
-            panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
         }
 
         public void RunPembayaran(string idPelanggan, double subTotal, double totalPenjualan, double totalPajak, double totalService)
         {
-            _subTotal = subTotal;
-            _total = totalPenjualan;
-            _pajak = totalPajak;
-            _service = totalService;
-            lbInfoDataMaster.Text = "Penjualan Kredit - " + FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX", idPelanggan);
-            lbTotal.Text = MyFunction.FormatCurr(_total);
+            IsiTotal("Penjualan Kredit", idPelanggan, subTotal, totalPenjualan, totalPajak, totalService);
             txtUangMuka.Text = MyFunction.FormatCurr(0);
             HitungSisa();
         }
@@ -51,17 +42,7 @@ namespace BriviVan.Transaction.POS
                 txtUangMuka.Focus();
                 return;
             }
-            frmPOS_Bayar.IsiPOSVar(_subTotal, _total, _pajak, _service, frmPOS_Bayar.HargaJualIncTaxService(), MyConvert.ToDouble(txtUangMuka.Text), null);
-            POSVar._NomorKartu = "";
-            POSVar._PemilikKartu = "";
-            POSVar._isCetakStruk = cbCetakStruk.Checked;
-            if (frm.POSRetail.SimpanTransaksi(POSVar._isCetakStruk, null))
-                DialogResult = DialogResult.OK;
-        }
-
-        private void btnBatal_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
+            SimpanPembayaran(MyConvert.ToDouble(txtUangMuka.Text), null, "", "");
         }
     }
 }
