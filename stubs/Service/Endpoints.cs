@@ -382,11 +382,9 @@ namespace BriviVan.Service
         // list to choose from ("daftar"), none an "error".
         static Reply CariBarang(Request req, string gudang, string cari)
         {
-            var hits = Query(req.ConStr,
-                "select distinct i.noindex, i.kode, i.nama, i.hargajual, coalesce(s.stock, 0) as stock from inventory i " +
-                "left join stockpergudang s on s.kodebarang = i.noindex and s.gudang = @p0 left join uom_multi u on u.idbarang = i.noindex " +
-                "where i.isactive = 1 and (upper(i.kode) = upper(cast(@p1 as varchar(200))) or i.barcode = @p1 or u.barcode = @p1 or upper(i.nama) containing upper(cast(@p1 as varchar(200)))) order by i.nama",
-                gudang, cari);
+            var hits = Query(req.ConStr, BarangSql + "where inv.isactive = 1 and (upper(inv.kode) = upper(cast(@p1 as varchar(200))) or inv.barcode = @p1 or " +
+                "exists (select 1 from uom_multi u where u.idbarang = inv.noindex and u.barcode = @p1) or upper(inv.nama) containing upper(cast(@p1 as varchar(200)))) order by inv.nama",
+                gudang ?? "", cari);
             var exact = hits.Where(h => string.Equals(Str(h["KODE"]), cari, StringComparison.OrdinalIgnoreCase)).ToList();
             if (hits.Count == 1 || exact.Count == 1)
                 return Reply.Ok(new JObject { ["tipe"] = "rincian", ["item"] = RincianBarang(req.ConStr, new List<string> { Str((exact.Count == 1 ? exact[0] : hits[0])["NOINDEX"]) }, gudang) });
@@ -395,17 +393,48 @@ namespace BriviVan.Service
             return Reply.Ok(new JObject { ["tipe"] = "daftar", ["item"] = hits });
         }
 
+        // The item row as the forms read it (frmPembelian's item query, plus the supplier and buying salesman
+        // codes frmPopUpPersediaan shows), its optional records left-joined and its stock summed over the
+        // warehouse @p0 ('' = all warehouses).
+        const string BarangSql = "select inv.noindex, inv.kode, inv.nama, inv.kelompok as idkelompok, invg.nama as nama_kelompok, invg.isnonpoin, inv.kelompok2 as idkelompok2, invg2.nama as nama_kelompok2, inv.koderakitan as idrakitan, inv.supplierutama as idsuplierutama, coalesce(suput.nama, '') as nama_suplier_utama, inv.idsalesman_beli, coalesce(sb.nama, '') as nama_salesman_beli, " +
+            "inv.idmerek, coalesce(invb.nama, '') as nama_merek, inv.satuan as idsatuan, uom.kode as kode_satuan, inv.gudang AS IDGUDANG, coalesce(g.kodegudang, '') as kode_gudang, coalesce(g.namagudang, '') as nama_gudang, " +
+            "inv.location as idlokasi, coalesce(invlok.namalokasi, '') as nama_lokasi, inv.matauang as idmatauang, coalesce(curr.currencyname, '') as nama_mata_uang, inv.deptid as iddept, coalesce(d.deptname, '') as nama_dept, " +
+            "coalesce((select sum(s.stock) from stockpergudang s where s.kodebarang = inv.noindex and (cast(@p0 as varchar(60)) = '' or s.gudang = @p0)), 0) as stok, " +
+            "inv.stockminimum as stok_minimum, inv.isactive, inv.ispersediaan, inv.isjasa, inv.israkitan, inv.isserial, inv.iskonsinyasi, " +
+            "inv.akunpersediaan as akun_persediaan, accPersediaan.acc_name as nama_akun_persediaan, inv.akunpendapatan as akun_pendapatan, accPendapatan.acc_name as nama_akun_pendapatan, inv.akunhpp as akun_hpp, " +
+            "accHPP.acc_name as nama_akun_hpp, inv.akunpembelian as akun_pembelian, accPembelian.acc_name as nama_akun_pembelian, inv.akunreturpembelian as akun_retur_pembelian, " +
+            "accReturPembelian.acc_name as nama_akun_retur_pembelian, inv.akunreturpenjualan as akun_retur_penjualan, accReturPenjualan.acc_name as nama_akun_retur_penjualan, inv.akunbeban as akun_beban, " +
+            "accBeban.acc_name as nama_akun_beban, inv.akunkonsinyasi as akun_konsinyasi, accKonsi.acc_name as nama_akun_konsinyasi, inv.pajakpenjualan as idpajakpenjualan, pajakjual.kodepajak as kode_pajak_penjualan, " +
+            "pajakjual.pajak as persen_pajak_jual, inv.pajakpembelian as idpajakpembelian, pajakbeli.kodepajak as kode_pajak_pembelian, pajakbeli.pajak as persen_pajak_beli, inv.idservice, h_service.kode as kode_service, " +
+            "h_service.persenservice as persen_service, inv.isexdate, inv.persen_hj, inv.metodehpp, inv.ISHARGAJUALPERSEN, inv.HARGAJUALBERDASAR as harga_jual_berdasar, inv.hargabeli as harga_beli, inv.hargapokok as harga_pokok, " +
+            "inv.hargajual as harga_jual, inv.hargamaster as harga_master, inv.hargabelimaster as harga_beli_master, inv.ishppsamadenganhargajual, inv.infolain_1, inv.infolain_2, inv.infolain_3, inv.infolain_4, inv.infolain_5, " +
+            "coalesce(inv.keterangan, '') as keterangan, coalesce(inv.ISIMAGEEXISTS, 0) as ISIMAGEEXISTS, suput.kode as kode_supplier, suput.nama as nama_supplier, sb.kode as kode_salesmanbeli, sb.nama as nama_salesmanbeli from inventory inv " +
+            "left outer join inventory_group invg on inv.kelompok = invg.noindex left outer join inventory_group2 invg2 on inv.kelompok2 = invg2.noindex " +
+            "left outer join cards suput on inv.supplierutama = suput.noindex left outer join invbrand invb on inv.idmerek = invb.noindex left outer join uom on inv.satuan = uom.noindex " +
+            "left outer join gudang g on inv.gudang = g.noindex left outer join currency curr on inv.matauang = curr.noindex left outer join department d on inv.deptid = d.deptid " +
+            "left outer join inv_location invlok on inv.location = invlok.noindex left outer join acc accPersediaan on inv.akunPersediaan = accPersediaan.acc_code " +
+            "left outer join acc accPendapatan on inv.akunpendapatan = accPendapatan.acc_code left outer join acc accHPP on inv.akunhpp = accHPP.acc_code " +
+            "left outer join acc accPembelian on inv.akunpembelian = accPembelian.acc_code left outer join acc accReturPembelian on inv.akunreturpembelian = accReturPembelian.acc_code " +
+            "left outer join acc accReturPenjualan on inv.akunreturpenjualan = accReturPenjualan.acc_code left outer join acc accBeban on inv.akunbeban = accBeban.acc_code " +
+            "left outer join acc accKonsi on inv.akunkonsinyasi = accKonsi.acc_code left outer join pajak pajakjual on inv.pajakpenjualan = pajakjual.noindex " +
+            "left outer join pajak pajakbeli on inv.pajakpembelian = pajakbeli.noindex left outer join h_service on inv.idservice = h_service.noindex " +
+            "left outer join salesman_beli sb on inv.idsalesman_beli = sb.noindex ";
+
+        // detail_barang, multi_satuan (frmPembelian's uom_multi query), multi_harga and harga_tanggal (the price
+        // tiers under the names frmPOSRetail's GetHargaJual and price panel read) of each item.
         static JObject RincianBarang(string conStr, List<string> ids, string gudang)
         {
             var result = new JObject { ["detail_barang"] = new JArray(), ["multi_satuan"] = new JArray(), ["multi_harga"] = new JArray(), ["harga_tanggal"] = new JArray() };
             using (var con = Open(conStr))
                 foreach (var id in ids)
                 {
-                    foreach (var r in Query(con, null, "select i.*, uom.kode as kodesatuan, coalesce((select sum(stock) from stockpergudang s where s.kodebarang = i.noindex and (cast(@p1 as varchar(60)) = '' or s.gudang = @p1)), 0) as stock " +
-                        "from inventory i left join uom on uom.noindex = i.satuan where i.noindex = @p0", id, gudang ?? "")) ((JArray)result["detail_barang"]).Add(r);
-                    foreach (var r in Query(con, null, "select * from uom_multi where idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
-                    foreach (var r in Query(con, null, "select * from hargajual where kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);
-                    foreach (var r in Query(con, null, "select * from hargajualbytanggal where kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
+                    foreach (var r in Query(con, null, BarangSql + "where inv.noindex = @p1", gudang ?? "", id)) ((JArray)result["detail_barang"]).Add(r);
+                    foreach (var r in Query(con, null, "select um.noindex, um.idbarang, um.idsatuan, uSatuan.kode as kode_satuan, um.barcode, um.idsatuanpengali, uPengali.kode as kode_satuan_Pengali, um.qtysatuanpengali from uom_multi um " +
+                        "left outer join uom uSatuan on um.idsatuan = usatuan.noindex left outer join uom uPengali on um.idsatuanpengali = uPengali.noindex where um.idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
+                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.hargajualresep as harga_jual_resep, " +
+                        "h.persenhargajual as persen_harga_jual, g.kode_gol, uom.kode as kode_satuan from hargajual h left outer join golongan g on g.noindex = h.golongan left outer join uom on uom.noindex = h.satuan where h.kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);
+                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.tgldari as tgl_dari, h.tglhingga as tgl_hingga " +
+                        "from hargajualbytanggal h where h.kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
                 }
             return result;
         }
