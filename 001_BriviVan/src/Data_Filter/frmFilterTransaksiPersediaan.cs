@@ -1,6 +1,5 @@
 using System;
-using System.Windows.Forms;
-using BriviVan.Data_Master;
+using BriviVan.Data_Master.Data_Filter;
 
 namespace BriviVan.Data_Filter
 {
@@ -8,31 +7,14 @@ namespace BriviVan.Data_Filter
     /// Date filter of the inventory transaction lists of the front page (adjustments, transfers).
     /// On OK the range is kept in the static tglDari/tglHingga, as in frmFilterPenjualan.
     /// </summary>
-    public class frmFilterTransaksiPersediaan : frmStandar
+    public class frmFilterTransaksiPersediaan : frmFilterPeriode
     {
         public static DateTime tglDari;
         public static DateTime tglHingga;
 
-        private DateTimePicker dtDari;
-        private DateTimePicker dtHingga;
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private System.ComponentModel.IContainer components = null;
-
-        public frmFilterTransaksiPersediaan()
+        public frmFilterTransaksiPersediaan() : base("Filter Persediaan")
         {
-            InitializeComponent();
-            panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-        }
-
-        /// <summary>
-        /// The range opens on the accounting period month, from day 1 to its last day.
-        /// </summary>
-        private void frmFilterTransaksiPersediaan_Load(object sender, EventArgs e)
-        {
-            dtDari.Value = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
-            dtHingga.Value = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, Accounting.GetTanggalAkhirBulan(varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc));
+            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
         }
 
         /// <summary>
@@ -48,46 +30,6 @@ namespace BriviVan.Data_Filter
         {
             tglDari = dtDari.Value;
             tglHingga = dtHingga.Value;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.dtDari = new System.Windows.Forms.DateTimePicker();
-            this.dtHingga = new System.Windows.Forms.DateTimePicker();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.panel20001.SuspendLayout();
-            this.panel4.SuspendLayout();
-            this.SuspendLayout();
-            this.panel20001.Size = new System.Drawing.Size(336, 60);
-            this.panel10001.Size = new System.Drawing.Size(296, 2);
-            this.dtDari.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtHingga.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            MasterLayout.AddField(this, "Dari Tanggal :", this.dtDari, 70, 120);
-            MasterLayout.AddField(this, "Hingga Tanggal :", this.dtHingga, 96, 120);
-            MasterLayout.AddButtons(this, this.panel4, this.btnBatal, this.btnSimpan, 336);
-            this.btnSimpan.Text = "&Ok";
-            this.btnSimpan.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnBatal.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
-            this.Load += new System.EventHandler(this.frmFilterTransaksiPersediaan_Load);
-            this.ClientSize = new System.Drawing.Size(336, 164);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmFilterTransaksiPersediaan";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Filter Persediaan";
-            this.panel20001.ResumeLayout(false);
-            this.panel4.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

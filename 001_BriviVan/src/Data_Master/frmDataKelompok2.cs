@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -7,130 +6,46 @@ namespace BriviVan.Data_Master
     /// <summary>
     /// Dialog for adding, editing or deleting one inventory sub-group (INVENTORY_GROUP2), the second grouping of items (inventory.kelompok2).
     /// </summary>
-    public class frmDataKelompok2 : frmStandar
+    public class frmDataKelompok2 : frmDataMasterDialog
     {
-        private string _id;
-        private bool _isEdited;
         private TextBox txtKode;
         private TextBox txtNama;
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private System.ComponentModel.IContainer components = null;
 
-        public frmDataKelompok2()
+        public frmDataKelompok2() : base("INVENTORY_GROUP2")
         {
             InitializeComponent();
-            lbInfoDataMaster.Text = "Masukkan Data Sub Kelompok Persediaan";
-            panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
         }
 
         public void HapusDataSubKelompok(string id)
         {
-            string nama = FirebirdAccess.GetFieldResult(SqlParam.Format("select nama from INVENTORY_GROUP2 where noindex = {0}", id), "nama");
-            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(SqlParam.Format("select count(*) as jumlah from INVENTORY where kelompok2 = {0}", id), "jumlah")) > 0)
-            {
-                MessageBox.Show("Anda tidak dapat menghapus '" + nama + "' karena telah digunakan di data persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                return;
-            }
-            if (MessageBox.Show("Apakah anda yakin menghapus data '" + nama + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                FirebirdAccess.RunQuery(SqlParam.Format("delete from INVENTORY_GROUP2 where noindex = {0}", id));
+            HapusData("nama", id, "select count(*) as jumlah from INVENTORY where kelompok2 = {0}");
         }
 
-        /// <summary>
-        /// Blocks until the dialog closes. With isEdited the row with noindex id is loaded first.
-        /// </summary>
-        public void Run(bool isEdited, string id)
+        protected override void IsiData(DataRow row)
         {
-            _isEdited = isEdited;
-            _id = id;
-            if (isEdited)
-            {
-                DataTable table = FirebirdAccess.GetDataTable(SqlParam.Format("select * from INVENTORY_GROUP2 where noindex = {0}", id));
-                foreach (DataRow row in table.Rows)
-                {
-                    txtKode.Text = row["kode"].ToString();
-                    txtNama.Text = row["nama"].ToString();
-                }
-            }
-            ShowDialog();
+            txtKode.Text = row["kode"].ToString();
+            txtNama.Text = row["nama"].ToString();
         }
 
-        private bool CekSebelumSimpan()
+        protected override bool CekSebelumSimpan()
         {
-            if (txtKode.Text == "")
-            {
-                MessageBox.Show("Kode Sub Kelompok Tidak Boleh Kosong");
-                txtKode.Focus();
-                return false;
-            }
-            if (txtNama.Text == "")
-            {
-                MessageBox.Show("Nama Sub Kelompok Tidak Boleh Kosong");
-                txtNama.Focus();
-                return false;
-            }
-            return true;
+            return Diisi(txtKode, "Kode Sub Kelompok Tidak Boleh Kosong") && Diisi(txtNama, "Nama Sub Kelompok Tidak Boleh Kosong");
         }
 
-        /// <summary>
-        /// Writes the row (a new noindex when adding) and closes; returns false, leaving the form
-        /// open, when the check or the query fails.
-        /// </summary>
-        internal bool Simpan()
+        protected override string SqlSimpan()
         {
-            if (!CekSebelumSimpan()) return false;
-            if (!_isEdited) _id = FirebirdAccess.GetTableNoindex("INVENTORY_GROUP2");
-            if (!FirebirdAccess.RunSQLScript(SqlParam.Format(
-                "update or insert into INVENTORY_GROUP2 (noindex, kode, nama) values ({0}, {1}, {2}) matching (noindex)",
-                _id, txtKode.Text, txtNama.Text))) return false;
-            Close();
-            return true;
-        }
-
-        private void btnSimpan_Click(object sender, EventArgs e)
-        {
-            Simpan();
-        }
-
-        private void btnBatal_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
+            return SqlParam.Format("update or insert into INVENTORY_GROUP2 (noindex, kode, nama) values ({0}, {1}, {2}) matching (noindex)",
+                _id, txtKode.Text, txtNama.Text);
         }
 
         private void InitializeComponent()
         {
             this.txtKode = new System.Windows.Forms.TextBox();
             this.txtNama = new System.Windows.Forms.TextBox();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.panel20001.SuspendLayout();
-            this.panel4.SuspendLayout();
             this.SuspendLayout();
-            this.panel20001.Size = new System.Drawing.Size(416, 60);
-            this.panel10001.Size = new System.Drawing.Size(376, 2);
             MasterLayout.AddField(this, "Kode :", this.txtKode, 70, 100);
             MasterLayout.AddField(this, "Nama :", this.txtNama, 96, 259);
-            MasterLayout.AddButtons(this, this.panel4, this.btnBatal, this.btnSimpan, 416);
-            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
-            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
-            this.ClientSize = new System.Drawing.Size(416, 164);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmDataKelompok2";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Data Sub Kelompok Persediaan";
-            this.panel20001.ResumeLayout(false);
-            this.panel4.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            SusunDialog("Data Sub Kelompok Persediaan", 164);
         }
     }
 }

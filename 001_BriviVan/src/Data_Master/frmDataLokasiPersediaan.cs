@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -7,130 +6,46 @@ namespace BriviVan.Data_Master
     /// <summary>
     /// Dialog for adding, editing or deleting one storage location (INV_LOCATION), used by inventory.location and INVLOCATION_DETAIL.
     /// </summary>
-    public class frmDataLokasiPersediaan : frmStandar
+    public class frmDataLokasiPersediaan : frmDataMasterDialog
     {
-        private string _id;
-        private bool _isEdited;
         private TextBox txtKodeLokasi;
         private TextBox txtNamaLokasi;
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private System.ComponentModel.IContainer components = null;
 
-        public frmDataLokasiPersediaan()
+        public frmDataLokasiPersediaan() : base("INV_LOCATION")
         {
             InitializeComponent();
-            lbInfoDataMaster.Text = "Masukkan Data Lokasi Persediaan";
-            panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
         }
 
         public void HapusDataLokasiPersediaan(string id)
         {
-            string nama = FirebirdAccess.GetFieldResult(SqlParam.Format("select namalokasi from INV_LOCATION where noindex = {0}", id), "namalokasi");
-            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(SqlParam.Format("select (select count(*) from INVENTORY where location = {0}) + (select count(*) from INVLOCATION_DETAIL where idlokasi = {0}) as jumlah from rdb$database", id), "jumlah")) > 0)
-            {
-                MessageBox.Show("Anda tidak dapat menghapus '" + nama + "' karena telah digunakan di data persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                return;
-            }
-            if (MessageBox.Show("Apakah anda yakin menghapus data '" + nama + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                FirebirdAccess.RunQuery(SqlParam.Format("delete from INV_LOCATION where noindex = {0}", id));
+            HapusData("namalokasi", id, "select (select count(*) from INVENTORY where location = {0}) + (select count(*) from INVLOCATION_DETAIL where idlokasi = {0}) as jumlah from rdb$database");
         }
 
-        /// <summary>
-        /// Blocks until the dialog closes. With isEdited the row with noindex id is loaded first.
-        /// </summary>
-        public void Run(bool isEdited, string id)
+        protected override void IsiData(DataRow row)
         {
-            _isEdited = isEdited;
-            _id = id;
-            if (isEdited)
-            {
-                DataTable table = FirebirdAccess.GetDataTable(SqlParam.Format("select * from INV_LOCATION where noindex = {0}", id));
-                foreach (DataRow row in table.Rows)
-                {
-                    txtKodeLokasi.Text = row["kodelokasi"].ToString();
-                    txtNamaLokasi.Text = row["namalokasi"].ToString();
-                }
-            }
-            ShowDialog();
+            txtKodeLokasi.Text = row["kodelokasi"].ToString();
+            txtNamaLokasi.Text = row["namalokasi"].ToString();
         }
 
-        private bool CekSebelumSimpan()
+        protected override bool CekSebelumSimpan()
         {
-            if (txtKodeLokasi.Text == "")
-            {
-                MessageBox.Show("Kode Lokasi Tidak Boleh Kosong");
-                txtKodeLokasi.Focus();
-                return false;
-            }
-            if (txtNamaLokasi.Text == "")
-            {
-                MessageBox.Show("Nama Lokasi Tidak Boleh Kosong");
-                txtNamaLokasi.Focus();
-                return false;
-            }
-            return true;
+            return Diisi(txtKodeLokasi, "Kode Lokasi Tidak Boleh Kosong") && Diisi(txtNamaLokasi, "Nama Lokasi Tidak Boleh Kosong");
         }
 
-        /// <summary>
-        /// Writes the row (a new noindex when adding) and closes; returns false, leaving the form
-        /// open, when the check or the query fails.
-        /// </summary>
-        internal bool Simpan()
+        protected override string SqlSimpan()
         {
-            if (!CekSebelumSimpan()) return false;
-            if (!_isEdited) _id = FirebirdAccess.GetTableNoindex("INV_LOCATION");
-            if (!FirebirdAccess.RunSQLScript(SqlParam.Format(
-                "update or insert into INV_LOCATION (noindex, kodelokasi, namalokasi) values ({0}, {1}, {2}) matching (noindex)",
-                _id, txtKodeLokasi.Text, txtNamaLokasi.Text))) return false;
-            Close();
-            return true;
-        }
-
-        private void btnSimpan_Click(object sender, EventArgs e)
-        {
-            Simpan();
-        }
-
-        private void btnBatal_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
+            return SqlParam.Format("update or insert into INV_LOCATION (noindex, kodelokasi, namalokasi) values ({0}, {1}, {2}) matching (noindex)",
+                _id, txtKodeLokasi.Text, txtNamaLokasi.Text);
         }
 
         private void InitializeComponent()
         {
             this.txtKodeLokasi = new System.Windows.Forms.TextBox();
             this.txtNamaLokasi = new System.Windows.Forms.TextBox();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.panel20001.SuspendLayout();
-            this.panel4.SuspendLayout();
             this.SuspendLayout();
-            this.panel20001.Size = new System.Drawing.Size(416, 60);
-            this.panel10001.Size = new System.Drawing.Size(376, 2);
             MasterLayout.AddField(this, "Kode :", this.txtKodeLokasi, 70, 100);
             MasterLayout.AddField(this, "Nama :", this.txtNamaLokasi, 96, 259);
-            MasterLayout.AddButtons(this, this.panel4, this.btnBatal, this.btnSimpan, 416);
-            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
-            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
-            this.ClientSize = new System.Drawing.Size(416, 164);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmDataLokasiPersediaan";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Data Lokasi Persediaan";
-            this.panel20001.ResumeLayout(false);
-            this.panel4.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            SusunDialog("Data Lokasi Persediaan", 164);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -7,92 +6,33 @@ namespace BriviVan.Data_Master
     /// <summary>
     /// Dialog for adding or editing one service status (SERVICE_STATUS, read by service.statusservice).
     /// </summary>
-    public class frmService_Status : frmStandar
+    public class frmService_Status : frmDataMasterDialog
     {
-        private string _id;
-        private bool _isEdited;
         private TextBox txtKode;
         private TextBox txtNama;
         private TextBox txtKeterangan;
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private System.ComponentModel.IContainer components = null;
 
-        public frmService_Status()
+        public frmService_Status() : base("SERVICE_STATUS")
         {
             InitializeComponent();
-            lbInfoDataMaster.Text = "Masukkan Data Service Status";
-            panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
         }
 
-        /// <summary>
-        /// Blocks until the dialog closes. With isEdited the row with noindex id is loaded first.
-        /// </summary>
-        public void Run(bool isEdited, string id)
+        protected override void IsiData(DataRow row)
         {
-            _isEdited = isEdited;
-            _id = id;
-            if (isEdited)
-            {
-                DataTable table = FirebirdAccess.GetDataTable(SqlParam.Format("select * from SERVICE_STATUS where noindex = {0}", id));
-                foreach (DataRow row in table.Rows)
-                {
-                    txtKode.Text = row["kodestatus"].ToString();
-                    txtNama.Text = row["namastatus"].ToString();
-                    txtKeterangan.Text = row["keterangan"].ToString();
-                }
-            }
-            ShowDialog();
+            txtKode.Text = row["kodestatus"].ToString();
+            txtNama.Text = row["namastatus"].ToString();
+            txtKeterangan.Text = row["keterangan"].ToString();
         }
 
-        private bool CekSebelumSimpan()
+        protected override bool CekSebelumSimpan()
         {
-            if (txtKode.Text == "")
-            {
-                MessageBox.Show("Kode Status Tidak Boleh Kosong");
-                txtKode.Focus();
-                return false;
-            }
-            if (txtNama.Text == "")
-            {
-                MessageBox.Show("Nama Status Tidak Boleh Kosong");
-                txtNama.Focus();
-                return false;
-            }
-            return true;
+            return Diisi(txtKode, "Kode Status Tidak Boleh Kosong") && Diisi(txtNama, "Nama Status Tidak Boleh Kosong");
         }
 
-        /// <summary>
-        /// Writes the row (a new noindex when adding) and closes; returns false, leaving the form
-        /// open, when the check or the query fails.
-        /// </summary>
-        internal bool Simpan()
+        protected override string SqlSimpan()
         {
-            if (!CekSebelumSimpan()) return false;
-            if (!_isEdited) _id = FirebirdAccess.GetTableNoindex("SERVICE_STATUS");
-            if (!FirebirdAccess.RunSQLScript(SqlParam.Format(
-                "update or insert into SERVICE_STATUS (noindex, kodestatus, namastatus, keterangan) values ({0}, {1}, {2}, {3}) matching (noindex)",
-                _id, txtKode.Text, txtNama.Text, txtKeterangan.Text))) return false;
-            Close();
-            return true;
-        }
-
-        private void btnSimpan_Click(object sender, EventArgs e)
-        {
-            Simpan();
-        }
-
-        private void btnBatal_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
+            return SqlParam.Format("update or insert into SERVICE_STATUS (noindex, kodestatus, namastatus, keterangan) values ({0}, {1}, {2}, {3}) matching (noindex)",
+                _id, txtKode.Text, txtNama.Text, txtKeterangan.Text);
         }
 
         private void InitializeComponent()
@@ -100,29 +40,11 @@ namespace BriviVan.Data_Master
             this.txtKode = new System.Windows.Forms.TextBox();
             this.txtNama = new System.Windows.Forms.TextBox();
             this.txtKeterangan = new System.Windows.Forms.TextBox();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.panel20001.SuspendLayout();
-            this.panel4.SuspendLayout();
             this.SuspendLayout();
-            this.panel20001.Size = new System.Drawing.Size(416, 60);
-            this.panel10001.Size = new System.Drawing.Size(376, 2);
             MasterLayout.AddField(this, "Kode :", this.txtKode, 70, 100);
             MasterLayout.AddField(this, "Status :", this.txtNama, 96, 259);
             MasterLayout.AddField(this, "Keterangan :", this.txtKeterangan, 122, 259);
-            MasterLayout.AddButtons(this, this.panel4, this.btnBatal, this.btnSimpan, 416);
-            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
-            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
-            this.ClientSize = new System.Drawing.Size(416, 190);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmService_Status";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Data Service Status";
-            this.panel20001.ResumeLayout(false);
-            this.panel4.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            SusunDialog("Data Service Status", 190);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace BriviVan.Data_Master.Import
@@ -7,27 +6,11 @@ namespace BriviVan.Data_Master.Import
     /// <summary>
     /// File > Import CSV > Master > Barang > Import Lokasi Persediaan: links items to storage locations
     /// per warehouse (INVLOCATION_DETAIL), each by its code.
-    /// Rows are pasted into the grid (context menu, as in frmImportBarcode); rows that cannot be
-    /// imported are listed in FrmError.
     /// </summary>
-    public class frmImportLokasiBarang : BriviVan.frmStandar
+    public class frmImportLokasiBarang : frmImportGrid
     {
-        private List<string> strErrorImport = new List<string>();
-        private DataGridView dgv;
-        private Panel panel4;
-        private Button btnBatal;
-        private Button btnSimpan;
-        private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem copyToolStripMenuItem;
-        private ToolStripMenuItem pasteCtrlVToolStripMenuItem;
-        private System.ComponentModel.IContainer components = null;
-
-        public frmImportLokasiBarang()
+        public frmImportLokasiBarang() : base("Import Lokasi Persediaan", ImportBaris)
         {
-            InitializeComponent();
-            lbInfoDataMaster.Text = "Import Lokasi Persediaan - Dari CSV File";
-            panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            ComponentConfig.DataGridView_List(dgv);
         }
 
         /// <summary>
@@ -35,17 +18,7 @@ namespace BriviVan.Data_Master.Import
         /// </summary>
         public void RunImportLokasi()
         {
-            dgv.ReadOnly = false;
-            dgv.DataSource = null;
-            dgv.Columns.Clear();
-            dgv.Columns.Add("KODEBARANG", "Kode Barang");
-            dgv.Columns.Add("KODELOKASI", "Kode Lokasi");
-            dgv.Columns.Add("KODEGUDANG", "Kode Gudang");
-        }
-
-        private static string Sel(DataGridViewRow row, int i)
-        {
-            return MyConvert.ToStr(row.Cells[i].Value).Replace("\r", "").Trim();
+            RunImport("KODEBARANG", "Kode Barang", "KODELOKASI", "Kode Lokasi", "KODEGUDANG", "Kode Gudang");
         }
 
         /// <summary>
@@ -64,108 +37,6 @@ namespace BriviVan.Data_Master.Import
                 return "";
             return FirebirdAccess.RunQuery(SqlParam.Format("insert into INVLOCATION_DETAIL (idbarang, idlokasi, idgudang) values ({0}, {1}, {2})", idBarang, idLokasi, idGudang))
                 ? "" : "Lokasi Barang '" + Sel(row, 0) + "' Gagal di Simpan.";
-        }
-
-        /// <summary>
-        /// Imports every filled row and returns the joined error list ("" when all went in).
-        /// </summary>
-        internal string Import()
-        {
-            strErrorImport.Clear();
-            foreach (DataGridViewRow row in dgv.Rows)
-            {
-                if (row.IsNewRow || Sel(row, 0) == "") continue;
-                string error = ImportBaris(row);
-                if (error != "")
-                {
-                    strErrorImport.Add(error);
-                    strErrorImport.Add(Environment.NewLine);
-                }
-            }
-            return string.Concat(strErrorImport);
-        }
-
-        private void btnSimpan_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show("Apakah Anda Yakin Akan Mengimpor Import Lokasi Persediaan ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                return;
-            Cursor = Cursors.WaitCursor;
-            string strHasil = Import();
-            Cursor = Cursors.Default;
-            if (strHasil != "")
-            {
-                FrmError frmE = new FrmError();
-                frmE.RunError("Error Import Lokasi Persediaan", strHasil);
-                frmE.ShowDialog();
-            }
-            else
-            {
-                MessageBox.Show("Import Telah Selesai.");
-            }
-        }
-
-        private void btnBatal_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            MDataGridView.CopyClipboard(dgv);
-        }
-
-        private void pasteCtrlVToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            MDataGridView.PasteClipboard(dgv);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.dgv = new System.Windows.Forms.DataGridView();
-            this.panel4 = new System.Windows.Forms.Panel();
-            this.btnBatal = new System.Windows.Forms.Button();
-            this.btnSimpan = new System.Windows.Forms.Button();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.copyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pasteCtrlVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.panel20001.SuspendLayout();
-            this.panel4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
-            this.contextMenuStrip1.SuspendLayout();
-            this.SuspendLayout();
-            this.copyToolStripMenuItem.Text = "Copy";
-            this.copyToolStripMenuItem.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
-            this.pasteCtrlVToolStripMenuItem.Text = "Paste (Ctrl+V)";
-            this.pasteCtrlVToolStripMenuItem.Click += new System.EventHandler(this.pasteCtrlVToolStripMenuItem_Click);
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.copyToolStripMenuItem, this.pasteCtrlVToolStripMenuItem });
-            this.dgv.Columns.Add("Column1", "");
-            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgv.ContextMenuStrip = this.contextMenuStrip1;
-            this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            MasterLayout.AddButtons(this, this.panel4, this.btnBatal, this.btnSimpan, 600);
-            this.btnSimpan.Text = "&Import";
-            this.btnBatal.Text = "&Tutup";
-            this.btnBatal.Click += new System.EventHandler(this.btnBatal_Click);
-            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
-            this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Controls.Add(this.dgv);
-            this.Controls.SetChildIndex(this.dgv, 0);
-            this.Name = "frmImportLokasiBarang";
-            this.Text = "Import Lokasi Persediaan";
-            this.panel20001.ResumeLayout(false);
-            this.panel4.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
-            this.contextMenuStrip1.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }
