@@ -445,7 +445,7 @@ namespace ObsaRix
                         }
                     }
                     rtf.Export(frm.Reports.report1, Variables.appDataPath + "\\Bravivia Accounting\\faktur.rtf");
-                    var fcetak = new frmCetakFaktur();
+                    var fcetak = new BriviVan.frmCetakFaktur();
                     fcetak.WindowState = FormWindowState.Maximized;
                     fcetak.CetakFaktur(Variables.appDataPath + "\\Bravivia Accounting\\faktur.rtf");
                     fcetak.ShowDialog();
