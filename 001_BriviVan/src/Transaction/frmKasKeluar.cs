@@ -607,12 +607,13 @@ namespace BriviVan.Transaction
                 TotalNilai = 0;
                 for (int i = 0; i < dgvPembayaranHutang.RowCount; i++)
                 {
-                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null)
+                    // Mono keeps no value on the new row, so filling it would raise this again forever.
+                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null && !dgvPembayaranHutang.Rows[i].IsNewRow)
                         dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
-                    if (dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value = 0;
+                    if (dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value == null && !dgvPembayaranHutang.Rows[i].IsNewRow)
+                        dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value);
                 }
                 if (TotalNilai > 0 || TotalNilai < 0)
                 {
@@ -1127,26 +1128,7 @@ namespace BriviVan.Transaction
         double TotalNilai = 0;
         private void dgvPembayaranHutang_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            TotalNilai = 0;
-            try
-            {
-                for (int i = 0; i < dgvPembayaranHutang.RowCount; i++)
-                {
-                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
-                    if (dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value = 0;
-
-                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
-                }
-                if (TotalNilai > 0 || TotalNilai < 0)
-                {
-                    txtTotalNilai.Text = Variables.DefaultCurrencyCode + " " + MyFunction.FormatCurr(TotalNilai);
-                    txtTotalNilai.Tag = TotalNilai;
-                    lbTerbilang.Text = NumberToIndonesia.TerbilangIndonesia(MyConvert.ToDouble(MyFunction.FormatCurr(TotalNilai))) + Variables.DefaultCurrencyName;
-                }
-            }
-            catch { TotalNilai = 0; }
+            hitungtotalpembayaranhutang();
         }
 
         private void dgvPembayaranHutang_KeyPress(object sender, KeyPressEventArgs e)

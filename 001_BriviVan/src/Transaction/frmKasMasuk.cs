@@ -328,8 +328,8 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                                 DataTable dtOutHutang = FirebirdAccess.GetDataTable("SELECT SUM(TOTAL) AS TOTAL_PIUTANG, SUM(CICILAN) AS TOTAL_CICILAN, SUM(SISA) AS SISA_PIUTANG FROM HUTANGPIUTANG WHERE MASTERJURNAL = '" + IDIndexJurnalHutang + "'");
                                 foreach (DataRow drOut in dtOutHutang.Rows)
                                 {
-                                    dgvPembayaranPiutang.Rows[baris].Cells["TOTAL_PiUTANG"].Value = MyConvert.ToDouble(drOut["TOTAL_PIUTANG"].ToString());
-                                    dgvPembayaranPiutang.Rows[baris].Cells["SISA_PiUTANG"].Value = MyConvert.ToDouble(drOut["SISA_PIUTANG"].ToString()) + MyConvert.ToDouble(drItemKasMasuk["jumlah"]);
+                                    dgvPembayaranPiutang.Rows[baris].Cells["TOTAL_PIUTANG"].Value = MyConvert.ToDouble(drOut["TOTAL_PIUTANG"].ToString());
+                                    dgvPembayaranPiutang.Rows[baris].Cells["SISA_PIUTANG"].Value = MyConvert.ToDouble(drOut["SISA_PIUTANG"].ToString()) + MyConvert.ToDouble(drItemKasMasuk["jumlah"]);
                                 }
 
                                 dgvPembayaranPiutang.Rows[baris].Cells["DISKON"].Value = MyConvert.ToDouble(drItemKasMasuk["diskon"]);
@@ -700,13 +700,14 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                 TotalNilai = 0;
                 for (int i = 0; i < dgvPembayaranPiutang.RowCount; i++)
                 {
-                    if (dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value == null)
+                    // Mono keeps no value on the new row, so filling it would raise this again forever.
+                    if (dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value == null && !dgvPembayaranPiutang.Rows[i].IsNewRow)
                         dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value = 0;
 
-                    if (dgvPembayaranPiutang.Rows[i].Cells["Diskon"].Value == null)
-                        dgvPembayaranPiutang.Rows[i].Cells["Diskon"].Value = 0;
+                    if (dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value == null && !dgvPembayaranPiutang.Rows[i].IsNewRow)
+                        dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    TotalNilai = TotalNilai + MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                    TotalNilai = TotalNilai + MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value);
                 }
 
                 txtTotalNilai.Text = Variables.DefaultCurrencyCode + " " + MyFunction.FormatCurr(TotalNilai);

@@ -201,7 +201,7 @@ namespace BriviVan.Transaction.POS
             {
                 // While the placeholder shows, only a letter or digit key gets through; it clears
                 // the placeholder and then types into the empty box.
-                if (!Char.IsLetterOrDigit(Convert.ToChar((int)e.KeyValue)))
+                if (!Char.IsLetterOrDigit(Convert.ToChar((int)e.KeyCode)))
                 {
                     e.SuppressKeyPress = true;
                 }

@@ -1021,10 +1021,10 @@ namespace BriviVan.Transaction.POS
                     if (PressKarakterKhusus(e))
                         return;
 
-                    // KeyValue is a key code, not the typed character. NumPad1–9 are 97–105 and
-                    // read as 'a'–'i', which pass IsLetterOrDigit. NumPad0 is 96, read as '`', so
-                    // it needs the explicit exception.
-                    if (!char.IsLetterOrDigit(Convert.ToChar(e.KeyValue)))
+                    // The key code is read, not the typed character (Mono's KeyValue also carries
+                    // Shift, past the char range). NumPad1–9 are 97–105 and read as 'a'–'i', which
+                    // pass IsLetterOrDigit. NumPad0 is 96, read as '`', so it needs the explicit exception.
+                    if (!char.IsLetterOrDigit(Convert.ToChar((int)e.KeyCode)))
                     {
                         if (e.KeyData != Keys.NumPad0)
                         {
