@@ -14,6 +14,8 @@ namespace BriviVan.Transaction.POS
         private System.Windows.Forms.TextBox txtBayar;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label lbKembali;
+        private System.Windows.Forms.CheckBox cbMultiPayment;
+        private System.Windows.Forms.DataGridView dgvMultiPayment;
 
         protected override void Dispose(bool disposing)
         {
@@ -37,7 +39,10 @@ namespace BriviVan.Transaction.POS
             this.txtBayar = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.lbKembali = new System.Windows.Forms.Label();
+            this.cbMultiPayment = new System.Windows.Forms.CheckBox();
+            this.dgvMultiPayment = new System.Windows.Forms.DataGridView();
             this.pnlKartu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMultiPayment)).BeginInit();
             this.SuspendLayout();
             // 
             // label2
@@ -128,6 +133,35 @@ namespace BriviVan.Transaction.POS
             this.lbKembali.Text = "0";
             this.lbKembali.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
+            // cbMultiPayment
+            // 
+            this.cbMultiPayment.AutoSize = true;
+            this.cbMultiPayment.Location = new System.Drawing.Point(260, 250);
+            this.cbMultiPayment.Name = "cbMultiPayment";
+            this.cbMultiPayment.TabIndex = 7;
+            this.cbMultiPayment.Text = "Multi Pembayaran";
+            this.cbMultiPayment.CheckedChanged += new System.EventHandler(this.cbMultiPayment_CheckedChanged);
+            // 
+            // dgvMultiPayment
+            // 
+            this.dgvMultiPayment.AllowUserToAddRows = false;
+            this.dgvMultiPayment.AllowUserToDeleteRows = false;
+            this.dgvMultiPayment.Columns.Add("NOINDEX", "NOINDEX");
+            this.dgvMultiPayment.Columns.Add("NAMA", "Bayar Dengan");
+            this.dgvMultiPayment.Columns.Add("AKUN_PEMBAYARAN", "AKUN_PEMBAYARAN");
+            this.dgvMultiPayment.Columns.Add("JUMLAH", "Jumlah");
+            this.dgvMultiPayment.Columns["NOINDEX"].Visible = false;
+            this.dgvMultiPayment.Columns["AKUN_PEMBAYARAN"].Visible = false;
+            this.dgvMultiPayment.Columns["NAMA"].ReadOnly = true;
+            this.dgvMultiPayment.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvMultiPayment.Location = new System.Drawing.Point(20, 276);
+            this.dgvMultiPayment.Name = "dgvMultiPayment";
+            this.dgvMultiPayment.RowHeadersVisible = false;
+            this.dgvMultiPayment.Size = new System.Drawing.Size(380, 110);
+            this.dgvMultiPayment.TabIndex = 8;
+            this.dgvMultiPayment.Visible = false;
+            this.dgvMultiPayment.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMultiPayment_CellEndEdit);
+            // 
             // cbCetakStruk
             // 
             this.cbCetakStruk.Location = new System.Drawing.Point(130, 250);
@@ -145,7 +179,7 @@ namespace BriviVan.Transaction.POS
             // 
             // frmPOS_Bayar
             // 
-            this.ClientSize = new System.Drawing.Size(421, 320);
+            this.ClientSize = new System.Drawing.Size(421, 430);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.cbBayarDengan);
             this.Controls.Add(this.pnlKartu);
@@ -153,10 +187,13 @@ namespace BriviVan.Transaction.POS
             this.Controls.Add(this.txtBayar);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.lbKembali);
+            this.Controls.Add(this.cbMultiPayment);
+            this.Controls.Add(this.dgvMultiPayment);
             this.Name = "frmPOS_Bayar";
             this.Text = "Pembayaran";
             this.pnlKartu.ResumeLayout(false);
             this.pnlKartu.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMultiPayment)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

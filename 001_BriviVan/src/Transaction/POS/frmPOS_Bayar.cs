@@ -27,7 +27,27 @@ namespace BriviVan.Transaction.POS
             cbBayarDengan.DataSource = dtBayarDengan;
             cbBayarDengan.DisplayMember = "NAMA";
             cbBayarDengan.ValueMember = "NOINDEX";
+            // Cash and the card methods the program loads at login (PublicTableAdapter.dtMultiPayment)
+            // can share one payment; SimpanTransaksi books each amount to its method's account.
+            foreach (DataRow dr in PublicTableAdapter.dtMultiPayment.Rows)
+                dgvMultiPayment.Rows.Add(dr["NOINDEX"], dr["NAMA"], dr["AKUNPEMBAYARAN"], 0);
             HitungKembali();
+        }
+
+        private void cbMultiPayment_CheckedChanged(object sender, EventArgs e)
+        {
+            dgvMultiPayment.Visible = cbMultiPayment.Checked;
+            cbBayarDengan.Enabled = !cbMultiPayment.Checked;
+            txtBayar.ReadOnly = cbMultiPayment.Checked;
+            if (cbMultiPayment.Checked) dgvMultiPayment_CellEndEdit(sender, null);
+        }
+
+        private void dgvMultiPayment_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            double jumlah = 0;
+            foreach (DataGridViewRow row in dgvMultiPayment.Rows)
+                jumlah += MyConvert.ToDouble(row.Cells["JUMLAH"].Value);
+            txtBayar.Text = MyFunction.FormatCurr(jumlah);
         }
 
         private DataRow BayarDengan()
@@ -61,7 +81,8 @@ namespace BriviVan.Transaction.POS
                 txtBayar.Focus();
                 return;
             }
-            SimpanPembayaran(MyConvert.ToDouble(txtBayar.Text), BayarDengan(), txtNomorKartu.Text, txtPemilikKartu.Text);
+            POSVar.isMultiPeyment = cbMultiPayment.Checked ? 1 : 0;
+            SimpanPembayaran(MyConvert.ToDouble(txtBayar.Text), BayarDengan(), txtNomorKartu.Text, txtPemilikKartu.Text, dgvMultiPayment);
         }
     }
 }

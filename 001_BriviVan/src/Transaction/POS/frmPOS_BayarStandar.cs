@@ -55,13 +55,13 @@ namespace BriviVan.Transaction.POS
             return new IniFile(Variables.appPath + "\\SetupApp.ini").IniReadValue("PENJUALAN", "Penjualan_HargaJualIncTaxService") == "1";
         }
 
-        protected void SimpanPembayaran(double bayar, DataRow bayarDengan, string nomorKartu, string pemilikKartu)
+        protected void SimpanPembayaran(double bayar, DataRow bayarDengan, string nomorKartu, string pemilikKartu, DataGridView dgvMultiPayment = null)
         {
             IsiPOSVar(_subTotal, _total, _pajak, _service, HargaJualIncTaxService(), bayar, bayarDengan);
             POSVar._NomorKartu = nomorKartu;
             POSVar._PemilikKartu = pemilikKartu;
             POSVar._isCetakStruk = cbCetakStruk.Checked;
-            if (frm.POSRetail.SimpanTransaksi(POSVar._isCetakStruk, null))
+            if (frm.POSRetail.SimpanTransaksi(POSVar._isCetakStruk, dgvMultiPayment))
                 DialogResult = DialogResult.OK;
         }
 
