@@ -575,11 +575,9 @@ namespace BriviVan.Data_Master
 
             try
             {
-                // Column lookup by name ignores case, so "noindex" and "kode" find NOINDEX and
-                // KODE.
-                noindex = dataGridView1.Rows[i].Cells["noindex"].Value.ToString();
+                noindex = dataGridView1.Rows[i].Cells["NOINDEX"].Value.ToString();
                 gudang = gudang;
-                kode = dataGridView1.Rows[i].Cells["kode"].Value.ToString();
+                kode = dataGridView1.Rows[i].Cells["KODE"].Value.ToString();
                 DialogResult = DialogResult.OK;
             }
             catch (Exception exception)

@@ -538,6 +538,9 @@ namespace BriviVan.Transaction
                         {
                             if (dgvPembayaranHutang.Rows[dgvPembayaranHutang.Rows.Count - 1].Index == dgvPembayaranHutang.CurrentRow.Index)
                             {
+                                // Mono would keep the new row the double-click began editing as an empty row at EndEdit;
+                                // nothing was typed in it, so its edit is dropped.
+                                dgvPembayaranHutang.CancelEdit();
                                 dgvPembayaranHutang.Rows.Add();
                                 dgvPembayaranHutang["NOINDEX", dgvPembayaranHutang.CurrentRow.Index - 1].Value = frmDataPopUp.resultKey.ToString();
                                 dgvPembayaranHutang["NOREF", dgvPembayaranHutang.CurrentRow.Index - 1].Value = FirebirdAccess.MyLookup("NOREF", "GENJUR", "NOINDEX", frmDataPopUp.resultKey.ToString());
@@ -776,7 +779,7 @@ namespace BriviVan.Transaction
 
                 for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                 {
-                    string varAkunPembelian = FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPembelian");
+                    string varAkunPembelian = FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian");
                    
 
                     if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null) dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
@@ -809,7 +812,7 @@ namespace BriviVan.Transaction
                         FirebirdAccess.RunQuery(qry2);
 
                         string qry3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
-                        "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
+                        "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
                         Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
                         
@@ -961,9 +964,9 @@ namespace BriviVan.Transaction
 
                         string varNoindex = MyFunction.QuoteString(FirebirdAccess.GetTableNoindex("KASKELUAR_DETAIL"));
                         string varIndKasKeluar = varKasMasukArmada;
-                        string varkodeAkun = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["acc_code"].Value);
-                        double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["nilai"].Value);
-                        string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["keterangan"].Value);
+                        string varkodeAkun = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["ACC_CODE"].Value);
+                        double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
+                        string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value);
 
                         qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1 + ", " + varketerangan + " ); ";
                         sb.Append(qrh);
@@ -1033,9 +1036,9 @@ namespace BriviVan.Transaction
 
                         for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                             {
-                                double Pembayaran = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["bayar"].Value.ToString());
-                                double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["Total_Hutang"].Value.ToString());
-                                double SisaHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["Sisa_Hutang"].Value.ToString());
+                                double Pembayaran = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                                double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["TOTAL_HUTANG"].Value.ToString());
+                                double SisaHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["SISA_HUTANG"].Value.ToString());
                                 double Diskon = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString());
 
                                 if ((Pembayaran+Diskon) > SisaHutang)
@@ -1196,7 +1199,7 @@ namespace BriviVan.Transaction
                 {
                     try
                     {
-                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranHutang.Rows[i].Cells["noref"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranHutang.Rows[i].Cells["NOREF"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             dgvPembayaranHutang.Rows.RemoveAt(i);
                     }
                     catch { }

@@ -639,6 +639,9 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                             DataTable dt2 = FirebirdAccess.GetDataTable(sql2);
                             foreach (DataRow drRe in dt2.Rows)
                             {
+                                // Mono would keep the new row the double-click began editing as an empty row at EndEdit;
+                                // nothing was typed in it, so its edit is dropped.
+                                dgvPembayaranPiutang.CancelEdit();
                                 dgvPembayaranPiutang.Rows.Add();
                                 dgvPembayaranPiutang["NOINDEX", dgvPembayaranPiutang.CurrentRow.Index - 1].Value = drRe["NOINDEX"].ToString();
                                 dgvPembayaranPiutang["NOREF", dgvPembayaranPiutang.CurrentRow.Index - 1].Value = drRe["NOREF"].ToString();
@@ -875,16 +878,16 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                 {
                     string akunpiutang = "";
                     // Ambil Akun Penjualan , jasa pada indexjurnal
-                    string keltrans = FirebirdAccess.MyLookup("keltrans", "genjur", "noindex", dgvPembayaranPiutang.Rows[i].Cells["noindex"].Value.ToString()); // Jual, BSP
+                    string keltrans = FirebirdAccess.MyLookup("keltrans", "genjur", "noindex", dgvPembayaranPiutang.Rows[i].Cells["NOINDEX"].Value.ToString()); // Jual, BSP
                     switch (MyConvert.ToInt32(keltrans))
                     {
                         case 2:
                         case 93: // Jual Barang
-                            akunpiutang = FirebirdAccess.GetFieldResult("Select AkunPenjualan From Penjualan Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPenjualan");
+                            akunpiutang = FirebirdAccess.GetFieldResult("Select AkunPenjualan From Penjualan Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPenjualan");
                             break;
                         case 7:
                         case 71: // Jual Jasa/Panen Sawit
-                            akunpiutang = FirebirdAccess.GetFieldResult("Select AkunSPK From bnk_spk Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "akunspk");
+                            akunpiutang = FirebirdAccess.GetFieldResult("Select AkunSPK From bnk_spk Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "akunspk");
                             break;
                     }
                     // End Penjualan,
@@ -895,7 +898,7 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                     if (dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value == null)
                         dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    double bayar = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["bayar"].Value.ToString());
+                    double bayar = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value.ToString());
 
                     if (bayar != 0)
                     {
@@ -912,7 +915,7 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                 {
                     string genjurHutang = dgvPembayaranPiutang.Rows[i].Cells["NOINDEX"].Value.ToString();
                     string keterangan = MyConvert.ToStr(dgvPembayaranPiutang.Rows[i].Cells["KETERANGAN"].Value)?.Replace("'", "''");
-                    if (MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["bayar"].Value.ToString()) == 0)
+                    if (MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value.ToString()) == 0)
                     {
                         continue;
                     }
@@ -930,7 +933,7 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                             string qryJurnalDiskon1 = @"Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + dgvPembayaranPiutang.Rows[i].Cells["AKUNDISKON"].Value.ToString().Replace("'", "''") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", " + tahun + ", " + bulan + ", " + tahun_bulan + ")";
                             FirebirdAccess.RunQuery(qryJurnalDiskon1);
 
-                            string qryJurnalDiskon2 = @"Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPenjualan From Penjualan Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPenjualan") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " + tahun + ", " + bulan + ", " + tahun_bulan + ")";
+                            string qryJurnalDiskon2 = @"Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPenjualan From Penjualan Where NOJURNAL = '" + dgvPembayaranPiutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPenjualan") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " + tahun + ", " + bulan + ", " + tahun_bulan + ")";
                             FirebirdAccess.RunQuery(qryJurnalDiskon2);
                         }
 
@@ -1205,9 +1208,9 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
 
                 for (int i = 0; i < dgvPembayaranPiutang.Rows.Count - 1; i++)
                 {
-                    double bayar = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["bayar"].Value.ToString());
-                    double total_piutang = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["Total_Piutang"].Value.ToString());
-                    double sisa_piutang = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["Sisa_Piutang"].Value.ToString());
+                    double bayar = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                    double total_piutang = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["TOTAL_PIUTANG"].Value.ToString());
+                    double sisa_piutang = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["SISA_PIUTANG"].Value.ToString());
                     double diskon = MyConvert.ToDouble(dgvPembayaranPiutang.Rows[i].Cells["DISKON"].Value.ToString());
 
                     if ((bayar + diskon) > sisa_piutang)
@@ -1447,7 +1450,7 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                 {
                     try
                     {
-                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranPiutang.Rows[highlightIndex].Cells["noref"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranPiutang.Rows[highlightIndex].Cells["NOREF"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             dgvPembayaranPiutang.Rows.RemoveAt(highlightIndex);
                     }
                     catch { }

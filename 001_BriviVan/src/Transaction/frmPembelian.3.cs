@@ -138,7 +138,7 @@ namespace BriviVan.Transaction
                         // user confirms it.
                         if (MyConvert.ToDouble(dgvItemPembelian.Rows[i].Cells["HARGA"].Value) == 0)
                         {
-                            if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPembelian.Rows[i].Cells["namabarang"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                            if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                             {
                                 dgvItemPembelian.Rows[i].Cells["HARGA"].Selected = true;
                                 return false;
@@ -150,9 +150,9 @@ namespace BriviVan.Transaction
                         // SetDataGrid hides it when OrderPembelian_TampilkanHarga is off.
                         if (MyConvert.ToDouble(dgvItemPembelian.Rows[i].Cells["HARGA"].Value) == 0 && dgvItemPembelian.Columns["HARGA"].Visible)
                         {
-                            if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPembelian.Rows[i].Cells["namabarang"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                            if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                             {
-                                dgvItemPembelian.Rows[i].Cells["harga"].Selected = true;
+                                dgvItemPembelian.Rows[i].Cells["HARGA"].Selected = true;
                                 return false;
                             }
                         }
@@ -185,15 +185,15 @@ namespace BriviVan.Transaction
                     }
                     else if (_KelompokTrans == 3)
                     {
-                        if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["isexdate"].Value) == 1)
+                        if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value) == 1)
                         {
                             DateTime emptyDate = new DateTime(1899, 12, 31);
                             // An expiry date counts as empty when it equals 31-12-1899 or the
                             // default DateTime. Both comparisons go through the current culture's
                             // short date format, so the literal only matches where that format
                             // produces it.
-                            if (MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["exdate"].Value).ToShortDateString() == emptyDate.ToShortDateString() ||
-                                MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["exdate"].Value).ToShortDateString() == "01/01/0001")
+                            if (MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == emptyDate.ToShortDateString() ||
+                                MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == "01/01/0001")
                             {
                                 MessageBox.Show("Barang '" + dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value.ToString() +
                                     "' Expire Date Kosong.\n\rPeriksa Kembali Qty dan Expire Date.");
@@ -209,7 +209,7 @@ namespace BriviVan.Transaction
                 if (dgvItemPembelian.Rows[i].Cells["IDSATUAN"].Value == null || dgvItemPembelian.Rows[i].Cells["IDSATUAN"].Value.ToString() == "")
                 {
                     dgvItemPembelian.Rows[i].Cells["SATUAN"].Selected = true;
-                    MessageBox.Show("Satuan '" + dgvItemPembelian.Rows[i].Cells["namabarang"].Value.ToString() + "' Kosong.\n\rPeriksa Kembali Detail Transaksi.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("Satuan '" + dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' Kosong.\n\rPeriksa Kembali Detail Transaksi.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 // The stock check applies to returns only, since a return takes goods out of the
@@ -291,7 +291,7 @@ namespace BriviVan.Transaction
                             int jumlahSerial = 0;
                             for (int j = 0; j < dgvSerial.Rows.Count; j++)
                             {
-                                if (dgvSerial.Rows[j].Cells["idbarang"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[j].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     jumlahSerial += 1;
                                     if (_KelompokTrans == 3)
@@ -300,18 +300,18 @@ namespace BriviVan.Transaction
                                         {
                                             // On an edited purchase, a serial this journal brought
                                             // in that has since been sold cannot be changed.
-                                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[j].Cells["serial"].Value.ToString()) + "' and nojurnalin in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=1", "Jumlah")) > 0)
+                                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString()) + "' and nojurnalin in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=1", "Jumlah")) > 0)
                                             {
-                                                MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                                MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                                 return false;
                                             }
                                         }
                                         // A serial that is still unsold under another journal
                                         // already exists in stock, so entering it again is
                                         // refused.
-                                        if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[j].Cells["serial"].Value.ToString()) + "' and nojurnalin NOT in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=0", "Jumlah")) > 0)
+                                        if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString()) + "' and nojurnalin NOT in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=0", "Jumlah")) > 0)
                                         {
-                                            MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                            MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                             return false;
                                         }
                                         if (_isEdited)
@@ -319,9 +319,9 @@ namespace BriviVan.Transaction
                                             // On an edited purchase, a serial from this journal
                                             // that has since been moved to another warehouse
                                             // blocks the save.
-                                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from history_serial where kodebarang='" + EscapeSql(idBarang) + "' and serial='" + EscapeSql(dgvSerial.Rows[j].Cells["serial"].Value.ToString()) + "' and  nojurnalin in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and istransfergudang=1", "jumlah")) > 0)
+                                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from history_serial where kodebarang='" + EscapeSql(idBarang) + "' and serial='" + EscapeSql(dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString()) + "' and  nojurnalin in ('" + EscapeSql(dgvSerial.Rows[j].Cells["NOJURNAL"].Value.ToString()) + "') and istransfergudang=1", "jumlah")) > 0)
                                             {
-                                                MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah di Transfer ke Gudang Lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                                MessageBox.Show("Serial '" + dgvSerial.Rows[j].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah di Transfer ke Gudang Lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                                 return false;
                                             }
                                         }

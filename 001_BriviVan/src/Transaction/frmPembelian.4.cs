@@ -239,13 +239,13 @@ namespace BriviVan.Transaction
             {
                 // Lines with a zero order quantity are skipped, so only items that actually need
                 // ordering become purchase lines.
-                if (MyConvert.ToDouble(dgvOrderStockMinim["qtyorder", i].Value) == 0)
+                if (MyConvert.ToDouble(dgvOrderStockMinim["QTYORDER", i].Value) == 0)
                     continue;
 
                 dgvItemPembelian.Rows.Add();
 
                 string idbarang = "", idsatuan = "", idPajakPembelian = "", idsatuanpengali = ""; double qtypengali = 0; String kodebarang = "", namabarang = "";
-                double qtyOrder = MyConvert.ToDouble(dgvOrderStockMinim["qtyorder", i].Value); string satuan = ""; double harga = 0, hargajual = 0, hargamaster = 0, diskon = 0, diskoncurrency = 0; String kodepajak = ""; double persenpajak = 0;
+                double qtyOrder = MyConvert.ToDouble(dgvOrderStockMinim["QTYORDER", i].Value); string satuan = ""; double harga = 0, hargajual = 0, hargamaster = 0, diskon = 0, diskoncurrency = 0; String kodepajak = ""; double persenpajak = 0;
                 String gudang = txtGudang.Text;
                 // ToString() throws if the warehouse tag is null, so SetDefaultValue must leave
                 // txtGudang.Tag set before this loop runs.

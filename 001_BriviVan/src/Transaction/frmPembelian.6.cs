@@ -448,7 +448,7 @@ namespace BriviVan.Transaction
                                 // item is flagged ISEXDATE = 1.
                                 if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value) == 1)
                                 {
-                                    string ldIndexMutasi = dgvItemPembelian.Rows[i].Cells["noindex"].Value.ToString();
+                                    string ldIndexMutasi = dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value.ToString();
                                     // This is QTY in the entered unit, not the base-unit
                                     // QtyDasarPokok written to MUTASIPERSEDIAAN. Example: 3 boxes
                                     // of 12 give 3 here and 36 there.
@@ -491,14 +491,14 @@ namespace BriviVan.Transaction
                             
                             FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES(" + MyFunction.QuoteString(InsPenjDetail) + ", " + MyFunction.QuoteString(IdBarang) + ", " + MyFunction.QuoteString(IdGudang) + ", " + MyFunction.QuoteString(_idGenjur) + ", 0, " + QtyDasarPokok.ToString() + ", " + HargaDasarPokok.ToString() + ", 0, 0)");
                             
-                            string myIndexDetail = dgvItemPembelian.Rows[i].Cells["noindex"].Value.ToString(); 
+                            string myIndexDetail = dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value.ToString(); 
                             // As in group 3, the expiry quantity is QTY in the entered unit, not
                             // converted to the base unit.
                             double myQty = MyConvert.ToDouble(dgvItemPembelian.Rows[i].Cells["QTY"].Value); 
-                            if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["isexdate"].Value) == 1) 
+                            if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value) == 1) 
                             { 
-                                string myBatchno = dgvItemPembelian.Rows[i].Cells["batchno"].Value.ToString(); 
-                                DateTime myEXDATE = MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["exdate"].Value); 
+                                string myBatchno = dgvItemPembelian.Rows[i].Cells["BATCHNO"].Value.ToString(); 
+                                DateTime myEXDATE = MyConvert.toDate(dgvItemPembelian.Rows[i].Cells["EXDATE"].Value); 
                                 string mmEXDATE = myEXDATE.Year.ToString() + "-" + myEXDATE.Month.ToString() + "-" + myEXDATE.Day.ToString(); 
 
                                 string InsertOrUpdateExpiredate =FirebirdAccess.GetTableNoindex("penjualan_detail"); 

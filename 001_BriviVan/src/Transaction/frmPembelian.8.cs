@@ -268,14 +268,14 @@ namespace BriviVan.Transaction
                 // GUDANG code, not read from the hidden id cells.
                 string idBarang = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["KODEBARANG"].Value.ToString());
                 int qty = dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["QTY"].Value.MyToInt32();
-                string gudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["gudang"].Value.ToString());
+                string gudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
                 // Collects the serials already recorded for this item, so reopening the dialog
                 // shows them again.
                 for (int k = 0; k < dgvSerial.Rows.Count; k++)
                 {
-                    if (dgvSerial.Rows[k].Cells["idbarang"].Value.ToString() == idBarang)
+                    if (dgvSerial.Rows[k].Cells["IDBARANG"].Value.ToString() == idBarang)
                     {
-                        list.Add(dgvSerial.Rows[k].Cells["serial"].Value.ToString());
+                        list.Add(dgvSerial.Rows[k].Cells["SERIAL"].Value.ToString());
                     }
                 }
                 if (_KelompokTrans == 3)
@@ -291,7 +291,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[num].Cells["idbarang"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[num].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(num);
                                 }
@@ -301,8 +301,8 @@ namespace BriviVan.Transaction
                         for (int i = 0; i < Data_Master.frmSerialMasuk.SerialMasuk.Count; i++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = Data_Master.frmSerialMasuk.SerialMasuk[i].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = Data_Master.frmSerialMasuk.SerialMasuk[i].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
                         }
                     }
@@ -318,7 +318,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[j].Cells["idbarang"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[j].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(j);
                                 }
@@ -328,8 +328,8 @@ namespace BriviVan.Transaction
                         for (int l = 0; l < Data_Master.frmSerialKeluar.SerialKeluar.Count; l++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = Data_Master.frmSerialKeluar.SerialKeluar[l].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = Data_Master.frmSerialKeluar.SerialKeluar[l].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
                         }
                     }

@@ -482,10 +482,10 @@ namespace BriviVan.Transaction
 
                     for (int i = 0; i < dgvExpireDate.Rows.Count; i++)
                     {
-                        if (dgvExpireDate.Rows[i].Cells["idbarangexdate"].Value.ToString() == bOrderNoindex)
+                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == bOrderNoindex)
                         {
-                            if (dgvExpireDate.Rows[i].Cells["itemindexexdate"].Value.ToString() == itemIndex)
-                                viewExDates.Add(dgvExpireDate.Rows[i].Cells["exdate"].Value.ToString());
+                            if (dgvExpireDate.Rows[i].Cells["ITEMINDEXEXDATE"].Value.ToString() == itemIndex)
+                                viewExDates.Add(dgvExpireDate.Rows[i].Cells["EXDATE"].Value.ToString());
                         }
                     }
 
@@ -507,7 +507,7 @@ namespace BriviVan.Transaction
                             {
                                 try
                                 {
-                                    if (dgvExpireDate.Rows[i].Cells["idbarangExDate"].Value.ToString() == bOrderNoindex)
+                                    if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == bOrderNoindex)
                                     {
                                         dgvExpireDate.Rows.RemoveAt(i);
                                     }
@@ -523,12 +523,12 @@ namespace BriviVan.Transaction
                             {
                                 dgvExpireDate.Rows.Add();
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["NOINDEX"].Value;
-                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = bOrderNoindex;
+                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = bOrderNoindex;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = frm.ExDateIN.dgvExDateMasuk["BATCHNO", i].Value;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateIN.dgvExDateMasuk["EXDATE", i].Value;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateIN.dgvExDateMasuk["JUMLAH", i].Value;
                                 // The journal id ties each expiry row to this document.
-                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = _idGenjur;
+                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
 
                                 // When the dialog returns several batches, the line's BATCHNO and
                                 // EXDATE keep the values of the last one.
@@ -557,7 +557,7 @@ namespace BriviVan.Transaction
                             {
                                 try
                                 {
-                                    if (dgvExpireDate.Rows[i].Cells["idbarangExDate"].Value.ToString() == bOrderNoindex)
+                                    if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == bOrderNoindex)
                                     {
                                         dgvExpireDate.Rows.RemoveAt(i);
                                     }
@@ -575,11 +575,11 @@ namespace BriviVan.Transaction
 
                                 dgvExpireDate.Rows.Add();
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["NOINDEX"].Value;
-                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = bOrderNoindex;
+                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = bOrderNoindex;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = frm.ExDateOut.dgvExDateKeluar["BATCHNO", i].Value;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", i].Value;
                                 dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", i].Value;
-                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = _idGenjur;
+                                dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
 
                                 dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["BATCHNO"].Value = frm.ExDateOut.dgvExDateKeluar["BATCHNO", i].Value;
                                 dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", i].Value;

@@ -506,13 +506,13 @@ namespace BriviVan.Transaction
                 List<string> listSerialInDGV = new List<string>();
                 string idBarang = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["KODEBARANG"].Value.ToString());
                 double Qty = dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value == null ? 0 : MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value);
-                string noindexGudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["gudang"].Value.ToString());
+                string noindexGudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
 
                 for (int i = 0; i < dgvSerial.Rows.Count; i++)
                 {
-                    if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == idBarang)
+                    if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == idBarang)
                     {
-                        listSerialInDGV.Add(dgvSerial.Rows[i].Cells["serial"].Value.ToString());
+                        listSerialInDGV.Add(dgvSerial.Rows[i].Cells["SERIAL"].Value.ToString());
                     }
                 }
 
@@ -533,7 +533,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(i);
                                 }
@@ -544,8 +544,8 @@ namespace BriviVan.Transaction
                         for (int i = 0; i < Data_Master.frmSerialMasuk.SerialMasuk.Count; i++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = Data_Master.frmSerialMasuk.SerialMasuk[i].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = Data_Master.frmSerialMasuk.SerialMasuk[i].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
                         }
                     }
@@ -563,7 +563,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(i);
                                 }
@@ -574,8 +574,8 @@ namespace BriviVan.Transaction
                         for (int i = 0; i < Data_Master.frmSerialKeluar.SerialKeluar.Count; i++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = Data_Master.frmSerialKeluar.SerialKeluar[i].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = Data_Master.frmSerialKeluar.SerialKeluar[i].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
                         }
                     }
@@ -638,7 +638,7 @@ namespace BriviVan.Transaction
                         int a = dgvSerial.Rows.Count - 1;
                         for (int i = a; i >= 0; i--)
                         {
-                            if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == dgvItemPenjualan.Rows[baris].Cells["idbarang"].Value.ToString())
+                            if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == dgvItemPenjualan.Rows[baris].Cells["IDBARANG"].Value.ToString())
                                 dgvSerial.Rows.RemoveAt(i);
                         }
 

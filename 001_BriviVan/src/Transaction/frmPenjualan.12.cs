@@ -46,15 +46,15 @@ namespace BriviVan.Transaction
                     // An empty QTY cell counts as 0.
                     var qtykeluar = dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value == null ? 0 : MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value);
 
-                    var GudangIndex = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["gudang"].Value.ToString());
+                    var GudangIndex = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
 
                     for (var i = 0; i < dgvExpireDate.Rows.Count; i++)
                     {
-                        if (dgvExpireDate.Rows[i].Cells["idbarangexdate"].Value.ToString() == IDBarang)
+                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == IDBarang)
                         {
-                            if (dgvExpireDate.Rows[i].Cells["itemindexexdate"].Value.ToString() == NoIndexItem)
+                            if (dgvExpireDate.Rows[i].Cells["ITEMINDEXEXDATE"].Value.ToString() == NoIndexItem)
                             {
-                                exDate.Add(dgvExpireDate.Rows[i].Cells["exdate"].Value.ToString());
+                                exDate.Add(dgvExpireDate.Rows[i].Cells["EXDATE"].Value.ToString());
                             }
                         }
                     }
@@ -77,8 +77,8 @@ namespace BriviVan.Transaction
                                 {
                                     try
                                     {
-                                        if (dgvExpireDate.Rows[i].Cells["idbarangExDate"].Value.ToString() == IDBarang)
-                                            if (dgvExpireDate.Rows[i].Cells["itemindexexdate"].Value.ToString() == NoIndexItem)
+                                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == IDBarang)
+                                            if (dgvExpireDate.Rows[i].Cells["ITEMINDEXEXDATE"].Value.ToString() == NoIndexItem)
                                                 dgvExpireDate.Rows.RemoveAt(i);
                                     }
                                     catch
@@ -93,12 +93,12 @@ namespace BriviVan.Transaction
                                     {
                                         dgvExpireDate.Rows.Add();
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["INDEXEXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["NOINDEX", i].Value;
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["itemindexExDate"].Value = NoIndexItem;
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = IDBarang;
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = NoIndexItem;
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = IDBarang;
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = frm.ExDateOut.dgvExDateKeluar["BATCHNO", i].Value;
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", i].Value;
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", i].Value;
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = _idGenjur;
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
                                     }
                                 }
                             }
@@ -117,7 +117,7 @@ namespace BriviVan.Transaction
                                 {
                                     try
                                     {
-                                        if (dgvExpireDate.Rows[i].Cells["idbarangExDate"].Value.ToString() == IDBarang)
+                                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == IDBarang)
                                         {
                                             dgvExpireDate.Rows.RemoveAt(i);
                                         }
@@ -131,11 +131,11 @@ namespace BriviVan.Transaction
                                 for (var i = 0; i < frm.ExDateIN.dgvExDateMasuk.Rows.Count - 1; i++)
                                 {
                                     dgvExpireDate.Rows.Add();
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = IDBarang;
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = IDBarang;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = frm.ExDateIN.dgvExDateMasuk["BATCHNO", i].Value;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateIN.dgvExDateMasuk["EXDATE", i].Value;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateIN.dgvExDateMasuk["JUMLAH", i].Value;
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = _idGenjur;
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
                                 }
                             }
                             break;

@@ -340,9 +340,9 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                                     foreach (DataRow drserial in mserial.Rows)
                                     {
                                         dgvSerial.Rows.Add();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = drDetail["idbarang"].ToString();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = drserial["Serial_Masuk"];
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = drDetail["noindex"].ToString();
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = drDetail["idbarang"].ToString();
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = drserial["Serial_Masuk"];
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["ITEMINDEX"].Value = drDetail["noindex"].ToString();
                                         // _idGenjur is the same value the header query matched on
                                         // g.noindex, so this equals dr["noindex"].
                                         dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
@@ -362,11 +362,11 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                                         // INDEXEXDATE is filled only in this branch. Rows loaded
                                         // for transaction group 21 leave it empty.
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["INDEXEXDATE"].Value = drexpdate["INDEXMUTASI"];
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangexdate"].Value = drDetail["idbarang"].ToString();
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = drDetail["idbarang"].ToString();
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = drexpdate["BATCHNO"];
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = drexpdate["EXDATE"];
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = drexpdate["KELUAR"];
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["itemindexEXDATE"].Value = drDetail["noindex"].ToString();
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = drDetail["noindex"].ToString();
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
                                     }
                                 }
@@ -438,9 +438,9 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                                 foreach (DataRow drserial in mserial.Rows)
                                 {
                                     dgvSerial.Rows.Add();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = drDetail["idbarang"].ToString();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = drserial["Serial_Masuk"];
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = drDetail["noindex"].ToString();
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = drDetail["idbarang"].ToString();
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = drserial["Serial_Masuk"];
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["ITEMINDEX"].Value = drDetail["noindex"].ToString();
                                     dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _idGenjur;
                                 }
 
@@ -451,13 +451,13 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                                 foreach (DataRow drexpdate in expdate.Rows)
                                 {
                                     dgvExpireDate.Rows.Add();
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangexdate"].Value = drDetail["idbarang"].ToString();
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = drDetail["idbarang"].ToString();
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = drexpdate["BATCHNO"];
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = drexpdate["EXDATE"];
                                     // In this group the batch's MASUK quantity goes into the
                                     // QTYKELUAR column. Group 2 uses KELUAR for the same column.
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = drexpdate["MASUK"];
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["itemindexEXDATE"].Value = drDetail["noindex"].ToString();
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = drDetail["noindex"].ToString();
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
                                 }
                             }

@@ -378,13 +378,13 @@ namespace BriviVan.Transaction
                         case 2:
                             if (MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["HARGA"].Value) == 0)
                             {
-                                if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["kodebarang"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                                if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
 
                                 }
                                 else
                                 {
-                                    dgvItemPenjualan.Rows[i].Cells["harga"].Selected = true;
+                                    dgvItemPenjualan.Rows[i].Cells["HARGA"].Selected = true;
                                     return false;
                                 }
                             }
@@ -392,7 +392,7 @@ namespace BriviVan.Transaction
                         case 22:
                             if (MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["HARGA"].Value) == 0)
                             {
-                                if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["kodebarang"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                                if (MessageBox.Show("Harga Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' sama dengan Nol.\n\rApakah Anda Akan Melanjutkan Transaksi.", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
 
                                 }
@@ -446,14 +446,14 @@ namespace BriviVan.Transaction
                             {
                                 int cekisexdate = MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISEXDATE"].Value);
                                 if (cekisexdate == 1)
-                                    if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["isexdate"].Value) == 1)
+                                    if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISEXDATE"].Value) == 1)
                                     {
                                         DateTime tahun_1800 = new DateTime(1899, 12, 31);
                                         // In group 21, an item tracked by expiry date needs a real
                                         // date. Both 1899-12-31 and the DateTime minimum value
                                         // count as an empty date here.
-                                        if (MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["exdate"].Value).ToShortDateString() == tahun_1800.ToShortDateString() ||
-                                            MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["exdate"].Value).ToShortDateString() == "01/01/0001")
+                                        if (MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == tahun_1800.ToShortDateString() ||
+                                            MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == "01/01/0001")
                                         {
                                             MessageBox.Show("Barang '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' Expire Date Kosong.\n\rPeriksa Kembali Qty dan Expire Date.");
                                             dgvItemPenjualan.Rows[i].Cells["BATCHNO"].Selected = true;
@@ -465,8 +465,8 @@ namespace BriviVan.Transaction
                         if (dgvItemPenjualan.Rows[i].Cells["IDSATUAN"].Value == null ||
                             dgvItemPenjualan.Rows[i].Cells["IDSATUAN"].Value.ToString() == "")
                         {
-                            dgvItemPenjualan.Rows[i].Cells["satuan"].Selected = true;
-                            MessageBox.Show("Satuan '" + dgvItemPenjualan.Rows[i].Cells["namabarang"].Value.ToString() +
+                            dgvItemPenjualan.Rows[i].Cells["SATUAN"].Selected = true;
+                            MessageBox.Show("Satuan '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() +
                                 "' Kosong.\n\rPeriksa Kembali Detail Transaksi.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return false;
                         }
@@ -563,7 +563,7 @@ namespace BriviVan.Transaction
                                     // warehouse.
                                     for (int n = 0; n < dgvSerial.Rows.Count; n++)
                                     {
-                                        if (dgvSerial.Rows[n].Cells["idbarang"].Value.ToString() == cekidbarang)
+                                        if (dgvSerial.Rows[n].Cells["IDBARANG"].Value.ToString() == cekidbarang)
                                         {
                                             cekqtyserial += 1;
                                             // Only group 21 checks serials against the database. A
@@ -575,22 +575,22 @@ namespace BriviVan.Transaction
                                             {
                                                 if (_isEdited)
                                                 {
-                                                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(cekidbarang) + "' and gudang = '" + EscapeSql(cekidgudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[n].Cells["serial"].Value.ToString()) + "' and nojurnalin in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=1", "Jumlah")) > 0)
+                                                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(cekidbarang) + "' and gudang = '" + EscapeSql(cekidgudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString()) + "' and nojurnalin in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=1", "Jumlah")) > 0)
                                                     {
-                                                        MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                                        MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                                         return false;
                                                     }
                                                 }
-                                                if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(cekidbarang) + "' and gudang='" + EscapeSql(cekidgudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[n].Cells["serial"].Value.ToString()) + "' and nojurnalin not in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=0", "Jumlah")) > 0)
+                                                if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + EscapeSql(cekidbarang) + "' and gudang='" + EscapeSql(cekidgudang) + "' and serial_MASUK='" + EscapeSql(dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString()) + "' and nojurnalin not in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=0", "Jumlah")) > 0)
                                                 {
-                                                    MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                                    MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                                     return false;
                                                 }
                                                 if (_isEdited)
                                                 {
-                                                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from history_serial where kodebarang='" + EscapeSql(cekidbarang) + "' and serial='" + EscapeSql(dgvSerial.Rows[n].Cells["serial"].Value.ToString()) + "' and  nojurnalin in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and istransfergudang=1", "jumlah")) > 0)
+                                                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from history_serial where kodebarang='" + EscapeSql(cekidbarang) + "' and serial='" + EscapeSql(dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString()) + "' and  nojurnalin in ('" + EscapeSql(dgvSerial.Rows[n].Cells["NOJURNAL"].Value.ToString()) + "') and istransfergudang=1", "jumlah")) > 0)
                                                     {
-                                                        MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["serial"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah di Transfer ke Gudang Lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                                        MessageBox.Show("Serial '" + dgvSerial.Rows[n].Cells["SERIAL"].Value.ToString() + "' untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Telah di Transfer ke Gudang Lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                                         return false;
                                                     }
                                                 }

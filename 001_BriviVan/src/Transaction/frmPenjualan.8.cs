@@ -153,7 +153,7 @@ namespace BriviVan.Transaction
 											{
 												if (MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString()) != 0.0)
 												{
-													if (dgvExpireDate.Rows[j].Cells["idbarangexdate"].Value.ToString() == idBarang && dgvExpireDate.Rows[j].Cells["itemindexexdate"].Value.ToString() == noindex)
+													if (dgvExpireDate.Rows[j].Cells["IDBARANGEXDATE"].Value.ToString() == idBarang && dgvExpireDate.Rows[j].Cells["ITEMINDEXEXDATE"].Value.ToString() == noindex)
 													{
 														DateTime expDate = MyConvert.ToDate(dgvExpireDate.Rows[j].Cells["EXDATE"].Value);
 														double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString());
@@ -231,7 +231,7 @@ namespace BriviVan.Transaction
 									string noindexItem = dgvItemPenjualan.Rows[baris].Cells["NOINDEX"].Value.ToString();
 									for (int j = 0; j < dgvExpireDate.Rows.Count; j++)
 									{
-										if (dgvExpireDate.Rows[j].Cells["idbarangExDate"].Value.ToString() == idBarang)
+										if (dgvExpireDate.Rows[j].Cells["IDBARANGEXDATE"].Value.ToString() == idBarang)
 										{
 											DateTime expDate2 = MyConvert.ToDate(dgvExpireDate.Rows[j].Cells["EXDATE"].Value);
 											double qtyMasuk = MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString());

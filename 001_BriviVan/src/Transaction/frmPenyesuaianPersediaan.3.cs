@@ -130,8 +130,8 @@ namespace BriviVan.Transaction
                                     foreach (DataRow dr_serialisasi in dt_serialisasi.Rows)
                                     {
                                         dgvSerial.Rows.Add();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = row["KODEBARANG"].ToString();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = dr_serialisasi["Serial_Masuk"];
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = row["KODEBARANG"].ToString();
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = dr_serialisasi["Serial_Masuk"];
                                         dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                                     }
                                 }
@@ -160,8 +160,8 @@ namespace BriviVan.Transaction
                                     foreach (DataRow dr_serialisasi in dt_serialisasi.Rows)
                                     {
                                         dgvSerial.Rows.Add();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = row["KODEBARANG"].ToString();
-                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = dr_serialisasi["Serial_Masuk"];
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = row["KODEBARANG"].ToString();
+                                        dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = dr_serialisasi["Serial_Masuk"];
                                         dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                                     }
                                 }
@@ -193,8 +193,8 @@ namespace BriviVan.Transaction
                                 foreach (DataRow dr_serialisasi in dt_serialisasi.Rows)
                                 {
                                     dgvSerial.Rows.Add();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = row["KODEBARANG"].ToString();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = dr_serialisasi["serial"];
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = row["KODEBARANG"].ToString();
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = dr_serialisasi["serial"];
                                     dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                                 }
                             }
@@ -207,10 +207,10 @@ namespace BriviVan.Transaction
                                 foreach (DataRow dr_exdate in dt_exdate.Rows)
                                 {
                                     dgvExpireDate.Rows.Add();
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangexdate"].Value = row["KODEBARANG"].ToString();
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = row["KODEBARANG"].ToString();
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = dr_exdate["EXDATE"];
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = dr_exdate["KELUAR"];
-                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["itemindexEXDATE"].Value = row["noindex"].ToString();
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = row["noindex"].ToString();
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _GenJurID;
                                 }
                             }
@@ -372,7 +372,7 @@ namespace BriviVan.Transaction
 
                     // The adjustment account is required only for groups 5 and 51.
                     if (KelompokPersediaan == 5 || KelompokPersediaan == 51)
-                        if (row.Cells["akun"].Value == null || row.Cells["akun"].Value.ToString() == "")
+                        if (row.Cells["AKUN"].Value == null || row.Cells["AKUN"].Value.ToString() == "")
                         {
                             MessageBox.Show("Akun Penyesuaian Atas '" + row.Cells["KODE"].Value.ToString() + "' belum ditentukan.\n\rPeriksa Kembali Transaksi Anda.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
@@ -398,7 +398,7 @@ namespace BriviVan.Transaction
                     }
 
                     // pengecekan serial 
-                    double JPJumlah = MyConvert.ToDouble(row.Cells["jumlah"].Value.ToString());
+                    double JPJumlah = MyConvert.ToDouble(row.Cells["JUMLAH"].Value.ToString());
                     // The number of serial rows carrying this IDBARANG must equal |JUMLAH| in the
                     // entered unit, not in base units. For example, JUMLAH -3 needs exactly 3
                     // serial rows.
@@ -407,7 +407,7 @@ namespace BriviVan.Transaction
                         int CountSerial = 0;
                         for (int iSerial = 0; iSerial < dgvSerial.Rows.Count; iSerial++)
                         {
-                            if (dgvSerial.Rows[iSerial].Cells["idbarang"].Value.ToString() == JPKode)
+                            if (dgvSerial.Rows[iSerial].Cells["IDBARANG"].Value.ToString() == JPKode)
                             {
                                 CountSerial = CountSerial + 1;
                                 if (KelompokPersediaan == 5 || KelompokPersediaan == 51 || KelompokPersediaan == 52)
@@ -417,7 +417,7 @@ namespace BriviVan.Transaction
                                     // count alone.
                                     if (JPJumlah > 0)
                                     {
-                                        string serial = dgvSerial.Rows[iSerial].Cells["serial"].Value.ToString();
+                                        string serial = dgvSerial.Rows[iSerial].Cells["SERIAL"].Value.ToString();
                                         string noJurnalSerial = dgvSerial.Rows[iSerial].Cells["NOJURNAL"].Value.ToString();
                                         if (isEdited)
                                         {
@@ -454,7 +454,7 @@ namespace BriviVan.Transaction
 
                         if (Math.Abs(JPJumlah) != CountSerial)
                         {
-                            MessageBox.Show("Jumlah QTY dengan Serial Barang '" + row.Cells["kode"].Value.ToString() + "' Berbeda.\n\rPeriksa Kembali Qty dan Serial.");
+                            MessageBox.Show("Jumlah QTY dengan Serial Barang '" + row.Cells["KODE"].Value.ToString() + "' Berbeda.\n\rPeriksa Kembali Qty dan Serial.");
                             return false;
                         }
                     }
@@ -482,7 +482,7 @@ namespace BriviVan.Transaction
                     }
 
                     // Incoming rows in group 51 skip the warehouse stock check.
-                    if (KelompokPersediaan == 51 && MyConvert.ToDouble(row.Cells["jumlah"].Value.ToString()) > 0) continue;
+                    if (KelompokPersediaan == 51 && MyConvert.ToDouble(row.Cells["JUMLAH"].Value.ToString()) > 0) continue;
                     // The stock check runs only when the Persediaan_CekStockSebelumSimpan setting
                     // is on.
                     if (SetupProgram.GetBoolValueSetupProgram("Persediaan_CekStockSebelumSimpan"))
@@ -510,7 +510,7 @@ namespace BriviVan.Transaction
                             }
                             else
                             {
-                                if (MyConvert.ToDouble(row.Cells["jumlah"].Value.ToString()) < 0)
+                                if (MyConvert.ToDouble(row.Cells["JUMLAH"].Value.ToString()) < 0)
                                 {
                                     if (JPQty > stockPerGudang + jpqtyAwal)
                                     {
@@ -534,7 +534,7 @@ namespace BriviVan.Transaction
                             }
                             else
                             {
-                                if (MyConvert.ToDouble(row.Cells["jumlah"].Value.ToString()) < 0)
+                                if (MyConvert.ToDouble(row.Cells["JUMLAH"].Value.ToString()) < 0)
                                 {
                                     if (JPQty > stockPerGudang)
                                     {

@@ -119,7 +119,7 @@ namespace BriviVan.Transaction
                             {
                                 for (int s = 0; s < dgvSerial.Rows.Count; s++)
                                 {
-                                    if (dgvSerial.Rows[s].Cells["idbarang"].Value.ToString() == barang1)
+                                    if (dgvSerial.Rows[s].Cells["IDBARANG"].Value.ToString() == barang1)
                                     {
                                         string serialnya = EscapeSqlText(dgvSerial.Rows[s].Cells["SERIAL"].Value.ToString());
                                         string indexitem = jPersediaan;
@@ -132,7 +132,7 @@ namespace BriviVan.Transaction
                             {
                                 for (int s = 0; s < dgvSerial.Rows.Count; s++)
                                 {
-                                    if (dgvSerial.Rows[s].Cells["idbarang"].Value.ToString() == barang1)
+                                    if (dgvSerial.Rows[s].Cells["IDBARANG"].Value.ToString() == barang1)
                                     {
                                         string serialnya = EscapeSqlText(dgvSerial.Rows[s].Cells["SERIAL"].Value.ToString());
                                         string indexitem = jPersediaan;
@@ -159,7 +159,7 @@ namespace BriviVan.Transaction
                         {
                             for (int s = 0; s < dgvSerial.Rows.Count; s++)
                             {
-                                if (dgvSerial.Rows[s].Cells["idbarang"].Value.ToString() == barang2)
+                                if (dgvSerial.Rows[s].Cells["IDBARANG"].Value.ToString() == barang2)
                                 {
                                     string serialnya2 = EscapeSqlText(dgvSerial.Rows[s].Cells["SERIAL"].Value.ToString());
                                     FirebirdAccess.RunQuery("Update Serial_Masuk set gudang='" + gudang4 + "'  where kodebarang = '" + barangSql + "' and gudang='" + gudang3 + "' and serial_masuk='" + serialnya2 + "'");
@@ -189,7 +189,7 @@ namespace BriviVan.Transaction
                                 {
                                     for (int k = 0; k < dgvExpireDate.Rows.Count; k++)
                                     {
-                                        if (dgvExpireDate.Rows[k].Cells["idbarangExDate"].Value.ToString() == barang)
+                                        if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                         {
                                             DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                             double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
@@ -246,7 +246,7 @@ namespace BriviVan.Transaction
                                         if (MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString()) == 0) continue;
                                         else
                                         {
-                                            if (dgvExpireDate.Rows[k].Cells["idbarangexdate"].Value.ToString() == barang)
+                                            if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                             {
                                                 DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                                 double qtyKeluarEx = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
@@ -312,7 +312,7 @@ namespace BriviVan.Transaction
                                 {
                                     for (int k = 0; k < dgvExpireDate.Rows.Count; k++)
                                     {
-                                        if (dgvExpireDate.Rows[k].Cells["idbarangExDate"].Value.ToString() == barang)
+                                        if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                         {
                                             DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                             double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
@@ -375,7 +375,7 @@ namespace BriviVan.Transaction
                                         if (MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString()) == 0) continue;
                                         else
                                         {
-                                            if (dgvExpireDate.Rows[k].Cells["idbarangexdate"].Value.ToString() == barang)
+                                            if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                             {
                                                 DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                                 double qtyKeluarEx = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
@@ -434,12 +434,12 @@ namespace BriviVan.Transaction
                             {
                                 if (barang == dgvBiayaPerakitan.Rows[k].Cells["IDRAKITANDARI"].Value.ToString())
                                 {
-                                    if (MyConvert.ToDouble(dgvBiayaPerakitan.Rows[k].Cells["jumlah"].Value.ToString()) == 0) continue;
+                                    if (MyConvert.ToDouble(dgvBiayaPerakitan.Rows[k].Cells["JUMLAH"].Value.ToString()) == 0) continue;
                                     else
                                     {
                                         string akun3 = EscapeSqlText(dgvBiayaPerakitan.Rows[k].Cells["KODE"].Value.ToString());
                                         string akunpersediaan2 = FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dgvBiayaPerakitan.Rows[k].Cells["IDRAKITANDARI"].Value.ToString());
-                                        double hargabiaya2 = MyConvert.ToDouble(dgvBiayaPerakitan.Rows[k].Cells["jumlah"].Value.ToString());
+                                        double hargabiaya2 = MyConvert.ToDouble(dgvBiayaPerakitan.Rows[k].Cells["JUMLAH"].Value.ToString());
                                         string jurnalBiaya = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
                                                                     + _GenJurID + "','" + akun3 + "', " + deptid + ", 0, " + hargabiaya2 + ", " + i + ", " + bulan + ", " + thbln + ")";
                                         FirebirdAccess.RunQuery(jurnalBiaya);
@@ -466,7 +466,7 @@ namespace BriviVan.Transaction
                                     if (MyConvert.ToInt32(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString()) == 0) continue;
                                     else
                                     {
-                                        if (dgvExpireDate.Rows[k].Cells["idbarangexdate"].Value.ToString() == barang)
+                                        if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                         {
                                             DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                             double qtyKeluarEx = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
@@ -525,7 +525,7 @@ namespace BriviVan.Transaction
                             {
                                 for (int k = 0; k < dgvExpireDate.Rows.Count; k++)
                                 {
-                                    if (dgvExpireDate.Rows[k].Cells["idbarangExDate"].Value.ToString() == barang)
+                                    if (dgvExpireDate.Rows[k].Cells["IDBARANGEXDATE"].Value.ToString() == barang)
                                     {
                                         DateTime dtExDate = MyConvert.ToDate(dgvExpireDate.Rows[k].Cells["EXDATE"].Value);
                                         double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());

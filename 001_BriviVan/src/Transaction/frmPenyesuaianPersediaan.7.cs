@@ -102,7 +102,7 @@ namespace BriviVan.Transaction
 
                 // The serial and expiry menu entries appear only for items whose inventory record
                 // has the matching flag set to 1.
-                if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isserial", "inventory", "noindex", MyConvert.ToStr(dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["idbarang"].Value))) == 1)
+                if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isserial", "inventory", "noindex", MyConvert.ToStr(dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["IDBARANG"].Value))) == 1)
                 {
                     masukkanNoSeriToolStripMenuItem.Visible = true;
                 }
@@ -128,22 +128,22 @@ namespace BriviVan.Transaction
             if (masukkanNoSeriToolStripMenuItem.Enabled)
             {
                 var serial = new List<string>();
-                var idbarang = dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["idbarang"].Value.ToString();
+                var idbarang = dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["IDBARANG"].Value.ToString();
                 int qty;
 
 
                 // An empty quantity counts as 0, which ends at the warning unless
                 // KelompokPersediaan is 53.
-                if (dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["jumlah"].Value == null) qty = 0;
-                else qty = MyConvert.ToInt32(dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["jumlah"].Value.ToString());
-                var gudang = dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["idgudang"].Value.ToString();
+                if (dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["JUMLAH"].Value == null) qty = 0;
+                else qty = MyConvert.ToInt32(dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["JUMLAH"].Value.ToString());
+                var gudang = dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["IDGUDANG"].Value.ToString();
                 // Serials already recorded for this item are handed to the dialog, so it opens
                 // with the earlier entries.
                 for (var i = 0; i < dgvSerial.Rows.Count; i++)
                 {
-                    if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == idbarang)
+                    if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == idbarang)
                     {
-                        serial.Add(dgvSerial.Rows[i].Cells["serial"].Value.ToString());
+                        serial.Add(dgvSerial.Rows[i].Cells["SERIAL"].Value.ToString());
                     }
                 }
                 // The sign of the quantity picks the dialog. Above zero opens incoming serials.
@@ -168,7 +168,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[ve].Cells["idbarang"].Value.ToString() == idbarang)
+                                if (dgvSerial.Rows[ve].Cells["IDBARANG"].Value.ToString() == idbarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(ve);
                                 }
@@ -178,8 +178,8 @@ namespace BriviVan.Transaction
                         for (int j = 0; j < frmSerialMasuk.SerialMasuk.Count; j++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idbarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = frmSerialMasuk.SerialMasuk[j].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idbarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = frmSerialMasuk.SerialMasuk[j].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                         }
                     }
@@ -199,7 +199,7 @@ namespace BriviVan.Transaction
                         {
                             try
                             {
-                                if (dgvSerial.Rows[ve].Cells["idbarang"].Value.ToString() == idbarang)
+                                if (dgvSerial.Rows[ve].Cells["IDBARANG"].Value.ToString() == idbarang)
                                 {
                                     dgvSerial.Rows.RemoveAt(ve);
                                 }
@@ -209,8 +209,8 @@ namespace BriviVan.Transaction
                         for (int j = 0; j < frmSerialKeluar.SerialKeluar.Count; j++)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = idbarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = frmSerialKeluar.SerialKeluar[j].ToString();
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idbarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = frmSerialKeluar.SerialKeluar[j].ToString();
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                         }
                     }

@@ -193,9 +193,9 @@ namespace BriviVan.Transaction
                 {
                     for (int i = 0; i < dgvSerial.Rows.Count; i++)
                     {
-                        if (dgvSerial.Rows[i].Cells["idbarang"].Value.ToString() == data)
+                        if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == data)
                         {
-                            if (dgvSerial.Rows[i].Cells["serial"].Value.ToString() == txtItemScan.Text)
+                            if (dgvSerial.Rows[i].Cells["SERIAL"].Value.ToString() == txtItemScan.Text)
                             {
                                 MessageBox.Show("Serial Yang Anda Masukkan Telah di Gunakan.\n\rPeriksa Kembali Serial Yang Anda Masukkan.");
                                 masukkanNoSeriToolStripMenuItem.Enabled = true;
@@ -210,14 +210,14 @@ namespace BriviVan.Transaction
                     // repeats the end-of-method reset itself.
                     for (int i = 0; i < dgvPenyesuaian.Rows.Count - 1; i++)
                     {
-                        if (dgvPenyesuaian.Rows[i].Cells["idBarang"].Value.ToString() == data)
+                        if (dgvPenyesuaian.Rows[i].Cells["IDBARANG"].Value.ToString() == data)
                         {
                             double intjumlah = MyConvert.ToDouble(dgvPenyesuaian.Rows[i].Cells["JUMLAH"].Value.ToString());
                             dgvPenyesuaian.Rows[i].Cells["JUMLAH"].Value = intjumlah + MyConvert.ToDouble(txtQTY.Text);
 
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = data;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = txtItemScan.Text;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = data;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = txtItemScan.Text;
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                             txtQTY.Text = "1";
                             txtItemScan.Text = defaulStr;
@@ -368,8 +368,8 @@ namespace BriviVan.Transaction
                 if (data3Kode)
                 {
                     dgvSerial.Rows.Add();
-                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = data;
-                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = txtItemScan.Text;
+                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = data;
+                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = txtItemScan.Text;
                     dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                 }
 

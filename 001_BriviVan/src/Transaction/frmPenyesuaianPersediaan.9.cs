@@ -193,7 +193,7 @@ namespace BriviVan.Transaction
                             // serial-entry menu is then opened so the user can correct it.
                             for (int index = 0; index < dgvSerial.Rows.Count; ++index)
                             {
-                                if (dgvSerial.Rows[index].Cells["idbarang"].Value.ToString() == idBarang && dgvSerial.Rows[index].Cells["serial"].Value.ToString() == txtItemScan.Text)
+                                if (dgvSerial.Rows[index].Cells["IDBARANG"].Value.ToString() == idBarang && dgvSerial.Rows[index].Cells["SERIAL"].Value.ToString() == txtItemScan.Text)
                                 {
                                     MessageBox.Show("Serial Yang Anda Masukkan Telah di Gunakan.\n\rPeriksa Kembali Serial Yang Anda Masukkan.");
                                     masukkanNoSeriToolStripMenuItem.Enabled = true;
@@ -207,13 +207,13 @@ namespace BriviVan.Transaction
                             // without adding a new line.
                             for (int index = 0; index < dgvPenyesuaian.Rows.Count - 1; ++index)
                             {
-                                if (dgvPenyesuaian.Rows[index].Cells["idBarang"].Value.ToString() == idBarang)
+                                if (dgvPenyesuaian.Rows[index].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     double jumlah = MyConvert.ToDouble(dgvPenyesuaian.Rows[index].Cells["JUMLAH"].Value.ToString());
                                     dgvPenyesuaian.Rows[index].Cells["JUMLAH"].Value = (object)(jumlah + MyConvert.ToDouble(txtQTY.Text));
                                     dgvSerial.Rows.Add();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (object)idBarang;
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = (object)txtItemScan.Text;
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = (object)idBarang;
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = (object)txtItemScan.Text;
                                     dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)_GenJurID;
                                     txtQTY.Text = "1";
                                     txtItemScan.Text = defaulStr;
@@ -355,8 +355,8 @@ namespace BriviVan.Transaction
                         if (isSerial)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (object)idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["serial"].Value = (object)txtItemScan.Text;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = (object)idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = (object)txtItemScan.Text;
                             dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)_GenJurID;
                         }
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISSERIAL"].Value = (object)ISSERIAL1;
@@ -506,8 +506,8 @@ namespace BriviVan.Transaction
             double jumlah = dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["JUMLAH"].Value != null ? MyConvert.ToDouble(dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["JUMLAH"].Value.ToString()) : 0.0;
             for (int index = 0; index < dgvExpireDate.Rows.Count; ++index)
             {
-                if (dgvExpireDate.Rows[index].Cells["idbarangexdate"].Value.ToString() == idbarang)
-                    values.Add(dgvExpireDate.Rows[index].Cells["exdate"].Value.ToString());
+                if (dgvExpireDate.Rows[index].Cells["IDBARANGEXDATE"].Value.ToString() == idbarang)
+                    values.Add(dgvExpireDate.Rows[index].Cells["EXDATE"].Value.ToString());
             }
             // The incoming branch is skipped for transfers because they always take stock out of
             // the source warehouse.
@@ -527,7 +527,7 @@ namespace BriviVan.Transaction
                     {
                         try
                         {
-                            if (dgvExpireDate.Rows[indexHapus].Cells["idbarangExDate"].Value.ToString() == idbarang)
+                            if (dgvExpireDate.Rows[indexHapus].Cells["IDBARANGEXDATE"].Value.ToString() == idbarang)
                                 dgvExpireDate.Rows.RemoveAt(indexHapus);
                         }
                         catch
@@ -539,10 +539,10 @@ namespace BriviVan.Transaction
                     for (int indexBaris = 0; indexBaris < frm.ExDateIN.dgvExDateMasuk.Rows.Count - 1; ++indexBaris)
                     {
                         dgvExpireDate.Rows.Add();
-                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = (object)idbarang;
+                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = (object)idbarang;
                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateIN.dgvExDateMasuk["EXDATE", indexBaris].Value;
                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateIN.dgvExDateMasuk["JUMLAH", indexBaris].Value;
-                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = (object)_GenJurID;
+                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = (object)_GenJurID;
                     }
                 }
             }
@@ -563,7 +563,7 @@ namespace BriviVan.Transaction
                     {
                         try
                         {
-                            if (dgvExpireDate.Rows[indexHapus].Cells["idbarangExDate"].Value.ToString() == idbarang)
+                            if (dgvExpireDate.Rows[indexHapus].Cells["IDBARANGEXDATE"].Value.ToString() == idbarang)
                                 dgvExpireDate.Rows.RemoveAt(indexHapus);
                         }
                         catch
@@ -577,10 +577,10 @@ namespace BriviVan.Transaction
                         if (MyConvert.ToDouble(frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", indexBaris].Value.ToString()) != 0.0)
                         {
                             dgvExpireDate.Rows.Add();
-                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["idbarangExDate"].Value = (object)idbarang;
+                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = (object)idbarang;
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", indexBaris].Value;
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", indexBaris].Value;
-                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALExDate"].Value = (object)_GenJurID;
+                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = (object)_GenJurID;
                         }
                     }
                 }

@@ -494,7 +494,7 @@ namespace BriviVan.Transaction
                     dgvPenyesuaian.Rows.Add();
 
                     dgvPenyesuaian.Rows[j].Cells["IDBARANG"].Value = FirebirdAccess.MyLookup("NOINDEX", "INVENTORY", "KODE", dgv.Rows[i].Cells["KODE"].Value.ToString());
-                    dgvPenyesuaian.Rows[j].Cells["IDSATUAN"].Value = FirebirdAccess.MyLookup("noindex", "uom", "kode", dgv.Rows[i].Cells["satuan"].Value.ToString());
+                    dgvPenyesuaian.Rows[j].Cells["IDSATUAN"].Value = FirebirdAccess.MyLookup("noindex", "uom", "kode", dgv.Rows[i].Cells["SATUAN"].Value.ToString());
                     dgvPenyesuaian.Rows[j].Cells["IDSATUANPENGALI"].Value = FirebirdAccess.MyLookup("IDSATUANPENGALI", "INVENTORY", "KODE", dgv.Rows[i].Cells["KODE"].Value.ToString());
                     dgvPenyesuaian.Rows[j].Cells["QTYSATUANPENGALI"].Value = FirebirdAccess.MyLookup("QTYSATUANPENGALI", "INVENTORY", "KODE", dgv.Rows[i].Cells["KODE"].Value.ToString());
 

@@ -58,11 +58,11 @@ namespace BriviVan.Transaction.POS
                 // After Clear, each Add appends row i, so row i here matches row i of the source
                 // grid.
                 dgvMultiVouvher.Rows.Add();
-                dgvMultiVouvher["VOUCHER_KODE", i].Value = dgv["voucher_kode", i].Value;
+                dgvMultiVouvher["VOUCHER_KODE", i].Value = dgv["VOUCHER_KODE", i].Value;
                 // Single quotes are doubled so the code stays inside the SQL string literal. The
                 // value is read from voucher_master again, not taken from the source grid.
                 dgvMultiVouvher["VOUCHER_NOMINAL", i].Value = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select nilaivoucher from voucher_master where kodevoucher='" + 
-                	dgv["voucher_kode", i].Value.ToString().Replace("'", "''") + "'", "nilaivoucher"));
+                	dgv["VOUCHER_KODE", i].Value.ToString().Replace("'", "''") + "'", "nilaivoucher"));
             }
             HitungTotal();
         }
@@ -94,7 +94,7 @@ namespace BriviVan.Transaction.POS
                 if (dgvMultiVouvher.Rows.Count < 0)
                     return;
 
-                if (MessageBox.Show("Apakah anda yakin menghapus voucher '" + dgvMultiVouvher.Rows[selectedIndex].Cells["voucher_kode"].Value.ToString() + 
+                if (MessageBox.Show("Apakah anda yakin menghapus voucher '" + dgvMultiVouvher.Rows[selectedIndex].Cells["VOUCHER_KODE"].Value.ToString() + 
                 	"' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     dgvMultiVouvher.Rows.RemoveAt(selectedIndex);
@@ -175,8 +175,8 @@ namespace BriviVan.Transaction.POS
                         if (row["isdigunakan"].ToString() == "0")
                         {
                             dgvMultiVouvher.Rows.Add();
-                            dgvMultiVouvher.Rows[dgvMultiVouvher.Rows.Count - 1].Cells["voucher_kode"].Value = txtItemScan.Text;
-                            dgvMultiVouvher.Rows[dgvMultiVouvher.Rows.Count - 1].Cells["voucher_nominal"].Value = MyConvert.ToDouble(row["nilaivoucher"].ToString());
+                            dgvMultiVouvher.Rows[dgvMultiVouvher.Rows.Count - 1].Cells["VOUCHER_KODE"].Value = txtItemScan.Text;
+                            dgvMultiVouvher.Rows[dgvMultiVouvher.Rows.Count - 1].Cells["VOUCHER_NOMINAL"].Value = MyConvert.ToDouble(row["nilaivoucher"].ToString());
                             HitungTotal();
                         }
                         else

@@ -368,7 +368,7 @@ where pd.indexpenjualan = '{0}'", DR["idpenjualan"].ToString().Replace("'", "''"
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = DR_ED["BATCHNO"];
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = DR_ED["EXDATE"];
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = DR_ED["KELUAR"];
-                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["itemindexEXDATE"].Value = DR2["NOINDEX"].ToString();
+                                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = DR2["NOINDEX"].ToString();
                                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
                                     }
                                 }
