@@ -280,9 +280,10 @@ namespace BriviVan.Service
 
         static void HitungSisa(FbConnection con, FbTransaction tx, string masterjurnal)
         {
-            Execute(con, tx, "update hutangpiutang set cicilan = coalesce((select sum(cicilan) from hutangpiutang h where h.masterjurnal = @p0 and h.indexjurnal <> @p0), 0) " +
+            // The payments stay in their own rows (TOTAL 0, CICILAN paid), as frmKasKeluar writes them, so
+            // the client's sums of TOTAL - CICILAN and of CICILAN hold; only the invoice row's SISA follows.
+            Execute(con, tx, "update hutangpiutang set sisa = coalesce(total, 0) - coalesce((select sum(cicilan) from hutangpiutang h where h.masterjurnal = @p0 and h.indexjurnal <> @p0), 0) " +
                 "where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
-            Execute(con, tx, "update hutangpiutang set sisa = coalesce(total, 0) - coalesce(cicilan, 0) where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
         }
 
         // ---------------------------------------------------------------- rows

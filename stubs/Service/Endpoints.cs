@@ -161,7 +161,7 @@ namespace BriviVan.Service
                         if (master == "" || bayar == 0) continue;
                         Upsert(con, tx, "HUTANGPIUTANG", new JObject
                         {
-                            ["ISHUTANG"] = 0, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["CICILAN"] = bayar + Num(d["DISKON"]),
+                            ["ISHUTANG"] = 0, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["TOTAL"] = 0, ["CICILAN"] = bayar + Num(d["DISKON"]), ["SISA"] = 0,
                             ["IDCARDS"] = Query(con, tx, "select first 1 idcards from hutangpiutang where masterjurnal = @p0", master).Select(x => x["IDCARDS"]).FirstOrDefault(),
                             ["KETERANGAN"] = d["KETERANGAN"]
                         });
