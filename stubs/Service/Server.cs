@@ -173,8 +173,9 @@ namespace BriviVan.Service
         static Reply Login(Request req)
         {
             string user = (string)req.Json["username"] ?? "", password = (string)req.Json["password"] ?? "";
+            // USERPWD as 001's own screens write and check it (frmInputPengguna, frmGantiPassword).
             var rows = Query(req.ConStr, "select noindex, username, nama from users where username = @p0 and userpwd = @p1",
-                user, ObsaRix.Crypto.EncryptString(password));
+                user, BriviVan.Crypto.EncryptString(password));
             if (rows.Count == 0)
                 return Reply.Error("Username atau password salah");
             string token = Guid.NewGuid().ToString("N");

@@ -108,8 +108,8 @@ namespace Program.Tests
                 int tahunbulan = now.Year * 100 + now.Month;
                 Assert.True(Within(() => FirebirdAccess.RunSQLScript(
                     "insert into genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, isposted, ispending) values ('" + id + "', 1, 1, current_date, 'JU-TES', 'tes', 0, 0); " +
-                    Accounting.sqlJurnal(id, "1-1000", 1, 150000, 0, now.Year, now.Month) +
-                    Accounting.sqlJurnal(id, "3-1000", 1, 0, 150000, now.Year, now.Month))));
+                    Accounting.sqlJurnal(id, "101-0001-01", 1, 150000, 0, now.Year, now.Month) +
+                    Accounting.sqlJurnal(id, "301-0001-01", 1, 0, 150000, now.Year, now.Month))));
                 double kasSebelum = Kas(tahunbulan);
 
                 Assert.True(Within(() => MyFunction.PostingTransaksi("postingjurnal2", id, 0)));
@@ -126,7 +126,7 @@ namespace Program.Tests
         static double Kas(int tahunbulan)
         {
             string saldo = Within(() => FirebirdAccess.GetFieldResult(
-                "select sum(debit - kredit) as saldo from neraca where acc_code = '1-1000' and tahunbulan = " + tahunbulan, "SALDO"));
+                "select sum(debit - kredit) as saldo from neraca where acc_code = '101-0001-01' and tahunbulan = " + tahunbulan, "SALDO"));
             return saldo == "" ? 0 : double.Parse(saldo, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
