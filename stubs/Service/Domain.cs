@@ -57,6 +57,25 @@ namespace BriviVan.Service
                 Execute(con, null, "update genjur set isposted = 1 where noindex = @p0", genjurid);
         }
 
+        // The document number the client leaves to the service (NOREF sent empty): the kind's next number in its
+        // month, counted in NOJURNAL as MyFunction.GetNomorRef counts it, in the client's own layout
+        // (MyFunction.GetNomorTransaksi with the tenant's prefixes).
+        static string NoRef(FbConnection con, FbTransaction tx, string conStr, JToken noref, int keltrans, JToken tanggal)
+        {
+            if (Str(noref) != "") return Str(noref);
+            DateTime tgl = Tanggal(tanggal);
+            int dept = (int)Query(con, tx, "select first 1 defaultdept from company")[0]["DEFAULTDEPT"];
+            var ada = Query(con, tx, "select nojurnal from nojurnal where keltrans = @p0 and tahun = @p1 and bulan = @p2 and deptid = @p3", keltrans, tgl.Year, tgl.Month, dept);
+            int nomor = ada.Count == 0 ? 1 : (int)ada[0]["NOJURNAL"];
+            Execute(con, tx, "update or insert into nojurnal (keltrans, tahun, bulan, deptid, nojurnal) values (@p0, @p1, @p2, @p3, @p4) matching (keltrans, tahun, bulan, deptid)",
+                keltrans, tgl.Year, tgl.Month, dept, nomor + 1);
+            lock (ProjectGate)
+            {
+                LoadConfig(conStr);
+                return (string)Project(conStr, "BriviVan.MyFunction", "GetNomorTransaksi", keltrans, tgl.Year, tgl.Month, nomor);
+            }
+        }
+
         // ---------------------------------------------------------------- mizanfunction
 
         static Reply MizanFunction(Request req, string name)
@@ -77,10 +96,18 @@ namespace BriviVan.Service
             return Reply.Error("mizanfunction/" + name + " tidak dikenal");
         }
 
-        // Month-end close: each account's closing balance of the current period becomes its opening balance
-        // (DEBITA/KREDITA) of the next one, and COMPANY moves to the next period.
+        // Month-end close: the month's profit and loss goes to the Laba Rugi Tahun Berjalan account of each
+        // department (Bravivia.Accounting.PostingLabaRugi), then each account's closing balance of the current
+        // period becomes its opening balance (DEBITA/KREDITA) of the next one, and COMPANY moves to the next period.
         static void TutupBukuBulanan(string conStr)
         {
+            var c0 = Query(conStr, "select periodmonth, periodyear from company")[0];
+            lock (ProjectGate)
+            {
+                LoadConfig(conStr);
+                foreach (JObject d in Query(conStr, "select deptid from department"))
+                    Project(conStr, "Bravivia.Accounting", "PostingLabaRugi", (int)c0["PERIODYEAR"], (int)c0["PERIODMONTH"], (int)d["DEPTID"]);
+            }
             using (var con = Open(conStr))
             {
                 var tx = con.BeginTransaction();
@@ -198,10 +225,15 @@ namespace BriviVan.Service
                 }
             });
             if (posting)
-                lock (ProjectGate)
+                try
                 {
-                    LoadConfig(req.ConStr);
-                    Project(req.ConStr, "Bravivia.Accounting", keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan", nojurnal);
+                    PostJurnal(req.ConStr, nojurnal, keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan");
+                }
+                catch
+                {
+                    // A sale whose journal can't be made is not kept half-posted.
+                    Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, nojurnal); HapusPenjualan(con, tx, nojurnal); });
+                    throw;
                 }
             return Reply.Ok(new JObject { ["NOINDEX"] = nojurnal });
         }

@@ -115,7 +115,7 @@ namespace BriviVan.Service
                 if (edit) Unposting(con, tx, id);
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = h["KELTRANS"], ["DEPTID"] = h["DEPTID"], ["TANGGAL"] = h["TANGGAL"], ["NOREF"] = h["NOREF"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = h["KELTRANS"], ["DEPTID"] = h["DEPTID"], ["TANGGAL"] = h["TANGGAL"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], (int)Num(h["KELTRANS"]), h["TANGGAL"]),
                     ["KETERANGAN"] = h["KETERANGAN"], ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null,
                     ["ISEDITED"] = edit ? 1 : 0, ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });
@@ -146,6 +146,7 @@ namespace BriviVan.Service
                 Unposting(con, tx, id);
                 HapusPembayaranRows(con, tx, id);
                 g["ISPOSTED"] = 0;
+                g["NOREF"] = NoRef(con, tx, req.ConStr, g["NOREF"], (int)Num(g["KELTRANS"]), g["TANGGAL"]);
                 Upsert(con, tx, "GENJUR", g);
                 string kasId = lama.Count > 0 ? Str(lama[0]["NOINDEX"]) : NewNoindex(con, tx);
                 k["NOINDEX"] = kasId;
@@ -225,7 +226,7 @@ namespace BriviVan.Service
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KETERANGAN"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], keltrans, h["TANGGAL"]), ["KETERANGAN"] = h["KETERANGAN"],
                     ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["USERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
                     ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });
@@ -294,7 +295,7 @@ namespace BriviVan.Service
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KET"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], keltrans, h["TANGGAL"]), ["KETERANGAN"] = h["KET"],
                     ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
                     ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });

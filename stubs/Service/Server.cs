@@ -95,7 +95,7 @@ namespace BriviVan.Service
                     req.Raw = ms.ToArray();
                     req.Body = Encoding.UTF8.GetString(req.Raw);
                 }
-                if (!Tenants.TryGetValue(req.Tenant, out var db))
+                if (!Tenants.TryGetValue(req.Tenant, out var db) && (db = NewTenant(req.Tenant)) == null)
                     reply = Reply.Error("company-code '" + req.Tenant + "' tidak terdaftar");
                 else
                 {
@@ -135,6 +135,25 @@ namespace BriviVan.Service
             catch (Exception)
             {
             }
+        }
+
+        // A company made by File > Buat Data Baru after the service started: its database file is named by its
+        // company code (<code>.fdb, the save dialog's extension) beside the databases of the listed companies.
+        static string NewTenant(string code)
+        {
+            if (code == "" || code.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0) return null;
+            lock (Tenants)
+            {
+                foreach (var known in Tenants.Values.ToList())
+                {
+                    int colon = known.IndexOf(':');
+                    string dir = System.IO.Path.GetDirectoryName(known.Substring(colon + 1));
+                    foreach (var name in new[] { code + ".fdb", code + ".FDB", code.ToLowerInvariant() + ".fdb", code.ToUpperInvariant() + ".FDB" })
+                        if (File.Exists(System.IO.Path.Combine(dir, name)))
+                            return Tenants[code] = known.Substring(0, colon + 1) + System.IO.Path.Combine(dir, name);
+                }
+            }
+            return null;
         }
 
         static string BearerToken(string header)
