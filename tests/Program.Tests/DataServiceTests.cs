@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Threading.Tasks;
 using BriviVan;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -121,6 +122,99 @@ namespace Program.Tests
                 Assert.Equal(kasSebelum + 150000, Kas(tahunbulan));
                 Assert.Equal("1", Within(() => FirebirdAccess.GetFieldResult("select isposted from genjur where noindex = '" + id + "'", "ISPOSTED")));
             }
+        }
+
+        // The seed's chart of accounts has the header accounts the pickers join on, and the department and
+        // unit lists the forms read come back filled.
+        [Fact]
+        public void TheSeededCompanyFillsTheAccountDepartmentAndUnitLists()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                Assert.True(Within(() => FirebirdAccess.GetDataTable(sqlDataPopUp.qryAkun(""))).Rows.Count > 0);
+                Assert.Equal("PUSAT", Within(() => FirebirdAccess.GetDataTable(sqlDataPopUp.qryDepartment())).Rows[0]["SUBDEPT"].ToString());
+                Assert.True(Within(() => FirebirdAccess.GetDataTable(sqlDataPopUp.qryUOM())).Rows.Count > 0);
+            }
+        }
+
+        // A user written the way Data Pengguna writes it logs in with its password, and not with another.
+        [Fact]
+        public void AUserAddedByTheClientLogsInWithItsOwnPassword()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string user = "u" + DateTime.Now.Ticks % 100000;
+                Assert.True(Within(() => FirebirdAccess.RunSQLScript("update or insert into users (noindex, nama, username, userpwd, jabatan, apipwd) values ('" + user + "', 'Uji', '" + user +
+                    "', '" + Crypto.EncryptString("rahasia") + "', '1', 'rahasia') matching (username);")));
+                Assert.Equal(0, (int)Login(user, "rahasia")["status"]);
+                Assert.Equal(1, (int)Login(user, "admin")["status"]);
+            }
+        }
+
+        // A journal sent without a number gets the next one of its kind in the client's layout.
+        [Fact]
+        public void AJournalSavedWithoutANumberGetsTheNextOne()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string[] noref = new string[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    string id = BiayaUmum(DateTime.Today);
+                    noref[i] = Within(() => FirebirdAccess.GetFieldResult("select noref from genjur where noindex = '" + id + "'", "NOREF"));
+                }
+                Assert.StartsWith("JU01-" + DateTime.Today.ToString("yyMM") + "-", noref[0]);
+                Assert.Equal(int.Parse(noref[0].Substring(10)) + 1, int.Parse(noref[1].Substring(10)));
+            }
+        }
+
+        // Month-end close leaves the month's result on Laba Rugi Tahun Berjalan and carries it forward.
+        [Fact]
+        public void MonthEndCloseMovesProfitAndLossToTheCurrentYearEarnings()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                var c = Within(() => FirebirdAccess.GetDataTable("select periodmonth, periodyear from company")).Rows[0];
+                int bulan = Convert.ToInt32(c["PERIODMONTH"]), tahun = Convert.ToInt32(c["PERIODYEAR"]);
+                int lama = tahun * 100 + bulan, baru = bulan == 12 ? (tahun + 1) * 100 + 1 : lama + 1;
+                BiayaUmum(new DateTime(tahun, bulan, 1));
+                try
+                {
+                    Assert.True(Within(() => ServiceFunction.TutupBukuBulanan()));
+                    double lr = Saldo("acc_code = '301-0003-01'", "debit - kredit", lama);
+                    double biaya = Saldo("acc_code similar to '[567]%'", "debit - kredit", lama), pendapatan = Saldo("acc_code similar to '[48]%'", "debit - kredit", lama);
+                    Assert.NotEqual(0, biaya);
+                    Assert.Equal(Math.Abs(biaya) - Math.Abs(pendapatan), lr, 2);
+                    Assert.Equal(lr, Saldo("acc_code = '301-0003-01'", "debita - kredita", baru), 2);
+                }
+                finally
+                {
+                    Within(() => FirebirdAccess.RunSQLScript("update company set periodmonth = " + bulan + ", periodyear = " + tahun + ";"));
+                }
+            }
+        }
+
+        // A general journal of 1000 from Kas to Biaya Umum, sent as frmGeneralLedger sends it (no number).
+        static string BiayaUmum(DateTime tanggal)
+        {
+            string id = "T-" + DateTime.Now.Ticks;
+            Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+            {
+                jurnalheader = new { NO_GENJURID = id, KELTRANS = 1, DEPTID = 1, TANGGAL = tanggal.ToString("yyyy-MM-dd"), NOREF = "", KETERANGAN = "tes", USERINPUT = "1" },
+                jurnaldetail = new[] { new { ACC_CODE = "601-0002-01", DEBIT = 1000, KREDIT = 0 }, new { ACC_CODE = "101-0001-01", DEBIT = 0, KREDIT = 1000 } }
+            }), "jurnalumum/insertfull"));
+            return id;
+        }
+
+        static double Saldo(string akun, string rumus, int tahunbulan)
+        {
+            string saldo = Within(() => FirebirdAccess.GetFieldResult(
+                "select sum(" + rumus + ") as saldo from neraca where " + akun + " and tahunbulan = " + tahunbulan, "SALDO"));
+            return saldo == "" ? 0 : double.Parse(saldo, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         static double Kas(int tahunbulan)
