@@ -20,6 +20,18 @@ namespace BriviVan.Service
     {
         static readonly object ProjectGate = new object();
 
+        // The project's posting code tells the user of a fault with MessageBox.Show; the service has no screen,
+        // so each such message ends the call with that text, which the reply hands back to the client.
+        static void MessagesAsErrors()
+        {
+            var box = Type.GetType("System.Windows.Forms.MessageBox, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089");
+            var harmony = new HarmonyLib.Harmony("BriviVan.Service");
+            foreach (var show in box.GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => m.Name == "Show"))
+                harmony.Patch(show, prefix: new HarmonyLib.HarmonyMethod(typeof(Server).GetMethod(nameof(MessageShown), BindingFlags.NonPublic | BindingFlags.Static)));
+        }
+
+        static bool MessageShown(object[] __args) => throw new Exception(__args.OfType<string>().FirstOrDefault() ?? "");
+
         // ---------------------------------------------------------------- the project's own posting code
 
         static object Project(string conStr, string type, string method, params object[] args)

@@ -66,6 +66,7 @@ namespace BriviVan.Service
             if (ini.TryGetValue("TENANT", out var tenants))
                 foreach (var t in tenants) Tenants[t.Key] = t.Value;
 
+            MessagesAsErrors();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
