@@ -459,6 +459,8 @@ namespace BriviVan
                         string jsonString = jsonParent["data"].ToString();
 
                         dTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(jsonString);
+                        if (dTable.Columns.Count == 0 && jsonParent["columns"] is Newtonsoft.Json.Linq.JArray columns)
+                            foreach (var c in columns) dTable.Columns.Add((string)c["name"], Type.GetType((string)c["type"]));
 
 
                         break; // sukses

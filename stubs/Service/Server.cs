@@ -26,6 +26,9 @@ namespace BriviVan.Service
         public int status;
         public string message = "";
         public JToken data = new JArray();
+        // The columns of a query that found no rows (name and .NET type), so the client's table still has them.
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JArray columns;
 
         public static Reply Ok(JToken data, string message = "") => new Reply { data = data ?? new JArray(), message = message };
         public static Reply Error(string message) => new Reply { status = 1, message = message };
@@ -173,7 +176,9 @@ namespace BriviVan.Service
                     RunScript(req.ConStr, Decode((string)req.Json["query"]));
                     return Reply.Ok(new JArray());
                 case "/api/getdata":
-                    return Reply.Ok(Query(req.ConStr, Decode((string)req.Json["query"])));
+                    string sql = Decode((string)req.Json["query"]);
+                    var rows = Query(req.ConStr, sql);
+                    return rows.Count > 0 ? Reply.Ok(rows) : new Reply { columns = QueryColumns(req.ConStr, sql) };
                 case "/api/getmultiquery":
                     var data = new JObject();
                     foreach (var prop in req.Json.Properties())
@@ -239,6 +244,23 @@ namespace BriviVan.Service
                     }
             }
             return rows;
+        }
+
+        // The columns a query returns, typed as the client's JSON reader types them from a row (ToJson below).
+        static JArray QueryColumns(string conStr, string sql)
+        {
+            var cols = new JArray();
+            using (var con = Open(conStr))
+            using (var cmd = new FbCommand(sql.Trim().TrimEnd(';').Trim(), con))
+            using (var r = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                for (int i = 0; i < r.FieldCount; i++)
+                {
+                    var t = r.GetFieldType(i);
+                    var type = t == typeof(short) || t == typeof(int) || t == typeof(long) || t == typeof(bool) ? typeof(long)
+                        : t == typeof(decimal) || t == typeof(float) || t == typeof(double) ? typeof(double) : t == typeof(DateTime) ? t : typeof(string);
+                    cols.Add(new JObject { ["name"] = r.GetName(i), ["type"] = type.FullName });
+                }
+            return cols;
         }
 
         // Numbers with a fraction come out as JSON floats (1.0), whole-number types as integers: the

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Threading.Tasks;
 using BriviVan;
 using Newtonsoft.Json;
@@ -69,6 +70,11 @@ namespace Program.Tests
                 Assert.Equal("Gudang + Tes; 100%", dt.Rows[0]["NAMAGUDANG"].ToString());
                 Assert.Equal("Budi", dt.Rows[0]["PENANGGUNGJAWAB"].ToString());
                 Assert.Equal("Gudang + Tes; 100%", Within(() => FirebirdAccess.MyLookup("NAMAGUDANG", "GUDANG", "KODEGUDANG", kode)));
+
+                // A query that finds nothing still gives the table its columns, for the forms that bind it.
+                DataTable kosong = Within(() => FirebirdAccess.GetDataTable(sqlDataMaster.qryBonusPenjualan()));
+                Assert.Equal(0, kosong.Rows.Count);
+                Assert.Contains("QTYBONUS", kosong.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             }
         }
 
