@@ -70,21 +70,28 @@ namespace BriviVan.Service
         }
 
         // The document number the client leaves to the service (NOREF sent empty): the kind's next number in its
-        // month, counted in NOJURNAL as MyFunction.GetNomorRef counts it, in the client's own layout
-        // (MyFunction.GetNomorTransaksi with the tenant's prefixes).
+        // month.
         static string NoRef(FbConnection con, FbTransaction tx, string conStr, JToken noref, int keltrans, JToken tanggal)
         {
             if (Str(noref) != "") return Str(noref);
             DateTime tgl = Tanggal(tanggal);
+            return Nomor(con, tx, conStr, keltrans, tgl.Year, tgl.Month);
+        }
+
+        // The next number of a kind, counted in NOJURNAL as MyFunction.GetNomorRef counts it (codes of cards and
+        // items, 5001-5005, under year 2000 month 12), in the client's own layout (MyFunction.GetNomorTransaksi
+        // with the tenant's prefixes).
+        static string Nomor(FbConnection con, FbTransaction tx, string conStr, int keltrans, int tahun, int bulan)
+        {
             int dept = (int)Query(con, tx, "select first 1 defaultdept from company")[0]["DEFAULTDEPT"];
-            var ada = Query(con, tx, "select nojurnal from nojurnal where keltrans = @p0 and tahun = @p1 and bulan = @p2 and deptid = @p3", keltrans, tgl.Year, tgl.Month, dept);
+            var ada = Query(con, tx, "select nojurnal from nojurnal where keltrans = @p0 and tahun = @p1 and bulan = @p2 and deptid = @p3", keltrans, tahun, bulan, dept);
             int nomor = ada.Count == 0 ? 1 : (int)ada[0]["NOJURNAL"];
             Execute(con, tx, "update or insert into nojurnal (keltrans, tahun, bulan, deptid, nojurnal) values (@p0, @p1, @p2, @p3, @p4) matching (keltrans, tahun, bulan, deptid)",
-                keltrans, tgl.Year, tgl.Month, dept, nomor + 1);
+                keltrans, tahun, bulan, dept, nomor + 1);
             lock (ProjectGate)
             {
                 LoadConfig(conStr);
-                return (string)Project(conStr, "BriviVan.MyFunction", "GetNomorTransaksi", keltrans, tgl.Year, tgl.Month, nomor);
+                return (string)Project(conStr, "BriviVan.MyFunction", "GetNomorTransaksi", keltrans, tahun, bulan, nomor);
             }
         }
 

@@ -44,6 +44,7 @@ namespace BriviVan.Service
                     Transaction(req.ConStr, (con, tx) =>
                     {
                         var cards = Lower((JObject)b["cards"]);
+                        if (Str(cards["KODE"]) == "") cards["KODE"] = Nomor(con, tx, req.ConStr, 5002 + (int)Num(cards["TIPE"]), 2000, 12);
                         Upsert(con, tx, "CARDS", cards);
                         var lokasi = Lower((JObject)b["cards_location"]);
                         lokasi["CARDSID"] = cards["NOINDEX"];
@@ -344,6 +345,8 @@ namespace BriviVan.Service
             Transaction(req.ConStr, (con, tx) =>
             {
                 item["LASTUPDATE"] = DateTime.Now;
+                var kode = item.Properties().FirstOrDefault(p => p.Name.Equals("KODE", StringComparison.OrdinalIgnoreCase));
+                if (Str(kode?.Value) == "") item[kode?.Name ?? "KODE"] = Nomor(con, tx, req.ConStr, 5001, 2000, 12);
                 Upsert(con, tx, "INVENTORY", item);
                 var r = (JObject)b["Item2"];
                 if (Num(item["ISRAKITAN"]) == 1 && r != null)

@@ -204,6 +204,26 @@ namespace Program.Tests
             }
         }
 
+        // A Personal customer saved with the code box left empty gets the next customer code and stays Personal.
+        [Fact]
+        public void ACustomerSavedWithoutACodeGetsOneAndStaysPersonal()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string id = Within(() => FirebirdAccess.GetTableNoindex("CARDS"));
+                JObject reply = JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+                {
+                    cards = new { noindex = id, kode = "", nama = "Budi", tipe = 0, kurs = "1", golongan = "-1", deptid = 1, isaktif = 1, isindividual = "T" },
+                    cards_location = new { alamat1 = "Jl. Uji" }
+                }), "datanama/insert")));
+                Assert.Equal(0, (int)reply["status"]);
+                DataTable card = Within(() => FirebirdAccess.GetDataTable(sqlFrontData.qryDataNama(0, "CARDS.NOINDEX = '" + id + "'", "")));
+                Assert.StartsWith("PLG", card.Rows[0]["KODE"].ToString());
+                Assert.Equal("T", Within(() => FirebirdAccess.GetFieldResult("select isindividual from cards where noindex = '" + id + "'", "ISINDIVIDUAL")));
+            }
+        }
+
         // A general journal of 1000 from Kas to Biaya Umum, sent as frmGeneralLedger sends it (no number).
         static string BiayaUmum(DateTime tanggal)
         {
