@@ -25,9 +25,9 @@ namespace Program.Tests
             return task.Result;
         }
 
-        static JObject Login(string user, string password)
+        static JObject Login(string user, string password, string tenant = null)
         {
-            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.tenant = tenant ?? Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
             MyDB.ServiceUrl = Url;
             MyDB.UrlLogin = Url + "/api/login";
             return JObject.Parse(Within(() => ServiceFunction.login(user, password)));
@@ -221,6 +221,41 @@ namespace Program.Tests
                 DataTable card = Within(() => FirebirdAccess.GetDataTable(sqlFrontData.qryDataNama(0, "CARDS.NOINDEX = '" + id + "'", "")));
                 Assert.StartsWith("PLG", card.Rows[0]["KODE"].ToString());
                 Assert.Equal("T", Within(() => FirebirdAccess.GetFieldResult("select isindividual from cards where noindex = '" + id + "'", "ISINDIVIDUAL")));
+            }
+        }
+
+        // A company made by File > Buat Data Baru, saved as <code>.fdb beside the demo database, is opened by its code.
+        [Fact]
+        public void ACompanyMadeByBuatDataBaruIsOpenedByItsCode()
+        {
+            lock (Gate)
+            {
+                string testDb = Environment.GetEnvironmentVariable("BRAVIVIA_DB") ?? "127.0.0.1:/var/lib/firebird/3.0/data/bravivia_test_ci.fdb";
+                string server = testDb.Substring(0, testDb.IndexOf(':')), kode = "BARU" + System.IO.Path.GetFileNameWithoutExtension(testDb).ToUpperInvariant();
+                string path = System.IO.Path.GetDirectoryName(testDb.Substring(testDb.IndexOf(':') + 1)) + "/" + kode + ".fdb";
+                string appPath = Variables.appPath;
+                try
+                {
+                    // The company of an earlier run goes first (the service of that run has ended).
+                    FirebirdSql.Data.FirebirdClient.FbConnection.DropDatabase(new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder
+                    {
+                        DataSource = server, Database = path, UserID = MyDB.DBUSER, Password = MyDB.DBPASSWORD
+                    }.ToString());
+                }
+                catch (Exception)
+                {
+                }
+                try
+                {
+                    Variables.appPath = AppDomain.CurrentDomain.BaseDirectory;
+                    frmBuatDataBaru.BuatDatabase(server, path, "PT BARU", DateTime.Today);
+                }
+                finally
+                {
+                    Variables.appPath = appPath;
+                }
+                Assert.Equal(0, (int)Login("admin", "admin", kode)["status"]);
+                Assert.Equal(1, (int)Login("admin", "admin", kode + "X")["status"]);
             }
         }
 
