@@ -20,7 +20,21 @@ namespace BriviVan
             else if (start == "RalbeLix")
                 Application.Run(Bravivia.frm.Home = new RalbeLix.frmHome());
             else
+            {
+                PilihEdisi();
                 Application.Run(new MainForm());
+            }
+        }
+
+        /// <summary>
+        /// The edition BriviVan runs as, chosen before its main window is created: its data through
+        /// the service, the full feature profile and the retail till.
+        /// </summary>
+        public static void PilihEdisi()
+        {
+            MizanEdition.MizanViaService = true;
+            MizanEdition.MizanPOS = true;
+            MFitur._POSEdition = "RETAIL";
         }
     }
 }

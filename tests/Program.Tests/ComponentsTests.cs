@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using BriviVan;
 using BriviVan.Components;
@@ -43,6 +45,21 @@ namespace Program.Tests
 
             panel.SelectedPage = page2;
             Assert.False(page1.Visible);
+        }
+
+        // The edition the start chooses shows the accounting and warehouse items of the main window.
+        [Fact]
+        public void TheStartsEditionShowsTheAccountingAndWarehouseMenus()
+        {
+            BriviVan.Program.PilihEdisi();
+            using (MainForm main = frm.MainForm = new MainForm())
+            {
+                typeof(MainForm).GetMethod("CekFitur", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+                Assert.True(main.setupAkunPentingToolStripMenuItem.Available);
+                foreach (string item in new[] { "dataAkunToolStripMenuItem", "dataGudangToolStripMenuItem", "dataSatuanToolStripMenuItem", "updateHargaJualToolStripMenuItem" })
+                    Assert.True(((ToolStripItem)typeof(MainForm).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Available, item);
+            }
+            Assert.Equal("RETAIL", MFitur._POSEdition);
         }
 
         [Theory]

@@ -265,12 +265,12 @@ namespace Program.Tests
         {
             LogIn();
             string kode = Barang();
+            BriviVan.Program.PilihEdisi();
             frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
             try
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
-                MFitur._POSEdition = "RETAIL";
                 // Enter in the scan box looks the item up (Persediaan.CariPersediaan), Enter in the quantity box adds it.
                 pos.txtItemScan.Text = kode;
                 Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
@@ -283,7 +283,6 @@ namespace Program.Tests
             }
             finally
             {
-                MFitur._POSEdition = null;
                 pos.Dispose();
             }
         }

@@ -7,7 +7,8 @@ namespace BriviVan.Data_Master
     /// <summary>
     /// Username and password dialog. Callers read txtNama/txtPassword after OK; when opened for
     /// the service login (RunPassowrd(.., true)) OK also logs in through ServiceFunction.login and
-    /// leaves the token in MyDB.token ("" when the login fails).
+    /// leaves the token in MyDB.token ("" when the login fails) and the user in
+    /// Variables.AppUserID/AppUserName.
     /// </summary>
     public class frmInputPassword : frmStandar
     {
@@ -50,7 +51,11 @@ namespace BriviVan.Data_Master
             {
                 JObject jsonObj = JObject.Parse(ServiceFunction.login(txtNama.Text, txtPassword.Text));
                 if (MyConvert.ToInt32(jsonObj["status"]) == 0)
+                {
                     MyDB.token = MyConvert.ToStr(jsonObj["data"]?["token"]);
+                    Variables.AppUserID = MyConvert.ToStr(jsonObj["data"]?["userid"]);
+                    Variables.AppUserName = MyConvert.ToStr(jsonObj["data"]?["username"]);
+                }
             }
             catch (Exception)
             {
