@@ -44,6 +44,7 @@ namespace BriviVan.Service
                     Transaction(req.ConStr, (con, tx) =>
                     {
                         var cards = Lower((JObject)b["cards"]);
+                        if (Str(cards["KODE"]) == "") cards["KODE"] = Nomor(con, tx, req.ConStr, 5002 + (int)Num(cards["TIPE"]), 2000, 12);
                         Upsert(con, tx, "CARDS", cards);
                         var lokasi = Lower((JObject)b["cards_location"]);
                         lokasi["CARDSID"] = cards["NOINDEX"];
@@ -115,7 +116,7 @@ namespace BriviVan.Service
                 if (edit) Unposting(con, tx, id);
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = h["KELTRANS"], ["DEPTID"] = h["DEPTID"], ["TANGGAL"] = h["TANGGAL"], ["NOREF"] = h["NOREF"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = h["KELTRANS"], ["DEPTID"] = h["DEPTID"], ["TANGGAL"] = h["TANGGAL"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], (int)Num(h["KELTRANS"]), h["TANGGAL"]),
                     ["KETERANGAN"] = h["KETERANGAN"], ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null,
                     ["ISEDITED"] = edit ? 1 : 0, ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });
@@ -146,6 +147,7 @@ namespace BriviVan.Service
                 Unposting(con, tx, id);
                 HapusPembayaranRows(con, tx, id);
                 g["ISPOSTED"] = 0;
+                g["NOREF"] = NoRef(con, tx, req.ConStr, g["NOREF"], (int)Num(g["KELTRANS"]), g["TANGGAL"]);
                 Upsert(con, tx, "GENJUR", g);
                 string kasId = lama.Count > 0 ? Str(lama[0]["NOINDEX"]) : NewNoindex(con, tx);
                 k["NOINDEX"] = kasId;
@@ -225,7 +227,7 @@ namespace BriviVan.Service
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KETERANGAN"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], keltrans, h["TANGGAL"]), ["KETERANGAN"] = h["KETERANGAN"],
                     ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["USERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
                     ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });
@@ -294,7 +296,7 @@ namespace BriviVan.Service
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
-                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = h["NOREF"], ["KETERANGAN"] = h["KET"],
+                    ["NOINDEX"] = id, ["KELTRANS"] = keltrans, ["DEPTID"] = h["IDDEPT"], ["NOREF"] = NoRef(con, tx, req.ConStr, h["NOREF"], keltrans, h["TANGGAL"]), ["KETERANGAN"] = h["KET"],
                     ["USERINPUT"] = h["USERINPUT"], ["USEREDIT"] = edit ? h["APPUSERID"] : null, ["TANGGAL"] = h["TANGGAL"], ["ISEDITED"] = edit ? 1 : 0,
                     ["ISPOSTED"] = 0, ["ISPENDING"] = 0
                 });
@@ -343,6 +345,8 @@ namespace BriviVan.Service
             Transaction(req.ConStr, (con, tx) =>
             {
                 item["LASTUPDATE"] = DateTime.Now;
+                var kode = item.Properties().FirstOrDefault(p => p.Name.Equals("KODE", StringComparison.OrdinalIgnoreCase));
+                if (Str(kode?.Value) == "") item[kode?.Name ?? "KODE"] = Nomor(con, tx, req.ConStr, 5001, 2000, 12);
                 Upsert(con, tx, "INVENTORY", item);
                 var r = (JObject)b["Item2"];
                 if (Num(item["ISRAKITAN"]) == 1 && r != null)
