@@ -510,9 +510,12 @@ namespace BriviVan.Transaction
 
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
+                        int baris = dgvItemKasKeluar.CurrentRow.Index;
+                        // Mono keeps no value on the new row, so the picked account gets a row of its own first.
+                        if (dgvItemKasKeluar.CurrentRow.IsNewRow) { dgvItemKasKeluar.CancelEdit(); dgvItemKasKeluar.Rows.Add(); }
                         dgvItemKasKeluar.EndEdit();
-                        dgvItemKasKeluar.CurrentCell.Value = frmDataPopUp.resultKey;
-                        dgvItemKasKeluar["ACC_NAME", dgvItemKasKeluar.CurrentRow.Index].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", frmDataPopUp.resultKey.ToString());
+                        dgvItemKasKeluar["ACC_CODE", baris].Value = frmDataPopUp.resultKey;
+                        dgvItemKasKeluar["ACC_NAME", baris].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", frmDataPopUp.resultKey.ToString());
                     }
                 }
             }
@@ -638,7 +641,7 @@ namespace BriviVan.Transaction
                 {
                     // Mono keeps no value on the new row, so filling it would raise this again forever.
                     if (dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value == null && !dgvItemKasKeluar.Rows[i].IsNewRow) dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value = 0;
-                    TotalNilai = TotalNilai += MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value.ToString());
+                    TotalNilai = TotalNilai += MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                 }
 
                 txtTotalNilai.Text = Variables.DefaultCurrencyCode + " " + MyFunction.FormatCurr(TotalNilai);

@@ -607,9 +607,12 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
 
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
+                        int baris = dgvItemKasMasuk.CurrentRow.Index;
+                        // Mono keeps no value on the new row, so the picked account gets a row of its own first.
+                        if (dgvItemKasMasuk.CurrentRow.IsNewRow) { dgvItemKasMasuk.CancelEdit(); dgvItemKasMasuk.Rows.Add(); }
                         dgvItemKasMasuk.EndEdit();
-                        dgvItemKasMasuk.CurrentCell.Value = Data_Master.frmDataPopUp.resultKey;
-                        dgvItemKasMasuk["ACC_NAME", dgvItemKasMasuk.CurrentRow.Index].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", Data_Master.frmDataPopUp.resultKey.ToString());
+                        dgvItemKasMasuk["ACC_CODE", baris].Value = Data_Master.frmDataPopUp.resultKey;
+                        dgvItemKasMasuk["ACC_NAME", baris].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", Data_Master.frmDataPopUp.resultKey.ToString());
                     }
                 }
             }
