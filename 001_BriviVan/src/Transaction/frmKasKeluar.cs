@@ -328,8 +328,8 @@ namespace BriviVan.Transaction
         void SetDefaultValue() 
         {
             LoadDefaultGenjur();
-            LoadDefaultKasKeluar();
             LoadDataPembantu();
+            LoadDefaultKasKeluar();
             isloaddataedit = false;
 
         }
