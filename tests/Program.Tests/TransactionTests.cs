@@ -320,6 +320,93 @@ namespace Program.Tests
         }
     
         [Fact]
+        public void PosScanBoxTakesAShiftedKeyAfterAScanLeftItsPlaceholder()
+        {
+            LogIn();
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                pos.txtItemScan.Text = Get<string>(pos, "defaulStr");
+                pos.txtItemScan.ForeColor = System.Drawing.Color.FromArgb(0xA0, 0x6D, 0x87);
+                // Shift as a scanner sends it for an upper-case code: the placeholder gives way to the typed code.
+                Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.B | Keys.Shift));
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal("", pos.txtItemScan.Text);
+            }
+            finally
+            {
+                pos.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PosSaleIsPaidInCashAndByCard()
+        {
+            LogIn();
+            Barang();
+            Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
+            PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
+                Call(pos, "HitungTotalBaris", 0);
+                Call(pos, "HitungTotal");
+                string idGenjur = pos._idGenjur;
+                // 2200: 1000 in cash and the rest by card.
+                WhenOpen<frmPOS_Bayar>(bayar =>
+                {
+                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
+                    Get<CheckBox>(bayar, "cbMultiPayment").Checked = true;
+                    DataGridView multi = Get<DataGridView>(bayar, "dgvMultiPayment");
+                    foreach (DataGridViewRow row in multi.Rows)
+                        row.Cells["JUMLAH"].Value = row.Cells["NOINDEX"].Value.ToString() == "1" ? 1000 : 1200;
+                    Call(bayar, "dgvMultiPayment_CellEndEdit", bayar, null);
+                    Get<Button>(bayar, "btnSimpan").PerformClick();
+                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
+                });
+                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                DataTable bayarDengan = Query("select idpos_bayardengan, jumlah from penjualan_multi_bayar where nojurnal = '" + idGenjur + "' order by jumlah");
+                Assert.Equal(2, bayarDengan.Rows.Count);
+                Assert.Equal(1000, Convert.ToDouble(bayarDengan.Rows[0]["JUMLAH"]));
+                Assert.Equal(1200, Convert.ToDouble(bayarDengan.Rows[1]["JUMLAH"]));
+                Assert.Equal(1200, Convert.ToDouble(Query("select sum(debit) as d from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'").Rows[0]["D"]));
+            }
+            finally
+            {
+                pos.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CustomerPaymentTotalsItsInvoiceRowsAndLeavesTheNewRowEmpty()
+        {
+            LogIn();
+            frmKasMasuk kas = frm.KasMasuk = new frmKasMasuk();
+            try
+            {
+                kas.RunPembayaranPiutang(false, "-1", "-1");
+                DataGridView grid = Get<DataGridView>(kas, "dgvPembayaranPiutang");
+                int i = grid.Rows.Add();
+                grid.Rows[i].Cells["BAYAR"].Value = 25000d;
+                // The grid's new row stays empty: under Mono a value written there raises this total again without end.
+                Call(kas, "hitungtotalpembayaranpiutang");
+                Assert.Equal(25000, Convert.ToDouble(Get<TextBox>(kas, "txtTotalNilai").Tag));
+                Assert.Equal(0, MyConvert.ToDouble(grid.Rows[i].Cells["DISKON"].Value));
+                Assert.Null(grid.Rows[grid.NewRowIndex].Cells["BAYAR"].Value);
+            }
+            finally
+            {
+                kas.Dispose();
+            }
+        }
+
+        [Fact]
         public void OtherTransactionFormsOpenAsTheFrontPageOpensThem()
         {
             LogIn();
