@@ -475,7 +475,9 @@ namespace BriviVan.Data_Master
             string json = Persediaan.CariPersediaan(gudang, Cari);
             JObject payload = JObject.Parse(json);
 
-            DataTable dt = mjson.toDataTable(payload["data"]["item"].ToString());
+            // One hit comes back as its details ("rincian"), as the transaction forms read it; several as the list.
+            JToken item = MyConvert.ToStr(payload["data"]["tipe"]) == "rincian" ? payload["data"]["item"]["detail_barang"] : payload["data"]["item"];
+            DataTable dt = mjson.toDataTable(item.ToString());
 
             InsertDataGrid(dataGridView1, dt);
         }
