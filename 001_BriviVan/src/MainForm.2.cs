@@ -531,7 +531,7 @@ namespace BriviVan
         private void dataMataUangToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmDataMataUang f = new frmDataMataUang();
-            f.ShowDialog(this);
+            f.Run(false, "-1");
         }
 
         private void dataDepartemenToolStripMenuItem_Click(object sender, EventArgs e)

@@ -393,9 +393,9 @@ namespace BriviVan
             //Acc_Config generator
             String jobs = JsonConvert.SerializeObject(new
             {
-                query_1 = "select max(noindex) as jumlah from acc_config",
-                query_2 = "select max(noindex) as jumlah from nojurnal",
-                query_3 = "select max(noindex) as jumlah from nojurnal2"
+                qryaccconfig = "select max(noindex) as jumlah from acc_config",
+                qrynojurnal = "select max(noindex) as jumlah from nojurnal",
+                qrynojurnal2 = "select max(noindex) as jumlah from nojurnal2"
             });
             // All three maxima come back from one "getmultiquery" service call. The answer is read
             // under data.qryaccconfig, data.qrynojurnal and data.qrynojurnal2, taking the JUMLAH

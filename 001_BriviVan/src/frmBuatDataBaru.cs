@@ -55,6 +55,7 @@ namespace BriviVan
             iniFile.IniWriteValue("DATABASE", "GunakanService", "1");
             iniFile.IniWriteValue("SERVICE", "company-code", MyDB.tenant);
             MyDB.ServiceUrl = iniFile.IniReadValue("SERVICE", "SERVICEURL");
+            MyDB.UrlLogin = iniFile.IniReadValue("SERVICE", "URLLOGIN");
 
             MyFunction.RekamLastData();
             MyFunction.BukaData();

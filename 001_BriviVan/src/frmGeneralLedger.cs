@@ -149,12 +149,12 @@ namespace BriviVan
             this.dgvJurnal.Columns.Add("ACC_NAME", "Nama Akun");
             this.dgvJurnal.Columns.Add("DEBIT", "Debit");
             this.dgvJurnal.Columns.Add("KREDIT", "Kredit");
-            this.dgvJurnal.Columns["Debit"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            this.dgvJurnal.Columns["Kredit"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dgvJurnal.Columns["Debit"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvJurnal.Columns["Kredit"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvJurnal.Columns["Debit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvJurnal.Columns["Kredit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            this.dgvJurnal.Columns["DEBIT"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            this.dgvJurnal.Columns["KREDIT"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dgvJurnal.Columns["DEBIT"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvJurnal.Columns["KREDIT"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvJurnal.Columns["DEBIT"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvJurnal.Columns["KREDIT"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             dgvJurnal.Columns["ACC_CODE"].Width = 100;
             dgvJurnal.Columns["ACC_NAME"].Width = 200;
@@ -582,8 +582,8 @@ namespace BriviVan
             {
                 for (int i = 0; i < dgvJurnal.RowCount - 1; i++)
                 {
-                    TotalDebit = TotalDebit + MyConvert.ToDouble(dgvJurnal.Rows[i].Cells["debit"].Value);
-                    TotalKredit = TotalKredit + MyConvert.ToDouble(dgvJurnal.Rows[i].Cells["kredit"].Value);
+                    TotalDebit = TotalDebit + MyConvert.ToDouble(dgvJurnal.Rows[i].Cells["DEBIT"].Value);
+                    TotalKredit = TotalKredit + MyConvert.ToDouble(dgvJurnal.Rows[i].Cells["KREDIT"].Value);
                 }
             }
             catch
@@ -604,19 +604,17 @@ namespace BriviVan
             if (_isLoadDataEdit == true) return;
             if (e.ColumnIndex == dgvJurnal.Columns["DEBIT"].Index || e.ColumnIndex == dgvJurnal.Columns["KREDIT"].Index)
             {
-                var row = dgvJurnal.CurrentRow;
-                var cell = dgvJurnal.CurrentCell;
-
-                if (row == null || cell == null)
+                if (e.RowIndex < 0)
                     return;
 
-                string columnName = cell.OwningColumn.Name.ToUpper();
+                var row = dgvJurnal.Rows[e.RowIndex];
+                string columnName = dgvJurnal.Columns[e.ColumnIndex].Name;
 
                 double debitValue = 0;
                 double kreditValue = 0;
 
-                var debitCell = row.Cells["debit"]?.Value;
-                var kreditCell = row.Cells["kredit"]?.Value;
+                var debitCell = row.Cells["DEBIT"]?.Value;
+                var kreditCell = row.Cells["KREDIT"]?.Value;
 
                 if (debitCell != null)
                     double.TryParse(debitCell.ToString(), out debitValue);
@@ -625,11 +623,11 @@ namespace BriviVan
 
                 if (columnName == "DEBIT" && debitValue != 0)
                 {
-                    row.Cells["kredit"].Value = 0;
+                    row.Cells["KREDIT"].Value = 0;
                 }
                 else if (columnName == "KREDIT" && kreditValue != 0)
                 {
-                    row.Cells["debit"].Value = 0;
+                    row.Cells["DEBIT"].Value = 0;
                 }
 
                 HitungTotalSaldo();
@@ -705,10 +703,10 @@ namespace BriviVan
             {
                 if (e.KeyChar == '\t')
                 {
-                    if (dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["acc_code"].Value != null && MyConvert.ToDouble(dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["kredit"].Value) == 0)
+                    if (dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["ACC_CODE"].Value != null && MyConvert.ToDouble(dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["KREDIT"].Value) == 0)
                     {
                         HitungTotalSaldo();
-                        dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["kredit"].Value = TotalDebit - TotalKredit;
+                        dgvJurnal.Rows[dgvJurnal.CurrentRow.Index].Cells["KREDIT"].Value = TotalDebit - TotalKredit;
                         dgvJurnal.EndEdit();
                     }
                 }

@@ -2070,6 +2070,7 @@ namespace BriviVan
             this.cbPenjualan_DiskonDalam.Name = "cbPenjualan_DiskonDalam";
             this.cbPenjualan_DiskonDalam.Location = new System.Drawing.Point(220, 186);
             this.cbPenjualan_DiskonDalam.Size = new System.Drawing.Size(200, 21);
+            this.cbPenjualan_DiskonDalam.Items.AddRange(new object[] { "Persen", "Nilai" });
             // lbPenjualan_DiskonDalam
             this.lbPenjualan_DiskonDalam.Name = "lbPenjualan_DiskonDalam";
             this.lbPenjualan_DiskonDalam.Location = new System.Drawing.Point(10, 189);
@@ -2079,6 +2080,7 @@ namespace BriviVan
             this.cbPembelian_DiskonDalam.Name = "cbPembelian_DiskonDalam";
             this.cbPembelian_DiskonDalam.Location = new System.Drawing.Point(220, 130);
             this.cbPembelian_DiskonDalam.Size = new System.Drawing.Size(200, 21);
+            this.cbPembelian_DiskonDalam.Items.AddRange(new object[] { "Persen", "Nilai" });
             // lbPembelian_DiskonDalam
             this.lbPembelian_DiskonDalam.Name = "lbPembelian_DiskonDalam";
             this.lbPembelian_DiskonDalam.Location = new System.Drawing.Point(10, 133);
@@ -2088,6 +2090,7 @@ namespace BriviVan
             this.cbPembelian_DiskonPer.Name = "cbPembelian_DiskonPer";
             this.cbPembelian_DiskonPer.Location = new System.Drawing.Point(220, 156);
             this.cbPembelian_DiskonPer.Size = new System.Drawing.Size(200, 21);
+            this.cbPembelian_DiskonPer.Items.AddRange(new object[] { "Per Satuan", "Per Baris" });
             // lbPembelian_DiskonPer
             this.lbPembelian_DiskonPer.Name = "lbPembelian_DiskonPer";
             this.lbPembelian_DiskonPer.Location = new System.Drawing.Point(10, 159);
@@ -2097,6 +2100,7 @@ namespace BriviVan
             this.cbPenjualan_DiskonPer.Name = "cbPenjualan_DiskonPer";
             this.cbPenjualan_DiskonPer.Location = new System.Drawing.Point(220, 212);
             this.cbPenjualan_DiskonPer.Size = new System.Drawing.Size(200, 21);
+            this.cbPenjualan_DiskonPer.Items.AddRange(new object[] { "Per Satuan", "Per Baris" });
             // lbPenjualan_DiskonPer
             this.lbPenjualan_DiskonPer.Name = "lbPenjualan_DiskonPer";
             this.lbPenjualan_DiskonPer.Location = new System.Drawing.Point(10, 215);
@@ -2488,6 +2492,7 @@ namespace BriviVan
             this.cmbPOS_PoleTampilkan.Name = "cmbPOS_PoleTampilkan";
             this.cmbPOS_PoleTampilkan.Location = new System.Drawing.Point(220, 572);
             this.cmbPOS_PoleTampilkan.Size = new System.Drawing.Size(200, 21);
+            this.cmbPOS_PoleTampilkan.Items.AddRange(new object[] { "Total", "Jumlah x Harga", "Kode Barang", "Nama Barang" });
             // label92
             this.label92.Name = "label92";
             this.label92.Location = new System.Drawing.Point(10, 575);
@@ -2901,6 +2906,7 @@ namespace BriviVan
             this.cbGlobal_PopupPelangganBy.Name = "cbGlobal_PopupPelangganBy";
             this.cbGlobal_PopupPelangganBy.Location = new System.Drawing.Point(220, 190);
             this.cbGlobal_PopupPelangganBy.Size = new System.Drawing.Size(200, 21);
+            this.cbGlobal_PopupPelangganBy.Items.AddRange(new object[] { "Nama", "Kode", "Golongan", "Tanggal Input" });
             // label120
             this.label120.Name = "label120";
             this.label120.Location = new System.Drawing.Point(10, 193);
@@ -2997,6 +3003,7 @@ namespace BriviVan
             this.cbGlobal_FormDataNama.Name = "cbGlobal_FormDataNama";
             this.cbGlobal_FormDataNama.Location = new System.Drawing.Point(220, 336);
             this.cbGlobal_FormDataNama.Size = new System.Drawing.Size(200, 21);
+            this.cbGlobal_FormDataNama.Items.AddRange(new object[] { "Sederhana", "Lengkap" });
             // label75
             this.label75.Name = "label75";
             this.label75.Location = new System.Drawing.Point(10, 339);
@@ -3265,6 +3272,7 @@ namespace BriviVan
             this.cbGlobal_FormatingNumber.Name = "cbGlobal_FormatingNumber";
             this.cbGlobal_FormatingNumber.Location = new System.Drawing.Point(220, 362);
             this.cbGlobal_FormatingNumber.Size = new System.Drawing.Size(200, 21);
+            this.cbGlobal_FormatingNumber.Items.AddRange(new object[] { "1,234.56", "1.234,56" });
             // 
             // frmSetupApp
             // 

@@ -1,4 +1,4 @@
-/* Stand-in for the Windows API functions the program imports by P/Invoke (kernel32 INI file functions and SetSystemTime, user32 LockWindowUpdate, winspool SetDefaultPrinter), for Mono on Linux. */
+/* Stand-in for the Windows API functions the program imports by P/Invoke (kernel32 INI file functions and SetSystemTime, user32 LockWindowUpdate and SetParent, winspool SetDefaultPrinter), for Mono on Linux. */
 #define _GNU_SOURCE
 #include <ctype.h>
 #include <dlfcn.h>
@@ -402,6 +402,10 @@ EXPORT int WritePrivateProfileStringW(const uint16_t *app, const uint16_t *key, 
 
 /* Window painting is not locked under Mono; the call reports success. */
 EXPORT int LockWindowUpdate(void *hwnd) { (void)hwnd; return 1; }
+
+/* Windows of programs the code starts (calc, the updater) have no handle here (Process.MainWindowHandle
+   is zero under Mono) and stay top-level windows; returns NULL, as Windows does for a window it can't find. */
+EXPORT void *SetParent(void *child, void *parent) { (void)child; (void)parent; return NULL; }
 
 /* The system clock is not changed by the program here; reports failure as Windows does
    without the privilege. */

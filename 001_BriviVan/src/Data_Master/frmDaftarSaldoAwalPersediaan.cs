@@ -125,8 +125,8 @@ namespace BriviVan.Data_Master
             dgv.Columns["HPP"].HeaderText = "Harga Pokok";
             dgv.Columns["HARGAJUAL"].HeaderText = "Harga Jual";
 
-            dgv.Columns["Kode"].FillWeight = 100;
-            dgv.Columns["Nama"].FillWeight = 150;
+            dgv.Columns["KODE"].FillWeight = 100;
+            dgv.Columns["NAMA"].FillWeight = 150;
             dgv.Columns["SATUAN"].FillWeight = 100;
             dgv.Columns["SALDOAWAL"].FillWeight = 100;
             dgv.Columns["HPP"].FillWeight = 100;
@@ -253,7 +253,7 @@ namespace BriviVan.Data_Master
 
             if (dgvSaldoAwalPersediaan.RowCount > 0)
             {
-                string NoIndex = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["Kode"].Value.ToString());
+                string NoIndex = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["KODE"].Value.ToString());
                 frm.InputSaldoAwalPersediaan = new frmInputSaldoAwalPersediaan();
                 frm.InputSaldoAwalPersediaan.RunInputSaldoAwal(true, NoIndex, cbGudang.SelectedValue.ToString(), dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["GENJURID"].Value.ToString());
                 if (frm.InputSaldoAwalPersediaan.ShowDialog() == DialogResult.OK)
@@ -277,7 +277,7 @@ namespace BriviVan.Data_Master
 
             if (dgvSaldoAwalPersediaan.RowCount > 0)
             {
-                string NoIndex = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["Kode"].Value.ToString());
+                string NoIndex = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["KODE"].Value.ToString());
                 frm.InputSaldoAwalPersediaan = new frmInputSaldoAwalPersediaan();
                 frm.InputSaldoAwalPersediaan.HapusSaldoAwalPersediaan(NoIndex, cbGudang.SelectedValue.ToString(), dgvSaldoAwalPersediaan.Rows[RowSelected].Cells["GENJURID"].Value.ToString());
                 LoadDataGridPersediaan(dgvSaldoAwalPersediaan, cbGudang.SelectedValue.ToString());

@@ -170,7 +170,7 @@ namespace BriviVan.Data_Master
                             if (frm.Loading2 != null)
                             {
                                 frm.Loading2.lbHeader.Text = "Koreksi " + (ig+1).ToString() + " dari " + dataGridView1.Rows.Count.ToString() +" Transaksi";
-                                frm.Loading2.lbDetail.Text = "Koreksi Transaksi '" + dataGridView1["NAMAKELOMPOK", ig].Value.ToString() + "' dengan No. Transaksi '" + dataGridView1["noref", ig].Value.ToString() +"' " ;
+                                frm.Loading2.lbDetail.Text = "Koreksi Transaksi '" + dataGridView1["NAMAKELOMPOK", ig].Value.ToString() + "' dengan No. Transaksi '" + dataGridView1["NOREF", ig].Value.ToString() +"' " ;
                                 frm.Loading2.lbHeader.Refresh(); frm.Loading2.lbDetail.Refresh(); frm.Loading2.imloading.Refresh();
                             }
                     
