@@ -66,6 +66,7 @@ namespace BriviVan.Service
             if (ini.TryGetValue("TENANT", out var tenants))
                 foreach (var t in tenants) Tenants[t.Key] = t.Value;
 
+            MessagesAsErrors();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -95,7 +96,7 @@ namespace BriviVan.Service
                     req.Raw = ms.ToArray();
                     req.Body = Encoding.UTF8.GetString(req.Raw);
                 }
-                if (!Tenants.TryGetValue(req.Tenant, out var db))
+                if (!Tenants.TryGetValue(req.Tenant, out var db) && (db = NewTenant(req.Tenant)) == null)
                     reply = Reply.Error("company-code '" + req.Tenant + "' tidak terdaftar");
                 else
                 {
@@ -137,6 +138,25 @@ namespace BriviVan.Service
             }
         }
 
+        // A company made by File > Buat Data Baru after the service started: its database file is named by its
+        // company code (<code>.fdb, the save dialog's extension) beside the databases of the listed companies.
+        static string NewTenant(string code)
+        {
+            if (code == "" || code.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0) return null;
+            lock (Tenants)
+            {
+                foreach (var known in Tenants.Values.ToList())
+                {
+                    int colon = known.IndexOf(':');
+                    string dir = System.IO.Path.GetDirectoryName(known.Substring(colon + 1));
+                    foreach (var name in new[] { code + ".fdb", code + ".FDB", code.ToLowerInvariant() + ".fdb", code.ToUpperInvariant() + ".FDB" })
+                        if (File.Exists(System.IO.Path.Combine(dir, name)))
+                            return Tenants[code] = known.Substring(0, colon + 1) + System.IO.Path.Combine(dir, name);
+                }
+            }
+            return null;
+        }
+
         static string BearerToken(string header)
         {
             header = header ?? "";
@@ -173,8 +193,9 @@ namespace BriviVan.Service
         static Reply Login(Request req)
         {
             string user = (string)req.Json["username"] ?? "", password = (string)req.Json["password"] ?? "";
+            // USERPWD as 001's own screens write and check it (frmInputPengguna, frmGantiPassword).
             var rows = Query(req.ConStr, "select noindex, username, nama from users where username = @p0 and userpwd = @p1",
-                user, ObsaRix.Crypto.EncryptString(password));
+                user, BriviVan.Crypto.EncryptString(password));
             if (rows.Count == 0)
                 return Reply.Error("Username atau password salah");
             string token = Guid.NewGuid().ToString("N");
