@@ -121,8 +121,8 @@ namespace BriviVan
 				// them, the name lookups below return null and the method ends in the catch.
 				if (BraviviaEdition.BraviviaViaService && this.bsPoin.Count == 0)
 				{
-					this.dgvSetup_Poin.Columns.Add("noindex", "noindex");
-					this.dgvSetup_Poin.Columns.Add("idgol", "idgol");
+					this.dgvSetup_Poin.Columns.Add("NOINDEX", "noindex");
+					this.dgvSetup_Poin.Columns.Add("IDGOL", "idgol");
 					this.dgvSetup_Poin.Columns.Add("KODE_GOL", "KODE_GOL");
 					this.dgvSetup_Poin.Columns.Add("POIN_PENJUALAN", "POIN_PENJUALAN");
 					this.dgvSetup_Poin.Columns.Add("POIN_PENUKARAN", "POIN_PENUKARAN");
@@ -170,9 +170,9 @@ namespace BriviVan
 			for (int i = 0; i < this.dgvSetup_Poin.Rows.Count - 1; i++)
 			{
 				// The group id is written as a quoted string with single quotes doubled.
-				string value = this.dgvSetup_Poin["idgol", i].Value.ToString();
-				double num = MyConvert.ToDouble(this.dgvSetup_Poin["poin_penjualan", i].Value);
-				double num2 = MyConvert.ToDouble(this.dgvSetup_Poin["poin_penukaran", i].Value);
+				string value = this.dgvSetup_Poin["IDGOL", i].Value.ToString();
+				double num = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENJUALAN", i].Value);
+				double num2 = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENUKARAN", i].Value);
 				text2 = string.Concat(new string[]
 				{
 					text2,
@@ -262,11 +262,9 @@ namespace BriviVan
 						this.dgvPOS_JumlahUangKasir.Columns[i].Visible = false;
 						i++;
 					}
-					// Column lookup by name ignores case, so "username" finds the column named
-					// USERNAME.
-					this.dgvPOS_JumlahUangKasir.Columns["username"].Visible = true;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].Visible = true;
-					this.dgvPOS_JumlahUangKasir.Columns["username"].ReadOnly = true;
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].Visible = true;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].Visible = true;
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].ReadOnly = true;
 				}
 				if (this.bsUangKasir.Count > 0)
 				{
@@ -274,16 +272,16 @@ namespace BriviVan
 					{
 						this.dgvPOS_JumlahUangKasir.Columns[i].Visible = false;
 					}
-					this.dgvPOS_JumlahUangKasir.Columns["username"].Visible = true;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].Visible = true;
-					this.dgvPOS_JumlahUangKasir.Columns["username"].ReadOnly = true;
-					this.dgvPOS_JumlahUangKasir.Columns["username"].HeaderText = "Pengguna";
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].HeaderText = "Jumlah Uang";
-					this.dgvPOS_JumlahUangKasir.Columns["username"].FillWeight = 100f;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].FillWeight = 200f;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-					this.dgvPOS_JumlahUangKasir.Columns["jumlah_uang"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].Visible = true;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].Visible = true;
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].ReadOnly = true;
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].HeaderText = "Pengguna";
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].HeaderText = "Jumlah Uang";
+					this.dgvPOS_JumlahUangKasir.Columns["USERNAME"].FillWeight = 100f;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].FillWeight = 200f;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.dgvPOS_JumlahUangKasir.Columns["JUMLAH_UANG"].DefaultCellStyle.Format = MyFunction.FormatCurr();
 				}
 			}
 			catch (Exception ex)
@@ -304,8 +302,8 @@ namespace BriviVan
 			for (int i = 0; i < this.dgvPOS_JumlahUangKasir.Rows.Count - 1; i++)
 			{
 				// The cashier id comes from the hidden iduser column, not the visible username.
-				string value = this.dgvPOS_JumlahUangKasir["iduser", i].Value.ToString();
-				double num = MyConvert.ToDouble(this.dgvPOS_JumlahUangKasir["jumlah_uang", i].Value);
+				string value = this.dgvPOS_JumlahUangKasir["IDUSER", i].Value.ToString();
+				double num = MyConvert.ToDouble(this.dgvPOS_JumlahUangKasir["JUMLAH_UANG", i].Value);
 				text2 = text2 + "insert into POS_JUMLAHUANGKASIR(kasir, jumlah_uang, tanggal) values ('" + value.Replace("'", "''") + "', " + num.ToString() + ", '" + tanggal + "'); ";
 			}
 			// The delete for today and all inserts go out as one script.

@@ -523,7 +523,7 @@ namespace BriviVan
                     // below. The hidden iduser column keeps the key, and the visible cell shows
                     // the username.
                     this.dgvPOS_JumlahUangKasir.EndEdit();
-                    this.dgvPOS_JumlahUangKasir["iduser", dgvPOS_JumlahUangKasir.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                    this.dgvPOS_JumlahUangKasir["IDUSER", dgvPOS_JumlahUangKasir.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     this.dgvPOS_JumlahUangKasir.CurrentCell.Value = FirebirdAccess.GetFieldResult("select username from users where noindex = '" + SqlText(frmDataPopUp.resultKey) + "'", "username");
                 }
             }
@@ -542,7 +542,7 @@ namespace BriviVan
                 {
                     this.dgvSetup_Poin.EndEdit();
                     this.dgvSetup_Poin.CurrentCell.Value = FirebirdAccess.GetFieldResult("select kode_gol from GOLONGAN where noindex = '" + SqlText(frmDataPopUp.resultKey) + "'", "KODE_GOL");
-                    this.dgvSetup_Poin["idgol", dgvSetup_Poin.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                    this.dgvSetup_Poin["IDGOL", dgvSetup_Poin.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                 }
             }
         }
