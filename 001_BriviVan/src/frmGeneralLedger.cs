@@ -443,14 +443,17 @@ namespace BriviVan
         {
             if (dgvJurnal.CurrentCell.OwningColumn.Name == "ACC_CODE")
             {
+                // Under Mono, ending the edit of a row just added moves the current cell to the
+                // grid's new row, so the row is taken first.
+                int row = dgvJurnal.CurrentCell.RowIndex;
                 frm.DataPopUp = new frmDataPopUp();
                 frm.DataPopUp.RunDataAkun();
                 frm.DataPopUp.ShowDialog(this);
                 if (frm.DataPopUp.DialogResult == DialogResult.OK)
                 {
                     dgvJurnal.EndEdit();
-                    dgvJurnal.CurrentCell.Value = frmDataPopUp.resultKey;
-                    dgvJurnal["ACC_NAME", dgvJurnal.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("select acc_name from acc where acc_code = '" + frmDataPopUp.resultKey + "'", "acc_name");
+                    dgvJurnal["ACC_CODE", row].Value = frmDataPopUp.resultKey;
+                    dgvJurnal["ACC_NAME", row].Value = FirebirdAccess.GetFieldResult("select acc_name from acc where acc_code = '" + frmDataPopUp.resultKey + "'", "acc_name");
                 }
             }
         }
