@@ -125,9 +125,6 @@ namespace BriviVan.Data_Master
             // Table1.
             bsHutang.DataMember = "Table1";
             dgv.DataSource = bsHutang;
-
-            // Through the service an empty list comes back without columns.
-            if (dgv.Columns.Count == 0) return;
             
             // Every column from the query is hidden first and only the four below are shown again.
             // Hidden columns such as idsupplier stay in the grid because the detail load and the
@@ -211,9 +208,6 @@ namespace BriviVan.Data_Master
             FirebirdAccess.GetDataTable(sqlSaldoAwal.qryDaftarSaldoAwalPiutang()), dsPiutang);
             bsPiutang.DataMember = "Table1";
             dgv.DataSource = bsPiutang;
-
-            // Through the service an empty list comes back without columns.
-            if (dgv.Columns.Count == 0) return;
 
             for (int i = 0; i < dgv.Columns.Count; i++)
             {

@@ -109,11 +109,7 @@ namespace BriviVan.Data_Master
             if (bsSaldoAwalPersediaan.Count > 0)
                 dgv.Visible = true;
             else
-            {
-                // Through the service an empty list comes back without columns; the grid stays hidden.
                 dgv.Visible = false;
-                return;
-            }
 
             dgv.Columns["KODE"].Visible = true;
             dgv.Columns["NAMA"].Visible = true;
