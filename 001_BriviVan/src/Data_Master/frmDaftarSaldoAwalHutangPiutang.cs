@@ -217,21 +217,23 @@ namespace BriviVan.Data_Master
             dgv.Columns["KODE"].Visible = true;
             dgv.Columns["NAMA"].Visible = true;
             dgv.Columns["CURRENCYCODE"].Visible = true;
-            dgv.Columns["TOTAL_PIUTANG"].Visible = true;
+            // The receivables query must also return its total under the column name TOTAL_HUTANG.
+            // Only the header text differs from the payables list.
+            dgv.Columns["TOTAL_HUTANG"].Visible = true;
 
             dgv.Columns["KODE"].HeaderText = "Kode";
             dgv.Columns["NAMA"].HeaderText = "Nama";
             dgv.Columns["CURRENCYCODE"].HeaderText = "Mata Uang";
-            dgv.Columns["TOTAL_PIUTANG"].HeaderText = "Total Piutang";
+            dgv.Columns["TOTAL_HUTANG"].HeaderText = "Total Piutang";
 
             dgv.Columns["KODE"].FillWeight = 100;
             dgv.Columns["NAMA"].FillWeight = 150;
             dgv.Columns["CURRENCYCODE"].FillWeight = 100;
-            dgv.Columns["TOTAL_PIUTANG"].FillWeight = 100;
+            dgv.Columns["TOTAL_HUTANG"].FillWeight = 100;
 
-            dgv.Columns["TOTAL_PIUTANG"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgv.Columns["TOTAL_PIUTANG"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgv.Columns["TOTAL_PIUTANG"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dgv.Columns["TOTAL_HUTANG"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgv.Columns["TOTAL_HUTANG"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgv.Columns["TOTAL_HUTANG"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             dgv.Columns["CURRENCYCODE"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgv.Columns["CURRENCYCODE"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
