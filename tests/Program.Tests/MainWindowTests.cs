@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BriviVan;
 using FirebirdSql.Data.FirebirdClient;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Program.Tests
@@ -66,6 +67,90 @@ namespace Program.Tests
             {
                 FbConnection.ClearAllPools();
                 FbConnection.DropDatabase(cs);
+            }
+        }
+
+        // Logged in to the test company through the service stand-in that scripts/test starts.
+        static void Connect()
+        {
+            Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            Variables.AppThemes = Variables.appPath + @"\Themes\Default";
+            string url = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
+            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.ServiceUrl = url;
+            MyDB.UrlLogin = url + "/api/login";
+            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
+            MyFunction.BukaTabelConfig();
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void ResetIndexTableMovesTheJournalGeneratorsPastTheHighestKeys()
+        {
+            Connect();
+            using (MainForm main = new MainForm())
+                main.ResetIndexTableAll();
+
+            int max = MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select max(noindex) as jumlah from acc_config", "jumlah"));
+            Assert.Equal(max + 1, MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select gen_id(GEN_ACC_CONFIG_ID1, 0) as nilai from rdb$database", "nilai")));
+        }
+
+        [Fact]
+        public void JurnalUmumTotalsFollowTheChangedCellAndAnAmountClearsTheOtherSide()
+        {
+            Connect();
+            using (MainForm main = new MainForm())
+            using (frmGeneralLedger jurnal = new frmGeneralLedger())
+            {
+                jurnal.JurnalUmum(false, "-1");
+                jurnal.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(jurnal, "dgvJurnal");
+                grid.Rows.Add();
+                grid.Rows.Add();
+
+                grid.Rows[0].Cells["DEBIT"].Value = 100.0;
+                grid.Rows[0].Cells["KREDIT"].Value = 40.0;
+                grid.Rows[1].Cells["KREDIT"].Value = 60.0;
+
+                Assert.Equal(0.0, MyConvert.ToDouble(grid.Rows[0].Cells["DEBIT"].Value));
+                Assert.Equal(0.0, Field<double>(jurnal, "TotalDebit"));
+                Assert.Equal(100.0, Field<double>(jurnal, "TotalKredit"));
+            }
+        }
+
+        [Fact]
+        public void SetupProgramShowsTheStoredChoiceOfEachCombo()
+        {
+            Connect();
+            Assert.True(FirebirdAccess.RunSQLScript("update or insert into setupprogram (noindex, keterangan, intvalue) values ('MW-POPUP', 'Global_PopupPelangganBy', 2) matching (keterangan);"));
+            PublicTableAdapter.dtSetupProgram = FirebirdAccess.GetDataTable("select * from setupprogram");
+            using (MainForm main = new MainForm())
+            using (frmSetupApp setup = new frmSetupApp())
+            {
+                typeof(frmSetupApp).GetMethod("LoadSetupUmum", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setup, null);
+
+                Assert.Equal(2, Field<ComboBox>(setup, "cbGlobal_PopupPelangganBy").SelectedIndex);
+                Assert.Equal(0, Field<ComboBox>(setup, "cbGlobal_FormDataNama").SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void SaldoAwalPersediaanListsTheStockOfTheWarehouse()
+        {
+            Connect();
+            using (MainForm main = new MainForm())
+            using (BriviVan.Data_Master.frmDaftarSaldoAwalPersediaan daftar = new BriviVan.Data_Master.frmDaftarSaldoAwalPersediaan())
+            {
+                daftar.runSaldoAwal(1);
+
+                DataGridView grid = Field<DataGridView>(daftar, "dgvSaldoAwalPersediaan");
+                Assert.True(grid.Columns["KODE"].Visible);
+                Assert.Equal(150, grid.Columns["NAMA"].FillWeight);
             }
         }
 
