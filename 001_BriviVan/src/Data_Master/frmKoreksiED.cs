@@ -269,7 +269,7 @@ namespace BriviVan.Data_Master
             {
                 DateTime dtExDate = MyConvert.ToDate(dgvExDate.Rows[i].Cells["EXDATE"].Value);
                 string BatchNo = MyConvert.ToStr(dgvExDate.Rows[i].Cells["BATCHNO"].Value).Replace("'", "''");
-                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["stock"].Value.ToString());
+                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value.ToString());
                 string MasterID = FirebirdAccess.GetTableNoindex("EXPIREDATE");
                 strSQL = strSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values('" + MasterID + "', '" + BatchNo + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + GenjurID + "'," + dStock.ToString() + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + MasterID + "'); ";
             }
