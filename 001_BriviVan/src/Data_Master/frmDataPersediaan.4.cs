@@ -38,8 +38,8 @@ namespace BriviVan.Data_Master
                             dgvItemRakitan["IDSATUAN", dgvItemRakitan.CurrentRow.Index].Value = dr["satuan"].ToString();
                             // A component is recorded in the item's own base unit with multiplier
                             // 1.
-                            dgvItemRakitan["idsatuanpengali", dgvItemRakitan.CurrentRow.Index].Value = dgvItemRakitan["IDSATUAN", dgvItemRakitan.CurrentRow.Index].Value;
-                            dgvItemRakitan["qtysatuanpengali", dgvItemRakitan.CurrentRow.Index].Value = 1;
+                            dgvItemRakitan["IDSATUANPENGALI", dgvItemRakitan.CurrentRow.Index].Value = dgvItemRakitan["IDSATUAN", dgvItemRakitan.CurrentRow.Index].Value;
+                            dgvItemRakitan["QTYSATUANPENGALI", dgvItemRakitan.CurrentRow.Index].Value = 1;
                         }
                     }
                     catch (Exception ex) {
@@ -122,15 +122,15 @@ namespace BriviVan.Data_Master
                     dgvHargaJual["IDSATUAN", dgvHargaJual.CurrentRow.Index].Value = MyConvert.ToStr(txtSatuan.Tag);
                     // The default tier covers 0 to 9999, so any quantity in that range gets this
                     // price.
-                    dgvHargaJual["dari", dgvHargaJual.CurrentRow.Index].Value = 0;
-                    dgvHargaJual["hingga", dgvHargaJual.CurrentRow.Index].Value = 9999;
-                    dgvHargaJual["hargajual", dgvHargaJual.CurrentRow.Index].Value = 0;
-                    dgvHargaJual["hargajualresep", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["DARI", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["HINGGA", dgvHargaJual.CurrentRow.Index].Value = 9999;
+                    dgvHargaJual["HARGAJUAL", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["HARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
 
                     dgvHargaJual["IDSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = satuanpengali;
                     dgvHargaJual["QTYSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = QtySatuanPengali;
 
-                    dgvHargaJual["hargajualresep", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["HARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
 
                     dgvHargaJual["PERSENHARGAJUAL", dgvHargaJual.CurrentRow.Index].Value = 0;
                     dgvHargaJual["PERSENHARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
@@ -144,7 +144,7 @@ namespace BriviVan.Data_Master
                 // rows with ids 3 and 7 give " or noindex='3' or noindex='7'".
                 for (int i = 0; i < dgvMultiSatuan.Rows.Count - 1; i++)
                 {
-                    if (dgvMultiSatuan["idsatuan", i].Value.ToString() != MyConvert.ToStr(txtSatuan.Tag)) satuan = satuan + " or noindex='" + dgvMultiSatuan["idsatuan", i].Value.ToString().Replace("'", "''") + "'";
+                    if (dgvMultiSatuan["IDSATUAN", i].Value.ToString() != MyConvert.ToStr(txtSatuan.Tag)) satuan = satuan + " or noindex='" + dgvMultiSatuan["IDSATUAN", i].Value.ToString().Replace("'", "''") + "'";
                 }
                 // Strips the leading " or " (4 characters). With no extra units, the filter falls
                 // back to the base unit alone.
@@ -160,7 +160,7 @@ namespace BriviVan.Data_Master
                         // Only a unit that has a row in the multi-unit grid is applied, with that
                         // row's multiplier unit and quantity. Picking any other unit leaves the
                         // price row unchanged.
-                        if (dgvMultiSatuan["idsatuan", i].Value.ToString() == frmDataPopUp.resultKey)
+                        if (dgvMultiSatuan["IDSATUAN", i].Value.ToString() == frmDataPopUp.resultKey)
                         {
                             dgvHargaJual["IDSATUAN", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                             dgvHargaJual.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "UOM", "NOINDEX", frmDataPopUp.resultKey);

@@ -469,16 +469,16 @@ namespace BriviVan.Data_Master
                     return;
 
                 dataGridView1.Columns["KODE_GOL"].Visible	= true;
-                dataGridView1.Columns["Nama_GOL"].Visible	= true;
-                dataGridView1.Columns["Keterangan"].Visible	= true;
+                dataGridView1.Columns["NAMA_GOL"].Visible	= true;
+                dataGridView1.Columns["KETERANGAN"].Visible	= true;
 
                 dataGridView1.Columns["KODE_GOL"].HeaderText = "Kode";
-                dataGridView1.Columns["Nama_GOL"].HeaderText = "Nama";
-                dataGridView1.Columns["Keterangan"].HeaderText = "Keterangan";
+                dataGridView1.Columns["NAMA_GOL"].HeaderText = "Nama";
+                dataGridView1.Columns["KETERANGAN"].HeaderText = "Keterangan";
 
                 dataGridView1.Columns["KODE_GOL"].FillWeight	= 100;
-                dataGridView1.Columns["Nama_GOL"].FillWeight	= 200;
-                dataGridView1.Columns["Keterangan"].FillWeight	= 100;
+                dataGridView1.Columns["NAMA_GOL"].FillWeight	= 200;
+                dataGridView1.Columns["KETERANGAN"].FillWeight	= 100;
             }
             catch(Exception ex) 
             {
@@ -1278,17 +1278,17 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["kodelokasi"].Visible				= true;
-            dataGridView1.Columns["namalokasi"].Visible				= true;
-            dataGridView1.Columns["namagudang"].Visible				= true;
+            dataGridView1.Columns["KODELOKASI"].Visible				= true;
+            dataGridView1.Columns["NAMALOKASI"].Visible				= true;
+            dataGridView1.Columns["NAMAGUDANG"].Visible				= true;
 
-            dataGridView1.Columns["kodelokasi"].HeaderText     		= "Kode";
-            dataGridView1.Columns["namalokasi"].HeaderText     		= "Nama";
-            dataGridView1.Columns["namagudang"].HeaderText            = "Gudang";
+            dataGridView1.Columns["KODELOKASI"].HeaderText     		= "Kode";
+            dataGridView1.Columns["NAMALOKASI"].HeaderText     		= "Nama";
+            dataGridView1.Columns["NAMAGUDANG"].HeaderText            = "Gudang";
 
-            dataGridView1.Columns["kodelokasi"].FillWeight	= 100;
-            dataGridView1.Columns["namalokasi"].FillWeight	= 200;
-            dataGridView1.Columns["namagudang"].FillWeight	= 150;
+            dataGridView1.Columns["KODELOKASI"].FillWeight	= 100;
+            dataGridView1.Columns["NAMALOKASI"].FillWeight	= 200;
+            dataGridView1.Columns["NAMAGUDANG"].FillWeight	= 150;
         }
 
         internal void RunDataMerekPersediaan()
@@ -1597,8 +1597,8 @@ namespace BriviVan.Data_Master
 
             dataGridView1.Columns["KODE"].Visible		= true;
             dataGridView1.Columns["NAMA"].Visible		= true;
-            dataGridView1.Columns["batchno"].Visible	= true;
-            dataGridView1.Columns["exdate"].Visible	= true;
+            dataGridView1.Columns["BATCHNO"].Visible	= true;
+            dataGridView1.Columns["EXDATE"].Visible	= true;
             dataGridView1.Columns["STOCK"].Visible		= true;
 
             dataGridView1.Columns["KODE"].ReadOnly		= true;
@@ -1750,21 +1750,21 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["kodegudang"].Visible = true;
-            dataGridView1.Columns["namagudang"].Visible = true;
-            dataGridView1.Columns["stock"].Visible = true;
+            dataGridView1.Columns["KODEGUDANG"].Visible = true;
+            dataGridView1.Columns["NAMAGUDANG"].Visible = true;
+            dataGridView1.Columns["STOCK"].Visible = true;
 
-            dataGridView1.Columns["kodegudang"].HeaderText		= "Kode";
-            dataGridView1.Columns["namagudang"].HeaderText		= "Gudang";
-            dataGridView1.Columns["stock"].HeaderText		= "Stock";
+            dataGridView1.Columns["KODEGUDANG"].HeaderText		= "Kode";
+            dataGridView1.Columns["NAMAGUDANG"].HeaderText		= "Gudang";
+            dataGridView1.Columns["STOCK"].HeaderText		= "Stock";
 
-            dataGridView1.Columns["kodegudang"].FillWeight = 100;
-            dataGridView1.Columns["namagudang"].FillWeight = 200;
-            dataGridView1.Columns["stock"].FillWeight = 75;
+            dataGridView1.Columns["KODEGUDANG"].FillWeight = 100;
+            dataGridView1.Columns["NAMAGUDANG"].FillWeight = 200;
+            dataGridView1.Columns["STOCK"].FillWeight = 75;
 
-            dataGridView1.Columns["stock"].HeaderCell.Style.Alignment  = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["stock"].DefaultCellStyle.Alignment  = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["stock"].DefaultCellStyle.Format		= MyFunction.FormatCurr();
+            dataGridView1.Columns["STOCK"].HeaderCell.Style.Alignment  = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["STOCK"].DefaultCellStyle.Alignment  = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["STOCK"].DefaultCellStyle.Format		= MyFunction.FormatCurr();
         }
 
         internal void RunDaftarSerialBarang(string idBarang)
@@ -1804,10 +1804,10 @@ namespace BriviVan.Data_Master
             dataGridView1.Columns["SERIAL"].HeaderText	= "No. Seri";
             // The lowercase "namagudang" finds the NAMAGUDANG column because lookup by column name
             // ignores case.
-            dataGridView1.Columns["namagudang"].HeaderText	= "Gudang";
+            dataGridView1.Columns["NAMAGUDANG"].HeaderText	= "Gudang";
             
             dataGridView1.Columns["SERIAL"].FillWeight = 100;
-            dataGridView1.Columns["namagudang"].FillWeight = 100;
+            dataGridView1.Columns["NAMAGUDANG"].FillWeight = 100;
         }
 
         internal void RunDataKendaraan(string cari)
@@ -1991,17 +1991,17 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["Kode"].Visible			= true;
-            dataGridView1.Columns["Nama"].Visible			= true;
-            dataGridView1.Columns["Kelompok"].Visible = true;
+            dataGridView1.Columns["KODE"].Visible			= true;
+            dataGridView1.Columns["NAMA"].Visible			= true;
+            dataGridView1.Columns["KELOMPOK"].Visible = true;
 
-            dataGridView1.Columns["Kode"].HeaderText     	= "Kode";
-            dataGridView1.Columns["Nama"].HeaderText     	= "Nama";
-            dataGridView1.Columns["Kelompok"].HeaderText     = "Kelompok";
+            dataGridView1.Columns["KODE"].HeaderText     	= "Kode";
+            dataGridView1.Columns["NAMA"].HeaderText     	= "Nama";
+            dataGridView1.Columns["KELOMPOK"].HeaderText     = "Kelompok";
 
-            dataGridView1.Columns["Kode"].FillWeight      = 100;
-            dataGridView1.Columns["Nama"].FillWeight		= 150;
-            dataGridView1.Columns["Kelompok"].FillWeight	= 100;
+            dataGridView1.Columns["KODE"].FillWeight      = 100;
+            dataGridView1.Columns["NAMA"].FillWeight		= 150;
+            dataGridView1.Columns["KELOMPOK"].FillWeight	= 100;
         }
 
         internal void RunDaftarPenjualan()
@@ -2088,9 +2088,9 @@ namespace BriviVan.Data_Master
                 if (dataGridView1.Rows.Count == 0)
                     return;
 
-                dataGridView1.Columns["Serial"].Visible = true;
-                dataGridView1.Columns["Serial"].HeaderText = "Serial";
-                dataGridView1.Columns["Serial"].FillWeight = 100;
+                dataGridView1.Columns["SERIAL"].Visible = true;
+                dataGridView1.Columns["SERIAL"].HeaderText = "Serial";
+                dataGridView1.Columns["SERIAL"].FillWeight = 100;
             }
             catch { }
         }
@@ -2281,15 +2281,15 @@ namespace BriviVan.Data_Master
                 if (dataGridView1.Rows.Count == 0)
                     return;
 
-                dataGridView1.Columns["username"].Visible		= true;
+                dataGridView1.Columns["USERNAME"].Visible		= true;
                 dataGridView1.Columns["KODEPELANGGAN"].Visible	= true;
                 dataGridView1.Columns["NAMAPELANGGAN"].Visible	= true;
 
-                dataGridView1.Columns["username"].HeaderText	= "Username";
+                dataGridView1.Columns["USERNAME"].HeaderText	= "Username";
                 dataGridView1.Columns["KODEPELANGGAN"].HeaderText = "Kode Pelanggan";
                 dataGridView1.Columns["NAMAPELANGGAN"].HeaderText = "Nama Pelanggan";
 
-                dataGridView1.Columns["username"].FillWeight	= 100;
+                dataGridView1.Columns["USERNAME"].FillWeight	= 100;
                 dataGridView1.Columns["KODEPELANGGAN"].FillWeight	= 150;
                 dataGridView1.Columns["NAMAPELANGGAN"].FillWeight = 200;
             }
@@ -2322,17 +2322,17 @@ namespace BriviVan.Data_Master
                 if (dataGridView1.Rows.Count == 0)
                     return;
 
-                dataGridView1.Columns["kode_gol"].Visible		= true;
-                dataGridView1.Columns["kode_kelompok"].Visible	= true;
-                dataGridView1.Columns["nama_kelompok"].Visible	= true;
+                dataGridView1.Columns["KODE_GOL"].Visible		= true;
+                dataGridView1.Columns["KODE_KELOMPOK"].Visible	= true;
+                dataGridView1.Columns["NAMA_KELOMPOK"].Visible	= true;
 
-                dataGridView1.Columns["kode_gol"].HeaderText	= "Golongan";
-                dataGridView1.Columns["kode_kelompok"].HeaderText = "Kode Kelompok";
-                dataGridView1.Columns["nama_kelompok"].HeaderText = "Nama Kelompok";
+                dataGridView1.Columns["KODE_GOL"].HeaderText	= "Golongan";
+                dataGridView1.Columns["KODE_KELOMPOK"].HeaderText = "Kode Kelompok";
+                dataGridView1.Columns["NAMA_KELOMPOK"].HeaderText = "Nama Kelompok";
 
-                dataGridView1.Columns["kode_gol"].FillWeight	= 100;
-                dataGridView1.Columns["kode_kelompok"].FillWeight	= 150;
-                dataGridView1.Columns["nama_kelompok"].FillWeight = 200;
+                dataGridView1.Columns["KODE_GOL"].FillWeight	= 100;
+                dataGridView1.Columns["KODE_KELOMPOK"].FillWeight	= 150;
+                dataGridView1.Columns["NAMA_KELOMPOK"].FillWeight = 200;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         } 
@@ -2365,28 +2365,28 @@ namespace BriviVan.Data_Master
             if (dataGridView1.Rows.Count == 0)
                 return;
 
-            dataGridView1.Columns["acc_code"].Visible	= true;
-            dataGridView1.Columns["acc_name"].Visible = true;
-            dataGridView1.Columns["debit"].Visible	= true;
-            dataGridView1.Columns["kredit"].Visible		= true;
+            dataGridView1.Columns["ACC_CODE"].Visible	= true;
+            dataGridView1.Columns["ACC_NAME"].Visible = true;
+            dataGridView1.Columns["DEBIT"].Visible	= true;
+            dataGridView1.Columns["KREDIT"].Visible		= true;
 
-            dataGridView1.Columns["acc_code"].HeaderText	= "Kode Akun";
-            dataGridView1.Columns["acc_name"].HeaderText     = "Nama Akun";
-            dataGridView1.Columns["debit"].HeaderText      = "Debit";
-            dataGridView1.Columns["kredit"].HeaderText		= "Kredit";
+            dataGridView1.Columns["ACC_CODE"].HeaderText	= "Kode Akun";
+            dataGridView1.Columns["ACC_NAME"].HeaderText     = "Nama Akun";
+            dataGridView1.Columns["DEBIT"].HeaderText      = "Debit";
+            dataGridView1.Columns["KREDIT"].HeaderText		= "Kredit";
 
-            dataGridView1.Columns["acc_code"].FillWeight = 75;
-            dataGridView1.Columns["acc_name"].FillWeight = 150;
-            dataGridView1.Columns["debit"].FillWeight = 75;
-            dataGridView1.Columns["kredit"].FillWeight = 75;
+            dataGridView1.Columns["ACC_CODE"].FillWeight = 75;
+            dataGridView1.Columns["ACC_NAME"].FillWeight = 150;
+            dataGridView1.Columns["DEBIT"].FillWeight = 75;
+            dataGridView1.Columns["KREDIT"].FillWeight = 75;
 
-            dataGridView1.Columns["debit"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dataGridView1.Columns["debit"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["debit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["DEBIT"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dataGridView1.Columns["DEBIT"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["DEBIT"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            dataGridView1.Columns["kredit"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dataGridView1.Columns["kredit"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["kredit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["KREDIT"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dataGridView1.Columns["KREDIT"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["KREDIT"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         internal void RunDaftarOrderPembelian(string idSupplier)
@@ -2615,16 +2615,16 @@ namespace BriviVan.Data_Master
             dataGridView1.Columns["KETERANGAN"].HeaderText		= "Keterangan";
             // "TOTAL_Penjualan" and "TOTAL_PENJUALAN" name the same column here, because the
             // column-name indexer of DataGridView ignores case.
-            dataGridView1.Columns["TOTAL_Penjualan"].HeaderText = "Total";
+            dataGridView1.Columns["TOTAL_PENJUALAN"].HeaderText = "Total";
 
             dataGridView1.Columns["TANGGAL"].FillWeight = 100;
             dataGridView1.Columns["NOREF"].FillWeight = 100;
             dataGridView1.Columns["KETERANGAN"].FillWeight = 200;
-            dataGridView1.Columns["TOTAL_Penjualan"].FillWeight = 100;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].FillWeight = 100;
 
-            dataGridView1.Columns["TOTAL_Penjualan"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dataGridView1.Columns["TOTAL_Penjualan"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["TOTAL_Penjualan"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dataGridView1.Columns["TOTAL_PENJUALAN"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         internal void RunDaftarPenjualan(string idCustomer)
@@ -2659,16 +2659,16 @@ namespace BriviVan.Data_Master
             dataGridView1.Columns["TANGGAL"].HeaderText	= "Tanggal";
             dataGridView1.Columns["NOREF"].HeaderText     = "No.Ref";
             dataGridView1.Columns["KETERANGAN"].HeaderText = "Keterangan";
-            dataGridView1.Columns["TOTAL_Penjualan"].HeaderText = "Total";
+            dataGridView1.Columns["TOTAL_PENJUALAN"].HeaderText = "Total";
 
             dataGridView1.Columns["TANGGAL"].FillWeight = 100;
             dataGridView1.Columns["NOREF"].FillWeight = 100;
             dataGridView1.Columns["KETERANGAN"].FillWeight = 200;
-            dataGridView1.Columns["TOTAL_Penjualan"].FillWeight = 100;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].FillWeight = 100;
 
-            dataGridView1.Columns["TOTAL_Penjualan"].DefaultCellStyle.Format = MyFunction.FormatCurr();
-            dataGridView1.Columns["TOTAL_Penjualan"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridView1.Columns["TOTAL_Penjualan"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+            dataGridView1.Columns["TOTAL_PENJUALAN"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dataGridView1.Columns["TOTAL_PENJUALAN"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         internal void RunDaftarHutangUsaha(string idSupplier, bool isHutang, int DeptID)

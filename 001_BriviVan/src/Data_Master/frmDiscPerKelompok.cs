@@ -41,25 +41,25 @@ namespace BriviVan.Data_Master
                 }
 
                 dgvDiscPerKelompok.Columns["KODE_GOL"].Visible = true;
-                dgvDiscPerKelompok.Columns["namakelompok"].Visible = true;
-                dgvDiscPerKelompok.Columns["persendiscjual"].Visible = true;
+                dgvDiscPerKelompok.Columns["NAMAKELOMPOK"].Visible = true;
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].Visible = true;
 
                 dgvDiscPerKelompok.Columns["KODE_GOL"].HeaderText = "Gol.";
-                dgvDiscPerKelompok.Columns["namakelompok"].HeaderText = "Kelompok Barang";
-                dgvDiscPerKelompok.Columns["persendiscjual"].HeaderText = "Disc. Penjualan (%)";
+                dgvDiscPerKelompok.Columns["NAMAKELOMPOK"].HeaderText = "Kelompok Barang";
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].HeaderText = "Disc. Penjualan (%)";
 
                 dgvDiscPerKelompok.Columns["KODE_GOL"].ReadOnly = true;
-                dgvDiscPerKelompok.Columns["namakelompok"].ReadOnly = true;
+                dgvDiscPerKelompok.Columns["NAMAKELOMPOK"].ReadOnly = true;
                 // Only the discount is typed in. Code and group are set through the lookup popups.
-                dgvDiscPerKelompok.Columns["persendiscjual"].ReadOnly = false;
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].ReadOnly = false;
 
                 dgvDiscPerKelompok.Columns["KODE_GOL"].FillWeight = 75;
-                dgvDiscPerKelompok.Columns["namakelompok"].FillWeight = 150;
-                dgvDiscPerKelompok.Columns["persendiscjual"].FillWeight = 75;
+                dgvDiscPerKelompok.Columns["NAMAKELOMPOK"].FillWeight = 150;
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].FillWeight = 75;
 
-                dgvDiscPerKelompok.Columns["persendiscjual"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvDiscPerKelompok.Columns["persendiscjual"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                dgvDiscPerKelompok.Columns["persendiscjual"].DefaultCellStyle.Format = MyFunction.FormatCurr();
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             }
             catch (Exception)
             {
@@ -110,9 +110,9 @@ namespace BriviVan.Data_Master
                         dgvDiscPerKelompok.EndEdit();
                         dgvDiscPerKelompok["NOINDEX", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                         dgvDiscPerKelompok.CurrentCell.Value = FirebirdAccess.MyLookup("nama", "inventory_group", "noindex", frmDataPopUp.resultKey);
-                        dgvDiscPerKelompok["idkelompok", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                        dgvDiscPerKelompok["IDKELOMPOK", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                         // Picking a new group resets its discount to 0.
-                        dgvDiscPerKelompok["persendiscjual", dgvDiscPerKelompok.CurrentRow.Index].Value = 0;
+                        dgvDiscPerKelompok["PERSENDISCJUAL", dgvDiscPerKelompok.CurrentRow.Index].Value = 0;
                     }
                 }
             }
@@ -188,7 +188,7 @@ namespace BriviVan.Data_Master
         {
             try
             {
-                if (e.ColumnIndex == dgvDiscPerKelompok.Columns["persendiscjual"].Index)
+                if (e.ColumnIndex == dgvDiscPerKelompok.Columns["PERSENDISCJUAL"].Index)
                 {
                     try
                     {
@@ -230,7 +230,7 @@ namespace BriviVan.Data_Master
                         // The key comes from the hidden GOLONGAN column, not the visible KODE_GOL
                         // text. The double-click lookup keeps both in step.
                         string noGol = dgvDiscPerKelompok["GOLONGAN", i].Value.ToString();
-                        string idKelompok = dgvDiscPerKelompok["idkelompok", i].Value.ToString();
+                        string idKelompok = dgvDiscPerKelompok["IDKELOMPOK", i].Value.ToString();
                         double persenDiscJual = MyConvert.ToDouble(dgvDiscPerKelompok["PERSENDISCJUAL", i].Value);
 
                         sb.Append("insert into HARGAJUALBYKELOMPOK(");

@@ -417,11 +417,11 @@ namespace BriviVan.Data_Master
             {
                 // The columns may not exist yet when formatting fires before the layout is built,
                 // so their presence is checked first.
-                if (dgvHariDiskon.Columns["QTYDARI"] != null && dgvHariDiskon.Columns["QTYHINGGA"] != null && dgvHariDiskon.Columns["hargajual"] != null)
+                if (dgvHariDiskon.Columns["QTYDARI"] != null && dgvHariDiskon.Columns["QTYHINGGA"] != null && dgvHariDiskon.Columns["HARGAJUAL"] != null)
                 {
                     if (e.ColumnIndex == dgvHariDiskon.Columns["QTYDARI"].Index ||
                         e.ColumnIndex == dgvHariDiskon.Columns["QTYHINGGA"].Index ||
-                        e.ColumnIndex == dgvHariDiskon.Columns["hargajual"].Index)
+                        e.ColumnIndex == dgvHariDiskon.Columns["HARGAJUAL"].Index)
                     {
                         if (e.Value != null && e.Value != DBNull.Value)
                         {

@@ -299,16 +299,16 @@ namespace BriviVan.Data_Master
                 // nothing is written.
                 for (int i = 0; i < dgvHargaJual.Rows.Count - 1; i++)
                 {
-                    string GOLONGAN = dgvHargaJual["golongan", i].Value.ToString();
-                    double DARI = MyConvert.ToDouble(dgvHargaJual["dari", i].Value.ToString());
-                    double HINGGA = MyConvert.ToDouble(dgvHargaJual["hingga", i].Value.ToString());
+                    string GOLONGAN = dgvHargaJual["GOLONGAN", i].Value.ToString();
+                    double DARI = MyConvert.ToDouble(dgvHargaJual["DARI", i].Value.ToString());
+                    double HINGGA = MyConvert.ToDouble(dgvHargaJual["HINGGA", i].Value.ToString());
                     string SATUAN = dgvHargaJual["SATUAN", i].Value.ToString();
-                    double HARGAJUAL = MyConvert.ToDouble(dgvHargaJual["hargajual", i].Value.ToString());
+                    double HARGAJUAL = MyConvert.ToDouble(dgvHargaJual["HARGAJUAL", i].Value.ToString());
                     // The item key always comes from the dialog's item, never from the grid cell.
                     string KODEBARANG = idBarang;
-                    string IDSATUANPENGALI = dgvHargaJual["idsatuanpengali", i].Value.ToString();
-                    double QTYSATUANPENGALI = MyConvert.ToDouble(dgvHargaJual["qtysatuanpengali", i].Value.ToString());
-                    double HARGAJUALRESEP = MyConvert.ToDouble(dgvHargaJual["hargajualresep", i].Value.ToString());
+                    string IDSATUANPENGALI = dgvHargaJual["IDSATUANPENGALI", i].Value.ToString();
+                    double QTYSATUANPENGALI = MyConvert.ToDouble(dgvHargaJual["QTYSATUANPENGALI", i].Value.ToString());
+                    double HARGAJUALRESEP = MyConvert.ToDouble(dgvHargaJual["HARGAJUALRESEP", i].Value.ToString());
                     double hjPersen = MyConvert.ToDouble(dgvHargaJual["PERSENHARGAJUAL", i].Value.ToString());
                     double hjrPersen = MyConvert.ToDouble(dgvHargaJual["PERSENHARGAJUALRESEP", i].Value.ToString());
 
@@ -357,16 +357,16 @@ namespace BriviVan.Data_Master
                     // Picking a group resets the whole row: base unit, multiplier 1, range 1 to
                     // 9999, and all prices 0.
                     dgvHargaJual.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
-                    dgvHargaJual["golongan", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                    dgvHargaJual["GOLONGAN", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     dgvHargaJual["KODESATUAN", dgvHargaJual.CurrentRow.Index].Value = FirebirdAccess.MyLookup("KODE", "UOM", "NOINDEX", satuanAwal);
-                    dgvHargaJual["satuan", dgvHargaJual.CurrentRow.Index].Value = satuanAwal;
-                    dgvHargaJual["dari", dgvHargaJual.CurrentRow.Index].Value = 1;
-                    dgvHargaJual["hingga", dgvHargaJual.CurrentRow.Index].Value = 9999;
-                    dgvHargaJual["hargajual", dgvHargaJual.CurrentRow.Index].Value = 0;
-                    dgvHargaJual["hargajualresep", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["SATUAN", dgvHargaJual.CurrentRow.Index].Value = satuanAwal;
+                    dgvHargaJual["DARI", dgvHargaJual.CurrentRow.Index].Value = 1;
+                    dgvHargaJual["HINGGA", dgvHargaJual.CurrentRow.Index].Value = 9999;
+                    dgvHargaJual["HARGAJUAL", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["HARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
                     dgvHargaJual["IDSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = satuanAwal;
                     dgvHargaJual["QTYSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = qtySatuanAwal;
-                    dgvHargaJual["hargajualresep", dgvHargaJual.CurrentRow.Index].Value = 0;
+                    dgvHargaJual["HARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
                     dgvHargaJual["PERSENHARGAJUAL", dgvHargaJual.CurrentRow.Index].Value = 0;
                     dgvHargaJual["PERSENHARGAJUALRESEP", dgvHargaJual.CurrentRow.Index].Value = 0;
                 }
@@ -411,7 +411,7 @@ namespace BriviVan.Data_Master
 
                     foreach (DataRow dr in dtblSatuan.Rows)
                     {
-                        dgvHargaJual["satuan", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                        dgvHargaJual["SATUAN", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                         dgvHargaJual.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "UOM", "NOINDEX", frmDataPopUp.resultKey);
                         dgvHargaJual["IDSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = dr["IDSATUANPENGALI"].ToString();
                         dgvHargaJual["QTYSATUANPENGALI", dgvHargaJual.CurrentRow.Index].Value = MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());

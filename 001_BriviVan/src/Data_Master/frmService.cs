@@ -226,12 +226,12 @@ namespace BriviVan.Data_Master
                 dgvTeknisi.Columns["KODE"].Visible = true;
                 dgvTeknisi.Columns["NAMA"].Visible = true;
                 dgvTeknisi.Columns["KOMISI"].Visible = true;
-                dgvTeknisi.Columns["keterangan"].Visible = true;
+                dgvTeknisi.Columns["KETERANGAN"].Visible = true;
 
                 dgvTeknisi.Columns["KODE"].HeaderText = "Kode";
                 dgvTeknisi.Columns["NAMA"].HeaderText = "Nama";
                 dgvTeknisi.Columns["KOMISI"].HeaderText = "Komisi (" + Variables.DefaultCurrencySymbol + ")";
-                dgvTeknisi.Columns["keterangan"].HeaderText = "Keterangan";
+                dgvTeknisi.Columns["KETERANGAN"].HeaderText = "Keterangan";
 
                 dgvTeknisi.Columns["KOMISI"].DefaultCellStyle.Format = MyFunction.FormatCurr();
                 dgvTeknisi.Columns["KOMISI"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -240,9 +240,9 @@ namespace BriviVan.Data_Master
                 dgvTeknisi.Columns["KODE"].FillWeight = 100;
                 dgvTeknisi.Columns["NAMA"].FillWeight = 150;
                 dgvTeknisi.Columns["KOMISI"].FillWeight = 100;
-                dgvTeknisi.Columns["keterangan"].FillWeight = 200;
+                dgvTeknisi.Columns["KETERANGAN"].FillWeight = 200;
 
-                dgvTeknisi.Columns["kode"].ReadOnly = true;
+                dgvTeknisi.Columns["KODE"].ReadOnly = true;
                 dgvTeknisi.Columns["NAMA"].ReadOnly = true;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
@@ -294,7 +294,7 @@ namespace BriviVan.Data_Master
             dgvBarangJasa.Columns["HARGA"].FillWeight = 100;
             dgvBarangJasa.Columns["TOTAL"].FillWeight = 100;
 
-            dgvBarangJasa.Columns["kodebarang"].ReadOnly = true;
+            dgvBarangJasa.Columns["KODEBARANG"].ReadOnly = true;
             dgvBarangJasa.Columns["NAMABARANG"].ReadOnly = true;
             dgvBarangJasa.Columns["SATUAN"].ReadOnly = true;
             dgvBarangJasa.Columns["TOTAL"].ReadOnly = true;
@@ -564,9 +564,9 @@ namespace BriviVan.Data_Master
                 query_detail_teknisi = "delete from SERVICE_TEKNISI where IDSERVICE = '" + _idDataService + "'; ";
                 for (int i = 0; i < dgvTeknisi.Rows.Count - 1; i++)
                 {
-                    string idTeknisi = dgvTeknisi["idteknisi", i].Value.ToString();
+                    string idTeknisi = dgvTeknisi["IDTEKNISI", i].Value.ToString();
                     double komisi = MyConvert.ToDouble(dgvTeknisi["KOMISI", i].Value);
-                    string keterangan = dgvTeknisi["keterangan", i].Value.ToString();
+                    string keterangan = dgvTeknisi["KETERANGAN", i].Value.ToString();
 
                     var list2 = new List<string>
                     {
@@ -584,10 +584,10 @@ namespace BriviVan.Data_Master
                 for (int i = 0; i < dgvBarangJasa.Rows.Count - 1; i++)
                 {
                     string idBarang = dgvBarangJasa["IDBARANG", i].Value.ToString();
-                    double jumlah = MyConvert.ToDouble(dgvBarangJasa["jumlah", i].Value);
+                    double jumlah = MyConvert.ToDouble(dgvBarangJasa["JUMLAH", i].Value);
                     string idSatuanJumlah = dgvBarangJasa["IDSATUAN", i].Value.ToString();
                     string idPajak = dgvBarangJasa["IDPAJAK", i].Value.ToString();
-                    double harga = MyConvert.ToDouble(dgvBarangJasa["harga", i].Value);
+                    double harga = MyConvert.ToDouble(dgvBarangJasa["HARGA", i].Value);
                     string idSatuanPengali = dgvBarangJasa["IDSATUANPENGALI", i].Value.ToString();
                     double nilaiPengali = MyConvert.ToDouble(dgvBarangJasa["QTYSATUANPENGALI", i].Value);
 
@@ -680,9 +680,9 @@ namespace BriviVan.Data_Master
                 {
                     dgvTeknisi.EndEdit();
                     dgvTeknisi.CurrentCell.Value = FirebirdAccess.MyLookup("kode", "cards", "noindex", frmDataPopUp.resultKey);
-                    dgvTeknisi["idteknisi", dgvTeknisi.CurrentRow.Index].Value = frmDataPopUp.resultKey;
+                    dgvTeknisi["IDTEKNISI", dgvTeknisi.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     dgvTeknisi["NAMA", dgvTeknisi.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "cards", "NOINDEX", frmDataPopUp.resultKey);
-                    dgvTeknisi["komisi", dgvTeknisi.CurrentRow.Index].Value = 0;
+                    dgvTeknisi["KOMISI", dgvTeknisi.CurrentRow.Index].Value = 0;
                 }
             }
         }
@@ -702,10 +702,10 @@ namespace BriviVan.Data_Master
                         dgvBarangJasa.EndEdit();
                         dgvBarangJasa.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBarangJasa["NAMABARANG", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
-                        dgvBarangJasa["jumlah", dgvBarangJasa.CurrentRow.Index].Value = 0;
-                        dgvBarangJasa["satuan", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("Select kode from uom where noindex = (select satuan from inventory where noindex = '" + frmPopUpPersediaan.noindex + "')", "kode");
-                        dgvBarangJasa["idsatuanpengali", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("select satuan from inventory where noindex = '" + frmPopUpPersediaan.noindex + "'", "satuan");
-                        dgvBarangJasa["qtysatuanpengali", dgvBarangJasa.CurrentRow.Index].Value = 1;
+                        dgvBarangJasa["JUMLAH", dgvBarangJasa.CurrentRow.Index].Value = 0;
+                        dgvBarangJasa["SATUAN", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("Select kode from uom where noindex = (select satuan from inventory where noindex = '" + frmPopUpPersediaan.noindex + "')", "kode");
+                        dgvBarangJasa["IDSATUANPENGALI", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("select satuan from inventory where noindex = '" + frmPopUpPersediaan.noindex + "'", "satuan");
+                        dgvBarangJasa["QTYSATUANPENGALI", dgvBarangJasa.CurrentRow.Index].Value = 1;
 
                         dgvBarangJasa["IDBARANG", dgvBarangJasa.CurrentRow.Index].Value = frmPopUpPersediaan.noindex;
                         dgvBarangJasa["IDSATUAN", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.MyLookup("SATUAN", "INVENTORY", "NOINDEX", frmPopUpPersediaan.noindex);
@@ -730,7 +730,7 @@ namespace BriviVan.Data_Master
                             else harga = MyConvert.ToDouble(FirebirdAccess.MyLookup("hargajual", "inventory", "noindex", frmPopUpPersediaan.noindex));
                         }
                         catch (Exception ex) { MessageBox.Show(ex.Message); harga = 0; }
-                        dgvBarangJasa["harga", dgvBarangJasa.CurrentRow.Index].Value = harga;
+                        dgvBarangJasa["HARGA", dgvBarangJasa.CurrentRow.Index].Value = harga;
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                 }
@@ -803,7 +803,7 @@ namespace BriviVan.Data_Master
                             golongan = r["golongan"].ToString();
                             gol2 = r["gol2"].ToString();
                         }
-                        harga = TransPenjualan.GetHargaJual(idBarang, golongan, gol2, frmDataPopUp.resultKey, MyConvert.ToDouble(dgvBarangJasa["jumlah", dgvBarangJasa.CurrentRow.Index].Value.ToString()));
+                        harga = TransPenjualan.GetHargaJual(idBarang, golongan, gol2, frmDataPopUp.resultKey, MyConvert.ToDouble(dgvBarangJasa["JUMLAH", dgvBarangJasa.CurrentRow.Index].Value.ToString()));
                         if (harga == 0) harga = MyConvert.ToDouble(FirebirdAccess.MyLookup("hargajual", "inventory", "noindex", idBarang));
                     }
                     else harga = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select HARGAJUAL from inventory where noindex = '" + idBarang + "'", "HARGAJUAL"));
@@ -889,7 +889,7 @@ namespace BriviVan.Data_Master
                         if (harga == 0) harga = MyConvert.ToDouble(dgvBarangJasa["HARGA", e.RowIndex].Value.ToString());
                         dgvBarangJasa["HARGA", e.RowIndex].Value = harga;
                     }
-                    dgvBarangJasa["TOTAL", e.RowIndex].Value = MyConvert.ToDouble(dgvBarangJasa["jumlah", e.RowIndex].Value.ToString()) * MyConvert.ToDouble(dgvBarangJasa["HARGA", e.RowIndex].Value.ToString());
+                    dgvBarangJasa["TOTAL", e.RowIndex].Value = MyConvert.ToDouble(dgvBarangJasa["JUMLAH", e.RowIndex].Value.ToString()) * MyConvert.ToDouble(dgvBarangJasa["HARGA", e.RowIndex].Value.ToString());
                     HitungTotal();
                 }
                 catch { }
@@ -898,7 +898,7 @@ namespace BriviVan.Data_Master
             {
                 try
                 {
-                    dgvBarangJasa["TOTAL", e.RowIndex].Value = MyConvert.ToDouble(dgvBarangJasa["jumlah", e.RowIndex].Value.ToString()) * MyConvert.ToDouble(dgvBarangJasa["HARGA", e.RowIndex].Value.ToString());
+                    dgvBarangJasa["TOTAL", e.RowIndex].Value = MyConvert.ToDouble(dgvBarangJasa["JUMLAH", e.RowIndex].Value.ToString()) * MyConvert.ToDouble(dgvBarangJasa["HARGA", e.RowIndex].Value.ToString());
                     HitungTotal();
                 }
                 catch { }
