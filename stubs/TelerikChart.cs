@@ -285,18 +285,27 @@ namespace Telerik.WinControls.UI
                 max = PlotArea.YAxis.MaxValue;
             }
             if (max <= min) max = min + 1;
+            // A fixed X axis (AddRange, AutoScale off) places each item at its XValue and leaves out the items outside it.
+            ChartAxis xAxis = PlotArea.XAxis;
+            bool fixedX = !xAxis.AutoScale && xAxis.MaxValue >= xAxis.MinValue;
+            if (fixedX) count = (int)(xAxis.MaxValue - xAxis.MinValue) + 1;
 
             float slot = (float)plot.Width / count;
+            if (fixedX)
+                using (Brush b = new SolidBrush(ForeColor))
+                    for (int i = 0; i < count; i++) g.DrawString((xAxis.MinValue + i).ToString(), Font, b, plot.Left + slot * i + slot / 2 - 6, plot.Bottom + 2);
             int seriesIndex = 0;
             foreach (ChartSeries s in Series)
             {
                 Color color = s.Appearance.FillStyle.MainColor.IsEmpty ? Palette[seriesIndex % Palette.Length] : Color.FromArgb(255, s.Appearance.FillStyle.MainColor);
-                PointF[] points = new PointF[s.Items.Count];
-                for (int i = 0; i < s.Items.Count; i++)
+                List<PointF> points = new List<PointF>();
+                for (int n = 0; n < s.Items.Count; n++)
                 {
-                    float y = plot.Bottom - (float)((s.Items[i].YValue - min) / (max - min) * plot.Height);
+                    int i = fixedX ? (int)(s.Items[n].XValue - xAxis.MinValue) : n;
+                    if (i < 0 || i >= count) continue;
+                    float y = plot.Bottom - (float)((s.Items[n].YValue - min) / (max - min) * plot.Height);
                     float x = plot.Left + slot * i + slot / 2;
-                    points[i] = new PointF(x, y);
+                    points.Add(new PointF(x, y));
                     if (s.Type == ChartSeriesType.Bar || s.Type == ChartSeriesType.Pie)
                     {
                         float width = Math.Max(1, slot * (float)s.Appearance.BarWidthPercent / 100 / Math.Max(1, Series.Count));
@@ -304,12 +313,14 @@ namespace Telerik.WinControls.UI
                         float zero = plot.Bottom - (float)((Math.Max(min, 0) - min) / (max - min) * plot.Height);
                         using (Brush b = new SolidBrush(color)) g.FillRectangle(b, left, Math.Min(y, zero), width, Math.Abs(zero - y));
                     }
-                    string label = s.Items[i].Label.TextBlock.Text;
+                    string label = s.Items[n].Label.TextBlock.Text;
                     if (!string.IsNullOrEmpty(label))
                         using (Brush b = new SolidBrush(ForeColor)) g.DrawString(label, Font, b, x - slot / 2, y - Font.Height);
                 }
-                if ((s.Type == ChartSeriesType.Line || s.Type == ChartSeriesType.Area) && points.Length > 1)
-                    using (Pen p = new Pen(color, 2)) g.DrawLines(p, points);
+                if ((s.Type == ChartSeriesType.Line || s.Type == ChartSeriesType.Area) && points.Count > 1)
+                    using (Pen p = new Pen(color, 2)) g.DrawLines(p, points.ToArray());
+                else if ((s.Type == ChartSeriesType.Line || s.Type == ChartSeriesType.Area) && points.Count == 1)
+                    using (Brush b = new SolidBrush(color)) g.FillEllipse(b, points[0].X - 4, points[0].Y - 4, 8, 8);
                 seriesIndex++;
             }
         }
