@@ -50,6 +50,8 @@ namespace BriviVan
                     dataGridViewCellStyle);
                 CalendarEditingControl ctl =
                     DataGridView.EditingControl as CalendarEditingControl;
+                // Mono edits a text box cell with its own text box, whatever EditType says.
+                if (ctl == null) return;
 
                 try
                 {
@@ -252,6 +254,18 @@ namespace BriviVan
                 this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
                 base.OnValueChanged(eventargs);
             }
+        }
+
+        /// <summary>
+        /// Mono keeps no value on the grid's new row: a value picked into it goes to a row added
+        /// first, which becomes the current row.
+        /// </summary>
+        public static void AddRowForNewRow(DataGridView dgv)
+        {
+            if (dgv.CurrentRow == null || !dgv.CurrentRow.IsNewRow) return;
+            int col = dgv.CurrentCell.ColumnIndex;
+            if (dgv.DataSource is BindingSource bs) bs.AddNew(); else dgv.Rows.Add();
+            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 2].Cells[col];
         }
 
         public static void CopyClipboard(DataGridView dgv)

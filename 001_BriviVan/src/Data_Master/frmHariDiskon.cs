@@ -237,6 +237,7 @@ namespace BriviVan.Data_Master
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
                         dgvHariDiskon.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvHariDiskon);
                         // EndEdit closes any open editor first, so its pending text does not
                         // overwrite the value written next.
                         dgvHariDiskon.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
@@ -259,6 +260,7 @@ namespace BriviVan.Data_Master
                         double qtyKecilKalaPliSatuanUtama = 1;
 
                         dgvHariDiskon.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvHariDiskon);
                         dgvHariDiskon.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvHariDiskon["NAMABARANG", dgvHariDiskon.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvHariDiskon["KODEBARANG", dgvHariDiskon.CurrentRow.Index].Value = frmPopUpPersediaan.noindex;
