@@ -76,6 +76,8 @@ namespace BriviVan.Data_Master
 
         private void LoadDataSubAkun(int AccKlas, int AccLevel)
         {
+            // Unbound first: Mono keeps reading the new rows through the previous table's columns.
+            cbParentAkun.DataSource = null;
             bsSubAkun.Filter = "";
             bsSubAkun.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryAkunSub(AccKlas, AccLevel)), dsSubAkun);
             bsSubAkun.DataMember = "Table1";
