@@ -262,5 +262,18 @@ namespace Program.Tests
             Assert.Equal("", f.Import());
             Assert.Equal("SUP" + U, Field("select supplierutama from inventory where noindex = 'S" + U + "'", "supplierutama"));
         }
+
+        [Fact]
+        public void GolonganListKeepsItsCodeNameAndNoteColumnsOnceShown()
+        {
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, tipe, keterangan, deptid) values ('G" + U + "', 'G" + U + "', 'Grosir', '0', 'Harga grosir', 1);");
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataGol(0);
+            DataGridView grid = Get<DataGridView>(daftar, "dataGridView1");
+            string[] shown = null;
+            WhenShown(daftar, () => shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToArray());
+            daftar.ShowDialog();
+            Assert.Equal(new[] { "KODE_GOL", "NAMA_GOL", "KETERANGAN" }, shown);
+        }
     }
 }
