@@ -15,9 +15,6 @@ namespace BriviVan
             IniFile iniColor = new IniFile(Variables.AppThemes + "\\Color.ini");
             IniFile iniConf = new IniFile(Variables.AppThemes + "\\Configure.ini");
 
-            // Mono binds a grid again when its handle is created and drops the column layout set
-            // before its form is shown, so the handle is made here, before any binding.
-            IntPtr handle = dgv.Handle;
             dgv.BorderStyle = BorderStyle.None;
             // Each colour key is read as hex digits and prefixed with '#' before conversion.
             dgv.RowsDefaultCellStyle.BackColor = MyFunction.HexStringToColor("#"+iniColor.IniReadValue("DataGridView", "BarisGanjil"));

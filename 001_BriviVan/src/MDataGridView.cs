@@ -262,10 +262,8 @@ namespace BriviVan
         /// </summary>
         public static void AddRowForNewRow(DataGridView dgv)
         {
-            if (dgv.CurrentRow == null || !dgv.CurrentRow.IsNewRow) return;
-            int col = dgv.CurrentCell.ColumnIndex;
-            if (dgv.DataSource is BindingSource bs) bs.AddNew(); else dgv.Rows.Add();
-            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 2].Cells[col];
+            if (dgv.CurrentRow != null && dgv.CurrentRow.IsNewRow)
+                dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, dgv.Rows.Add()];
         }
 
         public static void CopyClipboard(DataGridView dgv)

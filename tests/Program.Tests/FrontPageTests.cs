@@ -96,7 +96,7 @@ namespace Program.Tests
                 page.ChangePage(0);
                 Pump(() => Column(stokMinimum, "KODE").Contains("MIN" + Run) && kasBank.Rows.Count > 0);
 
-                Assert.Contains("1-1000", Column(kasBank, "ACC_CODE"));
+                Assert.Contains("101-0001-01", Column(kasBank, "ACC_CODE"));
                 Assert.Contains("MIN" + Run, Column(stokMinimum, "KODE"));
                 // Only the columns the panel names are shown.
                 Assert.Equal(new[] { "KODE", "NAMA", "SATUAN", "STOCK", "STOCKMINIMUM" },
@@ -157,8 +157,8 @@ namespace Program.Tests
         {
             using (frmFrontData page = Open())
             {
-                ChangePage(page, 4, Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE", "1-1000");
-                Assert.DoesNotContain("2-1000", Column(Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE"));
+                ChangePage(page, 4, Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE", "101-0001-01");
+                Assert.DoesNotContain("201-0001-01", Column(Get<DataGridView>(page, "dgvKasBank2"), "ACC_CODE"));
             }
         }
 

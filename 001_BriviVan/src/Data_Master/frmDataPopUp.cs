@@ -36,6 +36,9 @@ namespace BriviVan.Data_Master
             // Styling needs the designer controls to exist, so it runs after InitializeComponent.
             // It reads theme files from Variables.AppThemes.
             this.SetLayout2(this);
+            // Mono binds a grid again when its handle is made and drops the column layout the
+            // Run methods set before ShowDialog, so the handle is made before any list is loaded.
+            IntPtr handle = dataGridView1.Handle;
         }
         /// <summary>
         /// This is set only by RunDataCards and holds the card type of the last load.
