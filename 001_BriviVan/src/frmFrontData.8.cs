@@ -356,6 +356,8 @@ namespace BriviVan
                 txtCariPersediaan.Focus();
 
 
+                // Unbound first: Mono rebinding the source a grid already shows makes no columns.
+                dgv.DataSource = null;
                 ColumnFilter = "";
                 bsGridFrontData.Filter = ColumnFilter;
                 bsGridFrontData.DataSource = (FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryInventoryGroup()), dsFrontData));
@@ -403,6 +405,8 @@ namespace BriviVan
                 txtCariPersediaan.SelectionStart = 0;
                 txtCariPersediaan.Focus();
 
+                // Unbound first: Mono rebinding the source a grid already shows makes no columns.
+                dgv.DataSource = null;
                 ColumnFilter = "";
                 bsGridFrontData.Filter = ColumnFilter;
                 bsGridFrontData.DataSource = (FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryDaftarSatuan()), dsFrontData));
