@@ -1461,6 +1461,7 @@ namespace BriviVan.Data_Master
             btnHapus.Visible = UserAkses.DataMaster_Baru;
 
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             bsDataPopup.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryApotekRuangan()), dsDataPopUp);
             bsDataPopup.DataMember = "Table1";
@@ -1513,6 +1514,7 @@ namespace BriviVan.Data_Master
             btnEdit.Visible = UserAkses.DataMaster_Baru;
             btnHapus.Visible = UserAkses.DataMaster_Baru;
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             bsDataPopup.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryTermOfPayment()), dsDataPopUp);
             bsDataPopup.DataMember = "Table1";
@@ -1546,6 +1548,7 @@ namespace BriviVan.Data_Master
             btnEdit.Visible = UserAkses.DataMaster_Baru;
             btnHapus.Visible = UserAkses.DataMaster_Baru;
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             bsDataPopup.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryServiceStatus()), dsDataPopUp);
             bsDataPopup.DataMember = "Table1";
@@ -1585,6 +1588,7 @@ namespace BriviVan.Data_Master
             btnEdit.Visible = false;
             btnHapus.Visible = false;
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             bsDataPopup.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryDaftarBatch(cariBatch)), dsDataPopUp);
             bsDataPopup.DataMember = "Table1";
@@ -1649,6 +1653,7 @@ namespace BriviVan.Data_Master
             btnEdit.Visible = false;
             btnHapus.Visible = false;
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             // The expiry-date query also takes the program's expiry issue method,
             // Variables.MetodeKeluarED.
@@ -1982,6 +1987,7 @@ namespace BriviVan.Data_Master
             btnEdit.Visible = false;
             btnHapus.Visible = false;
 
+            dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
             bsDataPopup.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataPopUp.qryDaftarBarangPerTransaksi(GenjurID)), dsDataPopUp);
             bsDataPopup.DataMember = "Table1";
