@@ -50,6 +50,8 @@ namespace BriviVan
                     dataGridViewCellStyle);
                 CalendarEditingControl ctl =
                     DataGridView.EditingControl as CalendarEditingControl;
+                // Mono edits a text box cell with its own text box, whatever EditType says.
+                if (ctl == null) return;
 
                 try
                 {
@@ -252,6 +254,16 @@ namespace BriviVan
                 this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
                 base.OnValueChanged(eventargs);
             }
+        }
+
+        /// <summary>
+        /// Mono keeps no value on the grid's new row: a value picked into it goes to a row added
+        /// first, which becomes the current row.
+        /// </summary>
+        public static void AddRowForNewRow(DataGridView dgv)
+        {
+            if (dgv.CurrentRow != null && dgv.CurrentRow.IsNewRow)
+                dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, dgv.Rows.Add()];
         }
 
         public static void CopyClipboard(DataGridView dgv)
