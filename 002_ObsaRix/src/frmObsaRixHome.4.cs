@@ -411,7 +411,9 @@ namespace ObsaRix
 
         private void frmFixedAssetHome_Shown(object sender, EventArgs e)
         {
-            // Opening the home screen shows the check-in list first.
+            // Opening the home screen shows the check-in list first; a window closed by a failed
+            // login in Load (Mono still raises Shown) shows nothing.
+            if (IsDisposed) return;
             imBtnCheckin.PerformClick();
 
         }

@@ -519,12 +519,12 @@ namespace ObsaRix
                     else
                     {
                         DateTime checkin = DateTime.Now;
-                        if (dgvPurchase2.Rows[selectedIndexRow1].Cells["checkin"].Value is DateTime)
-                            checkin = (DateTime)dgvPurchase2.Rows[selectedIndexRow1].Cells["checkin"].Value;
+                        if (dgvPurchase2.Rows[selectedIndexRow1].Cells["CHECKIN"].Value is DateTime)
+                            checkin = (DateTime)dgvPurchase2.Rows[selectedIndexRow1].Cells["CHECKIN"].Value;
 
                         DateTime checkout = DateTime.Now;
-                        if (dgvPurchase2.Rows[selectedIndexRow1].Cells["checkout"].Value is DateTime)
-                            checkout = (DateTime)dgvPurchase2.Rows[selectedIndexRow1].Cells["checkout"].Value;
+                        if (dgvPurchase2.Rows[selectedIndexRow1].Cells["CHECKOUT"].Value is DateTime)
+                            checkout = (DateTime)dgvPurchase2.Rows[selectedIndexRow1].Cells["CHECKOUT"].Value;
 
                         if (checkout.Date > checkin.Date)
                         {

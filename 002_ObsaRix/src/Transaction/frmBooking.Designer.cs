@@ -42,7 +42,7 @@ namespace ObsaRix.Transaction
             this.btnHapusBaris = new System.Windows.Forms.Button();
             this.btnBatal = new System.Windows.Forms.Button();
             this.btnSimpan = new System.Windows.Forms.Button();
-            this.hBOOKINGBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hBOOKINGBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.dS_DMHotel = new ObsaRix.Data_Source.DS_DMHotel();
             this.daftarRoomTipeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dS_HotelPopUp = new ObsaRix.Data_Source.DS_HotelPopUp();

@@ -30,6 +30,10 @@ namespace ObsaRix.Transaction
             InitializeComponent();
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
             ComponentConfig.DataGridView_List(dgvDetailRoom);
+            // The designer asks for formatting on the picture's binding; Mono's Binding constructor
+            // drops it, and a booking without a picture (GAMBAR null) then throws out of the
+            // binding before Kode Booking and Nama Tamu are filled in.
+            pbGambar.DataBindings[0].FormattingEnabled = true;
         }
 
         /// <summary>
@@ -471,6 +475,7 @@ namespace ObsaRix.Transaction
                 if (frm.DataPopUp.DialogResult == DialogResult.OK)
                 {
                     DataTable dt = FirebirdAccess.GetDataTable("select first 1 skip 0 r.*, rt.nama as roomtype, p.KODEPAJAK as pajak, s.kode as service from H_ROOMDATA r, H_ROOMTIPE rt, pajak p, h_service s where r.idpajak = p.noindex and r.idservice=s.noindex and r.IDROOMTIPE = rt.noindex and r.noindex= '" + SqlText(frmDataPopUp.resultKey) + "'");
+                    ComponentConfig.CommitNewRow(dgvDetailRoom);
                     foreach (DataRow row in dt.Rows)
                     {
                         dgvDetailRoom["IDROOM", dgvDetailRoom.CurrentRow.Index].Value = row["noindex"];

@@ -34,7 +34,7 @@ namespace ObsaRix.Transaction
             this.btnBatal = new System.Windows.Forms.Button();
             this.btnSimpan = new System.Windows.Forms.Button();
             this.txtTamuInfo = new System.Windows.Forms.TextBox();
-            this.hCHECKINBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hCHECKINBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.dS_HotelTransaction = new ObsaRix.Data_Source.DS_HotelTransaction();
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.txtTelp = new System.Windows.Forms.TextBox();
@@ -68,7 +68,7 @@ namespace ObsaRix.Transaction
             this.txtTotalDeposit = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.txtNoRef = new System.Windows.Forms.TextBox();
-            this.gENJURBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gENJURBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.cbSpesialPrice = new System.Windows.Forms.CheckBox();
             this.dtTanggal = new ObsaRix.Components.MDateTimePicker();
             this.btnSalesman = new BriviVan.Components.ButtonImg();

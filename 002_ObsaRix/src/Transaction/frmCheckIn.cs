@@ -877,6 +877,7 @@ namespace ObsaRix.Transaction
                     DataTable dt = FirebirdAccess.GetDataTable("select first 1 skip 0 r.*, rt.nama as roomtype, p.KODEPAJAK as pajak, s.kode as service from H_ROOMDATA r, " +
                                                                "H_ROOMTIPE rt, pajak p, h_service s where r.idpajak = p.noindex and r.idservice=s.noindex and " +
                                                                "r.IDROOMTIPE = rt.noindex and r.noindex= " + apAddText(Data_Master.frmDataPopUp.resultKey));
+                    ComponentConfig.CommitNewRow(dgvDetailRoom);
                     foreach (DataRow dr in dt.Rows)
                     {
                         int TotalDay = Convert.ToInt32((txtTglCheckout.Value.Date - txtTglCheckin.Value.Date).TotalDays);
@@ -896,8 +897,8 @@ namespace ObsaRix.Transaction
                         dgvDetailRoom["IDSERVICE", dgvDetailRoom.CurrentRow.Index].Value = dr["IDSERVICE"];
                         dgvDetailRoom["SERVICE", dgvDetailRoom.CurrentRow.Index].Value = dr["SERVICE"];
 
-                        dgvDetailRoom["idpajak", dgvDetailRoom.CurrentRow.Index].Value = dr["IDPAJAK"];
-                        dgvDetailRoom["pajak", dgvDetailRoom.CurrentRow.Index].Value = dr["pajak"];
+                        dgvDetailRoom["IDPAJAK", dgvDetailRoom.CurrentRow.Index].Value = dr["IDPAJAK"];
+                        dgvDetailRoom["PAJAK", dgvDetailRoom.CurrentRow.Index].Value = dr["pajak"];
 
                         
                         dgvDetailRoom["HARGAEXTRABED", dgvDetailRoom.CurrentRow.Index].Value = Convert.ToDouble(dr["TARIF_EXTRABED"]);
@@ -1051,8 +1052,8 @@ namespace ObsaRix.Transaction
                         dgvDetailRoom["IDSERVICE", dgvDetailRoom.Rows.Count - 2].Value = dr2["IDSERVICE"];
                         dgvDetailRoom["SERVICE", dgvDetailRoom.Rows.Count - 2].Value = dr2["SERVICE"];
 
-                        dgvDetailRoom["idpajak", dgvDetailRoom.Rows.Count - 2].Value = dr2["IDPAJAK"];
-                        dgvDetailRoom["pajak", dgvDetailRoom.Rows.Count - 2].Value = dr2["pajak"];
+                        dgvDetailRoom["IDPAJAK", dgvDetailRoom.Rows.Count - 2].Value = dr2["IDPAJAK"];
+                        dgvDetailRoom["PAJAK", dgvDetailRoom.Rows.Count - 2].Value = dr2["pajak"];
 
                         dgvDetailRoom["HARGAEXTRABED", dgvDetailRoom.Rows.Count - 2].Value = Convert.ToDouble(dr2["TARIF_EXTRABED"]);
                         

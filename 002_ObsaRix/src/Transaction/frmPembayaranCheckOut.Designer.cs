@@ -56,7 +56,7 @@ namespace ObsaRix.Transaction
             this.txtKembali = new System.Windows.Forms.Label();
             this.lbBayarText = new System.Windows.Forms.Label();
             this.dtTanggal = new ObsaRix.Components.MDateTimePicker();
-            this.gENJURBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gENJURBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.dS_HotelTransaction = new ObsaRix.Data_Source.DS_HotelTransaction();
             this.txtNoref = new System.Windows.Forms.TextBox();
             this.txtKeterangan = new System.Windows.Forms.TextBox();

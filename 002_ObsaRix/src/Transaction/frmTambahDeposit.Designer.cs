@@ -66,7 +66,7 @@ namespace ObsaRix.Transaction
             this.txtRoom = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
             this.txtNoref = new System.Windows.Forms.TextBox();
-            this.gENJURBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gENJURBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.dS_HotelTransaction = new ObsaRix.Data_Source.DS_HotelTransaction();
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
