@@ -512,7 +512,7 @@ namespace ObsaRix.Transaction
         private Data_Source.DS_HotelPopUp dS_HotelPopUp;
         private System.Windows.Forms.BindingSource daftarRoomTipeBindingSource;
         private Data_Source.DS_HotelPopUpTableAdapters.DaftarRoomTipeTableAdapter daftarRoomTipeTableAdapter;
-        private System.Windows.Forms.BindingSource hBOOKINGBindingSource;
+        private ObsaRix.Components.RowBindingSource hBOOKINGBindingSource;
         private Data_Source.DS_DMHotel dS_DMHotel;
         private Data_Source.DS_DMHotelTableAdapters.H_BOOKINGTableAdapter h_BOOKINGTableAdapter;
         private System.Windows.Forms.ComboBox cbStatus;

@@ -30,10 +30,6 @@ namespace ObsaRix.Transaction
             InitializeComponent();
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
             ComponentConfig.DataGridView_List(dgvDetailRoom);
-            // The designer asks for formatting on the picture's binding; Mono's Binding constructor
-            // drops it, and a booking without a picture (GAMBAR null) then throws out of the
-            // binding before Kode Booking and Nama Tamu are filled in.
-            pbGambar.DataBindings[0].FormattingEnabled = true;
         }
 
         /// <summary>

@@ -818,9 +818,9 @@ namespace ObsaRix.Transaction
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private ObsaRix.Components.MDateTimePicker dtTanggal;
-        private System.Windows.Forms.BindingSource hCHECKINBindingSource;
+        private ObsaRix.Components.RowBindingSource hCHECKINBindingSource;
         private ObsaRix.Data_Source.DS_HotelTransaction dS_HotelTransaction;
-        private System.Windows.Forms.BindingSource gENJURBindingSource;
+        private ObsaRix.Components.RowBindingSource gENJURBindingSource;
         private ObsaRix.Data_Source.DS_HotelTransactionTableAdapters.GENJURTableAdapter gENJURTableAdapter;
         private ObsaRix.Data_Source.DS_HotelTransactionTableAdapters.H_CHECKINTableAdapter h_CHECKINTableAdapter;
         private System.Windows.Forms.CheckBox cbSpesialPrice;

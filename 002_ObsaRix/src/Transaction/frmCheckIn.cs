@@ -905,6 +905,9 @@ namespace ObsaRix.Transaction
                         dgvDetailRoom["NAMAROOM", dgvDetailRoom.CurrentRow.Index].Value = dr["nama"];
                         dgvDetailRoom["ROOMTYPE", dgvDetailRoom.CurrentRow.Index].Value = dr["roomtype"];
 
+                        // The room's tax and service are set after the last watched column, so
+                        // the totals are recomputed with their rates.
+                        HitungTotal();
                     }
                 }
             }

@@ -633,7 +633,7 @@ namespace ObsaRix.Transaction
         private ObsaRix.Components.MDateTimePicker dtTanggal;
         private System.Windows.Forms.TextBox txtKeterangan;
         private System.Windows.Forms.TextBox txtNoref;
-        private System.Windows.Forms.BindingSource gENJURBindingSource;
+        private ObsaRix.Components.RowBindingSource gENJURBindingSource;
         private ObsaRix.Data_Source.DS_HotelTransaction dS_HotelTransaction;
         private ObsaRix.Data_Source.DS_HotelTransactionTableAdapters.GENJURTableAdapter gENJURTableAdapter;
     }

@@ -23,7 +23,7 @@ namespace ObsaRix.Transaction
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtKeterangan;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.BindingSource gENJURBindingSource;
+        private ObsaRix.Components.RowBindingSource gENJURBindingSource;
         private Data_Source.DS_HotelTransaction dS_HotelTransaction;
         private Data_Source.DS_HotelTransactionTableAdapters.GENJURTableAdapter gENJURTableAdapter;
         private System.Windows.Forms.TextBox txtCheckinNo;
