@@ -905,8 +905,7 @@ namespace ObsaRix.Transaction
                         dgvDetailRoom["NAMAROOM", dgvDetailRoom.CurrentRow.Index].Value = dr["nama"];
                         dgvDetailRoom["ROOMTYPE", dgvDetailRoom.CurrentRow.Index].Value = dr["roomtype"];
 
-                        // The room's tax and service are set after the last watched column, so
-                        // the totals are recomputed with their rates.
+                        // The room's tax and service are set after its last watched column.
                         HitungTotal();
                     }
                 }
@@ -1066,6 +1065,8 @@ namespace ObsaRix.Transaction
                     }
                 }
 
+                // The last room's tax and service are set after its last watched column.
+                HitungTotal();
             }
         }
 
