@@ -595,6 +595,7 @@ namespace ObsaRix
                 // The grid is detached before the binding source is repointed, so it does not
                 // react to the data member change while bound.
                 dgv.DataSource = null;
+                dgvPurchase_RincianHutang.DataSource = null;
                 bsDaftar.Filter = "";
                 // Example: if today is in May, _tgl1 is 1 May and _tglawal becomes 1 April. _tgl2
                 // is in May on the day GetTanggalAkhirBulan returns, and _tglakhir is that day

@@ -27,6 +27,7 @@ namespace ObsaRix
                 pnlSeparator_Purchase.Visible = true;
 
                 dgv.DataSource = null;
+                dgvPurchase_RincianHutang.DataSource = null;
                 bsDaftar.Filter = "";
 
                 DateTime dtStart = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
@@ -120,6 +121,7 @@ namespace ObsaRix
             pnlEditButtonPembelian.Visible = false;
 
             dgv.DataSource = null;
+            dgvPurchase_RincianHutang.DataSource = null;
             ColumnFilter = "";
             bsDaftar.Filter = ColumnFilter;
 
@@ -203,13 +205,18 @@ namespace ObsaRix
             pnlEditHutangUsaha.Visible = true;
             pnlEditButtonPembelian.Visible = false;
 
+            // dgvPurchase2 shares bsDaftar with this grid and is read for the chosen row (Jurnal,
+            // Pembayaran, Delete). Mono does not rebuild a hidden grid when its list changes, so
+            // each grid is unbound while bsDaftar changes lists (the other lists unbind this one).
             dgv.DataSource = null;
+            dgvPurchase2.DataSource = null;
             ColumnFilter = "";
             bsDaftar.Filter = ColumnFilter;
 
             bsDaftar.DataSource = dsDaftar1;
             bsDaftar.DataMember = dsDaftar1.qryDaftarPembayaranRincian.TableName;
             dgv.DataSource = bsDaftar;
+            dgvPurchase2.DataSource = bsDaftar;
             dtaDaftar.Fill(this.dsDaftar1.qryDaftarPembayaranRincian, idCheckin);
 
             ColumnFilter = "";
@@ -274,6 +281,7 @@ namespace ObsaRix
             pnlSeparator_Purchase.Visible = false;
 
             dgv.DataSource = null;
+            dgvPurchase_RincianHutang.DataSource = null;
             ColumnFilter = "";
             bsDaftar.Filter = ColumnFilter;
 

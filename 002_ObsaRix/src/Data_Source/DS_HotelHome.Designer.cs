@@ -161,11 +161,14 @@ namespace ObsaRix.Data_Source.DS_HotelHomeTableAdapters
         }
     }
 
-    /// <summary>The H_HUTANGPIUTANG rows of one check-in, with the journal each was written by.</summary>
+    /// <summary>
+    /// The H_HUTANGPIUTANG rows of one check-in, with the journal each was written by; NOINDEX is
+    /// the check-in's, as on the receivables list, which the page reloads and pays by.
+    /// </summary>
     public class qryDaftarPembayaranRincianTableAdapter : FbTableAdapter
     {
         public qryDaftarPembayaranRincianTableAdapter() : base(
-            "SELECT HP.NOINDEX, K.KELOMPOK_TRANS AS KELOMPOK, G.TANGGAL, G.NOREF, HP.TOTAL, HP.CICILAN, HP.SISA, HP.INDEXJURNAL AS NOJURNAL " +
+            "SELECT HP.IDCHECKIN AS NOINDEX, K.KELOMPOK_TRANS AS KELOMPOK, G.TANGGAL, G.NOREF, HP.TOTAL, HP.CICILAN, HP.SISA, HP.INDEXJURNAL AS NOJURNAL " +
             "FROM H_HUTANGPIUTANG HP INNER JOIN GENJUR G ON HP.INDEXJURNAL = G.NOINDEX LEFT JOIN KELTRANS K ON G.KELTRANS = K.NOINDEX " +
             "WHERE HP.IDCHECKIN = @IDCHECKIN ORDER BY G.TANGGAL", "@IDCHECKIN") { }
 
