@@ -501,7 +501,7 @@ namespace RalbeLix
                         return;
                     }
 
-                    if (MessageBox.Show("Anda yakin meng-unposting transasksi tanggal '" + frmFilter.dtDari.Text + "' hingga '" + frmFilter.dtHingga.Text + "'??", "Konfirmasi",
+                    if (MessageBox.Show("Anda yakin meng-unposting transasksi tanggal '" + dari.ToShortDateString() + "' hingga '" + hingga.ToShortDateString() + "'??", "Konfirmasi",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         frm.Loading2 = new BriviVan.Data_Master.frmLoading2();
