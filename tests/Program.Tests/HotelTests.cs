@@ -94,5 +94,31 @@ namespace Program.Tests
             Assert.Equal("1", FirebirdAccess.GetFieldResult("select ISCHECKOUT from H_CHECKIN where noindex='" + checkin + "'", "ISCHECKOUT"));
             Assert.Equal("1", FirebirdAccess.GetFieldResult("select ROOMSTATUS from H_ROOMDATA where noindex='" + room + "'", "ROOMSTATUS"));
         }
+
+        [Fact]
+        public void DeletingOrCancellingABookingFreesItsRooms()
+        {
+            string room1 = NewId(), room2 = NewId(), booking = NewId(), again = NewId();
+            foreach (string room in new[] { room1, room2 })
+                Assert.True(FirebirdAccess.RunQuery("insert into H_ROOMDATA(noindex, kode, nama, roomstatus) values ('" + room + "', 'R" + room.Substring(2, 4) + "', 'Kamar', 0)"));
+            Func<string, string> status = room => FirebirdAccess.GetFieldResult("select ROOMSTATUS from H_ROOMDATA where noindex='" + room + "'", "ROOMSTATUS");
+            Func<string, string, bool> book = (id, room) =>
+                FirebirdAccess.RunQuery("insert into H_BOOKING(noindex, kode, idbookingstatus) values ('" + id + "', 'K" + id.Substring(2, 4) + "', 1)") &&
+                FirebirdAccess.RunQuery("insert into H_BOOKING_DETAIL(noindex, idbooking, idroom) values ('" + NewId() + "', '" + id + "', '" + room + "')");
+
+            // Cancel Booking on the home window frees both rooms and keeps the detail.
+            Assert.True(book(booking, room1));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_BOOKING_DETAIL(noindex, idbooking, idroom) values ('" + NewId() + "', '" + booking + "', '" + room2 + "')"));
+            Assert.True(FirebirdAccess.RunQuery("update H_BOOKING set IDBOOKINGSTATUS=3 where noindex='" + booking + "'"));
+            Assert.Equal("1", status(room1));
+            Assert.Equal("1", status(room2));
+
+            // frmBooking.HapusBooking deletes the header only; its detail goes with it and the room is free.
+            Assert.True(FirebirdAccess.RunQuery("update H_ROOMDATA set ROOMSTATUS=0 where noindex='" + room1 + "'"));
+            Assert.True(book(again, room1));
+            Assert.True(FirebirdAccess.RunQuery("delete from H_BOOKING where noindex='" + again + "'"));
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from H_BOOKING_DETAIL where idbooking='" + again + "'", "n"));
+            Assert.Equal("1", status(room1));
+        }
     }
 }

@@ -152,6 +152,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HotelCheckinIsPostedWithRoomTaxAndServiceIntoJournalAndLedger()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "C-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                FirebirdAccess.RunQuery("update or insert into pajak (noindex, kodepajak, pajak, akunjual) values ('PJ1', 'PB1', 10, '2-1300') matching (noindex)");
+                FirebirdAccess.RunQuery("update or insert into h_service (noindex, kode, persenservice, akunservice) values ('SV1', 'SVC', 5, '4-3000') matching (noindex)");
+                FirebirdAccess.RunQuery("update or insert into h_roomdata (noindex, kode, akuntarif, akunextrabed, roomstatus) values ('RM1', '101', '4-1000', '4-1000', 0) matching (noindex)");
+                // What frmCheckIn saves for one room, two nights at 100000: 200000 + 10% tax + 5% service.
+                Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 100, '" + id + "', current_date)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', 230000, 0, 0, 0)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon_nominal, idpajak, idservice, deposit) " +
+                    "values ('" + id + "', '" + id + "', 'RM1', 2, 0, 100000, 0, 0, 'PJ1', 'SV1', 0)"));
+                Call(home, "PostingTransaksi", "Ready Posting");
+
+                Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
+                AssertBalanced(id, 230000);
+                Assert.Equal(20000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
+                Assert.Equal(230000d, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
+            }
+        }
+
+        [Fact]
         public void OptionsTickedAreSavedToConfigIniAndReadBackOnStart()
         {
             BriviVan.IniFile ini = new BriviVan.IniFile(BriviVan.Variables.appPath + "\\Config.ini");
