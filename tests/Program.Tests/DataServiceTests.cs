@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Threading.Tasks;
 using BriviVan;
 using Newtonsoft.Json;
@@ -24,9 +25,9 @@ namespace Program.Tests
             return task.Result;
         }
 
-        static JObject Login(string user, string password)
+        static JObject Login(string user, string password, string tenant = null)
         {
-            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
+            MyDB.tenant = tenant ?? Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
             MyDB.ServiceUrl = Url;
             MyDB.UrlLogin = Url + "/api/login";
             return JObject.Parse(Within(() => ServiceFunction.login(user, password)));
@@ -69,6 +70,11 @@ namespace Program.Tests
                 Assert.Equal("Gudang + Tes; 100%", dt.Rows[0]["NAMAGUDANG"].ToString());
                 Assert.Equal("Budi", dt.Rows[0]["PENANGGUNGJAWAB"].ToString());
                 Assert.Equal("Gudang + Tes; 100%", Within(() => FirebirdAccess.MyLookup("NAMAGUDANG", "GUDANG", "KODEGUDANG", kode)));
+
+                // A query that finds nothing still gives the table its columns, for the forms that bind it.
+                DataTable kosong = Within(() => FirebirdAccess.GetDataTable(sqlDataMaster.qryBonusPenjualan()));
+                Assert.Equal(0, kosong.Rows.Count);
+                Assert.Contains("QTYBONUS", kosong.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             }
         }
 
@@ -195,6 +201,61 @@ namespace Program.Tests
                 {
                     Within(() => FirebirdAccess.RunSQLScript("update company set periodmonth = " + bulan + ", periodyear = " + tahun + ";"));
                 }
+            }
+        }
+
+        // A Personal customer saved with the code box left empty gets the next customer code and stays Personal.
+        [Fact]
+        public void ACustomerSavedWithoutACodeGetsOneAndStaysPersonal()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string id = Within(() => FirebirdAccess.GetTableNoindex("CARDS"));
+                JObject reply = JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+                {
+                    cards = new { noindex = id, kode = "", nama = "Budi", tipe = 0, kurs = "1", golongan = "-1", deptid = 1, isaktif = 1, isindividual = "T" },
+                    cards_location = new { alamat1 = "Jl. Uji" }
+                }), "datanama/insert")));
+                Assert.Equal(0, (int)reply["status"]);
+                DataTable card = Within(() => FirebirdAccess.GetDataTable(sqlFrontData.qryDataNama(0, "CARDS.NOINDEX = '" + id + "'", "")));
+                Assert.StartsWith("PLG", card.Rows[0]["KODE"].ToString());
+                Assert.Equal("T", Within(() => FirebirdAccess.GetFieldResult("select isindividual from cards where noindex = '" + id + "'", "ISINDIVIDUAL")));
+            }
+        }
+
+        // A company made by File > Buat Data Baru, saved as <code>.fdb beside the demo database, is opened by its code.
+        [Fact]
+        public void ACompanyMadeByBuatDataBaruIsOpenedByItsCode()
+        {
+            lock (Gate)
+            {
+                string testDb = Environment.GetEnvironmentVariable("BRAVIVIA_DB") ?? "127.0.0.1:/var/lib/firebird/3.0/data/bravivia_test_ci.fdb";
+                string server = testDb.Substring(0, testDb.IndexOf(':')), kode = "BARU" + System.IO.Path.GetFileNameWithoutExtension(testDb).ToUpperInvariant();
+                string path = System.IO.Path.GetDirectoryName(testDb.Substring(testDb.IndexOf(':') + 1)) + "/" + kode + ".fdb";
+                string appPath = Variables.appPath;
+                try
+                {
+                    // The company of an earlier run goes first (the service of that run has ended).
+                    FirebirdSql.Data.FirebirdClient.FbConnection.DropDatabase(new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder
+                    {
+                        DataSource = server, Database = path, UserID = MyDB.DBUSER, Password = MyDB.DBPASSWORD
+                    }.ToString());
+                }
+                catch (Exception)
+                {
+                }
+                try
+                {
+                    Variables.appPath = AppDomain.CurrentDomain.BaseDirectory;
+                    frmBuatDataBaru.BuatDatabase(server, path, "PT BARU", DateTime.Today);
+                }
+                finally
+                {
+                    Variables.appPath = appPath;
+                }
+                Assert.Equal(0, (int)Login("admin", "admin", kode)["status"]);
+                Assert.Equal(1, (int)Login("admin", "admin", kode + "X")["status"]);
             }
         }
 
