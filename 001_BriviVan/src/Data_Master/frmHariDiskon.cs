@@ -237,6 +237,7 @@ namespace BriviVan.Data_Master
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
                         dgvHariDiskon.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvHariDiskon);
                         // EndEdit closes any open editor first, so its pending text does not
                         // overwrite the value written next.
                         dgvHariDiskon.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
@@ -259,6 +260,7 @@ namespace BriviVan.Data_Master
                         double qtyKecilKalaPliSatuanUtama = 1;
 
                         dgvHariDiskon.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvHariDiskon);
                         dgvHariDiskon.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvHariDiskon["NAMABARANG", dgvHariDiskon.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvHariDiskon["KODEBARANG", dgvHariDiskon.CurrentRow.Index].Value = frmPopUpPersediaan.noindex;
@@ -417,11 +419,11 @@ namespace BriviVan.Data_Master
             {
                 // The columns may not exist yet when formatting fires before the layout is built,
                 // so their presence is checked first.
-                if (dgvHariDiskon.Columns["QTYDARI"] != null && dgvHariDiskon.Columns["QTYHINGGA"] != null && dgvHariDiskon.Columns["hargajual"] != null)
+                if (dgvHariDiskon.Columns["QTYDARI"] != null && dgvHariDiskon.Columns["QTYHINGGA"] != null && dgvHariDiskon.Columns["HARGAJUAL"] != null)
                 {
                     if (e.ColumnIndex == dgvHariDiskon.Columns["QTYDARI"].Index ||
                         e.ColumnIndex == dgvHariDiskon.Columns["QTYHINGGA"].Index ||
-                        e.ColumnIndex == dgvHariDiskon.Columns["hargajual"].Index)
+                        e.ColumnIndex == dgvHariDiskon.Columns["HARGAJUAL"].Index)
                     {
                         if (e.Value != null && e.Value != DBNull.Value)
                         {
