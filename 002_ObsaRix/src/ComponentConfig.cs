@@ -54,16 +54,5 @@ namespace ObsaRix
             dgv.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             dgv.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
         }
-
-        /// <summary>
-        /// When the current row is the new-row placeholder, a row of its own is added and made
-        /// current, so the values a picker writes into the current row stay (Mono's new row keeps
-        /// none).
-        /// </summary>
-        public static void CommitNewRow(DataGridView dgv)
-        {
-            if (dgv.CurrentRow != null && dgv.CurrentRow.IsNewRow)
-                dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, dgv.Rows.Add()];
-        }
     }
 }

@@ -471,7 +471,7 @@ namespace ObsaRix.Transaction
                 if (frm.DataPopUp.DialogResult == DialogResult.OK)
                 {
                     DataTable dt = FirebirdAccess.GetDataTable("select first 1 skip 0 r.*, rt.nama as roomtype, p.KODEPAJAK as pajak, s.kode as service from H_ROOMDATA r, H_ROOMTIPE rt, pajak p, h_service s where r.idpajak = p.noindex and r.idservice=s.noindex and r.IDROOMTIPE = rt.noindex and r.noindex= '" + SqlText(frmDataPopUp.resultKey) + "'");
-                    ComponentConfig.CommitNewRow(dgvDetailRoom);
+                    BriviVan.MDataGridView.AddRowForNewRow(dgvDetailRoom);
                     foreach (DataRow row in dt.Rows)
                     {
                         dgvDetailRoom["IDROOM", dgvDetailRoom.CurrentRow.Index].Value = row["noindex"];

@@ -877,7 +877,7 @@ namespace ObsaRix.Transaction
                     DataTable dt = FirebirdAccess.GetDataTable("select first 1 skip 0 r.*, rt.nama as roomtype, p.KODEPAJAK as pajak, s.kode as service from H_ROOMDATA r, " +
                                                                "H_ROOMTIPE rt, pajak p, h_service s where r.idpajak = p.noindex and r.idservice=s.noindex and " +
                                                                "r.IDROOMTIPE = rt.noindex and r.noindex= " + apAddText(Data_Master.frmDataPopUp.resultKey));
-                    ComponentConfig.CommitNewRow(dgvDetailRoom);
+                    BriviVan.MDataGridView.AddRowForNewRow(dgvDetailRoom);
                     foreach (DataRow dr in dt.Rows)
                     {
                         int TotalDay = Convert.ToInt32((txtTglCheckout.Value.Date - txtTglCheckin.Value.Date).TotalDays);
