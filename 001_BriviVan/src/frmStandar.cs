@@ -24,6 +24,20 @@ namespace BriviVan
         public frmStandar()
         {           
             InitializeComponent();
+            FormClosed += LepasFormMilik;
+        }
+
+        /// <summary>
+        /// Under Mono a message box takes the dialog it is shown over as its Owner and is never
+        /// disposed. Finalized together with a dialog nobody disposed, Form.Dispose(false) lays the
+        /// dialog out again on the finalizer thread with its fonts already freed, and that GDI+
+        /// error ends the program. So a closed form lets its owned forms go; the forms not built
+        /// on frmStandar hook this too.
+        /// </summary>
+        public static void LepasFormMilik(object sender, FormClosedEventArgs e)
+        {
+            foreach (Form owned in ((Form)sender).OwnedForms)
+                owned.Owner = null;
         }
 
         #region Seting Layout

@@ -62,6 +62,28 @@ namespace Program.Tests
             Assert.Equal("RETAIL", MFitur._POSEdition);
         }
 
+        // A message box takes the dialog it is shown over as its Owner and is never disposed; left
+        // owned by a closed dialog, the two were finalized together and the program died.
+        [Fact]
+        public void AClosedDialogLetsGoOfTheMessageBoxShownOverIt()
+        {
+            using (frmStandar dialog = new frmStandar())
+            {
+                int dimiliki = -1;
+                dialog.Shown += (s, e) =>
+                {
+                    Timer tutup = new Timer { Interval = 100 };
+                    tutup.Tick += (a, b) => { tutup.Stop(); dimiliki = dialog.OwnedForms.Length; foreach (Form f in dialog.OwnedForms) f.Close(); };
+                    tutup.Start();
+                    MessageBox.Show("Kode Tidak Boleh Kosong");
+                    dialog.Close();
+                };
+                dialog.ShowDialog();
+                Assert.Equal(1, dimiliki);
+                Assert.Empty(dialog.OwnedForms);
+            }
+        }
+
         [Theory]
         [InlineData(0, "Nol ")]
         [InlineData(11, "Sebelas ")]

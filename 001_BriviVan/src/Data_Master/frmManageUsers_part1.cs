@@ -236,6 +236,7 @@ namespace BriviVan.Data_Master
         public frmManageUsers()
         {
             InitializeComponent();
+            FormClosed += frmStandar.LepasFormMilik;
             this.SetLayout(this);
             this.SetTransLabel();
             this.SetHeightGroupBox(this);

@@ -39,6 +39,7 @@ namespace BriviVan.Data_Master
         public frmPOS_InputBayarDengan()
         {
             InitializeComponent();
+            FormClosed += frmStandar.LepasFormMilik;
             MyFunction.SettingImageCari(btnAkunPembayaran);
             MyFunction.SettingImageCari(btnAkunCharge);
         }

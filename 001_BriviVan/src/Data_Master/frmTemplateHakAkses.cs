@@ -179,6 +179,7 @@ namespace BriviVan.Data_Master
         public frmTemplateHakAkses()
         {
             InitializeComponent();
+            FormClosed += frmStandar.LepasFormMilik;
 
             // Order matters. Images and panel text are set first. SetTransLabel then wraps the
             // header labels, and the Load handler relies on those wrappers. SetComponent builds

@@ -28,6 +28,7 @@ namespace BriviVan.Transaction
         public frmBayarHutangPiutang()
         {
             InitializeComponent();
+            FormClosed += frmStandar.LepasFormMilik;
             MyFunction.SettingImageCari(btnDept);
             MyFunction.SettingImageCari(btnPenerima);
 

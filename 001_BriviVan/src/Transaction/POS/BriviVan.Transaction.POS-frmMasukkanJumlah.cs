@@ -44,6 +44,7 @@ namespace BriviVan.Transaction.POS
         public frmMasukkanJumlah()
         {
             InitializeComponent();
+            FormClosed += frmStandar.LepasFormMilik;
         }
 
         public void RunMasukkanJumlah(DataTable dtInv, DataTable dtUomMulti, string idBarang, string kode, int isJasa, string idSatuan, string kodeSatuan, string gol, string gol2,
