@@ -26,6 +26,9 @@ namespace BriviVan.Service
         public int status;
         public string message = "";
         public JToken data = new JArray();
+        // The columns of a query that found no rows (name and .NET type), so the client's table still has them.
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JArray columns;
 
         public static Reply Ok(JToken data, string message = "") => new Reply { data = data ?? new JArray(), message = message };
         public static Reply Error(string message) => new Reply { status = 1, message = message };
@@ -66,6 +69,7 @@ namespace BriviVan.Service
             if (ini.TryGetValue("TENANT", out var tenants))
                 foreach (var t in tenants) Tenants[t.Key] = t.Value;
 
+            MessagesAsErrors();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -95,7 +99,7 @@ namespace BriviVan.Service
                     req.Raw = ms.ToArray();
                     req.Body = Encoding.UTF8.GetString(req.Raw);
                 }
-                if (!Tenants.TryGetValue(req.Tenant, out var db))
+                if (!Tenants.TryGetValue(req.Tenant, out var db) && (db = NewTenant(req.Tenant)) == null)
                     reply = Reply.Error("company-code '" + req.Tenant + "' tidak terdaftar");
                 else
                 {
@@ -137,6 +141,25 @@ namespace BriviVan.Service
             }
         }
 
+        // A company made by File > Buat Data Baru after the service started: its database file is named by its
+        // company code (<code>.fdb, the save dialog's extension) beside the databases of the listed companies.
+        static string NewTenant(string code)
+        {
+            if (code == "" || code.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0) return null;
+            lock (Tenants)
+            {
+                foreach (var known in Tenants.Values.ToList())
+                {
+                    int colon = known.IndexOf(':');
+                    string dir = System.IO.Path.GetDirectoryName(known.Substring(colon + 1));
+                    foreach (var name in new[] { code + ".fdb", code + ".FDB", code.ToLowerInvariant() + ".fdb", code.ToUpperInvariant() + ".FDB" })
+                        if (File.Exists(System.IO.Path.Combine(dir, name)))
+                            return Tenants[code] = known.Substring(0, colon + 1) + System.IO.Path.Combine(dir, name);
+                }
+            }
+            return null;
+        }
+
         static string BearerToken(string header)
         {
             header = header ?? "";
@@ -153,7 +176,9 @@ namespace BriviVan.Service
                     RunScript(req.ConStr, Decode((string)req.Json["query"]));
                     return Reply.Ok(new JArray());
                 case "/api/getdata":
-                    return Reply.Ok(Query(req.ConStr, Decode((string)req.Json["query"])));
+                    string sql = Decode((string)req.Json["query"]);
+                    var rows = Query(req.ConStr, sql);
+                    return rows.Count > 0 ? Reply.Ok(rows) : new Reply { columns = QueryColumns(req.ConStr, sql) };
                 case "/api/getmultiquery":
                     var data = new JObject();
                     foreach (var prop in req.Json.Properties())
@@ -173,8 +198,9 @@ namespace BriviVan.Service
         static Reply Login(Request req)
         {
             string user = (string)req.Json["username"] ?? "", password = (string)req.Json["password"] ?? "";
+            // USERPWD as 001's own screens write and check it (frmInputPengguna, frmGantiPassword).
             var rows = Query(req.ConStr, "select noindex, username, nama from users where username = @p0 and userpwd = @p1",
-                user, ObsaRix.Crypto.EncryptString(password));
+                user, BriviVan.Crypto.EncryptString(password));
             if (rows.Count == 0)
                 return Reply.Error("Username atau password salah");
             string token = Guid.NewGuid().ToString("N");
@@ -218,6 +244,23 @@ namespace BriviVan.Service
                     }
             }
             return rows;
+        }
+
+        // The columns a query returns, typed as the client's JSON reader types them from a row (ToJson below).
+        static JArray QueryColumns(string conStr, string sql)
+        {
+            var cols = new JArray();
+            using (var con = Open(conStr))
+            using (var cmd = new FbCommand(sql.Trim().TrimEnd(';').Trim(), con))
+            using (var r = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                for (int i = 0; i < r.FieldCount; i++)
+                {
+                    var t = r.GetFieldType(i);
+                    var type = t == typeof(short) || t == typeof(int) || t == typeof(long) || t == typeof(bool) ? typeof(long)
+                        : t == typeof(decimal) || t == typeof(float) || t == typeof(double) ? typeof(double) : t == typeof(DateTime) ? t : typeof(string);
+                    cols.Add(new JObject { ["name"] = r.GetName(i), ["type"] = type.FullName });
+                }
+            return cols;
         }
 
         // Numbers with a fraction come out as JSON floats (1.0), whole-number types as integers: the
