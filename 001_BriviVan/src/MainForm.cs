@@ -443,19 +443,21 @@ namespace BriviVan
         }
 
         /// <summary>
-        /// Menu items and module buttons follow the edition and feature flags. ButtonImgPosition
-        /// depends on the Akuntansi button's visibility set here.
+        /// Menu items and module buttons follow the edition and feature flags, and the master-data
+        /// and key-account menus also the user's rights that LoadHakAksesUser applies, since every
+        /// layout pass of the menu panel runs this again. ButtonImgPosition depends on the
+        /// Akuntansi button's visibility set here.
         /// </summary>
         private void CekFitur()
         {
             dataSatuanToolStripMenuItem.Visible = Fitur.UseMultiSatuan;
             importHargaJualToolStripMenuItem.Visible = Fitur.UseMultiHargaJual;
             updateHargaJualToolStripMenuItem.Visible = Fitur.UseMultiHargaJual;
-            dataGudangToolStripMenuItem.Visible = Fitur.MultiGudang;
+            dataGudangToolStripMenuItem.Visible = Fitur.MultiGudang && UserAkses.DataMaster_Baru;
             
             frm.MainForm.imBtnAkuntansi.Visible = Fitur.UseAccounting;
-            frm.MainForm.setupAkunPentingToolStripMenuItem.Visible = Fitur.UseAccounting;
-            dataAkunToolStripMenuItem.Visible = Fitur.UseAccounting;
+            frm.MainForm.setupAkunPentingToolStripMenuItem.Visible = Fitur.UseAccounting && UserAkses.Akuntansi_AkunPenting;
+            dataAkunToolStripMenuItem.Visible = Fitur.UseAccounting && UserAkses.DataMaster_Baru;
 
             roomToolStripMenuItem.Visible = Fitur.isHotelEdition;
             hotelToolStripMenuItem.Visible = Fitur.isHotelEdition;

@@ -47,16 +47,15 @@ namespace Program.Tests
             Assert.False(page1.Visible);
         }
 
-        // The edition the start chooses shows the accounting and warehouse items of the main window.
+        // The edition the start chooses shows the unit and selling-price items of the main window.
         [Fact]
-        public void TheStartsEditionShowsTheAccountingAndWarehouseMenus()
+        public void TheStartsEditionShowsTheUnitAndSellingPriceMenus()
         {
             BriviVan.Program.PilihEdisi();
             using (MainForm main = frm.MainForm = new MainForm())
             {
                 typeof(MainForm).GetMethod("CekFitur", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
-                Assert.True(main.setupAkunPentingToolStripMenuItem.Available);
-                foreach (string item in new[] { "dataAkunToolStripMenuItem", "dataGudangToolStripMenuItem", "dataSatuanToolStripMenuItem", "updateHargaJualToolStripMenuItem" })
+                foreach (string item in new[] { "dataSatuanToolStripMenuItem", "importHargaJualToolStripMenuItem", "updateHargaJualToolStripMenuItem" })
                     Assert.True(((ToolStripItem)typeof(MainForm).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Available, item);
             }
             Assert.Equal("RETAIL", MFitur._POSEdition);
@@ -73,9 +72,10 @@ namespace Program.Tests
                 dialog.Shown += (s, e) =>
                 {
                     Timer tutup = new Timer { Interval = 100 };
-                    tutup.Tick += (a, b) => { tutup.Stop(); dimiliki = dialog.OwnedForms.Length; foreach (Form f in dialog.OwnedForms) f.Close(); };
+                    tutup.Tick += (a, b) => { tutup.Stop(); foreach (Form f in dialog.OwnedForms) f.Close(); };
                     tutup.Start();
                     MessageBox.Show("Kode Tidak Boleh Kosong");
+                    dimiliki = dialog.OwnedForms.Length;
                     dialog.Close();
                 };
                 dialog.ShowDialog();
