@@ -79,13 +79,13 @@ namespace Program.Tests
             if (adaBarang) return "BRG" + Run;
             adaBarang = true;
             Sql("insert into uom (noindex, kode, nama) values ('U" + Run + "', 'PCS', 'Pieces'); " +
-                "insert into pajak (noindex, kodepajak, pajak, akunjual, akunbeli) values ('P" + Run + "', 'PPN', 10, '2-1300', '2-1300'); " +
+                "insert into pajak (noindex, kodepajak, pajak, akunjual, akunbeli) values ('P" + Run + "', 'PPN', 10, '201-0004-01', '201-0004-01'); " +
                 "insert into termofpaymen (noindex, termofpayment, duedays) values ('" + Run + "', 'Tunai', 0); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('C" + Run + "', 'PLG" + Run + "', 'Pelanggan Uji', 0, 1); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('S" + Run + "', 'SUP" + Run + "', 'Pemasok Uji', 1, 1); " +
                 "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan, " +
                 "akunpersediaan, akunpendapatan, akunhpp, akunpembelian) values ('B" + Run + "', 'BRG" + Run + "', 'Barang Uji', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1, " +
-                "'1-1300', '4-1000', '5-1000', '5-1000'); " +
+                "'101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01'); " +
                 "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('B" + Run + "', '1', 'B" + Run + "', 10);");
             return "BRG" + Run;
         }
@@ -241,7 +241,7 @@ namespace Program.Tests
                 Get<Control>(kas, "txtTerimaDari").Tag = "C" + Run;
                 DataGridView grid = Get<DataGridView>(kas, "dgvItemKasMasuk");
                 int i = grid.Rows.Add();
-                grid.Rows[i].Cells["ACC_CODE"].Value = "4-1000";
+                grid.Rows[i].Cells["ACC_CODE"].Value = "401-0001-01";
                 grid.Rows[i].Cells["ACC_NAME"].Value = "Penjualan";
                 grid.Rows[i].Cells["KETERANGAN"].Value = "Uji";
                 grid.Rows[i].Cells["NILAI"].Value = 750000d;
