@@ -408,6 +408,7 @@ namespace ObsaRix.Transaction
             
             //Journal Posting
             Accounting.PostingJurnal2(GenjurID);
+            Accounting.PostingNeraca(tahun, bulan);
             //tutup Journal Posting
 
             //update sisa hutang

@@ -1484,6 +1484,7 @@ namespace RalbeLix
                             FirebirdAccess.RunQuery(td2);
 
                             Accounting.PostingJurnal2(autonumber);
+                            Accounting.PostingNeraca(autonumber);
                         }
                     }
                     #endregion
@@ -1503,6 +1504,7 @@ namespace RalbeLix
                     #endregion
 
                     Accounting.PostingJurnal2(_idGenjur);
+                    Accounting.PostingNeraca(_idGenjur);
                 }
                 FirebirdAccess.RunQuery("update genjur set isposted=1 where noindex = '" + _idGenjur + "'");
                 row_count4++;
