@@ -171,6 +171,9 @@ namespace Program.Tests
                 AssertBalanced(id, 230000);
                 Assert.Equal(20000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
                 Assert.Equal(230000d, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
+                // It reaches NERACA too, which the balance sheet and profit and loss read: the month's balance is the journal's.
+                string bulan = " where acc_code = '2-1300' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
+                Assert.Equal(Value("select sum(kredit) as k from jurnal" + bulan, "k"), Value("select sum(kredit) as k from neraca" + bulan, "k"));
             }
         }
 
@@ -200,26 +203,6 @@ namespace Program.Tests
             {
                 ini.IniWriteValue("SMARTPOSTING", "AUTOCONNECT", oldAuto);
                 ini.IniWriteValue("SMARTPOSTING", "POSTINGNERACA", oldNeraca);
-            }
-        }
-
-        [Fact]
-        public void HotelCheckinPostedBySweepIsAddedToTheAccountBalances()
-        {
-            using (frmHome home = Connect())
-            {
-                string id = "N-" + Guid.NewGuid().ToString("N").Substring(0, 10);
-                FirebirdAccess.RunQuery("update or insert into h_roomdata (noindex, kode, akuntarif, akunextrabed, roomstatus) values ('RM2', '102', '4-1000', '4-1000', 0) matching (noindex)");
-                Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 100, '" + id + "', current_date)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', 150000, 0, 0, 0)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon_nominal, deposit) " +
-                    "values ('" + id + "', '" + id + "', 'RM2', 1, 0, 150000, 0, 0, 0)"));
-                Call(home, "PostingTransaksi", "Ready Posting");
-
-                // The room's income reaches NERACA, which the balance sheet and profit and loss read: its month's
-                // balance of the account is that of the journal.
-                string bulan = " where acc_code = '4-1000' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
-                Assert.Equal(Value("select sum(kredit) as k from jurnal" + bulan, "k"), Value("select sum(kredit) as k from neraca" + bulan, "k"));
             }
         }
     }
