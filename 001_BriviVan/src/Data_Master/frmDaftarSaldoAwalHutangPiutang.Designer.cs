@@ -154,6 +154,7 @@ namespace BriviVan.Data_Master
             dataGridViewCellStyle1.Format = "#,0.";
             dataGridViewCellStyle1.NullValue = null;
             this.KODE.DefaultCellStyle = dataGridViewCellStyle1;
+            this.KODE.DataPropertyName = "KODE";
             this.KODE.HeaderText = "Kode";
             this.KODE.Name = "KODE";
             this.KODE.ReadOnly = true;
@@ -161,18 +162,21 @@ namespace BriviVan.Data_Master
             // NAMA
             // 
             this.NAMA.FillWeight = 150F;
+            this.NAMA.DataPropertyName = "NAMA";
             this.NAMA.HeaderText = "Nama";
             this.NAMA.Name = "NAMA";
             this.NAMA.ReadOnly = true;
             // 
             // CURRENCYCODE
             // 
+            this.CURRENCYCODE.DataPropertyName = "CURRENCYCODE";
             this.CURRENCYCODE.HeaderText = "CURRENCYCODE";
             this.CURRENCYCODE.Name = "CURRENCYCODE";
             this.CURRENCYCODE.ReadOnly = true;
             // 
             // TOTAL_HUTANG
             // 
+            this.TOTAL_HUTANG.DataPropertyName = "TOTAL_HUTANG";
             this.TOTAL_HUTANG.HeaderText = "TOTAL_HUTANG";
             this.TOTAL_HUTANG.Name = "TOTAL_HUTANG";
             this.TOTAL_HUTANG.ReadOnly = true;
@@ -269,9 +273,9 @@ namespace BriviVan.Data_Master
             // 
             // TANGGAL
             // 
-            dataGridViewCellStyle2.Format = "#,0.";
             dataGridViewCellStyle2.NullValue = null;
             this.TANGGAL.DefaultCellStyle = dataGridViewCellStyle2;
+            this.TANGGAL.DataPropertyName = "TANGGAL";
             this.TANGGAL.HeaderText = "Tanggal";
             this.TANGGAL.Name = "TANGGAL";
             this.TANGGAL.ReadOnly = true;
@@ -279,6 +283,7 @@ namespace BriviVan.Data_Master
             // NOREF
             // 
             this.NOREF.FillWeight = 150F;
+            this.NOREF.DataPropertyName = "NOREF";
             this.NOREF.HeaderText = "No. Ref";
             this.NOREF.Name = "NOREF";
             this.NOREF.ReadOnly = true;

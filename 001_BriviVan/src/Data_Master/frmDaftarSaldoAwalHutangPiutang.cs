@@ -37,6 +37,11 @@ namespace BriviVan.Data_Master
 
             // Memberi layout pada semua control di form
             SetLayout(this);
+
+            // Mono binds a grid again when its handle is made and drops the column layout
+            // RunSaldoAwal sets before the form is shown, so the handles are made first.
+            IntPtr handle = dgvSaldoAwal.Handle;
+            handle = dgvRincianSaldoAwal.Handle;
         }
 
         // Mensetting layout form
@@ -163,15 +168,24 @@ namespace BriviVan.Data_Master
             // The detail header shows the card name looked up by its Noindex, followed by the rows
             // for that card only.
             lbTrans_Rincian.SetText = "Rincian Hutang Usaha - " + FirebirdAccess.MyLookup("Nama", "Cards", "Noindex", IDCards);
+            LoadRincian(dgv, bsHutangRincian, dsHutangRincian, sqlSaldoAwal.qryRincianSaldoAwalHutang(IDCards), "TOTAL_HUTANG", "Total Hutang");
+        }
+
+        /// <summary>
+        /// Loads a detail list and shows only its date, reference and total, the total read from
+        /// the given column under the given header.
+        /// </summary>
+        private void LoadRincian(DataGridView dgv, BindingSource bs, DataSet ds, string query, string kolomTotal, string headerTotal)
+        {
             dgv.DataSource = null;
 
             #region QUERY (Menampilkan Daftar Pelanggan)
 
-            bsHutangRincian.Filter = "";
-            bsHutangRincian.DataSource = FirebirdAccess.DataTableToDataSet(
-            FirebirdAccess.GetDataTable(sqlSaldoAwal.qryRincianSaldoAwalHutang(IDCards)), dsHutangRincian);
-            bsHutangRincian.DataMember = "Table1";
-            dgv.DataSource = bsHutangRincian;
+            bs.Filter = "";
+            dgv.Columns["TOTAL_RINCIAN"].DataPropertyName = kolomTotal;
+            bs.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(query), ds);
+            bs.DataMember = "Table1";
+            dgv.DataSource = bs;
 
             for (int i = 0; i < dgv.Columns.Count; i++)
             {
@@ -184,7 +198,7 @@ namespace BriviVan.Data_Master
 
             dgv.Columns["TANGGAL"].HeaderText = "Tanggal";
             dgv.Columns["NOREF"].HeaderText = "No.Ref";
-            dgv.Columns["TOTAL_RINCIAN"].HeaderText = "Total Hutang";
+            dgv.Columns["TOTAL_RINCIAN"].HeaderText = headerTotal;
 
             dgv.Columns["TANGGAL"].FillWeight = 150;
             dgv.Columns["NOREF"].FillWeight = 150;
@@ -204,6 +218,7 @@ namespace BriviVan.Data_Master
             #region QUERY (Menampilkan Daftar Pelanggan)
 
             bsPiutang.Filter = "";
+            dgv.Columns["TOTAL_HUTANG"].DataPropertyName = "TOTAL_PIUTANG";
             bsPiutang.DataSource = FirebirdAccess.DataTableToDataSet(
             FirebirdAccess.GetDataTable(sqlSaldoAwal.qryDaftarSaldoAwalPiutang()), dsPiutang);
             bsPiutang.DataMember = "Table1";
@@ -217,7 +232,7 @@ namespace BriviVan.Data_Master
             dgv.Columns["KODE"].Visible = true;
             dgv.Columns["NAMA"].Visible = true;
             dgv.Columns["CURRENCYCODE"].Visible = true;
-            // The receivables query must also return its total under the column name TOTAL_HUTANG.
+            // The receivables total shows in the TOTAL_HUTANG column, bound above to TOTAL_PIUTANG.
             // Only the header text differs from the payables list.
             dgv.Columns["TOTAL_HUTANG"].Visible = true;
 
@@ -242,6 +257,8 @@ namespace BriviVan.Data_Master
 
         private void RunDaftarPiutang(DataGridView dgv, string IDCards)
         {
+            lbTrans_Rincian.SetText = "Rincian Piutang Usaha - " + FirebirdAccess.MyLookup("Nama", "Cards", "Noindex", IDCards);
+            LoadRincian(dgv, bsPiutangRincian, dsPiutangRincian, sqlSaldoAwal.qryRincianSladoAwalPiutang(IDCards), "TOTAL_PIUTANG", "Total Piutang");
         }
 
         private void LoadRincianSaldoAwalHutang()
@@ -249,7 +266,7 @@ namespace BriviVan.Data_Master
             // The supplier id is taken from the selected summary row. When the list is empty, "-1"
             // is passed as the id.
             if (dgvSaldoAwal.Rows.Count > 0)
-                RunDaftarHutang(dgvRincianSaldoAwal, MyConvert.ToStr(dgvSaldoAwal.Rows[dgvSaldoAwal.CurrentRow.Index].Cells["idsupplier"].Value));
+                RunDaftarHutang(dgvRincianSaldoAwal, MyConvert.ToStr(dgvSaldoAwal.Rows[dgvSaldoAwal.CurrentRow.Index].Cells["IDSUPPLIER"].Value));
             else
                 RunDaftarHutang(dgvRincianSaldoAwal, "-1");
         }
@@ -257,7 +274,7 @@ namespace BriviVan.Data_Master
         private void LoadRincianSaldoAwalPiutang()
         {
             if (dgvSaldoAwal.Rows.Count > 0)
-                RunDaftarPiutang(dgvRincianSaldoAwal, dgvSaldoAwal.Rows[dgvSaldoAwal.CurrentRow.Index].Cells["idcust"].Value.ToString());
+                RunDaftarPiutang(dgvRincianSaldoAwal, dgvSaldoAwal.Rows[dgvSaldoAwal.CurrentRow.Index].Cells["IDCUST"].Value.ToString());
             else
                 RunDaftarPiutang(dgvRincianSaldoAwal, "-1");
         }
@@ -321,6 +338,12 @@ namespace BriviVan.Data_Master
         #region EVENT erorr
         private void dgvSaldoAwal_CurrentCellChanged(object sender, EventArgs e)
         {
+            if (dgvSaldoAwal.CurrentRow == null)
+                return;
+            if (_kelompok == 0)
+                LoadRincianSaldoAwalHutang();
+            else if (_kelompok == 1)
+                LoadRincianSaldoAwalPiutang();
         }
         #endregion
 
@@ -454,13 +477,13 @@ namespace BriviVan.Data_Master
                         // are taken from row 0 so the pair stays consistent.
                         try
                         {
-                            myIDSupplier = dgvRincianSaldoAwal.Rows[myPointer].Cells["idsupplier"].Value.ToString();
-                            myRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["genjurid"].Value.ToString();
+                            myIDSupplier = dgvRincianSaldoAwal.Rows[myPointer].Cells["IDSUPPLIER"].Value.ToString();
+                            myRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["GENJURID"].Value.ToString();
                         }
                         catch
                         {
-                            myIDSupplier = dgvRincianSaldoAwal.Rows[0].Cells["idsupplier"].Value.ToString();
-                            myRecID = dgvRincianSaldoAwal.Rows[0].Cells["genjurid"].Value.ToString();
+                            myIDSupplier = dgvRincianSaldoAwal.Rows[0].Cells["IDSUPPLIER"].Value.ToString();
+                            myRecID = dgvRincianSaldoAwal.Rows[0].Cells["GENJURID"].Value.ToString();
                         }
 
                         frm.InputSaldoAwalHutang = new frmInputSaldoAwalHutang();
@@ -478,13 +501,13 @@ namespace BriviVan.Data_Master
                         string myIRecID = "";
                         try
                         {
-                            myIDCards = dgvRincianSaldoAwal.Rows[myPointer].Cells["idcust"].Value.ToString();
-                            myIRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["genjurid"].Value.ToString();
+                            myIDCards = dgvRincianSaldoAwal.Rows[myPointer].Cells["IDCUST"].Value.ToString();
+                            myIRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["GENJURID"].Value.ToString();
                         }
                         catch
                         {
-                            myIDCards = dgvRincianSaldoAwal.Rows[0].Cells["idcust"].Value.ToString();
-                            myIRecID = dgvRincianSaldoAwal.Rows[0].Cells["genjurid"].Value.ToString();
+                            myIDCards = dgvRincianSaldoAwal.Rows[0].Cells["IDCUST"].Value.ToString();
+                            myIRecID = dgvRincianSaldoAwal.Rows[0].Cells["GENJURID"].Value.ToString();
                         }
 
                         frm.InputSaldoAwalPiutang = new frmInputSaldoAwalPiutang();
@@ -537,13 +560,13 @@ namespace BriviVan.Data_Master
                         
                         try
                         {
-                            myIDSupplier = dgvRincianSaldoAwal.Rows[myPointer].Cells["idsupplier"].Value.ToString();
-                            myRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["genjurid"].Value.ToString();
+                            myIDSupplier = dgvRincianSaldoAwal.Rows[myPointer].Cells["IDSUPPLIER"].Value.ToString();
+                            myRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["GENJURID"].Value.ToString();
                         }
                         catch
                         {
-                            myIDSupplier = dgvRincianSaldoAwal.Rows[0].Cells["idsupplier"].Value.ToString();
-                            myRecID = dgvRincianSaldoAwal.Rows[0].Cells["genjurid"].Value.ToString();
+                            myIDSupplier = dgvRincianSaldoAwal.Rows[0].Cells["IDSUPPLIER"].Value.ToString();
+                            myRecID = dgvRincianSaldoAwal.Rows[0].Cells["GENJURID"].Value.ToString();
                         }
 
                         frm.InputSaldoAwalHutang = new frmInputSaldoAwalHutang();
@@ -560,13 +583,13 @@ namespace BriviVan.Data_Master
 
                         try
                         {
-                            myIDCards = dgvRincianSaldoAwal.Rows[myPointer].Cells["idcust"].Value.ToString();
-                            myIRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["genjurid"].Value.ToString();
+                            myIDCards = dgvRincianSaldoAwal.Rows[myPointer].Cells["IDCUST"].Value.ToString();
+                            myIRecID = dgvRincianSaldoAwal.Rows[dgvRincianSaldoAwal.CurrentRow.Index].Cells["GENJURID"].Value.ToString();
                         }
                         catch
                         {
-                            myIDCards = dgvRincianSaldoAwal.Rows[0].Cells["idcust"].Value.ToString();
-                            myIRecID = dgvRincianSaldoAwal.Rows[0].Cells["genjurid"].Value.ToString();
+                            myIDCards = dgvRincianSaldoAwal.Rows[0].Cells["IDCUST"].Value.ToString();
+                            myIRecID = dgvRincianSaldoAwal.Rows[0].Cells["GENJURID"].Value.ToString();
                         }
 
                         frm.InputSaldoAwalPiutang = new frmInputSaldoAwalPiutang();

@@ -272,8 +272,19 @@ namespace BriviVan.Data_Master
             return true;
         }
 
+        /// <summary>
+        /// The binding sources read the tables named by their DataMember from one data set: the
+        /// opening balances and the opening-stock journals.
+        /// </summary>
         private void frmInputSaldoAwalPersediaan_Load(object sender, EventArgs e)
         {
+            DataSet dataSet = new DataSet();
+            dataSet.Tables.Add(FirebirdAccess.GetDataTable("select * from SALDOAWAL_PERSEDIAAN"));
+            dataSet.Tables[0].TableName = "SALDOAWAL_PERSEDIAAN";
+            dataSet.Tables.Add(FirebirdAccess.GetDataTable("select * from GENJUR where KELTRANS = " + KelTrans.SaldoAwalPersediaan));
+            dataSet.Tables[1].TableName = "GENJUR";
+            this.sALDOAWAL_PERSEDIAANBindingSource.DataSource = dataSet;
+            this.gENJURBindingSource.DataSource = dataSet;
         }
 
         public void HapusSaldoAwalPersediaan(string IDBarang, string IDGudang, string GenjurID)
