@@ -408,9 +408,11 @@ namespace BriviVan.Data_Master
                     {
                         this.Validate();
                         this.gENJURBindingSource.EndEdit();
-                        this.gENJURBindingSource.AddNew();
+                        // The AddingNew handlers add the rows to the views themselves (Mono's
+                        // AddNew would add them a second time and throw), so they are run directly.
+                        this.gENJURBindingSource_AddingNew(this.gENJURBindingSource, new AddingNewEventArgs());
                         this.sALDOAWAL_PERSEDIAANBindingSource.EndEdit();
-                        this.sALDOAWAL_PERSEDIAANBindingSource.AddNew();
+                        this.sALDOAWAL_PERSEDIAANBindingSource_AddingNew(this.sALDOAWAL_PERSEDIAANBindingSource, new AddingNewEventArgs());
                         // The value "-1" means no item was preselected, so the user must pick one
                         // with btnKode.
                         if (this._idBarang != "-1")
