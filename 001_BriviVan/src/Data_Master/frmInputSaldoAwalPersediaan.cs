@@ -408,11 +408,9 @@ namespace BriviVan.Data_Master
                     {
                         this.Validate();
                         this.gENJURBindingSource.EndEdit();
-                        // The AddingNew handlers add the rows to the views themselves (Mono's
-                        // AddNew would add them a second time and throw), so they are run directly.
-                        this.gENJURBindingSource_AddingNew(this.gENJURBindingSource, new AddingNewEventArgs());
+                        this.gENJURBindingSource.AddNew();
                         this.sALDOAWAL_PERSEDIAANBindingSource.EndEdit();
-                        this.sALDOAWAL_PERSEDIAANBindingSource_AddingNew(this.sALDOAWAL_PERSEDIAANBindingSource, new AddingNewEventArgs());
+                        this.sALDOAWAL_PERSEDIAANBindingSource.AddNew();
                         // The value "-1" means no item was preselected, so the user must pick one
                         // with btnKode.
                         if (this._idBarang != "-1")
@@ -597,7 +595,7 @@ namespace BriviVan.Data_Master
             this.panel4 = new Panel();
             this.btnBatal = new Button();
             this.btnSimpan = new Button();
-            this.sALDOAWAL_PERSEDIAANBindingSource = new BindingSource(this.components);
+            this.sALDOAWAL_PERSEDIAANBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.txtKode = new TextBox();
             this.bsPersediaan = new BindingSource(this.components);
             this.txtSatuan = new TextBox();
@@ -611,7 +609,7 @@ namespace BriviVan.Data_Master
             this.IDBARANG = new DataGridViewTextBoxColumn();
             this.SERIAL = new DataGridViewTextBoxColumn();
             this.NOJURNAL = new DataGridViewTextBoxColumn();
-            this.gENJURBindingSource = new BindingSource(this.components);
+            this.gENJURBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.btnKode = new BriviVan.Components.ButtonImg();
             this.btnSatuan = new BriviVan.Components.ButtonImg();
             Label label1 = new Label();
