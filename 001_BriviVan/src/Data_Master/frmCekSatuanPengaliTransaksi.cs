@@ -31,6 +31,9 @@ namespace BriviVan.Data_Master
             lbInfoDataMaster.Text = "Update Satuan Pengali Transaksi";
             panel10001.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
             ComponentConfig.DataGridView_List(dgv);
+            // Mono binds a grid again when its handle is made and drops the column layout
+            // RunCekSatuanPengaliTransaksi sets before the form is shown, so the handle is made first.
+            IntPtr handle = dgv.Handle;
         }
 
         /// <summary>
