@@ -154,6 +154,34 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void SaldoAwalHutangShowsTheEntriesOfTheChosenSupplier()
+        {
+            Connect();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "update or insert into cards (noindex, kode, nama) values ('MW-SUP', 'MWSUP', 'Pemasok Saldo Awal') matching (noindex); " +
+                "update or insert into genjur (noindex, noref, keltrans, tanggal) values ('MW-SAH', 'MW-SAH-1', 92, '2024-01-01') matching (noindex); " +
+                "update or insert into saldoawal_hutang (noindex, genjurid, idsupplier, matauang, total_hutang) values ('MW-SAH', 'MW-SAH', 'MW-SUP', '1', 1500) matching (noindex);"));
+            using (MainForm main = new MainForm())
+            using (BriviVan.Data_Master.frmDaftarSaldoAwalHutangPiutang daftar = new BriviVan.Data_Master.frmDaftarSaldoAwalHutangPiutang())
+            {
+                daftar.RunSaldoAwal(0);
+                daftar.Show();
+                Application.DoEvents();
+                DataGridView list = Field<DataGridView>(daftar, "dgvSaldoAwal");
+                DataGridView rincian = Field<DataGridView>(daftar, "dgvRincianSaldoAwal");
+                foreach (DataGridViewRow row in list.Rows)
+                    if (MyConvert.ToStr(row.Cells["IDSUPPLIER"].Value) == "MW-SUP")
+                        list.CurrentCell = row.Cells["KODE"];
+
+                Assert.Equal("MWSUP", list.CurrentRow.Cells["KODE"].Value);
+                Assert.False(list.Columns["IDSUPPLIER"].Visible);
+                Assert.Equal("MW-SAH-1", rincian.Rows[0].Cells["NOREF"].Value);
+                Assert.Equal(1500.0, MyConvert.ToDouble(rincian.Rows[0].Cells["TOTAL_RINCIAN"].Value));
+                Assert.Equal("MW-SAH", rincian.Rows[0].Cells["GENJURID"].Value);
+            }
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
