@@ -244,16 +244,8 @@ namespace BriviVan.Service
                 }
             });
             if (posting)
-                try
-                {
-                    PostJurnal(req.ConStr, nojurnal, keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan");
-                }
-                catch
-                {
-                    // A sale whose journal can't be made is not kept half-posted.
-                    Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, nojurnal); HapusPenjualan(con, tx, nojurnal); });
-                    throw;
-                }
+                PostOrTakeBack(req, nojurnal, keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan",
+                    () => Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, nojurnal); HapusPenjualan(con, tx, nojurnal); }));
             return Reply.Ok(new JObject { ["NOINDEX"] = nojurnal });
         }
 

@@ -83,6 +83,14 @@ namespace BriviVan.Service
             return Reply.Error(name + " tidak dikenal");
         }
 
+        // Posts a saved document; one whose journal can't be made (the posting code's message comes back as the
+        // error) is taken back whole rather than kept half-posted.
+        static void PostOrTakeBack(Request req, string id, string khusus, Action takeBack = null)
+        {
+            try { PostJurnal(req.ConStr, id, khusus); }
+            catch { (takeBack ?? (() => Hapus(req, id)))(); throw; }
+        }
+
         static Reply Hapus(Request req, string genjurid)
         {
             Transaction(req.ConStr, (con, tx) =>
@@ -131,7 +139,7 @@ namespace BriviVan.Service
                     });
                 }
             });
-            PostJurnal(req.ConStr, id, null);
+            PostOrTakeBack(req, id, null);
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 
@@ -179,7 +187,7 @@ namespace BriviVan.Service
                     }
                 }
             });
-            PostJurnal(req.ConStr, id, giro ? "PostingJurnalKhususPenerimaanKasGiro" : "PostingJurnalKhususPenerimaanKas");
+            PostOrTakeBack(req, id, giro ? "PostingJurnalKhususPenerimaanKasGiro" : "PostingJurnalKhususPenerimaanKas");
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 
@@ -258,7 +266,7 @@ namespace BriviVan.Service
                 }
             });
             if (keltrans == 3 || keltrans == 31)
-                PostJurnal(req.ConStr, id, keltrans == 3 ? "PostingJurnalKhususPembelian" : "PostingJurnalKhususReturPembelian");
+                PostOrTakeBack(req, id, keltrans == 3 ? "PostingJurnalKhususPembelian" : "PostingJurnalKhususReturPembelian");
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 
@@ -317,7 +325,7 @@ namespace BriviVan.Service
                         Mutasi(con, tx, id, Str(j["KODEBARANG"]), Str(j["GUDANG"]), qty, Num(j["HARGA"]));
                 }
             });
-            PostJurnal(req.ConStr, id, "PostingJurnalKhususPersediaan");
+            PostOrTakeBack(req, id, "PostingJurnalKhususPersediaan");
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 

@@ -259,6 +259,30 @@ namespace Program.Tests
             }
         }
 
+        // A sale of an item without an income account: the posting code's message is the reply's error, and the
+        // sale is not kept.
+        [Fact]
+        public void ASaleThePostingCodeRefusesComesBackAsAnErrorAndIsNotKept()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string id = "T-" + DateTime.Now.Ticks, barang = "B" + DateTime.Now.Ticks % 100000;
+                Assert.True(Within(() => FirebirdAccess.RunSQLScript("insert into inventory (noindex, kode, nama, satuan, gudang, isactive, ispersediaan, hargajual, akunpersediaan, akunhpp) " +
+                    "values ('" + barang + "', '" + barang + "', 'Tanpa Akun', '1', '1', 1, 1, 5000, '101-0005-01', '501-0001-01');")));
+                JObject reply = JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+                {
+                    genjurid = "noindex='" + id + "'::keltrans='2'::deptid='1'::tanggal='" + DateTime.Today.ToString("yyyy-MM-dd") + "'::noref='PJ-T'::isedited='F'::userinput='1'::isposted='1'::ispending='0'",
+                    penjualanid = "noindex='" + id + "P'::nojurnal='" + id + "'::istunai='1'::total_penjualan='5000'::gudang='1'",
+                    transaksidetailid = "noindex='" + id + "D'::indexpenjualan='" + id + "P'::kodebarang='" + barang + "'::gudang='1'::qty='1'::harga='5000'::jumlah='5000'"
+                }), "postingtransaksi/simpanpenjualan")));
+                Assert.Equal(1, (int)reply["status"]);
+                Assert.Contains("Akun Pendapatan", (string)reply["message"]);
+                Assert.Equal("0", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from genjur where noindex = '" + id + "'", "JUMLAH")));
+                Assert.Equal("0", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from mutasipersediaan where nojurnal = '" + id + "'", "JUMLAH")));
+            }
+        }
+
         // A general journal of 1000 from Kas to Biaya Umum, sent as frmGeneralLedger sends it (no number).
         static string BiayaUmum(DateTime tanggal)
         {
