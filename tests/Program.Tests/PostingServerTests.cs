@@ -74,10 +74,10 @@ namespace Program.Tests
         static void Sale(string id, bool pos)
         {
             FirebirdAccess.RunQuery("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
-                "values ('INV1', 'BRG1', 'Barang Satu', '4-1000', '1-1300', '5-1000', 1, 0, 3000, 5000) matching (noindex)");
+                "values ('INV1', 'BRG1', 'Barang Satu', '401-0001-01', '101-0005-01', '501-0001-01', 1, 0, 3000, 5000) matching (noindex)");
             Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 2, '" + id + "', current_date)"));
             Assert.True(FirebirdAccess.RunQuery("insert into penjualan (noindex, nojurnal, akunpenjualan, total_penjualan, istunai, gudang, diskon_nominal, total_biaya, idcustomer) " +
-                "values ('" + id + "', '" + id + "', '" + (pos ? "1-1100" : "1-1000") + "', 15000, " + (pos ? 0 : 1) + ", '1', 0, 0, 'C1')"));
+                "values ('" + id + "', '" + id + "', '" + (pos ? "101-0003-01" : "101-0001-01") + "', 15000, " + (pos ? 0 : 1) + ", '1', 0, 0, 'C1')"));
             Assert.True(FirebirdAccess.RunQuery("insert into penjualan_detail (noindex, indexpenjualan, kodebarang, qty, harga1, qtysatuanpengali, gudang, diskon, diskon_currency, apotek_isracik) " +
                 "values ('" + id + "', '" + id + "', 'INV1', 3, 5000, 1, '1', 0, 0, '0')"));
             if (pos) Assert.True(FirebirdAccess.RunQuery("insert into temp_postinglist (nojurnal, keltrans, isposting) values ('" + id + "', 2, 0)"));
@@ -119,9 +119,9 @@ namespace Program.Tests
 
                 Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
                 AssertBalanced(id, 15000);
-                Assert.Equal(15000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '4-1000'", "kredit")));
+                Assert.Equal(15000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '401-0001-01'", "kredit")));
                 int tahunbulan = Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
-                Assert.True(MyConvert.ToDouble(Value("select kredit from neraca where acc_code = '4-1000' and tahunbulan = " + tahunbulan, "kredit")) >= 15000);
+                Assert.True(MyConvert.ToDouble(Value("select kredit from neraca where acc_code = '401-0001-01' and tahunbulan = " + tahunbulan, "kredit")) >= 15000);
                 Assert.False(home.isFail);
             }
         }
@@ -141,7 +141,7 @@ namespace Program.Tests
                 Assert.Equal(15000d, MyConvert.ToDouble(Value("select sisa from hutangpiutang where indexjurnal = '" + id + "'", "sisa")));
                 // Sale 15000 on the receivable, and its cost (3 x 3000) out of stock into HPP.
                 AssertBalanced(id, 24000);
-                Assert.Equal(9000d, MyConvert.ToDouble(Value("select debit from jurnal where genjurid = '" + id + "' and acc_code = '5-1000'", "debit")));
+                Assert.Equal(9000d, MyConvert.ToDouble(Value("select debit from jurnal where genjurid = '" + id + "' and acc_code = '501-0001-01'", "debit")));
 
                 // Unposting Transaksi reverses each sale with JualBeli.UnpostingPembelian.
                 JualBeli.UnpostingPembelian(id, false);
