@@ -475,7 +475,9 @@ namespace BriviVan.Data_Master
             string json = Persediaan.CariPersediaan(gudang, Cari);
             JObject payload = JObject.Parse(json);
 
-            DataTable dt = mjson.toDataTable(payload["data"]["item"].ToString());
+            // One hit comes back as its details ("rincian"), as the transaction forms read it; several as the list.
+            JToken item = MyConvert.ToStr(payload["data"]["tipe"]) == "rincian" ? payload["data"]["item"]["detail_barang"] : payload["data"]["item"];
+            DataTable dt = mjson.toDataTable(item.ToString());
 
             InsertDataGrid(dataGridView1, dt);
         }
@@ -575,11 +577,9 @@ namespace BriviVan.Data_Master
 
             try
             {
-                // Column lookup by name ignores case, so "noindex" and "kode" find NOINDEX and
-                // KODE.
-                noindex = dataGridView1.Rows[i].Cells["noindex"].Value.ToString();
+                noindex = dataGridView1.Rows[i].Cells["NOINDEX"].Value.ToString();
                 gudang = gudang;
-                kode = dataGridView1.Rows[i].Cells["kode"].Value.ToString();
+                kode = dataGridView1.Rows[i].Cells["KODE"].Value.ToString();
                 DialogResult = DialogResult.OK;
             }
             catch (Exception exception)

@@ -328,8 +328,8 @@ namespace BriviVan.Transaction
         void SetDefaultValue() 
         {
             LoadDefaultGenjur();
-            LoadDefaultKasKeluar();
             LoadDataPembantu();
+            LoadDefaultKasKeluar();
             isloaddataedit = false;
 
         }
@@ -510,9 +510,12 @@ namespace BriviVan.Transaction
 
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
+                        int baris = dgvItemKasKeluar.CurrentRow.Index;
+                        // Mono keeps no value on the new row, so the picked account gets a row of its own first.
+                        if (dgvItemKasKeluar.CurrentRow.IsNewRow) { dgvItemKasKeluar.CancelEdit(); dgvItemKasKeluar.Rows.Add(); }
                         dgvItemKasKeluar.EndEdit();
-                        dgvItemKasKeluar.CurrentCell.Value = frmDataPopUp.resultKey;
-                        dgvItemKasKeluar["ACC_NAME", dgvItemKasKeluar.CurrentRow.Index].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", frmDataPopUp.resultKey.ToString());
+                        dgvItemKasKeluar["ACC_CODE", baris].Value = frmDataPopUp.resultKey;
+                        dgvItemKasKeluar["ACC_NAME", baris].Value = FirebirdAccess.MyLookup("ACC_NAME", "ACC", "ACC_CODE", frmDataPopUp.resultKey.ToString());
                     }
                 }
             }
@@ -538,6 +541,9 @@ namespace BriviVan.Transaction
                         {
                             if (dgvPembayaranHutang.Rows[dgvPembayaranHutang.Rows.Count - 1].Index == dgvPembayaranHutang.CurrentRow.Index)
                             {
+                                // Mono would keep the new row the double-click began editing as an empty row at EndEdit;
+                                // nothing was typed in it, so its edit is dropped.
+                                dgvPembayaranHutang.CancelEdit();
                                 dgvPembayaranHutang.Rows.Add();
                                 dgvPembayaranHutang["NOINDEX", dgvPembayaranHutang.CurrentRow.Index - 1].Value = frmDataPopUp.resultKey.ToString();
                                 dgvPembayaranHutang["NOREF", dgvPembayaranHutang.CurrentRow.Index - 1].Value = FirebirdAccess.MyLookup("NOREF", "GENJUR", "NOINDEX", frmDataPopUp.resultKey.ToString());
@@ -607,12 +613,13 @@ namespace BriviVan.Transaction
                 TotalNilai = 0;
                 for (int i = 0; i < dgvPembayaranHutang.RowCount; i++)
                 {
-                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null)
+                    // Mono keeps no value on the new row, so filling it would raise this again forever.
+                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null && !dgvPembayaranHutang.Rows[i].IsNewRow)
                         dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
-                    if (dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value = 0;
+                    if (dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value == null && !dgvPembayaranHutang.Rows[i].IsNewRow)
+                        dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value);
                 }
                 if (TotalNilai > 0 || TotalNilai < 0)
                 {
@@ -634,7 +641,7 @@ namespace BriviVan.Transaction
                 {
                     // Mono keeps no value on the new row, so filling it would raise this again forever.
                     if (dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value == null && !dgvItemKasKeluar.Rows[i].IsNewRow) dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value = 0;
-                    TotalNilai = TotalNilai += MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value.ToString());
+                    TotalNilai = TotalNilai += MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                 }
 
                 txtTotalNilai.Text = Variables.DefaultCurrencyCode + " " + MyFunction.FormatCurr(TotalNilai);
@@ -775,7 +782,7 @@ namespace BriviVan.Transaction
 
                 for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                 {
-                    string varAkunPembelian = FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPembelian");
+                    string varAkunPembelian = FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian");
                    
 
                     if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null) dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
@@ -808,7 +815,7 @@ namespace BriviVan.Transaction
                         FirebirdAccess.RunQuery(qry2);
 
                         string qry3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
-                        "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["noindex"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
+                        "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
                         Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
                         
@@ -960,9 +967,9 @@ namespace BriviVan.Transaction
 
                         string varNoindex = MyFunction.QuoteString(FirebirdAccess.GetTableNoindex("KASKELUAR_DETAIL"));
                         string varIndKasKeluar = varKasMasukArmada;
-                        string varkodeAkun = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["acc_code"].Value);
-                        double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["nilai"].Value);
-                        string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["keterangan"].Value);
+                        string varkodeAkun = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["ACC_CODE"].Value);
+                        double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
+                        string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value);
 
                         qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1 + ", " + varketerangan + " ); ";
                         sb.Append(qrh);
@@ -1032,9 +1039,9 @@ namespace BriviVan.Transaction
 
                         for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                             {
-                                double Pembayaran = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["bayar"].Value.ToString());
-                                double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["Total_Hutang"].Value.ToString());
-                                double SisaHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["Sisa_Hutang"].Value.ToString());
+                                double Pembayaran = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
+                                double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["TOTAL_HUTANG"].Value.ToString());
+                                double SisaHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["SISA_HUTANG"].Value.ToString());
                                 double Diskon = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString());
 
                                 if ((Pembayaran+Diskon) > SisaHutang)
@@ -1127,26 +1134,7 @@ namespace BriviVan.Transaction
         double TotalNilai = 0;
         private void dgvPembayaranHutang_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            TotalNilai = 0;
-            try
-            {
-                for (int i = 0; i < dgvPembayaranHutang.RowCount; i++)
-                {
-                    if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
-                    if (dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value == null)
-                        dgvPembayaranHutang.Rows[i].Cells["Diskon"].Value = 0;
-
-                    TotalNilai += MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
-                }
-                if (TotalNilai > 0 || TotalNilai < 0)
-                {
-                    txtTotalNilai.Text = Variables.DefaultCurrencyCode + " " + MyFunction.FormatCurr(TotalNilai);
-                    txtTotalNilai.Tag = TotalNilai;
-                    lbTerbilang.Text = NumberToIndonesia.TerbilangIndonesia(MyConvert.ToDouble(MyFunction.FormatCurr(TotalNilai))) + Variables.DefaultCurrencyName;
-                }
-            }
-            catch { TotalNilai = 0; }
+            hitungtotalpembayaranhutang();
         }
 
         private void dgvPembayaranHutang_KeyPress(object sender, KeyPressEventArgs e)
@@ -1214,7 +1202,7 @@ namespace BriviVan.Transaction
                 {
                     try
                     {
-                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranHutang.Rows[i].Cells["noref"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvPembayaranHutang.Rows[i].Cells["NOREF"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             dgvPembayaranHutang.Rows.RemoveAt(i);
                     }
                     catch { }
