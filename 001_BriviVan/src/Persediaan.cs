@@ -612,10 +612,10 @@ namespace BriviVan
                 }
                 else
                 {
-                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (TerjualTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
+                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
                     if (NotFirst)
                     {
-                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (TerjualTemp + SisaKeluar).ToString() + "," + rs["hargapokok"].ToString() + " )");
+                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
                     }
                     else
                     {
@@ -662,10 +662,10 @@ namespace BriviVan
                 }
                 else
                 {
-                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (TerjualTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
+                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
                     if (NotFirst)
                     {
-                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (TerjualTemp + SisaKeluar).ToString() + "," + rs["hargapokok"].ToString() + " )");
+                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
                     }
                     else
                     {
@@ -714,10 +714,10 @@ namespace BriviVan
                 }
                 else
                 {
-                    strsql += "update mutasipersediaan set terjual = " + (TerjualTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'; ";
+                    strsql += "update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'; ";
                     if (NotFirst)
                     {
-                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (TerjualTemp + SisaKeluar).ToString() + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString() + ", '" + IndexMutasiKeluar + "'); ";
+                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString() + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString() + ", '" + IndexMutasiKeluar + "'); ";
                     }
                     else
                     {
