@@ -182,6 +182,21 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void ASaleTakesItsQuantityFromTheOpenLotAndRecordsWhatItGave()
+        {
+            Connect();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "update or insert into genjur (noindex, noref, keltrans, tanggal) values ('MW-LOT', 'MW-LOT', 3, '2024-01-01') matching (noindex); " +
+                "update or insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('MW-LOT', 'MW-BRG', 'MW-GDG', 'MW-LOT', 10, 0, 2, 1000) matching (noindex); " +
+                "delete from penjualan_detail_rincian where nojurnal = 'MW-JUAL';"));
+
+            Persediaan.UpdateTerjualMutasiPersediaan("MW-JUAL", "MW-BRG", "MW-GDG", 3, 3);
+
+            Assert.Equal(5.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select terjual from mutasipersediaan where noindex = 'MW-LOT'", "terjual")));
+            Assert.Equal(3.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select jumlah from penjualan_detail_rincian where nojurnal = 'MW-JUAL'", "jumlah")));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
