@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using MyComponents;
 
@@ -264,6 +265,25 @@ namespace BriviVan
         {
             if (dgv.CurrentRow != null && dgv.CurrentRow.IsNewRow)
                 dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, dgv.Rows.Add()];
+        }
+
+        /// <summary>
+        /// Mono's bound grid adds two list rows when the user enters its new row (AddNew moves the
+        /// position, which enters the new row again), so a list the user adds rows to is shown
+        /// unbound: a column for each list column the grid lacks, a row for each list row.
+        /// </summary>
+        public static void ShowRows(DataGridView dgv, BindingSource bs)
+        {
+            DataView view = (DataView)bs.List;
+            foreach (DataColumn col in view.Table.Columns)
+                if (!dgv.Columns.Contains(col.ColumnName))
+                    dgv.Columns[dgv.Columns.Add(col.ColumnName, col.ColumnName)].ValueType = col.DataType;
+            foreach (DataRowView row in view)
+            {
+                int i = dgv.Rows.Add();
+                foreach (DataColumn col in view.Table.Columns)
+                    dgv[col.ColumnName, i].Value = row[col.ColumnName];
+            }
         }
 
         public static void CopyClipboard(DataGridView dgv)

@@ -39,11 +39,9 @@ namespace BriviVan.Data_Master
 
                 dgvBonusPenj.DataSource = null;
                 bsBonusPenjualan.Filter = "";
-                // Rows are bound through the BindingSource so that Hapus Semua can remove them
-                // from the same list.
                 bsBonusPenjualan.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryBonusPenjualan()), dsBonusPenjualan);
                 bsBonusPenjualan.DataMember = "Table1";
-                dgvBonusPenj.DataSource = bsBonusPenjualan;
+                MDataGridView.ShowRows(dgvBonusPenj, bsBonusPenjualan);
 
                 // All columns are hidden first and only the nine user columns are shown. The ID
                 // and multiplier columns stay hidden but must exist, since the lookups and saving
@@ -141,6 +139,7 @@ namespace BriviVan.Data_Master
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
                         dgvBonusPenj.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvBonusPenj);
                         dgvBonusPenj.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
                         // The group code is only for display. IDGOL holds the key that is stored.
                         dgvBonusPenj["IDGOL", dgvBonusPenj.CurrentRow.Index].Value = frmDataPopUp.resultKey;
@@ -161,6 +160,7 @@ namespace BriviVan.Data_Master
                         double qty = 1;
 
                         dgvBonusPenj.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvBonusPenj);
                         dgvBonusPenj.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBonusPenj["NAMABARANG", dgvBonusPenj.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBonusPenj["IDBARANG", dgvBonusPenj.CurrentRow.Index].Value = frmPopUpPersediaan.noindex;
@@ -373,11 +373,11 @@ namespace BriviVan.Data_Master
                 {
                     int iRowCount = dgvBonusPenj.Rows.Count;
                     // Rows.Count includes the grid's empty new-row line, so the loop runs Count -
-                    // 1 times and always removes index 0 of the bound list. For example, 5 grid
-                    // rows remove 4 data rows and leave the new-row line.
+                    // 1 times and always removes row 0. For example, 5 grid rows remove 4 data
+                    // rows and leave the new-row line.
                     for (int runCount = 0; runCount < iRowCount - 1; runCount++)
                     {
-                        bsBonusPenjualan.RemoveAt(0);
+                        dgvBonusPenj.Rows.RemoveAt(0);
                     }
                 }
                 catch (Exception exc)

@@ -31,7 +31,7 @@ namespace BriviVan.Data_Master
                 bsDiscPerKelompok.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryDiscPerKelompokBarang()), dsDiscPerKelompok);
                 // Must match the table name that DataTableToDataSet puts into dsDiscPerKelompok.
                 bsDiscPerKelompok.DataMember = "Table1";
-                dgvDiscPerKelompok.DataSource = bsDiscPerKelompok;
+                MDataGridView.ShowRows(dgvDiscPerKelompok, bsDiscPerKelompok);
 
                 // Hides every bound column and then shows only three. The hidden key columns must
                 // still exist, because the lookups and the save read and write them.
@@ -92,6 +92,7 @@ namespace BriviVan.Data_Master
                         // Commits any pending cell edit before the lookup result overwrites the
                         // row.
                         dgvDiscPerKelompok.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvDiscPerKelompok);
                         dgvDiscPerKelompok.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
                         // The visible cell shows the looked-up code, while GOLONGAN holds the key
                         // that is saved.
@@ -108,6 +109,7 @@ namespace BriviVan.Data_Master
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
                         dgvDiscPerKelompok.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvDiscPerKelompok);
                         dgvDiscPerKelompok["NOINDEX", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                         dgvDiscPerKelompok.CurrentCell.Value = FirebirdAccess.MyLookup("nama", "inventory_group", "noindex", frmDataPopUp.resultKey);
                         dgvDiscPerKelompok["IDKELOMPOK", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;

@@ -38,8 +38,8 @@ namespace BriviVan.Data_Master
         }
 
         /// <summary>
-        /// Builds the grid layout. It binds the stored rows if there are any, otherwise it builds
-        /// matching unbound columns. Any failure is swallowed and leaves the grid as far as it got.
+        /// Builds the grid layout. It shows the stored rows if there are any, otherwise it builds
+        /// matching columns. Any failure is swallowed and leaves the grid as far as it got.
         /// </summary>
         private void LoadHariDiskon()
         {
@@ -62,7 +62,7 @@ namespace BriviVan.Data_Master
                 bsHargaJual.DataMember = "Table1";
                 if (bsHargaJual.Count > 0)
                 {
-                    dgvHariDiskon.DataSource = bsHargaJual;
+                    MDataGridView.ShowRows(dgvHariDiskon, bsHargaJual);
                 }
                 else
                 {
@@ -491,7 +491,7 @@ namespace BriviVan.Data_Master
         {
             try
             {
-                // The calendar columns are unbound, so their dates are copied from the bound rows
+                // The calendar columns are not in the query, so their dates are copied from the rows
                 // once the form is shown. Grid row i is paired with binding position i. When the
                 // table was empty, Count is 0 and nothing is copied.
                 for (int i = 0; i < bsHargaJual.Count; i++)
