@@ -275,5 +275,26 @@ namespace Program.Tests
             daftar.ShowDialog();
             Assert.Equal(new[] { "KODE_GOL", "NAMA_GOL", "KETERANGAN" }, shown);
         }
+
+        [Fact]
+        public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
+        {
+            Sql("insert into uom (noindex, kode, nama) values ('H" + U + "', 'PCS', 'Pieces'); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, deptid) values ('H" + U + "', 'H" + U + "', 'Harian', 1); " +
+                "insert into inventory (noindex, kode, nama, satuan, isactive) values ('H" + U + "', 'H" + U + "', 'Barang Harian', 'H" + U + "', 1); " +
+                "insert into hargajualbytanggal (golongan, kodebarang, satuan, tgldari, tglhingga, hargajual) values ('H" + U + "', 'H" + U + "', 'H" + U + "', '2026-12-01', '2026-12-31', 1000);");
+            frmHariDiskon f = new frmHariDiskon();
+            DataGridView grid = Get<DataGridView>(f, "dgvHariDiskon");
+            int before = 0, after = 0;
+            WhenShown(f, () =>
+            {
+                before = grid.Rows.Count;
+                grid.CurrentCell = grid["KODE_GOL", grid.NewRowIndex];
+                after = grid.Rows.Count;
+            });
+            f.ShowDialog();
+            Assert.Contains("H" + U, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KODE_GOL"].Value)));
+            Assert.Equal(before, after);
+        }
     }
 }
