@@ -156,7 +156,7 @@ namespace BriviVan.Data_Master
 
                 txtKodeGaransi.Tag = r["idGaransi"];
                 txtKodeGaransi.Text = r["NOGARANSI"].ToString();
-                if (r["GARANSI_HINGGA"] != null)
+                if (r["GARANSI_HINGGA"] != DBNull.Value)
                 {
                     DateTime garansiHingga = MyConvert.toDate(r["GARANSI_HINGGA"]);
                     txtGaransiHingga.Text = garansiHingga.Day.ToString() + " " + Accounting.GetNamaBulanPanjang(garansiHingga.Month) + " " + garansiHingga.Year.ToString();
