@@ -774,7 +774,7 @@ namespace BriviVan.Data_Master
 
             btnBaru.Visible =
             btnEdit.Visible =
-            btnHapus.Visible = false;
+            btnHapus.Visible = UserAkses.DataMaster_Baru;
            
             dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
@@ -901,7 +901,7 @@ namespace BriviVan.Data_Master
 
             btnBaru.Visible =
             btnEdit.Visible =
-            btnHapus.Visible = false;
+            btnHapus.Visible = UserAkses.DataMaster_Baru;
             
             dataGridView1.DataSource = null;
             bsDataPopup.Filter = "";
