@@ -189,6 +189,8 @@ namespace BriviVan.Transaction.POS
                 }
                 else if (e.KeyCode == Keys.Return && txtItemScan.Text != defaulStr)
                 {
+                    // The Enter is spent here, before any message box below can receive it.
+                    e.SuppressKeyPress = true;
                     if (iniSetupApp.IniReadValue("POS", "POS_ScanBarcodeBuatBaru") == "1")
                     {
                         // isKeydown is set here. The paths that add or change lines clear it

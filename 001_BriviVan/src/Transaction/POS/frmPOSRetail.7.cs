@@ -39,6 +39,7 @@ namespace BriviVan.Transaction.POS
                 // Enter acts only when the scan box holds something other than the placeholder.
                 if (e.KeyCode == Keys.Return && txtItemScan.Text != defaulStr)
                 {
+                    e.SuppressKeyPress = true;
                     // Set while a scan is processed. The completing paths reset it to false.
                     isKeydown = true;
                     string kodeBarang = "";
