@@ -244,16 +244,8 @@ namespace BriviVan.Service
                 }
             });
             if (posting)
-                try
-                {
-                    PostJurnal(req.ConStr, nojurnal, keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan");
-                }
-                catch
-                {
-                    // A sale whose journal can't be made is not kept half-posted.
-                    Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, nojurnal); HapusPenjualan(con, tx, nojurnal); });
-                    throw;
-                }
+                PostOrTakeBack(req, nojurnal, keltrans == 21 ? "PostingJurnalKhususReturPenjualan" : "PostingJurnalKhususPenjualan",
+                    () => Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, nojurnal); HapusPenjualan(con, tx, nojurnal); }));
             return Reply.Ok(new JObject { ["NOINDEX"] = nojurnal });
         }
 
@@ -331,9 +323,10 @@ namespace BriviVan.Service
 
         static void HitungSisa(FbConnection con, FbTransaction tx, string masterjurnal)
         {
-            Execute(con, tx, "update hutangpiutang set cicilan = coalesce((select sum(cicilan) from hutangpiutang h where h.masterjurnal = @p0 and h.indexjurnal <> @p0), 0) " +
+            // The payments stay in their own rows (TOTAL 0, CICILAN paid), as frmKasKeluar writes them, so
+            // the client's sums of TOTAL - CICILAN and of CICILAN hold; only the invoice row's SISA follows.
+            Execute(con, tx, "update hutangpiutang set sisa = coalesce(total, 0) - coalesce((select sum(cicilan) from hutangpiutang h where h.masterjurnal = @p0 and h.indexjurnal <> @p0), 0) " +
                 "where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
-            Execute(con, tx, "update hutangpiutang set sisa = coalesce(total, 0) - coalesce(cicilan, 0) where masterjurnal = @p0 and indexjurnal = @p0", masterjurnal);
         }
 
         // ---------------------------------------------------------------- rows

@@ -42,7 +42,7 @@ namespace ObsaRix.Transaction
             this.btnHapusBaris = new System.Windows.Forms.Button();
             this.btnBatal = new System.Windows.Forms.Button();
             this.btnSimpan = new System.Windows.Forms.Button();
-            this.hBOOKINGBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hBOOKINGBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.dS_DMHotel = new ObsaRix.Data_Source.DS_DMHotel();
             this.daftarRoomTipeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dS_HotelPopUp = new ObsaRix.Data_Source.DS_HotelPopUp();
@@ -512,7 +512,7 @@ namespace ObsaRix.Transaction
         private Data_Source.DS_HotelPopUp dS_HotelPopUp;
         private System.Windows.Forms.BindingSource daftarRoomTipeBindingSource;
         private Data_Source.DS_HotelPopUpTableAdapters.DaftarRoomTipeTableAdapter daftarRoomTipeTableAdapter;
-        private System.Windows.Forms.BindingSource hBOOKINGBindingSource;
+        private ObsaRix.Components.RowBindingSource hBOOKINGBindingSource;
         private Data_Source.DS_DMHotel dS_DMHotel;
         private Data_Source.DS_DMHotelTableAdapters.H_BOOKINGTableAdapter h_BOOKINGTableAdapter;
         private System.Windows.Forms.ComboBox cbStatus;

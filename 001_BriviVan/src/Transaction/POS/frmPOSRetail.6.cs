@@ -189,6 +189,8 @@ namespace BriviVan.Transaction.POS
                 }
                 else if (e.KeyCode == Keys.Return && txtItemScan.Text != defaulStr)
                 {
+                    // The Enter is spent here, before any message box below can receive it.
+                    e.SuppressKeyPress = true;
                     if (iniSetupApp.IniReadValue("POS", "POS_ScanBarcodeBuatBaru") == "1")
                     {
                         // isKeydown is set here. The paths that add or change lines clear it
@@ -1021,10 +1023,10 @@ namespace BriviVan.Transaction.POS
                     if (PressKarakterKhusus(e))
                         return;
 
-                    // KeyValue is a key code, not the typed character. NumPad1–9 are 97–105 and
-                    // read as 'a'–'i', which pass IsLetterOrDigit. NumPad0 is 96, read as '`', so
-                    // it needs the explicit exception.
-                    if (!char.IsLetterOrDigit(Convert.ToChar(e.KeyValue)))
+                    // The key code is read, not the typed character (Mono's KeyValue also carries
+                    // Shift, past the char range). NumPad1–9 are 97–105 and read as 'a'–'i', which
+                    // pass IsLetterOrDigit. NumPad0 is 96, read as '`', so it needs the explicit exception.
+                    if (!char.IsLetterOrDigit(Convert.ToChar((int)e.KeyCode)))
                     {
                         if (e.KeyData != Keys.NumPad0)
                         {
