@@ -272,8 +272,19 @@ namespace BriviVan.Data_Master
             return true;
         }
 
+        /// <summary>
+        /// The binding sources read the tables named by their DataMember from one data set: the
+        /// opening balances and the opening-stock journals.
+        /// </summary>
         private void frmInputSaldoAwalPersediaan_Load(object sender, EventArgs e)
         {
+            DataSet dataSet = new DataSet();
+            dataSet.Tables.Add(FirebirdAccess.GetDataTable("select * from SALDOAWAL_PERSEDIAAN"));
+            dataSet.Tables[0].TableName = "SALDOAWAL_PERSEDIAAN";
+            dataSet.Tables.Add(FirebirdAccess.GetDataTable("select * from GENJUR where KELTRANS = " + KelTrans.SaldoAwalPersediaan));
+            dataSet.Tables[1].TableName = "GENJUR";
+            this.sALDOAWAL_PERSEDIAANBindingSource.DataSource = dataSet;
+            this.gENJURBindingSource.DataSource = dataSet;
         }
 
         public void HapusSaldoAwalPersediaan(string IDBarang, string IDGudang, string GenjurID)
@@ -584,7 +595,7 @@ namespace BriviVan.Data_Master
             this.panel4 = new Panel();
             this.btnBatal = new Button();
             this.btnSimpan = new Button();
-            this.sALDOAWAL_PERSEDIAANBindingSource = new BindingSource(this.components);
+            this.sALDOAWAL_PERSEDIAANBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.txtKode = new TextBox();
             this.bsPersediaan = new BindingSource(this.components);
             this.txtSatuan = new TextBox();
@@ -598,7 +609,7 @@ namespace BriviVan.Data_Master
             this.IDBARANG = new DataGridViewTextBoxColumn();
             this.SERIAL = new DataGridViewTextBoxColumn();
             this.NOJURNAL = new DataGridViewTextBoxColumn();
-            this.gENJURBindingSource = new BindingSource(this.components);
+            this.gENJURBindingSource = new ObsaRix.Components.RowBindingSource(this.components);
             this.btnKode = new BriviVan.Components.ButtonImg();
             this.btnSatuan = new BriviVan.Components.ButtonImg();
             Label label1 = new Label();
