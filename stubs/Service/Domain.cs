@@ -225,6 +225,7 @@ namespace BriviVan.Service
                     HapusPenjualan(con, tx, lama);
                 }
                 if (jenis == "pendingpenjualan") genjur["ISPENDING"] = "1";
+                genjur["NOREF"] = NoRef(con, tx, req.ConStr, Get(genjur, "NOREF"), keltrans, Get(genjur, "TANGGAL"));
                 Upsert(con, tx, "GENJUR", genjur);
                 Upsert(con, tx, "PENJUALAN", penjualan);
                 foreach (var d in details)
