@@ -551,9 +551,7 @@ namespace BriviVan
                         Accounting.PostingJurnal2(idJurnal);
                         Accounting.HitungUlangSaldoAkun(TahunNeraca, BulanNeraca);
 
-                        // Outgoing cheques are matched on noindex here, while incoming ones above
-                        // are matched on NOJURNAL.
-                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where noindex='" + idJurnalSql + "'");
+                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where NOJURNAL='" + idJurnalSql + "'");
 
                         MessageBox.Show("Giro '" + noGiro + "' Telah di Cairkan");
                         RunDaftarGiroKeluar(dgvKasBank2);

@@ -160,6 +160,7 @@ namespace BriviVan.Service
                 string kasId = lama.Count > 0 ? Str(lama[0]["NOINDEX"]) : NewNoindex(con, tx);
                 k["NOINDEX"] = kasId;
                 k["NOJURNAL"] = id;
+                k["ISGIROCAIR"] = 0; // a saved receipt's giro is not yet cashed, as the client's own kasmasuk insert writes it
                 Upsert(con, tx, "KASMASUK", k);
                 foreach (JObject r in rows ?? new JArray())
                 {
