@@ -31,14 +31,7 @@ namespace Program.Tests
             watch.Start();
             Messages.Clear();
             // The settings and theme files lie beside the program (the test host runs elsewhere).
-            Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-            Variables.AppThemes = Variables.appPath + @"\Themes\Default";
-            string url = Environment.GetEnvironmentVariable("BRAVIVIA_SERVICEURL") ?? "http://127.0.0.1:5080";
-            MyDB.tenant = Environment.GetEnvironmentVariable("BRAVIVIA_TENANT") ?? "DEMO";
-            MyDB.ServiceUrl = url;
-            MyDB.UrlLogin = url + "/api/login";
-            MyDB.token = (string)JObject.Parse(ServiceFunction.login("admin", "admin"))["data"]["token"];
-            MyFunction.BukaTabelConfig();
+            MainWindowTests.Connect();
             MainForm main = new MainForm();
             frmFrontData page = frm.FrontData = new frmFrontData();
             page.Disposed += (s, e) => { watch.Dispose(); main.Dispose(); };

@@ -71,7 +71,7 @@ namespace Program.Tests
         }
 
         // Logged in to the test company through the service stand-in that scripts/test starts.
-        static void Connect()
+        internal static void Connect()
         {
             Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             Variables.AppThemes = Variables.appPath + @"\Themes\Default";
