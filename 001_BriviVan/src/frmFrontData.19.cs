@@ -551,7 +551,9 @@ namespace BriviVan
                         Accounting.PostingJurnal2(idJurnal);
                         Accounting.HitungUlangSaldoAkun(TahunNeraca, BulanNeraca);
 
-                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where NOJURNAL='" + idJurnalSql + "'");
+                        // Outgoing cheques are matched on noindex here, while incoming ones above
+                        // are matched on NOJURNAL.
+                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where noindex='" + idJurnalSql + "'");
 
                         MessageBox.Show("Giro '" + noGiro + "' Telah di Cairkan");
                         RunDaftarGiroKeluar(dgvKasBank2);

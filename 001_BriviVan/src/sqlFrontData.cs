@@ -397,7 +397,7 @@ namespace BriviVan
         public static string qryGiroKeluar()
         {
             List<string> stringsData = new List<string>();
-            stringsData.Add("SELECT kaskeluar.nojurnal, kaskeluar.noindex,kaskeluar.terimadari, kaskeluar.jumlah, kaskeluar.isgiro, kaskeluar.nogiro, ");
+            stringsData.Add("SELECT kaskeluar.noindex, kaskeluar.nojurnal,kaskeluar.terimadari, kaskeluar.jumlah, kaskeluar.isgiro, kaskeluar.nogiro, ");
             stringsData.Add("kaskeluar.tglgirojthtempo, kaskeluar.isgirocair, kaskeluar.akungiro, cards.nama AS NamaPenerima, acc.acc_name AS NamaAkunPenerima ");
             stringsData.Add("FROM kaskeluar, cards, acc ");
             stringsData.Add("WHERE (isgiro = 1) AND (isgirocair = 0) AND (kaskeluar.TERIMADARI = cards.noindex) AND (kaskeluar.AKUNKELUARDARI = acc.acc_code) ");
@@ -411,7 +411,7 @@ namespace BriviVan
         public static string qryGiroMasuk()
         {
             List<string> stringsData = new List<string>();
-            stringsData.Add("SELECT kasmasuk.nojurnal, kasmasuk.noindex,kasmasuk.terimadari, kasmasuk.jumlah, kasmasuk.isgiro, kasmasuk.nogiro,  ");
+            stringsData.Add("SELECT kasmasuk.noindex, kasmasuk.nojurnal,kasmasuk.terimadari, kasmasuk.jumlah, kasmasuk.isgiro, kasmasuk.nogiro,  ");
             stringsData.Add("kasmasuk.tglgirojthtempo, kasmasuk.isgirocair, kasmasuk.akungiro, cards.nama AS NamaPenerima, acc.acc_name AS NamaAkunPenerima ");
             stringsData.Add("FROM kasmasuk, cards, acc ");
             stringsData.Add("WHERE (isgiro = 1) AND (isgirocair = 0) AND (kasmasuk.TERIMADARI = cards.noindex) AND (kasmasuk.AKUNPENERIMA = acc.acc_code) ");
