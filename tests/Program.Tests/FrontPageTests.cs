@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -35,6 +36,11 @@ namespace Program.Tests
             MainForm main = new MainForm();
             frmFrontData page = frm.FrontData = new frmFrontData();
             page.Disposed += (s, e) => { watch.Dispose(); main.Dispose(); };
+            // The pointer is kept off the page: Mono's tooltip reads the pointer position when it enters an image
+            // button and can loop for good in XQueryPointer when the test host's thread shows the window.
+            Cursor.Position = Point.Empty;
+            page.StartPosition = FormStartPosition.Manual;
+            page.Location = new Point(40, 40);
             page.Show();
             Pump(() => false, 1);
             return page;
