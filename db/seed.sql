@@ -135,6 +135,15 @@ INSERT INTO PREFIK (NOINDEX, NAMA, PREFIK) VALUES ('3', 'Data Supplier', 'SUP');
 INSERT INTO PREFIK (NOINDEX, NAMA, PREFIK) VALUES ('4', 'Data Karyawan', 'KRY');
 INSERT INTO TERMOFPAYMEN (NOINDEX, TERMOFPAYMENT, DUEDAYS, DISCOUNTDAYS, EARLYDISCOUNT, LATECHARGE, KETERANGAN) VALUES ('1', 'N30', 30, 0, '0', 0, 'Net 30 hari');
 INSERT INTO POS_BAYARDENGAN (NOINDEX, NAMA, CHARGE, ISCARD, AKUNPEMBAYARAN) VALUES ('1', 'TUNAI', 0, 0, '101-0001-01');
+-- The item group a new item starts in (the item form takes the first group with its unit, warehouse and accounts;
+-- the item lists inner-join INVENTORY_GROUP), with the accounts a group made by the Kelompok Persediaan form gets.
+INSERT INTO INVENTORY_GROUP (KODE, NAMA, SATUAN, GUDANG, DEPTID, METODEHPP, ISPERSEDIAAN, ISNONPERSEDIAAN, ISJASA, ISRAKITAN, ISKONSINYASI, AKUNPERSEDIAAN, AKUNPENDAPATAN, AKUNHPP, AKUNPEMBELIAN, AKUNRETURPENJUALAN, AKUNRETURPEMBELIAN, IDSATUANPENGALI, QTYSATUANPENGALI)
+  VALUES ('UMUM', 'Umum', '1', '1', 1, 3, 1, 0, 0, 0, 0, '101-0005-01', '401-0001-01', '501-0001-01', '101-0005-01', '401-0004-01', '101-0005-01', '1', 1);
+-- Setup Program: the stock-count (opname) adjustment account (Setup Program, Koreksi Persediaan and Reset Stok read
+-- it) and the colours of the hotel reservation chart (hex without '#'); rows without NOINDEX, as SetupProgram saves them.
+INSERT INTO SETUPPROGRAM (KETERANGAN, STRVALUE) VALUES ('Persediaan_OpnameGunakanAkunLain', '501-0001-01');
+INSERT INTO SETUPPROGRAM (KETERANGAN, STRVALUE) VALUES ('Hotel_BookingColor', 'FFD966');
+INSERT INTO SETUPPROGRAM (KETERANGAN, STRVALUE) VALUES ('Hotel_BookedColor', 'F4B183');
 
 -- The hotel: a tax, a service charge, two room types and three free rooms (ROOMSTATUS 1; a check-in sets 0).
 INSERT INTO PAJAK (NOINDEX, KODEPAJAK, NAMAPAJAK, PAJAK, AKUNJUAL, AKUNBELI) VALUES ('1', 'PB1', 'Pajak Hotel', 10, '201-0004-01', '201-0004-01');
