@@ -192,7 +192,7 @@ namespace Program.Tests
                 {
                     Assert.True(Within(() => ServiceFunction.TutupBukuBulanan()));
                     double lr = Saldo("acc_code = '301-0003-01'", "debit - kredit", lama);
-                    double biaya = Saldo("acc_code similar to '[567]%'", "debit - kredit", lama), pendapatan = Saldo("acc_code similar to '[48]%'", "debit - kredit", lama);
+                    double biaya = Saldo("acc_code in (select acc_code from acc where acc_class in (5, 6, 7))", "debit - kredit", lama), pendapatan = Saldo("acc_code in (select acc_code from acc where acc_class in (4, 8))", "debit - kredit", lama);
                     Assert.NotEqual(0, biaya);
                     Assert.Equal(Math.Abs(biaya) - Math.Abs(pendapatan), lr, 2);
                     Assert.Equal(lr, Saldo("acc_code = '301-0003-01'", "debita - kredita", baru), 2);
