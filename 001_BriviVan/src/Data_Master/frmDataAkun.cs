@@ -381,7 +381,8 @@ namespace BriviVan.Data_Master
                 }
                 FirebirdAccess.RunSQLScript(SqlQuery);
                 // The dialog closes only after the statement ran without an exception; on failure
-                // it stays open with the message.
+                // it stays open with the message. OK tells the front page's Edit to reload the list.
+                DialogResult = DialogResult.OK;
                 Close();
             }
             catch (Exception ex)
