@@ -36,7 +36,7 @@ namespace BriviVan.Data_Master
         /// Deletes a group only when no CARDS or HARGAJUAL row refers to it, and only after the
         /// user confirms. The first check that finds a usage stops the method with a message.
         /// </summary>
-        private void HapusDataGolongan(string idGolongan)
+        internal void HapusDataGolongan(string idGolongan)
         {
             string namaGol = FirebirdAccess.GetFieldResult("select nama_gol from golongan where noindex = '" + SqlText(idGolongan) + "'", "nama_gol");
 

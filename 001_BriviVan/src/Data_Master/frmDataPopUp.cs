@@ -3446,6 +3446,20 @@ namespace BriviVan.Data_Master
                     }
                     break;
 
+                case "GolPelanggan":
+                case "GolSupplier":
+                case "GolKaryawan":
+                    frm.DataGolongan = new frmDataGolongan();
+                    frm.DataGolongan.HapusDataGolongan(dataGridView1.Rows[index].Cells[0].Value.ToString());
+                    RunDataGol(NamaGrid == "GolPelanggan" ? 0 : NamaGrid == "GolSupplier" ? 1 : 2);
+                    break;
+
+                case "DaftarDataGudang":
+                    frm.DataGudang = new frmDataGudang();
+                    frm.DataGudang.HapusDataGudang(dataGridView1.Rows[index].Cells[0].Value.ToString());
+                    RunDataGudang();
+                    break;
+
                 case "DaftarKelompok2":
                     frm.DataKelompok2 = new frmDataKelompok2();
                     frm.DataKelompok2.HapusDataSubKelompok(dataGridView1.Rows[index].Cells[0].Value.ToString());
