@@ -177,6 +177,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ListReloadedWithoutItsLastChosenRowIsShownWhileAnotherPageStillShowsTheSharedList()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into uom (noindex, kode, nama) values ('L" + Run + "', 'LSN', 'Lusin'); " +
+                    "insert into cards (noindex, kode, nama, tipe, isaktif, deptid) values ('L" + Run + "', 'LST" + Run + "', 'Pelanggan', 0, 1, 1);");
+                DataGridView satuan = Get<DataGridView>(page, "dgvInventory2");
+                ChangePage(page, 1, Get<DataGridView>(page, "dgvSales2"), "KODE", "LST" + Run);
+                page.RunDataSatuan(satuan);
+                int count = satuan.Rows.Count;
+                satuan.CurrentCell = satuan.Rows[count - 1].Cells["KODE"];
+                Sql("delete from uom where noindex = '" + satuan.Rows[count - 1].Cells[0].Value + "';");
+
+                page.RunDataSatuan(satuan);
+
+                Assert.Empty(Messages);
+                Assert.Equal(count - 1, satuan.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void ReportPageListsTheReportsAndOpensTheChosenOneInThePreview()
         {
             using (frmFrontData page = Open())

@@ -277,6 +277,49 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
+        {
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('D" + U + "', 'D" + U + "', 'Hapus', '0', 1); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('P" + U + "', 'P" + U + "', 'Dipakai', '0', 1); " +
+                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('P" + U + "', 'P" + U + "', 'Pelanggan', 0, 'P" + U + "', 1, 1);");
+            // The confirmation is answered Yes.
+            Timer yes = new Timer { Interval = 50 };
+            yes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick();
+            };
+            yes.Start();
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataGol(0);
+            DataGridView grid = Get<DataGridView>(daftar, "dataGridView1");
+            Action hapus = () => typeof(frmDataPopUp).GetMethod("btnHapus_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(daftar, new object[] { null, EventArgs.Empty });
+            WhenShown(daftar, () =>
+            {
+                foreach (string kode in new[] { "D" + U, "P" + U })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["KODE_GOL"].Value) == kode).Cells["KODE_GOL"];
+                    hapus();
+                }
+            });
+            daftar.ShowDialog();
+            yes.Dispose();
+            Assert.Equal("", Field("select kode_gol from golongan where noindex = 'D" + U + "'", "kode_gol"));
+            Assert.Equal("P" + U, Field("select kode_gol from golongan where noindex = 'P" + U + "'", "kode_gol"));
+        }
+
+        [Fact]
+        public void DataAkunSavedFromEditClosesWithOkSoTheListIsReloaded()
+        {
+            Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('1-" + U + "', 'Kas Lama', 1, 2, 0, 1, 1, '1', '101-0000-01');");
+            frmDataAkun f = new frmDataAkun();
+            WhenShown(f, () => { Set(f, "txtNamaAkun", "Kas Baru"); Click(f, "btnSimpan"); });
+            f.Run(true, "1-" + U);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
+        }
+
+        [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {
             Sql("insert into uom (noindex, kode, nama) values ('H" + U + "', 'PCS', 'Pieces'); " +
