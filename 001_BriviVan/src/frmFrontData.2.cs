@@ -94,8 +94,7 @@ namespace BriviVan
             // it is moved to the old row, throws, and the new list stays blank; each list unbinds its grid
             // first, so the shared position goes back to the first row then.
             foreach (DataGridView dgv in new[] { dgvSales2, dgvPurchase2, dgvInventory2, dgvKasBank2, dgvAkuntansi2,
-                dgvSales_RincianPiutang, dgvSales_DetailPembayaranPiutang, dgvPurchase_RincianHutang,
-                dgvPurchase_DetailPembayaranHutang, dgvPurchase_LihatJurnal, dgvInventory_StockMinimum })
+                dgvSales_RincianPiutang, dgvPurchase_RincianHutang, dgvInventory_StockMinimum })
                 dgv.DataSourceChanged += (s, e) => { if (((DataGridView)s).DataSource == null) bsGridFrontData.Position = 0; };
 
             toolTip1 = new ToolTip();
