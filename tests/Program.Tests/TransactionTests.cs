@@ -430,5 +430,34 @@ namespace Program.Tests
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             Assert.Equal(3, opened.Count);
         }
+
+        #region Penjualan page settings and Garansi
+
+        // Setting Diskon Per Kelompok Barang: a discount typed with decimals is taken into the row that picking a group set up.
+        [Fact]
+        public void DiscountPerItemGroupTakesATypedDecimal()
+        {
+            LogIn();
+            Sql("insert into uom (noindex, kode, nama) values ('UK" + Run + "', 'UK', 'UK'); " +
+                "insert into inventory_group (noindex, kode, nama, satuan) values ('K" + Run + "', 'K" + Run + "', 'Kelompok Uji', 'UK" + Run + "'); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, tipe) values ('G" + Run + "', 'G" + Run + "', 'Gol Uji', 0);");
+            using (var f = new BriviVan.Data_Master.frmDiscPerKelompok())
+            {
+                f.Show();
+                var grid = Get<DataGridView>(f, "dgvDiscPerKelompok");
+                int i = grid.Rows.Add();
+                grid["GOLONGAN", i].Value = "G" + Run;
+                grid.CurrentCell = grid["NAMAKELOMPOK", i];
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "K" + Run; p.DialogResult = DialogResult.OK; });
+                Call(f, "DoubleClickItemDiskon");
+                grid.CurrentCell = grid["PERSENDISCJUAL", i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2.5";
+                Assert.True(grid.EndEdit(), string.Join(" | ", Messages));
+                Assert.Equal(2.5, MyConvert.ToDouble(grid["PERSENDISCJUAL", i].Value));
+            }
+        }
+
+        #endregion
     }
 }

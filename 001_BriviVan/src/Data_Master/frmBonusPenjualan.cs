@@ -171,9 +171,9 @@ namespace BriviVan.Data_Master
                         // The range is set to 1 only while still null, so re-picking the item on
                         // an existing row keeps its range.
                         if (dgvBonusPenj["QTYDARI", dgvBonusPenj.CurrentRow.Index].Value == null)
-                            dgvBonusPenj["QTYDARI", dgvBonusPenj.CurrentRow.Index].Value = 1;
+                            dgvBonusPenj["QTYDARI", dgvBonusPenj.CurrentRow.Index].Value = 1d;
                         if (dgvBonusPenj["QTYHINGGA", dgvBonusPenj.CurrentRow.Index].Value == null)
-                            dgvBonusPenj["QTYHINGGA", dgvBonusPenj.CurrentRow.Index].Value = 1;
+                            dgvBonusPenj["QTYHINGGA", dgvBonusPenj.CurrentRow.Index].Value = 1d;
                         dgvBonusPenj["IDSATUANPENGALI", dgvBonusPenj.CurrentRow.Index].Value = satuan;
                         dgvBonusPenj["QTYSATUANPENGALI", dgvBonusPenj.CurrentRow.Index].Value = qty;
                         dgvBonusPenj["IDSATUANPENGALIBONUS", dgvBonusPenj.CurrentRow.Index].Value = satuan;

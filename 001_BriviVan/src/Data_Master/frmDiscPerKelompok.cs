@@ -113,8 +113,9 @@ namespace BriviVan.Data_Master
                         dgvDiscPerKelompok["NOINDEX", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                         dgvDiscPerKelompok.CurrentCell.Value = FirebirdAccess.MyLookup("nama", "inventory_group", "noindex", frmDataPopUp.resultKey);
                         dgvDiscPerKelompok["IDKELOMPOK", dgvDiscPerKelompok.CurrentRow.Index].Value = frmDataPopUp.resultKey;
-                        // Picking a new group resets its discount to 0.
-                        dgvDiscPerKelompok["PERSENDISCJUAL", dgvDiscPerKelompok.CurrentRow.Index].Value = 0;
+                        // Picking a new group resets its discount to 0, a double as the column: Mono gives
+                        // the cell the type of the value set, and a typed 2.5 would not parse as an int.
+                        dgvDiscPerKelompok["PERSENDISCJUAL", dgvDiscPerKelompok.CurrentRow.Index].Value = 0d;
                     }
                 }
             }

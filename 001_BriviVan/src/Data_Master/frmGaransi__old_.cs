@@ -285,7 +285,8 @@ namespace BriviVan.Data_Master
                 FirebirdAccess.RunSQLScript(strSQL);
 
                 // Reached only when the script ran without throwing. On an exception the dialog
-                // stays open with the message.
+                // stays open with the message. The saved warranty keeps its number.
+                _NoGaransi = 0;
                 this.Close();
             }
             catch (Exception ex)
@@ -302,9 +303,9 @@ namespace BriviVan.Data_Master
 
         private void frmGaransi_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Runs on every close, whether after Simpan or Batal. It acts only in new mode,
-            // because edit mode never sets _NoGaransi and it stays 0. Year and month are read
-            // again here rather than kept from Run.
+            // Gives back the number of a new warranty closed without saving (Batal or the
+            // window's close); edit mode and a save leave _NoGaransi at 0. Year and month are
+            // read again here rather than kept from Run.
             if (_NoGaransi != 0)
                 MyFunction.InsertNoJurgal(KelTrans.Garansi, _NoGaransi, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
         }

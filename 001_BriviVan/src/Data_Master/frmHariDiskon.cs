@@ -268,10 +268,10 @@ namespace BriviVan.Data_Master
                         dgvHariDiskon["SATUAN", dgvHariDiskon.CurrentRow.Index].Value = FirebirdAccess.GetFieldResult("select satuan from inventory where noindex = '" + SqlEscape(frmPopUpPersediaan.noindex) + "'", "satuan");
                         // Picking an item resets the selling price to 0. The quantity range keeps
                         // any values already entered.
-                        dgvHariDiskon["HARGAJUAL", dgvHariDiskon.CurrentRow.Index].Value = 0;
-                        if (dgvHariDiskon["QTYDARI", dgvHariDiskon.CurrentRow.Index].Value == null) dgvHariDiskon["QTYDARI", dgvHariDiskon.CurrentRow.Index].Value = 0;
+                        dgvHariDiskon["HARGAJUAL", dgvHariDiskon.CurrentRow.Index].Value = 0d;
+                        if (dgvHariDiskon["QTYDARI", dgvHariDiskon.CurrentRow.Index].Value == null) dgvHariDiskon["QTYDARI", dgvHariDiskon.CurrentRow.Index].Value = 0d;
                         // An empty range defaults to 0 through 9999.
-                        if (dgvHariDiskon["QTYHINGGA", dgvHariDiskon.CurrentRow.Index].Value == null) dgvHariDiskon["QTYHINGGA", dgvHariDiskon.CurrentRow.Index].Value = 9999;
+                        if (dgvHariDiskon["QTYHINGGA", dgvHariDiskon.CurrentRow.Index].Value == null) dgvHariDiskon["QTYHINGGA", dgvHariDiskon.CurrentRow.Index].Value = 9999d;
 
                         dgvHariDiskon["IDSATUANPENGALI", dgvHariDiskon.CurrentRow.Index].Value = satuanutama;
                         dgvHariDiskon["QTYSATUANPENGALI", dgvHariDiskon.CurrentRow.Index].Value = qtyKecilKalaPliSatuanUtama;

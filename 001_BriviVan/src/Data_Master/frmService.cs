@@ -391,7 +391,7 @@ namespace BriviVan.Data_Master
         #region button
         private void btnBatal_Click(object sender, EventArgs e)
         {
-            if (!_isEdited) MyFunction.InsertNoJurgal(KelTrans.Garansi, _NoService, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
+            if (!_isEdited) MyFunction.InsertNoJurgal(KelTrans.Service, _NoService, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
             this.Close();
         }
 
@@ -605,6 +605,8 @@ namespace BriviVan.Data_Master
                 }
 
                 FirebirdAccess.RunSQLScript(query + query_detail_teknisi + query_detail_sparepart);
+                // The saved service keeps its number; closing gives back only an unsaved one.
+                _NoService = 0;
                 this.Close();
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }

@@ -318,6 +318,12 @@ namespace BriviVan.Transaction
 
                     string rPersediaan = Persediaan.CariPersediaan(MyConvert.ToStr(txtGudang.Tag), txtItemScan.Text);
                     JObject joPersediaan = JObject.Parse(rPersediaan);
+                    // An error reply (status 1) carries no tipe, only its message.
+                    if (MyConvert.ToInt32(joPersediaan["status"]) == 1)
+                    {
+                        MessageBox.Show(MyConvert.ToStr(joPersediaan["message"]), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     string tipePersediaan = joPersediaan["data"]["tipe"].ToString();
 
                     switch (tipePersediaan)
@@ -506,7 +512,7 @@ namespace BriviVan.Transaction
                 List<string> listSerialInDGV = new List<string>();
                 string idBarang = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["KODEBARANG"].Value.ToString());
                 double Qty = dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value == null ? 0 : MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value);
-                string noindexGudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
+                string noindexGudang = MyConvert.ToStr(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["IDGUDANG"].Value);
 
                 for (int i = 0; i < dgvSerial.Rows.Count; i++)
                 {
