@@ -458,6 +458,29 @@ namespace Program.Tests
             }
         }
 
+        // Garansi add from the front page: the saved warranty keeps its number, so the next one gets the following number.
+        [Fact]
+        public void GaransiIsSavedAndTheNextTakesTheFollowingNumber()
+        {
+            LogIn();
+            string saved = null, next = null;
+            WhenOpen<BriviVan.Data_Master.frmGaransi>(g =>
+            {
+                Get<TextBox>(g, "txtNoJurnal").Tag = "J" + Run;
+                Get<TextBox>(g, "txtKodeBarang").Tag = "B" + Run;
+                Get<TextBox>(g, "txtNoSeri").Text = "SN" + Run;
+                saved = Get<TextBox>(g, "txtKodeGaransi").Text;
+                Call(g, "btnSimpan_Click", null, EventArgs.Empty);
+            });
+            new BriviVan.Data_Master.frmGaransi().Run(false, "-1");
+            WhenOpen<BriviVan.Data_Master.frmGaransi>(g => { next = Get<TextBox>(g, "txtKodeGaransi").Text; g.Close(); });
+            new BriviVan.Data_Master.frmGaransi().Run(false, "-1");
+
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(saved, Query("select nogaransi from garansi where noseri = 'SN" + Run + "'").Rows[0][0]);
+            Assert.NotEqual(saved, next);
+        }
+
         #endregion
     }
 }
