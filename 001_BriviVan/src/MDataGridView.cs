@@ -72,16 +72,6 @@ namespace BriviVan
 
             }
 
-            // Mono edits the cell with its text box, so the typed date is read in the cell's format.
-            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
-                System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
-            {
-                DateTime tanggal;
-                if (DateTime.TryParseExact(formattedValue as string, cellStyle.Format, null, System.Globalization.DateTimeStyles.None, out tanggal))
-                    return tanggal;
-                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
-            }
-
             public override Type EditType
             {
                 get

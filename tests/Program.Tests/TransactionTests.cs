@@ -481,25 +481,6 @@ namespace Program.Tests
             Assert.NotEqual(saved, next);
         }
 
-        // Setting Hari Diskon: a date typed into the discount's date column in the shipped format (dd/MM/yyyy) is taken.
-        [Fact]
-        public void DayDiscountTakesATypedDate()
-        {
-            LogIn();
-            Variables.ShortDateFormat = "dd/MM/yyyy";
-            using (var f = new BriviVan.Data_Master.frmHariDiskon())
-            {
-                f.Show();
-                var grid = Get<DataGridView>(f, "dgvHariDiskon");
-                int i = grid.Rows.Add();
-                grid.CurrentCell = grid["TGLDARI1", i];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "20/12/2026";
-                Assert.True(grid.EndEdit(), string.Join(" | ", Messages));
-                Assert.Equal(new DateTime(2026, 12, 20), grid["TGLDARI1", i].Value);
-            }
-        }
-
         #endregion
     }
 }
