@@ -167,11 +167,9 @@ namespace Program.Tests
             }
         }
     
-        [Fact]
-        public void SalesInvoiceIsSavedThroughItsForm()
+        // A sales invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
+        static string Faktur()
         {
-            LogIn();
-            Barang();
             frmPenjualan jual = frm.Penjualan = new frmPenjualan();
             try
             {
@@ -185,18 +183,27 @@ namespace Program.Tests
                 string idGenjur = Get<string>(jual, "_idGenjur");
 
                 Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
-
-                // The form only asks whether to start a new invoice.
-                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
-                DataTable penjualan = Query("select total_penjualan, total_pajak, istunai from penjualan where nojurnal = '" + idGenjur + "'");
-                Assert.Equal(1, penjualan.Rows.Count);
-                Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
-                Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
+                return idGenjur;
             }
             finally
             {
                 jual.Dispose();
             }
+        }
+
+        [Fact]
+        public void SalesInvoiceIsSavedThroughItsForm()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+
+            // The form only asks whether to start a new invoice.
+            Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            DataTable penjualan = Query("select total_penjualan, total_pajak, istunai from penjualan where nojurnal = '" + idGenjur + "'");
+            Assert.Equal(1, penjualan.Rows.Count);
+            Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
+            Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
         }
     
         [Fact]
@@ -479,6 +486,21 @@ namespace Program.Tests
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             Assert.Equal(saved, Query("select nogaransi from garansi where noseri = 'SN" + Run + "'").Rows[0][0]);
             Assert.NotEqual(saved, next);
+        }
+
+        // Edit of a saved sales invoice: its lines come back with their tax rate, so the tax stays in the total.
+        [Fact]
+        public void SalesInvoiceOpenedForEditKeepsItsTax()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+            using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
+            {
+                edit.RunPenjualan(2, true, idGenjur);
+                Call(edit, "HitungTotal");
+                Assert.Equal(200, Get<double>(edit, "TotalPajak"));
+            }
         }
 
         #endregion

@@ -263,6 +263,7 @@ namespace BriviVan.Transaction
                                 dgvItemPenjualan.Rows[no].Cells["DISKON"].Value = dr["diskon"].ToString();
                                 dgvItemPenjualan.Rows[no].Cells["DISKON_CURRENCY"].Value = dr["diskon_currency"].ToString();
                                 dgvItemPenjualan.Rows[no].Cells["PAJAK"].Value = dr["kodepajak"].ToString();
+                                dgvItemPenjualan.Rows[no].Cells["PERSENPAJAK"].Value = MyConvert.ToDouble(dr["nilaipajak"]);
                                 dgvItemPenjualan.Rows[no].Cells["SERVICE"].Value = dr["kodeservice"].ToString();
                                 dgvItemPenjualan.Rows[no].Cells["GUDANG"].Value = dr["namagudang"].ToString();
                                 dgvItemPenjualan.Rows[no].Cells["QTYSATUANPENGALI"].Value = dr["qtysatuanpengali"];
