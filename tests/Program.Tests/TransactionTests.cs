@@ -167,11 +167,9 @@ namespace Program.Tests
             }
         }
     
-        [Fact]
-        public void SalesInvoiceIsSavedThroughItsForm()
+        // A sales invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
+        static string Faktur()
         {
-            LogIn();
-            Barang();
             frmPenjualan jual = frm.Penjualan = new frmPenjualan();
             try
             {
@@ -185,18 +183,27 @@ namespace Program.Tests
                 string idGenjur = Get<string>(jual, "_idGenjur");
 
                 Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
-
-                // The form only asks whether to start a new invoice.
-                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
-                DataTable penjualan = Query("select total_penjualan, total_pajak, istunai from penjualan where nojurnal = '" + idGenjur + "'");
-                Assert.Equal(1, penjualan.Rows.Count);
-                Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
-                Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
+                return idGenjur;
             }
             finally
             {
                 jual.Dispose();
             }
+        }
+
+        [Fact]
+        public void SalesInvoiceIsSavedThroughItsForm()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+
+            // The form only asks whether to start a new invoice.
+            Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            DataTable penjualan = Query("select total_penjualan, total_pajak, istunai from penjualan where nojurnal = '" + idGenjur + "'");
+            Assert.Equal(1, penjualan.Rows.Count);
+            Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
+            Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
         }
     
         [Fact]
@@ -430,5 +437,72 @@ namespace Program.Tests
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             Assert.Equal(3, opened.Count);
         }
+
+        #region Penjualan page settings and Garansi
+
+        // Setting Diskon Per Kelompok Barang: a discount typed with decimals is taken into the row that picking a group set up.
+        [Fact]
+        public void DiscountPerItemGroupTakesATypedDecimal()
+        {
+            LogIn();
+            Sql("insert into uom (noindex, kode, nama) values ('UK" + Run + "', 'UK', 'UK'); " +
+                "insert into inventory_group (noindex, kode, nama, satuan) values ('K" + Run + "', 'K" + Run + "', 'Kelompok Uji', 'UK" + Run + "'); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, tipe) values ('G" + Run + "', 'G" + Run + "', 'Gol Uji', 0);");
+            using (var f = new BriviVan.Data_Master.frmDiscPerKelompok())
+            {
+                f.Show();
+                var grid = Get<DataGridView>(f, "dgvDiscPerKelompok");
+                int i = grid.Rows.Add();
+                grid["GOLONGAN", i].Value = "G" + Run;
+                grid.CurrentCell = grid["NAMAKELOMPOK", i];
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "K" + Run; p.DialogResult = DialogResult.OK; });
+                Call(f, "DoubleClickItemDiskon");
+                grid.CurrentCell = grid["PERSENDISCJUAL", i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2.5";
+                Assert.True(grid.EndEdit(), string.Join(" | ", Messages));
+                Assert.Equal(2.5, MyConvert.ToDouble(grid["PERSENDISCJUAL", i].Value));
+            }
+        }
+
+        // Garansi add from the front page: the saved warranty keeps its number, so the next one gets the following number.
+        [Fact]
+        public void GaransiIsSavedAndTheNextTakesTheFollowingNumber()
+        {
+            LogIn();
+            string saved = null, next = null;
+            WhenOpen<BriviVan.Data_Master.frmGaransi>(g =>
+            {
+                Get<TextBox>(g, "txtNoJurnal").Tag = "J" + Run;
+                Get<TextBox>(g, "txtKodeBarang").Tag = "B" + Run;
+                Get<TextBox>(g, "txtNoSeri").Text = "SN" + Run;
+                saved = Get<TextBox>(g, "txtKodeGaransi").Text;
+                Call(g, "btnSimpan_Click", null, EventArgs.Empty);
+            });
+            new BriviVan.Data_Master.frmGaransi().Run(false, "-1");
+            WhenOpen<BriviVan.Data_Master.frmGaransi>(g => { next = Get<TextBox>(g, "txtKodeGaransi").Text; g.Close(); });
+            new BriviVan.Data_Master.frmGaransi().Run(false, "-1");
+
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(saved, Query("select nogaransi from garansi where noseri = 'SN" + Run + "'").Rows[0][0]);
+            Assert.NotEqual(saved, next);
+        }
+
+        // Edit of a saved sales invoice: its lines come back with their tax rate, so the tax stays in the total.
+        [Fact]
+        public void SalesInvoiceOpenedForEditKeepsItsTax()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+            using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
+            {
+                edit.RunPenjualan(2, true, idGenjur);
+                Call(edit, "HitungTotal");
+                Assert.Equal(200, Get<double>(edit, "TotalPajak"));
+            }
+        }
+
+        #endregion
     }
 }
