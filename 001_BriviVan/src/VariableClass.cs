@@ -260,7 +260,8 @@ namespace BriviVan
     }
     /// <summary>
     /// Prefixes stay null until assigned. C# concatenation treats null as empty, so an unset prefix
-    /// gives text with no prefix rather than an error.
+    /// gives text with no prefix rather than an error. The kinds that only Keltrans names start
+    /// empty, so that Buka Data fills them from it.
     /// </summary>
     class Prefik
     {
@@ -272,18 +273,18 @@ namespace BriviVan
         public static string DataGudang;
         public static string JurnalUmum, OrderPenjualan, FakturPenjualan, ReturPenjualan, PembPiutang, OrderPembelian, FakturPembelian, ReturPembelian, PenerimaanBarang, OrderSupplier, PembHutang, PenyPersediaan;
         public static string StockOpname, PerakitanBarang, TransferBarang, KasKeluar, KasMasuk, TransferKas;
-        public static string Garansi;
-        public static string Service;
-        public static string ReOrderPenjualan;
-        public static string PenolakanPesanan;
-        public static string TutupBukuBulan;
-        public static string TutupBukuTahun;
-        public static string SaldoAwalAkun;
-        public static string SaldoAwalPersediaan;
-        public static string SaldoAwalHutang;
-        public static string SaldoAwalPiutang;
-        public static string HotelCheckin;
-        public static string HotelDepositCheckin;
+        public static string Garansi = "";
+        public static string Service = "";
+        public static string ReOrderPenjualan = "";
+        public static string PenolakanPesanan = "";
+        public static string TutupBukuBulan = "";
+        public static string TutupBukuTahun = "";
+        public static string SaldoAwalAkun = "";
+        public static string SaldoAwalPersediaan = "";
+        public static string SaldoAwalHutang = "";
+        public static string SaldoAwalPiutang = "";
+        public static string HotelCheckin = "";
+        public static string HotelDepositCheckin = "";
 
 
 
