@@ -490,7 +490,8 @@ namespace BriviVan
             int cRow = (dgvKasBank2.CurrentRow != null) ? dgvKasBank2.CurrentRow.Index : 0;
             if (dgvKasBank2.RowCount <= 0) return;
 
-            string idJurnal = dgvKasBank2.Rows[cRow].Cells[0].Value.ToString();
+            string idJurnal = IdJurnal(dgvKasBank2.Rows[cRow]);
+            string idKasKeluar = dgvKasBank2.Rows[cRow].Cells["NOINDEX"].Value.ToString();
             string noGiro = dgvKasBank2.Rows[cRow].Cells["NOGIRO"].Value.ToString();
             DateTime tglGiro = MyConvert.ToDate(dgvKasBank2.Rows[cRow].Cells["TGLGIROJTHTEMPO"].Value);
 
@@ -546,14 +547,14 @@ namespace BriviVan
                         break;
 
                     case "DaftarGiroKeluar":
-                        Accounting.PostingJurnalKhususPengeluaranKasPencairanGiro(idJurnal);
+                        Accounting.PostingJurnalKhususPengeluaranKasPencairanGiro(idKasKeluar);
                         FirebirdAccess.HapusDataTable("Jurnal2", "genjurid", idJurnal);
                         Accounting.PostingJurnal2(idJurnal);
                         Accounting.HitungUlangSaldoAkun(TahunNeraca, BulanNeraca);
 
-                        // Outgoing cheques are matched on noindex here, while incoming ones above
-                        // are matched on NOJURNAL.
-                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where noindex='" + idJurnalSql + "'");
+                        // Outgoing cheques are matched on the payment's own key (noindex) here, while
+                        // incoming ones above are matched on NOJURNAL.
+                        FirebirdAccess.RunQuery("Update KasKeluar set ISGIROCAIR = 1 where noindex='" + idKasKeluar.Replace("'", "''") + "'");
 
                         MessageBox.Show("Giro '" + noGiro + "' Telah di Cairkan");
                         RunDaftarGiroKeluar(dgvKasBank2);
@@ -563,15 +564,23 @@ namespace BriviVan
             }
         }
 
+        // The journal of a cash list's row: the cheque lists give the receipt's or payment's own key
+        // first and the journal as NOJURNAL, the other cash lists give the journal first.
+        internal static string IdJurnal(DataGridViewRow row)
+        {
+            DataGridViewColumnCollection kolom = row.DataGridView.Columns;
+            return row.Cells[kolom.Contains("NOJURNAL") ? kolom["NOJURNAL"].Index : 0].Value.ToString();
+        }
+
         private void toolStripMenuItem14_Click(object sender, EventArgs e)
         {
             int cRow = (dgvKasBank2.CurrentRow != null) ? dgvKasBank2.CurrentRow.Index : 0;
             if (dgvKasBank2.RowCount <= 0) return;
 
-            string idJurnal = dgvKasBank2.Rows[cRow].Cells[0].Value.ToString();
+            string idJurnal = IdJurnal(dgvKasBank2.Rows[cRow]);
 
             LockWindowUpdate(frm.MainForm.Handle);
-            lbTrans_DaftarDanGrafikKasBank.SetText = "Jurnal Transaksi '" + dgvKasBank2.Rows[cRow].Cells["NOREF"].Value.ToString() + "'";
+            lbTrans_DaftarDanGrafikKasBank.SetText = "Jurnal Transaksi '" + FirebirdAccess.MyLookup("noref", "genjur", "noindex", idJurnal) + "'";
             multiPanel_KasBank.SelectedPage = pgKasBank_LihatJurnal;
             LihatJurnal(dgvKasBank_LihatJurnal, idJurnal);
 

@@ -330,7 +330,7 @@ namespace BriviVan
                         frm.KasMasuk = new frmKasMasuk();
                         frm.KasMasuk.MdiParent = frm.MainForm;
                         frm.KasMasuk.WindowState = FormWindowState.Maximized;
-                        frm.KasMasuk.RunKasMasuk(true, dgv.Rows[indexrow].Cells[0].Value.ToString());
+                        frm.KasMasuk.RunKasMasuk(true, IdJurnal(dgv.Rows[indexrow]));
                         frm.KasMasuk.Show();
                     }
                     else
@@ -345,7 +345,7 @@ namespace BriviVan
                         frm.KasKeluar = new frmKasKeluar();
                         frm.KasKeluar.MdiParent = frm.MainForm;
                         frm.KasKeluar.WindowState = FormWindowState.Maximized;
-                        frm.KasKeluar.RunKasKeluar(true, dgv.Rows[indexrow].Cells[0].Value.ToString());
+                        frm.KasKeluar.RunKasKeluar(true, IdJurnal(dgv.Rows[indexrow]));
                         frm.KasKeluar.Show();
                     }
                     else

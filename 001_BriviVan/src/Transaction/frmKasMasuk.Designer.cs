@@ -184,8 +184,10 @@ namespace BriviVan.Transaction
             // 
             // txtTerimaDari
             // 
+            this.txtTerimaDari.BackColor = System.Drawing.SystemColors.Window;
             this.txtTerimaDari.Location = new System.Drawing.Point(77, 4);
             this.txtTerimaDari.Name = "txtTerimaDari";
+            this.txtTerimaDari.ReadOnly = true;
             this.txtTerimaDari.Size = new System.Drawing.Size(214, 20);
             this.txtTerimaDari.TabIndex = 147;
             // 
