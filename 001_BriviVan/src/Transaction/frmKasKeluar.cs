@@ -1217,6 +1217,7 @@ namespace BriviVan.Transaction
 
         private void cbCekGiro_CheckedChanged(object sender, EventArgs e)
         {
+            _isUseCekGiro = cbCekGiro.Checked;
             if (cbCekGiro.Checked)
             {
                 pnlCekGiro.Visible = true;

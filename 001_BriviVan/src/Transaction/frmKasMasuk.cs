@@ -416,8 +416,8 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
         private void SetDefaultValue()
         {
             LoadDefaultGenjur();
-            LoadDefaultKasMasuk();
             LoadDataPembantu();
+            LoadDefaultKasMasuk();
             isloaddataedit = false;
         }
 
