@@ -17,7 +17,7 @@ namespace Program.Tests
         static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();
         static readonly List<string> Messages = new List<string>();
 
-        static frmFrontData Open()
+        internal static frmFrontData Open()
         {
             // A message box the page opens is closed and kept, so a failing job can't hang the run.
             var watch = new Timer { Interval = 200 };

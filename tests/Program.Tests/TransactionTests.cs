@@ -18,10 +18,10 @@ namespace Program.Tests
     public class TransactionTests
     {
         static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();
-        static readonly List<string> Messages = new List<string>();
+        internal static readonly List<string> Messages = new List<string>();
         static Timer watch;
 
-        static void LogIn()
+        internal static void LogIn()
         {
             // The program's files (themes, settings) lie beside the tests, as beside Program.exe.
             Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
@@ -60,12 +60,12 @@ namespace Program.Tests
             return FirebirdAccess.GetDataTable(sql);
         }
 
-        static object Call(object form, string method, params object[] args)
+        internal static object Call(object form, string method, params object[] args)
         {
             return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
         }
 
-        static T Get<T>(object form, string field)
+        internal static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
