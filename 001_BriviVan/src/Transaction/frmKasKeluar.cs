@@ -539,11 +539,11 @@ namespace BriviVan.Transaction
 
                         if (frm.DataPopUp.DialogResult == DialogResult.OK)
                         {
+                            // The double-click began editing the picked cell; under Mono EndEdit would write its empty text
+                            // back over the picked invoice (and keep an empty new row), so that edit is dropped.
+                            dgvPembayaranHutang.CancelEdit();
                             if (dgvPembayaranHutang.Rows[dgvPembayaranHutang.Rows.Count - 1].Index == dgvPembayaranHutang.CurrentRow.Index)
                             {
-                                // Mono would keep the new row the double-click began editing as an empty row at EndEdit;
-                                // nothing was typed in it, so its edit is dropped.
-                                dgvPembayaranHutang.CancelEdit();
                                 dgvPembayaranHutang.Rows.Add();
                                 dgvPembayaranHutang["NOINDEX", dgvPembayaranHutang.CurrentRow.Index - 1].Value = frmDataPopUp.resultKey.ToString();
                                 dgvPembayaranHutang["NOREF", dgvPembayaranHutang.CurrentRow.Index - 1].Value = FirebirdAccess.MyLookup("NOREF", "GENJUR", "NOINDEX", frmDataPopUp.resultKey.ToString());

@@ -636,15 +636,15 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
 
                     if (frm.DataPopUp.DialogResult == DialogResult.OK)
                     {
+                        // The double-click began editing the picked cell; under Mono EndEdit would write its empty text
+                        // back over the picked invoice (and keep an empty new row), so that edit is dropped.
+                        dgvPembayaranPiutang.CancelEdit();
                         if (dgvPembayaranPiutang.Rows[dgvPembayaranPiutang.Rows.Count - 1].Index == dgvPembayaranPiutang.CurrentRow.Index)
                         {
                             string sql2 = @"select g.noindex, g.noref, g.tanggal, iif(p.istunai=0, dateadd(top.duedays day to g.tanggal), g.tanggal) as jatuhtempo, sum(hutpi.total) as total_piutang, sum(cicilan) as total_cicilan, sum(total-cicilan) as sisa_piutang from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex INNER JOIN PENJUALAN P ON P.nojurnal = g.noindex LEFT OUTER JOIN termofpaymen TOP ON P.TOP = TOP.noindex where masterjurnal = '" + Data_Master.frmDataPopUp.resultKey + @"' group by g.noindex, g.noref, g.tanggal, top.duedays, p.istunai ";
                             DataTable dt2 = FirebirdAccess.GetDataTable(sql2);
                             foreach (DataRow drRe in dt2.Rows)
                             {
-                                // Mono would keep the new row the double-click began editing as an empty row at EndEdit;
-                                // nothing was typed in it, so its edit is dropped.
-                                dgvPembayaranPiutang.CancelEdit();
                                 dgvPembayaranPiutang.Rows.Add();
                                 dgvPembayaranPiutang["NOINDEX", dgvPembayaranPiutang.CurrentRow.Index - 1].Value = drRe["NOINDEX"].ToString();
                                 dgvPembayaranPiutang["NOREF", dgvPembayaranPiutang.CurrentRow.Index - 1].Value = drRe["NOREF"].ToString();
