@@ -25,6 +25,8 @@ namespace BriviVan
                         Text = "Daftar - Piutang Usaha";
                         lbTrans_DaftarDanGrafikSales.SetText = Text;
                         NamaGrid = "DaftarPiutangUsaha";
+                        // The summary is not a transaction list, so a double-click on it opens no editor.
+                        isTransaction = false;
                         ColumnFilter = "TIPE=0 OR TIPE=2 OR TIPE=3";
                         // The search box is cleared and focused, so text typed for the previous
                         // list does not carry over into the new one.
@@ -80,6 +82,7 @@ namespace BriviVan
                         Text = "Daftar - Hutang Usaha";
                         lbTrans_DaftarDanGrafikPembelian.SetText = Text;
                         NamaGrid = "DaftarHutangUsaha";
+                        isTransaction = false;
                         ColumnFilter = "TIPE=1 OR TIPE=3";
                         txtCariHutang.ForeColor = SystemColors.WindowText;
                         txtCariHutang.Text = "";
