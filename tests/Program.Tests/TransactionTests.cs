@@ -503,6 +503,27 @@ namespace Program.Tests
             }
         }
 
+        // Faktur Penjualan, a second invoice in the same form: the reset for it leaves the shown term as the term chosen.
+        [Fact]
+        public void SecondCreditInvoiceKeepsTheTermItsComboShows()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                // The first invoice on credit shows the terms; saving it resets the form for the next.
+                Get<ComboBox>(jual, "cbTunai").SelectedIndex = 1;
+                Call(jual, "SetDefaultValue");
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                Get<ComboBox>(jual, "cbTunai").SelectedIndex = 1;
+                Baris(Get<DataGridView>(jual, "dgvItemPenjualan"));
+                Call(jual, "HitungTotalBaris", 0);
+                Assert.True((bool)Call(jual, "CekSebelumSimpan"), string.Join(" | ", Messages));
+            }
+        }
+
         #endregion
     }
 }

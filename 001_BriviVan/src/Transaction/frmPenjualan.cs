@@ -46,6 +46,7 @@ namespace BriviVan.Transaction
         {
             // The filter is cleared before rebinding so a filter left from an earlier load cannot
             // hide rows of the new data.
+            cbSalesman.DataSource = null;
             bsBagPenjualan.Filter = "";
             bsBagPenjualan.DataSource = FirebirdAccess.DataTableToDataSet(dt, dsBagPenjualan);
             // DataMember must name the table as it appears in the set returned above, or the combo
@@ -61,6 +62,9 @@ namespace BriviVan.Transaction
 
         private void LoadDataTop(DataTable dt)
         {
+            // Unbound first: under Mono a combo whose binding source gets a new table keeps the old
+            // table's columns and loses its selection, so a term it still shows is not its value.
+            cbTOP.DataSource = null;
             bsTop.Filter = "";
             bsTop.DataSource = FirebirdAccess.DataTableToDataSet(dt, dsTop);
             bsTop.DataMember = "Table1";
@@ -72,6 +76,7 @@ namespace BriviVan.Transaction
 
         private void LoadShipVia(DataTable dt)
         {
+            cbShipVia.DataSource = null;
             bsShipVia.Filter = "";
             bsShipVia.DataSource = FirebirdAccess.DataTableToDataSet(dt, dsShipVia);
             bsShipVia.DataMember = "Table1";
