@@ -194,10 +194,10 @@ namespace BriviVan.Transaction
                                         this.dgvItemPembelian.Rows[this.dgvItemPembelian.CurrentRow.Index].Cells["TOTAL"].Value = MyConvert.ToDouble(this.dgvItemPembelian.Rows[this.dgvItemPembelian.CurrentRow.Index].Cells["QTY"].Value) * MyConvert.ToDouble(this.dgvItemPembelian.Rows[this.dgvItemPembelian.CurrentRow.Index].Cells["HARGA"].Value );
                                 }
                                  
-                                // Kelompok 32 uses the same rules with QTYORDER in place of QTY.
+                                // Kelompok 32 and 34 use the same rules with QTYORDER in place of QTY.
                                 // On a fresh row both quantities were just set to 0, so TOTAL
                                 // stays 0 until a quantity is entered.
-                                if (_KelompokTrans == 32)
+                                if (_KelompokTrans == 32 || _KelompokTrans == 34)
                                 {
                                     if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon") == true)
                                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)

@@ -61,7 +61,7 @@ namespace BriviVan.Transaction
                         // TOTAL unchanged. The price branch and HitungTotal still run.
                         try
                         {
-                            // Groups 3 and 31 total on QTY. Group 32 totals on QTYORDER.
+                            // Groups 3 and 31 total on QTY. Groups 32 and 34 total on QTYORDER.
                             if (_KelompokTrans == 3 || _KelompokTrans == 31)
                             {
                                 // With discounts hidden, TOTAL = QTY × HARGA.
@@ -113,7 +113,7 @@ namespace BriviVan.Transaction
                             }
                             // These are the same formulas as groups 3 and 31, with QTYORDER in
                             // place of QTY.
-                            if (_KelompokTrans == 32)
+                            if (_KelompokTrans == 32 || _KelompokTrans == 34)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                     if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -269,7 +269,7 @@ namespace BriviVan.Transaction
                                         MyConvert.ToDouble(dgvItemPembelian["HARGA", e.RowIndex].Value);
                             }
                             // This is the same rule as above, based on QTYORDER.
-                            if (_KelompokTrans == 32)
+                            if (_KelompokTrans == 32 || _KelompokTrans == 34)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                     if (cbDiskonDalam.Checked)

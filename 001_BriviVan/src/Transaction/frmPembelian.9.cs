@@ -387,7 +387,7 @@ namespace BriviVan.Transaction
                         else dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["TOTAL"].Value = MyConvert.ToDouble(dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["QTY"].Value) * MyConvert.ToDouble(dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["HARGA"].Value);
                     }
                     // Same discount rules as above, but priced on QTYORDER.
-                    if (_KelompokTrans == 32)
+                    if (_KelompokTrans == 32 || _KelompokTrans == 34)
                     {
                         if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)

@@ -49,6 +49,9 @@ namespace BriviVan.Transaction
 
                 queryGenJur = "update or insert into genjur ( noindex, keltrans, deptid, tanggal, noref, keterangan, isedited, userinput, useredit, isposted, ispending, jobid ) " +
                                     "values ('" + _GenJurID + "', " + keltrans + ", " + deptid + ", '" + tgl + "', '" + noref + "', '" + ket + "', " + isedit + ", '" + user + "', '" + userid + "', " + ispost + ", " + ispending + ", " + jobID + " ) matching (noindex); ";
+                // The journal header goes in first: the stock and cost lookups below count only the
+                // moves whose journal exists.
+                FirebirdAccess.RunSQLScript(queryGenJur);
 
                 bulan = dtTgl.Value.Month;
                 i = dtTgl.Value.Year;
@@ -562,7 +565,7 @@ namespace BriviVan.Transaction
                     }
                 }
 
-                FirebirdAccess.RunSQLScript(queryGenJur + insertJurPers + queryMutasi + queryExDate + queryJurPers);
+                FirebirdAccess.RunSQLScript(insertJurPers + queryMutasi + queryExDate + queryJurPers);
 
                 if (KelompokPersediaan == 52)
                 {

@@ -290,12 +290,8 @@ namespace BriviVan.Transaction
                 switch (KelompokPersediaan)
                 {
                     case 52:
-                        // A zero cost is looked up again, this time against the default warehouse.
-                        if (HargaSatuanBFIFO == 0)
-                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = Persediaan.GetHargaPokok(data, Variables.DefaultGudang, MyConvert.ToDouble(txtQTY.Text), date2);
-                        break;
                     case 5:
-                        // Kind 5 posts both sides of the line to the default warehouse.
+                        // Kinds 5 and 52 post both sides of the line to the default warehouse.
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = Variables.DefaultGudang;
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = Variables.DefaultGudangName;
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = Variables.DefaultGudang;

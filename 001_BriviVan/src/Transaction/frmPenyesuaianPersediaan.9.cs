@@ -278,12 +278,13 @@ namespace BriviVan.Transaction
                             dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = (object)0;
                         else
                             dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = (object)QTY;
-                        // Kind 5 books both sides in the default warehouse, 51 in the count
-                        // warehouse, 52 only fills a missing cost, and 53 moves stock from the
-                        // source to the destination warehouse.
+                        // Kinds 5 and 52 book both sides in the default warehouse, 51 in the
+                        // count warehouse, and 53 moves stock from the source to the destination
+                        // warehouse.
                         switch (KelompokPersediaan)
                         {
                             case 5:
+                            case 52:
                                 dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = (object)Variables.DefaultGudang;
                                 dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = (object)Variables.DefaultGudangName;
                                 dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = (object)Variables.DefaultGudang;
@@ -321,14 +322,6 @@ namespace BriviVan.Transaction
                                 {
                                     double qty = MyConvert.ToDouble(txtQTY.Text);
                                     dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(idBarang, MyConvert.ToStr(txtGudangOpname.Tag), qty, InDate);
-                                    break;
-                                }
-                                break;
-                            case 52:
-                                if (hargaPokok == 0.0)
-                                {
-                                    double qty = MyConvert.ToDouble(txtQTY.Text);
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(idBarang, Variables.DefaultGudang, qty, InDate);
                                     break;
                                 }
                                 break;
