@@ -87,7 +87,7 @@ namespace BriviVan.Data_Master
 
         /// <summary>
         /// Handles CheckedChanged for both radio buttons. Choosing the HPP account puts "-1" back
-        /// in txtAkun.Tag, and UpdateHPP writes that value to AKUN.
+        /// in txtAkun.Tag, and UpdateHPP writes the item's HPP account to AKUN for it.
         /// </summary>
         private void rbGunakanAkunHPP_CheckedChanged(object sender, EventArgs e)
         {
@@ -171,6 +171,8 @@ namespace BriviVan.Data_Master
                 string satuan = FirebirdAccess.GetFieldResult("select satuan from inventory where noindex = '" + SqlText(kodeBarang) + "'", "satuan");
                 string gudang = MyConvert.ToStr(txtGudang.Tag);
                 string akun = MyConvert.ToStr(txtAkun.Tag);
+                // "-1" stands for the item's own HPP account, as in the stock count's lines.
+                if (akun == "-1") akun = FirebirdAccess.MyLookup("AKUNHPP", "INVENTORY", "NOINDEX", kodeBarang);
 
                 // hitung stok
                 string sqlGetStock = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock " 
@@ -191,8 +193,10 @@ namespace BriviVan.Data_Master
                 DateTime tanggalPeriode = new DateTime(Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), jumlahHariPada_m_periode);
                 // Month and day are not zero-padded.
                 string tanggal = DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString();
-                string sqlInsertGenjur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT) " 
-                    + "values('" + SqlText(noindex) + "', " + KelTrans.StockOpname.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + tanggal + "', '" + SqlText(nomorTransaksi) + "', '" + keterangan + "', '" + SqlText(MyConvert.ToStr(Variables.AppUserID)) + "')";
+                // Posted from the start, as the assembly's header is: the average cost counts only
+                // posted journals.
+                string sqlInsertGenjur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT, ISPOSTED) " 
+                    + "values('" + SqlText(noindex) + "', " + KelTrans.StockOpname.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + tanggal + "', '" + SqlText(nomorTransaksi) + "', '" + keterangan + "', '" + SqlText(MyConvert.ToStr(Variables.AppUserID)) + "', 1)";
                 FirebirdAccess.RunQuery(sqlInsertGenjur);
 
                 // jurnal keluar
