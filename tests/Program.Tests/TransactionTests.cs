@@ -21,7 +21,7 @@ namespace Program.Tests
         static readonly List<string> Messages = new List<string>();
         static Timer watch;
 
-        static void LogIn()
+        internal static void LogIn()
         {
             // The program's files (themes, settings) lie beside the tests, as beside Program.exe.
             Variables.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
