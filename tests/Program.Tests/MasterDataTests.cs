@@ -282,12 +282,17 @@ namespace Program.Tests
             Sql("insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('D" + U + "', 'D" + U + "', 'Hapus', '0', 1); " +
                 "insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('P" + U + "', 'P" + U + "', 'Dipakai', '0', 1); " +
                 "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('P" + U + "', 'P" + U + "', 'Pelanggan', 0, 'P" + U + "', 1, 1);");
-            // The confirmation is answered Yes.
+            // The confirmation is answered Yes, and no other watch closes it first.
+            watch.Stop();
+            TransactionTests.watch?.Stop();
             Timer yes = new Timer { Interval = 50 };
             yes.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick();
+                {
+                    Button ya = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"));
+                    if (ya != null) ya.PerformClick(); else f.Close();
+                }
             };
             yes.Start();
             frmDataPopUp daftar = new frmDataPopUp();
@@ -304,6 +309,7 @@ namespace Program.Tests
             });
             daftar.ShowDialog();
             yes.Dispose();
+            TransactionTests.watch?.Start();
             Assert.Equal("", Field("select kode_gol from golongan where noindex = 'D" + U + "'", "kode_gol"));
             Assert.Equal("P" + U, Field("select kode_gol from golongan where noindex = 'P" + U + "'", "kode_gol"));
         }

@@ -19,7 +19,7 @@ namespace Program.Tests
     {
         static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();
         internal static readonly List<string> Messages = new List<string>();
-        static Timer watch;
+        internal static Timer watch;
 
         internal static void LogIn()
         {
