@@ -757,7 +757,8 @@ namespace BriviVan
                             // Payments on both sides go through HapusPembayaranHutangUsaha, keyed
                             // by the genjur noindex.
                             HutangPiutang.HapusPembayaranHutangUsaha(value2);
-                            LoadCicilanPembayaranPiutang();
+                            // The invoices' paid and remaining amounts change too, so both grids reload.
+                            imBtnUpdatePiutang_Click(sender, e);
                         }
                     }
                     break;
@@ -800,7 +801,7 @@ namespace BriviVan
                         if (hasil == System.Windows.Forms.DialogResult.Yes)
                         {
                             HutangPiutang.HapusPembayaranHutangUsaha(value2);
-                            LoadCicilanPembayaranHutang();
+                            imBtnUpdatePiutang_Click(sender, e);
                         }
                     }
                     break;
@@ -813,9 +814,9 @@ namespace BriviVan
         }
 
         /// <summary>
-        /// Reloads the lower grid using the department of the selected document, with group 0 as
-        /// the last argument. If there are no documents, it uses Variables.DefaultDept with card id
-        /// "-1". If both the current row and row 0 fail, the grid keeps its previous content.
+        /// Reloads both grids for the card and department of the selected document, in this form's
+        /// own group. If there are no documents, it uses Variables.DefaultDept with card id "-1".
+        /// If both the current row and row 0 fail, the grids keep their previous content.
         /// </summary>
         private void imBtnUpdatePiutang_Click(object sender, EventArgs e)
         {
@@ -823,20 +824,20 @@ namespace BriviVan
             {
                 try
                 {
-                    frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["idcards"].Value.ToString(),
-                    MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["deptid"].Value), 0);
+                    RunDetailHutangPiutang(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["idcards"].Value.ToString(),
+                    MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["deptid"].Value), KelHutPiutang);
                 }
                 catch
                 {
                     try
                     {
-                        frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[0].Cells["IDCARDS"].Value.ToString(),
-                        MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[0].Cells["deptid"].Value), 0);
+                        RunDetailHutangPiutang(dgvSales_RincianPiutang.Rows[0].Cells["IDCARDS"].Value.ToString(),
+                        MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[0].Cells["deptid"].Value), KelHutPiutang);
                     }
                     catch { }
                 }
             }
-            else frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, "-1", Variables.DefaultDept, 0);
+            else RunDetailHutangPiutang("-1", Variables.DefaultDept, KelHutPiutang);
            
         }
         #endregion

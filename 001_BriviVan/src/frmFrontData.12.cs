@@ -309,7 +309,8 @@ namespace BriviVan
                 bsCicilanPembayaranHutang.DataMember = "Table1";
                 dgv.DataSource = bsCicilanPembayaranHutang;
 
-                if (BraviviaEdition.BraviviaViaService) if (dgv.Rows.Count == 0) return;
+                // An empty payment list still gets its layout; only a reply without columns has none.
+                if (BraviviaEdition.BraviviaViaService) if (dgv.Columns.Count == 0) return;
 
                 // LimitDept is pasted into the filter as-is, so it must already be a
                 // comma-separated list of department ids. The empty string is skipped because

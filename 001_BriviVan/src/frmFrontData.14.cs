@@ -381,7 +381,8 @@ namespace BriviVan
                         MessageBox.Show(Variables.ResponseRest, "Gagal Simpan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    LoadCicilanPembayaranHutang();
+                    // The invoices' paid and remaining amounts change too, so both lists reload.
+                    imbtnUpdateHutangBySupplier_Click(sender, e);
                 }
             }
         }
@@ -612,7 +613,7 @@ namespace BriviVan
                                     " update PENJUALAN_MULTI_BAYAR set jumlah = (select total from hutangpiutang where indexjurnal = '" + safeMasterjurnal + "') where nojurnal = '" + safeMasterjurnal + "';" +
                                     " update PENJUALAN SET total_uangmuka = 0 WHERE nojurnal = '" + safeMasterjurnal + "'; ";
                     FirebirdAccess.RunSQLScript(strsql);
-                    LoadCicilanPembayaranPiutang();
+                    imBtnUpdatePiutang_Click(sender, e);
                 }
             }
         }
