@@ -40,7 +40,10 @@ namespace BriviVan
             toolTip1 = new ToolTip();
             LoadTransparentLabel();
             SetLayout(this);
-
+            // Mono binds a grid again when its handle is made and drops the column layout that
+            // RunDetailHutangPiutang sets before Show, so the handles are made before any list is loaded.
+            IntPtr handle = dgvSales_RincianPiutang.Handle;
+            handle = dgvSales_DetailPembayaranPiutang.Handle;
         }
 
         /// <summary>
@@ -800,7 +803,12 @@ namespace BriviVan
                         hasil = MessageBox.Show("Apakah Anda Yakin Menghapus Pembayaran Hutang '" + value1 + "' ??", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (hasil == System.Windows.Forms.DialogResult.Yes)
                         {
-                            HutangPiutang.HapusPembayaranHutangUsaha(value2);
+                            // As on the front page: the service takes the payment back with its journal and balances.
+                            if (!MyFunction.PostingTransaksi("deletepembayaranhutang", value2, 0))
+                            {
+                                MessageBox.Show(Variables.ResponseRest, "Gagal Simpan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
                             imBtnUpdatePiutang_Click(sender, e);
                         }
                     }
