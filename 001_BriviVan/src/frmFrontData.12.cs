@@ -233,7 +233,8 @@ namespace BriviVan
                 bsGridFrontData.Filter = ColumnFilter;
                 bsGridFrontData.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryHutangUsahaPerSupplier(IDCards, DeptID, -1, Kelompok)), dsFrontData);
                 bsGridFrontData.DataMember = "Table1";
-                dgv.DataSource = bsGridFrontData;
+                // The Rincian window's grid gets a source of its own, so the lists this page loads later leave it alone.
+                dgv.DataSource = dgv.FindForm() == this ? bsGridFrontData : new BindingSource(bsGridFrontData.DataSource, "Table1");
 
                 if (BraviviaEdition.BraviviaViaService) if (dgv.Rows.Count == 0) return;
 
@@ -307,7 +308,7 @@ namespace BriviVan
                 bsCicilanPembayaranHutang.Filter = ColumnFilter;
                 bsCicilanPembayaranHutang.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryCicilanHutangPerSupplier(IDCards, NoJurnal)), dsFrontDataRincian);
                 bsCicilanPembayaranHutang.DataMember = "Table1";
-                dgv.DataSource = bsCicilanPembayaranHutang;
+                dgv.DataSource = dgv.FindForm() == this ? bsCicilanPembayaranHutang : new BindingSource(bsCicilanPembayaranHutang.DataSource, "Table1");
 
                 // An empty payment list still gets its layout; only a reply without columns has none.
                 if (BraviviaEdition.BraviviaViaService) if (dgv.Columns.Count == 0) return;
