@@ -310,6 +310,8 @@ namespace BriviVan
         {
             // Falls back to the first row, and to "-1" for each key when the grid is empty, so
             // this never reads from a null row.
+            // While the invoice list is reloaded its columns are cleared first; the payments load once it has them again.
+            if (!dgvSales_RincianPiutang.Columns.Contains("IDCARDS")) return;
             var r = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
             RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(r?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(r?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
         }
