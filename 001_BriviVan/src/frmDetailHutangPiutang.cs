@@ -40,10 +40,7 @@ namespace BriviVan
             toolTip1 = new ToolTip();
             LoadTransparentLabel();
             SetLayout(this);
-            // Mono binds a grid again when its handle is made and drops the column layout that
-            // RunDetailHutangPiutang sets before Show, so the handles are made before any list is loaded.
-            IntPtr handle = dgvSales_RincianPiutang.Handle;
-            handle = dgvSales_DetailPembayaranPiutang.Handle;
+
         }
 
         /// <summary>
@@ -760,8 +757,7 @@ namespace BriviVan
                             // Payments on both sides go through HapusPembayaranHutangUsaha, keyed
                             // by the genjur noindex.
                             HutangPiutang.HapusPembayaranHutangUsaha(value2);
-                            // The invoices' paid and remaining amounts change too, so both grids reload.
-                            imBtnUpdatePiutang_Click(sender, e);
+                            LoadCicilanPembayaranPiutang();
                         }
                     }
                     break;
@@ -803,13 +799,8 @@ namespace BriviVan
                         hasil = MessageBox.Show("Apakah Anda Yakin Menghapus Pembayaran Hutang '" + value1 + "' ??", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (hasil == System.Windows.Forms.DialogResult.Yes)
                         {
-                            // As on the front page: the service takes the payment back with its journal and balances.
-                            if (!MyFunction.PostingTransaksi("deletepembayaranhutang", value2, 0))
-                            {
-                                MessageBox.Show(Variables.ResponseRest, "Gagal Simpan", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                return;
-                            }
-                            imBtnUpdatePiutang_Click(sender, e);
+                            HutangPiutang.HapusPembayaranHutangUsaha(value2);
+                            LoadCicilanPembayaranHutang();
                         }
                     }
                     break;
@@ -822,9 +813,9 @@ namespace BriviVan
         }
 
         /// <summary>
-        /// Reloads both grids for the card and department of the selected document, in this form's
-        /// own group. If there are no documents, it uses Variables.DefaultDept with card id "-1".
-        /// If both the current row and row 0 fail, the grids keep their previous content.
+        /// Reloads the lower grid using the department of the selected document, with group 0 as
+        /// the last argument. If there are no documents, it uses Variables.DefaultDept with card id
+        /// "-1". If both the current row and row 0 fail, the grid keeps its previous content.
         /// </summary>
         private void imBtnUpdatePiutang_Click(object sender, EventArgs e)
         {
@@ -832,20 +823,20 @@ namespace BriviVan
             {
                 try
                 {
-                    RunDetailHutangPiutang(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["idcards"].Value.ToString(),
-                    MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["deptid"].Value), KelHutPiutang);
+                    frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["idcards"].Value.ToString(),
+                    MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["deptid"].Value), 0);
                 }
                 catch
                 {
                     try
                     {
-                        RunDetailHutangPiutang(dgvSales_RincianPiutang.Rows[0].Cells["IDCARDS"].Value.ToString(),
-                        MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[0].Cells["deptid"].Value), KelHutPiutang);
+                        frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[0].Cells["IDCARDS"].Value.ToString(),
+                        MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[0].Cells["deptid"].Value), 0);
                     }
                     catch { }
                 }
             }
-            else RunDetailHutangPiutang("-1", Variables.DefaultDept, KelHutPiutang);
+            else frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, "-1", Variables.DefaultDept, 0);
            
         }
         #endregion

@@ -233,8 +233,7 @@ namespace BriviVan
                 bsGridFrontData.Filter = ColumnFilter;
                 bsGridFrontData.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryHutangUsahaPerSupplier(IDCards, DeptID, -1, Kelompok)), dsFrontData);
                 bsGridFrontData.DataMember = "Table1";
-                // The Rincian window's grid gets a source of its own, so the lists this page loads later leave it alone.
-                dgv.DataSource = dgv.FindForm() == this ? bsGridFrontData : new BindingSource(bsGridFrontData.DataSource, "Table1");
+                dgv.DataSource = bsGridFrontData;
 
                 if (BraviviaEdition.BraviviaViaService) if (dgv.Rows.Count == 0) return;
 
@@ -308,10 +307,9 @@ namespace BriviVan
                 bsCicilanPembayaranHutang.Filter = ColumnFilter;
                 bsCicilanPembayaranHutang.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryCicilanHutangPerSupplier(IDCards, NoJurnal)), dsFrontDataRincian);
                 bsCicilanPembayaranHutang.DataMember = "Table1";
-                dgv.DataSource = dgv.FindForm() == this ? bsCicilanPembayaranHutang : new BindingSource(bsCicilanPembayaranHutang.DataSource, "Table1");
+                dgv.DataSource = bsCicilanPembayaranHutang;
 
-                // An empty payment list still gets its layout; only a reply without columns has none.
-                if (BraviviaEdition.BraviviaViaService) if (dgv.Columns.Count == 0) return;
+                if (BraviviaEdition.BraviviaViaService) if (dgv.Rows.Count == 0) return;
 
                 // LimitDept is pasted into the filter as-is, so it must already be a
                 // comma-separated list of department ids. The empty string is skipped because

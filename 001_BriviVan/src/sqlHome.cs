@@ -123,11 +123,11 @@ namespace BriviVan
         {
             List<string> field = new List<string>();
             
-            field.Add("SELECT cards.noindex, cards.kode, cards.nama, g.deptid, cast(SUM(hutangpiutang.Total) AS DOUBLE PRECISION) AS Total_Hutang, cast(SUM(HutangPiutang.Cicilan) AS DOUBLE PRECISION) AS Total_Cicilan, cast(SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN) AS DOUBLE PRECISION) AS Sisa_Hutang ");
-            field.Add("FROM hutangpiutang, cards, genjur g ");
+            field.Add("SELECT cards.kode, cards.nama, cast(SUM(hutangpiutang.Total) AS DOUBLE PRECISION) AS Total_Hutang, cast(SUM(HutangPiutang.Cicilan) AS DOUBLE PRECISION) AS Total_Cicilan, cast(SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN) AS DOUBLE PRECISION) AS Sisa_Hutang ");
+            field.Add("FROM hutangpiutang, cards ");
             // Type 0 cards; only positive remaining balances are kept, so overpaid ones drop out.
-            field.Add("WHERE  (hutangpiutang.idcards = cards.noindex) and hutangpiutang.masterjurnal = g.noindex and cards.tipe = 0 ");
-            field.Add("GROUP BY cards.noindex, cards.kode, cards.nama, g.deptid ");
+            field.Add("WHERE  (hutangpiutang.idcards = cards.noindex) and cards.tipe = 0 ");
+            field.Add("GROUP BY cards.kode, cards.nama ");
             field.Add("having SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN) > 0 ");
 
             string _return = "";
@@ -142,11 +142,11 @@ namespace BriviVan
         {
             List<string> field = new List<string>();
 
-            field.Add("SELECT cards.noindex, cards.kode, cards.nama, g.deptid, cast(SUM(hutangpiutang.Total) AS DOUBLE PRECISION) AS Total_Hutang, cast(SUM(HutangPiutang.Cicilan) AS DOUBLE PRECISION) AS Total_Cicilan, cast(SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN) AS DOUBLE PRECISION) AS Sisa_Hutang ");
-            field.Add("FROM hutangpiutang, cards, genjur g ");
+            field.Add("SELECT cards.kode, cards.nama, cast(SUM(hutangpiutang.Total) AS DOUBLE PRECISION) AS Total_Hutang, cast(SUM(HutangPiutang.Cicilan) AS DOUBLE PRECISION) AS Total_Cicilan, cast(SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN) AS DOUBLE PRECISION) AS Sisa_Hutang ");
+            field.Add("FROM hutangpiutang, cards ");
             // Type 1 cards.
-            field.Add("WHERE (hutangpiutang.idcards = cards.noindex) and hutangpiutang.masterjurnal = g.noindex and cards.tipe = 1 ");
-            field.Add("GROUP BY cards.noindex, cards.kode, cards.nama, g.deptid ");
+            field.Add("WHERE (hutangpiutang.idcards = cards.noindex) and cards.tipe = 1 ");
+            field.Add("GROUP BY cards.kode, cards.nama ");
             // Rounding to one decimal drops small residues such as 0.04; negative balances are
             // still listed.
             field.Add("having round(SUM(hutangpiutang.TOTAL-hutangpiutang.CICILAN), 1) <> 0 ");

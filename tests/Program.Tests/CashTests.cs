@@ -60,34 +60,5 @@ namespace Program.Tests
                     Assert.Equal(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idGenjur), TransactionTests.Get<Control>(rincian, "txtNoRef").Text);
             }
         }
-
-        [Fact]
-        public void HomeHutangOpensRincianWhoseUpdateReloadsItsInvoicesAndPayments()
-        {
-            TransactionTests.LogIn();
-            string g = "HG" + Run;
-            Assert.True(FirebirdAccess.RunSQLScript("insert into cards (noindex, kode, nama, tipe, isaktif) values ('H" + Run + "', 'HUT" + Run + "', 'Pemasok Rincian', 1, 1); " +
-                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + g + "', 3, 1, current_date, 'PB" + Run + "'); " +
-                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('H" + Run + "', 1, '" + g + "', '" + g + "', 5000, 0, 5000);"));
-            using (frmFrontData page = FrontPageTests.Open())
-            {
-                // The Home summary's row, double-clicked, opens Rincian with the supplier's invoice.
-                var home = new DataGridView { DataSource = FirebirdAccess.GetDataTable(sqlHome.qryHutangTotal()) };
-                page.Controls.Add(home);
-                home.CurrentCell = home.Rows.Cast<DataGridViewRow>().First(r => r.Cells["KODE"].Value.ToString() == "HUT" + Run).Cells[0];
-                TransactionTests.Call(page, "RunRincianHutangPiutang", home, 1);
-
-                using (frmDetailHutangPiutang rincian = frm.DetailHutangPiutang)
-                {
-                    TransactionTests.Call(rincian, "imBtnUpdatePiutang_Click", rincian, EventArgs.Empty);
-                    DataGridView faktur = TransactionTests.Get<DataGridView>(rincian, "dgvSales_RincianPiutang");
-                    DataGridView bayar = TransactionTests.Get<DataGridView>(rincian, "dgvSales_DetailPembayaranPiutang");
-                    Assert.Equal("PB" + Run, faktur.Rows[0].Cells["NOREF"].Value);
-                    // The invoice has no payment yet: the payment list is empty but laid out.
-                    Assert.Equal(0, bayar.Rows.Count);
-                    Assert.Equal("Jumlah Bayar", bayar.Columns["TOTAL_CICILAN"].HeaderText);
-                }
-            }
-        }
     }
 }
