@@ -310,6 +310,8 @@ namespace BriviVan
         {
             // Falls back to the first row, and to "-1" for each key when the grid is empty, so
             // this never reads from a null row.
+            // While the invoice list is reloaded its columns are cleared first; the payments load once it has them again.
+            if (!dgvSales_RincianPiutang.Columns.Contains("IDCARDS")) return;
             var r = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
             RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(r?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(r?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
         }
@@ -381,7 +383,8 @@ namespace BriviVan
                         MessageBox.Show(Variables.ResponseRest, "Gagal Simpan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    LoadCicilanPembayaranHutang();
+                    // The invoices' paid and remaining amounts change too, so both lists reload.
+                    imbtnUpdateHutangBySupplier_Click(sender, e);
                 }
             }
         }
@@ -612,7 +615,7 @@ namespace BriviVan
                                     " update PENJUALAN_MULTI_BAYAR set jumlah = (select total from hutangpiutang where indexjurnal = '" + safeMasterjurnal + "') where nojurnal = '" + safeMasterjurnal + "';" +
                                     " update PENJUALAN SET total_uangmuka = 0 WHERE nojurnal = '" + safeMasterjurnal + "'; ";
                     FirebirdAccess.RunSQLScript(strsql);
-                    LoadCicilanPembayaranPiutang();
+                    imBtnUpdatePiutang_Click(sender, e);
                 }
             }
         }
