@@ -503,7 +503,7 @@ namespace Program.Tests
             }
         }
 
-        // Faktur Penjualan, a second invoice in the same form: the reset for it leaves the shown term as the term chosen.
+        // Faktur Penjualan and Pembelian, a second invoice in the same form: the reset for it leaves the shown term as the term chosen.
         [Fact]
         public void SecondCreditInvoiceKeepsTheTermItsComboShows()
         {
@@ -521,6 +521,15 @@ namespace Program.Tests
                 Baris(Get<DataGridView>(jual, "dgvItemPenjualan"));
                 Call(jual, "HitungTotalBaris", 0);
                 Assert.True((bool)Call(jual, "CekSebelumSimpan"), string.Join(" | ", Messages));
+            }
+            using (frmPembelian beli = frm.Pembelian = new frmPembelian())
+            {
+                beli.RunPembelian(3, false, "-1");
+                Get<ComboBox>(beli, "cbTunai").SelectedIndex = 1;
+                Call(beli, "SetDefaultValue");
+                Get<ComboBox>(beli, "cbTunai").SelectedIndex = 1;
+                // The purchase saves the term the combo gives without a check of its own.
+                Assert.NotEqual("", MyConvert.ToStr(Get<ComboBox>(beli, "cbTOP").SelectedValue));
             }
         }
 

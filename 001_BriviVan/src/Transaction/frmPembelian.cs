@@ -290,6 +290,7 @@ namespace BriviVan.Transaction
         private void LoadBagPembelian(DataTable dt)
         {
             // Clears any earlier filter so a reload shows every row.
+            this.cbBagPembelian.DataSource = null;
             this.bsBagPembelian.Filter = "";
             this.bsBagPembelian.DataSource = FirebirdAccess.DataTableToDataSet(dt, this.dsBagPembelian);
             this.bsBagPembelian.DataMember = "Table1";
@@ -304,6 +305,9 @@ namespace BriviVan.Transaction
         /// </summary>
         private void LoadDataTop(DataTable dt)
         {
+            // Unbound first, as in frmPenjualan: under Mono the combo would keep the old table's
+            // columns and lose its selection, so a term it still shows would not be its value.
+            this.cbTOP.DataSource = null;
             this.bsTop.Filter = "";
             this.bsTop.DataSource = FirebirdAccess.DataTableToDataSet(dt, this.dsTop);
             this.bsTop.DataMember = "Table1";
@@ -317,6 +321,7 @@ namespace BriviVan.Transaction
         /// </summary>
         private void LoadShipVia(DataTable dt)
         {
+            this.cbShipVia.DataSource = null;
             this.bsShipVia.Filter = "";
             this.bsShipVia.DataSource = FirebirdAccess.DataTableToDataSet(dt, this.dsShipVia);
             this.bsShipVia.DataMember = "Table1";
