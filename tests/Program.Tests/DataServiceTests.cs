@@ -188,6 +188,8 @@ namespace Program.Tests
                 int bulan = Convert.ToInt32(c["PERIODMONTH"]), tahun = Convert.ToInt32(c["PERIODYEAR"]);
                 int lama = tahun * 100 + bulan, baru = bulan == 12 ? (tahun + 1) * 100 + 1 : lama + 1;
                 BiayaUmum(new DateTime(tahun, bulan, 1));
+                // Only the rows this close writes are counted: other jobs recount this account on the client (HitungUlangSaldoAkun).
+                Within(() => FirebirdAccess.RunSQLScript("delete from neraca where acc_code = '301-0003-01' and tahunbulan in (" + lama + ", " + baru + ");"));
                 try
                 {
                     Assert.True(Within(() => ServiceFunction.TutupBukuBulanan()));
