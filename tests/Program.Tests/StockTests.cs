@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BriviVan;
 using BriviVan.Data_Master;
@@ -13,12 +12,6 @@ namespace Program.Tests
     public class StockTests
     {
         static readonly string Run = "K" + (DateTime.Now.Ticks % 1000000);
-
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-
-        static T Get<T>(object form, string field) =>
-            (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 
         static double Number(string sql) => Convert.ToDouble(FirebirdAccess.GetDataTable(sql).Rows[0][0]);
 
@@ -53,13 +46,13 @@ namespace Program.Tests
             {
                 rakit.LoadPenyesuaianAtasPerakitan(null, Variables.DefaultGudang);
                 rakit.Show();
-                DataGridView grid = Get<DataGridView>(rakit, "dgvPenyesuaian");
+                DataGridView grid = TransactionTests.Get<DataGridView>(rakit, "dgvPenyesuaian");
                 foreach (var baris in new[] { "P:1", "A:-2", "B:-1" })
                 {
-                    Get<TextBox>(rakit, "txtItemScan").Text = Barang("R" + baris.Split(':')[0]);
-                    Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
-                    Get<TextBox>(rakit, "txtQTY").Text = baris.Split(':')[1];
-                    Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
+                    TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("R" + baris.Split(':')[0]);
+                    TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
+                    TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = baris.Split(':')[1];
+                    TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
                 }
                 for (int i = 0; i < 3; i++)
                 {
@@ -68,7 +61,7 @@ namespace Program.Tests
                 }
                 rakit.HitungTotalPerakitan();
 
-                Call(rakit, "button1_Click", rakit, EventArgs.Empty);
+                TransactionTests.Call(rakit, "button1_Click", rakit, EventArgs.Empty);
 
                 Assert.Equal(new[] { 8.0, 9.0, 1.0 }, new[] { "A", "B", "P" }.Select(b => Number("select stock from stockpergudang where kodebarang = '" + Barang("R" + b) + "' and gudang = '1'")));
                 Assert.Equal(4000, Number("select hargapokok from inventory where noindex = '" + Barang("RP") + "'"));
@@ -86,12 +79,12 @@ namespace Program.Tests
             using (var hpp = new frmUpdateHPP())
             {
                 hpp.Show();
-                Get<TextBox>(hpp, "txtKodeBarang").Tag = Barang("HA");
-                Get<TextBox>(hpp, "txtHPPLama").Text = "1000";
-                Get<TextBox>(hpp, "txtHPPBaru").Text = "1200";
-                Get<RadioButton>(hpp, "rbGunakanAkunHPP").Checked = true;
+                TransactionTests.Get<TextBox>(hpp, "txtKodeBarang").Tag = Barang("HA");
+                TransactionTests.Get<TextBox>(hpp, "txtHPPLama").Text = "1000";
+                TransactionTests.Get<TextBox>(hpp, "txtHPPBaru").Text = "1200";
+                TransactionTests.Get<RadioButton>(hpp, "rbGunakanAkunHPP").Checked = true;
 
-                Call(hpp, "UpdateHPP");
+                TransactionTests.Call(hpp, "UpdateHPP");
 
                 Assert.Equal(1200, Number("select hargapokok from inventory where noindex = '" + Barang("HA") + "'"));
                 Assert.Equal(2000, Number("select sum(kredit - debit) from jurnal where acc_code = '501-0001-01' and genjurid in " +
@@ -107,7 +100,7 @@ namespace Program.Tests
             try
             {
                 order.RunPembelian(34, false, "-1");
-                DataGridView grid = Get<DataGridView>(order, "dgvItemPembelian");
+                DataGridView grid = TransactionTests.Get<DataGridView>(order, "dgvItemPembelian");
                 int i = grid.Rows.Add();
                 grid.CurrentCell = grid.Rows[i].Cells["KODEBARANG"];
                 grid.Rows[i].Cells["HARGA"].Value = 2500;
