@@ -178,7 +178,7 @@ pd.apotek_isracik, pd.apotek_isresep, pd.apotek_tuslah, pd.apotek_embalase, pd.a
 pd.exdate, pd.batchno,
 (select sum(ed.masuk-ed.keluar) from expiredate ed where ed.kodebarang = pd.kodebarang and ed.gudang = pd.gudang
 and ed.batchno = pd.batchno and ed.exdate = pd.exdate) as stoked, pd.kodescan, pd.hpp1,
-pd.idservice, s.kode as kodeservice, pd.kodeakun, acc.acc_name as namaakun,
+pd.idservice, s.kode as kodeservice, pd.persenservice, pd.kodeakun, acc.acc_name as namaakun,
 (select first 1 stock from stockpergudang where gudang = pd.gudang and kodebarang = pd.kodebarang) as stok,
 inv.isexdate, invg.kelompok2 as idkategori
 from penjualan_detail pd
@@ -290,6 +290,7 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                             dgvItemPenjualan.Rows[i].Cells["PAJAK"].Value = drDetail["kodepajak"].ToString();
                             dgvItemPenjualan.Rows[i].Cells["PERSENPAJAK"].Value = MyConvert.ToDouble(drDetail["nilaipajak"]);
                             dgvItemPenjualan.Rows[i].Cells["SERVICE"].Value = drDetail["kodeservice"].ToString();
+                            dgvItemPenjualan.Rows[i].Cells["PERSENSERVICE"].Value = MyConvert.ToDouble(drDetail["persenservice"]);
                             dgvItemPenjualan.Rows[i].Cells["GUDANG"].Value = drDetail["kodegudang"].ToString();
                             dgvItemPenjualan.Rows[i].Cells["IDSATUANPENGALI"].Value = drDetail["idsatuanpengali"].ToString();
                             dgvItemPenjualan.Rows[i].Cells["QTYSATUANPENGALI"].Value = MyConvert.ToDouble(drDetail["qtysatuanpengali"]);

@@ -210,7 +210,7 @@ namespace BriviVan.Transaction
                             // stok takes one stock row per warehouse and item. stoked is the net
                             // quantity (masuk - keluar) for the exact batch number and expiry date
                             // of the line.
-                            string strperkiraan = "select pd.noindex, pd.kodebarang as idbarang, inv.kode as kodebarang, inv.nama as namabarang, inv.isexdate, pd.qtyorder, pd.qty, pd.harga1, pd.satuan as idsatuan, uom.kode as kodesatuan, pd.diskon, pd.diskon_currency, pd.idpajak, p.kodepajak, p.pajak as nilaipajak, pd.gudang as idgudang, g.kodegudang, g.namagudang, pd.idsatuanpengali, pd.qtysatuanpengali, pd.keterangan, pd.apotek_isracik, pd.apotek_isresep, pd.apotek_tuslah, pd.apotek_embalase, pd.apotek_biayaracik, pd.apotek_markup, pd.exdate, pd.batchno, pd.kodescan, pd.hpp1, pd.idservice, s.kode as kodeservice, pd.kodeakun, acc.acc_name as namaakun, (select first 1 stock from stockpergudang where gudang = pd.gudang and kodebarang = pd.kodebarang) as stok, (select sum(ed.masuk - ed.keluar) from expiredate ed where ed.kodebarang = pd.kodebarang and ed.gudang = pd.gudang and ed.batchno = pd.batchno and ed.exdate = pd.exdate) as stoked, invg.kelompok2 as IDKATEGORI "
+                            string strperkiraan = "select pd.noindex, pd.kodebarang as idbarang, inv.kode as kodebarang, inv.nama as namabarang, inv.isexdate, pd.qtyorder, pd.qty, pd.harga1, pd.satuan as idsatuan, uom.kode as kodesatuan, pd.diskon, pd.diskon_currency, pd.idpajak, p.kodepajak, p.pajak as nilaipajak, pd.gudang as idgudang, g.kodegudang, g.namagudang, pd.idsatuanpengali, pd.qtysatuanpengali, pd.keterangan, pd.apotek_isracik, pd.apotek_isresep, pd.apotek_tuslah, pd.apotek_embalase, pd.apotek_biayaracik, pd.apotek_markup, pd.exdate, pd.batchno, pd.kodescan, pd.hpp1, pd.idservice, s.kode as kodeservice, pd.persenservice, pd.kodeakun, acc.acc_name as namaakun, (select first 1 stock from stockpergudang where gudang = pd.gudang and kodebarang = pd.kodebarang) as stok, (select sum(ed.masuk - ed.keluar) from expiredate ed where ed.kodebarang = pd.kodebarang and ed.gudang = pd.gudang and ed.batchno = pd.batchno and ed.exdate = pd.exdate) as stoked, invg.kelompok2 as IDKATEGORI "
                             + "from penjualan_detail pd "
                             + "left outer join inventory inv on pd.kodebarang = inv.noindex "
                             + "left outer join uom on pd.satuan = uom.noindex "
@@ -246,6 +246,7 @@ namespace BriviVan.Transaction
                                 {
                                     dgvItemPenjualan.Rows[no].Cells["QTYORDER"].Value = dr["qtyorder"].ToString();
                                     dgvItemPenjualan.Rows[no].Cells["QTY"].Value = dr["qtyorder"].ToString();
+                                    dgvItemPenjualan.Rows[no].Cells["PERSENSERVICE"].Value = MyConvert.ToDouble(dr["persenservice"]);
                                 }
                                 else
                                 {
