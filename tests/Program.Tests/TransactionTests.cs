@@ -80,6 +80,7 @@ namespace Program.Tests
             adaBarang = true;
             Sql("insert into uom (noindex, kode, nama) values ('U" + Run + "', 'PCS', 'Pieces'); " +
                 "insert into pajak (noindex, kodepajak, pajak, akunjual, akunbeli) values ('P" + Run + "', 'PPN', 10, '201-0004-01', '201-0004-01'); " +
+                "insert into h_service (noindex, kode, nama, persenservice, akunservice) values ('V" + Run + "', 'SVC', 'Service', 5, '401-0006-01'); " +
                 "insert into termofpaymen (noindex, termofpayment, duedays) values ('" + Run + "', 'Tunai', 0); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('C" + Run + "', 'PLG" + Run + "', 'Pelanggan Uji', 0, 1); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('S" + Run + "', 'SUP" + Run + "', 'Pemasok Uji', 1, 1); " +
@@ -167,18 +168,25 @@ namespace Program.Tests
             }
         }
     
-        // A sales invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
-        static string Faktur()
+        // A sales invoice (or order, kind 22) of one line (2 x 1000, 10% tax, 5% service if asked) saved through the
+        // form as the front page opens it.
+        static string Faktur(int kelTrans = 2, bool service = false)
         {
             frmPenjualan jual = frm.Penjualan = new frmPenjualan();
             try
             {
-                jual.RunPenjualan(2, false, "-1");
+                jual.RunPenjualan(kelTrans, false, "-1");
                 // As the customer picker leaves it: name shown, key in Tag.
                 Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
                 Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
                 DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
                 Baris(grid);
+                if (service)
+                {
+                    grid.Rows[0].Cells["IDSERVICE"].Value = "V" + Run;
+                    grid.Rows[0].Cells["PERSENSERVICE"].Value = 5d;
+                    grid.Rows[0].Cells["QTYORDER"].Value = 2d;
+                }
                 Call(jual, "HitungTotalBaris", 0);
                 string idGenjur = Get<string>(jual, "_idGenjur");
 
@@ -189,6 +197,30 @@ namespace Program.Tests
             {
                 jual.Dispose();
             }
+        }
+
+        // A new sales document of kind kelTrans (2 from an order, 21 a return) with the lines of document idSumber,
+        // loaded as the pick list of its Nomor button gives it.
+        static frmPenjualan Dari(int kelTrans, string idSumber)
+        {
+            frmPenjualan jual = frm.Penjualan = new frmPenjualan();
+            jual.RunPenjualan(kelTrans, false, "-1");
+            Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+            Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+            WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = idSumber; p.DialogResult = DialogResult.OK; });
+            Call(jual, "btnNomorSO_Click", jual, EventArgs.Empty);
+            return jual;
+        }
+
+        // The journal of a sale, return or purchase balances, and its header account (receivable, payable or cash)
+        // takes the document's total: debit for a sale, credit (negative) for a return or a purchase.
+        static void Seimbang(string idGenjur, double total)
+        {
+            DataRow j = Query("select sum(j.debit) as d, sum(j.kredit) as k, sum(iif(j.acc_code = h.akun, j.debit - j.kredit, 0)) as a from jurnal j, " +
+                "(select akunpenjualan as akun from penjualan where nojurnal = '" + idGenjur + "' union all select akunpembelian from pembelian where nojurnal = '" + idGenjur + "') h " +
+                "where j.genjurid = '" + idGenjur + "'").Rows[0];
+            Assert.Equal(Convert.ToDouble(j["D"]), Convert.ToDouble(j["K"]), 6);
+            Assert.Equal(total, Convert.ToDouble(j["A"]), 6);
         }
 
         [Fact]
@@ -228,6 +260,12 @@ namespace Program.Tests
                 Assert.Equal(1, pembelian.Rows.Count);
                 Assert.Equal("S" + Run, pembelian.Rows[0]["IDSUPPLIER"].ToString());
                 Assert.Equal(2200, Convert.ToDouble(pembelian.Rows[0]["TOTAL_PEMBELIAN"]));
+                // The taxed line's journal balances and owes the total with its tax, as posted by 003 and again by
+                // 001's Posting Jurnal Transaksi.
+                Seimbang(idGenjur, -2200);
+                Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
+                Accounting.PostingJurnalKhususPembelian(idGenjur);
+                Seimbang(idGenjur, -2200);
             }
             finally
             {
@@ -488,18 +526,72 @@ namespace Program.Tests
             Assert.NotEqual(saved, next);
         }
 
-        // Edit of a saved sales invoice: its lines come back with their tax rate, so the tax stays in the total.
+        // Edit of a saved sales invoice: its lines come back with their tax and service rates, so both stay in the
+        // total it saves and its journal balances.
         [Fact]
-        public void SalesInvoiceOpenedForEditKeepsItsTax()
+        public void SalesInvoiceOpenedForEditKeepsItsTaxAndService()
         {
             LogIn();
             Barang();
-            string idGenjur = Faktur();
+            string idGenjur = Faktur(2, true);
             using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
             {
                 edit.RunPenjualan(2, true, idGenjur);
+                Get<DataGridView>(edit, "dgvItemPenjualan").Rows[0].Cells["QTY"].Value = 3d;
+                Call(edit, "HitungTotalBaris", 0);
                 Call(edit, "HitungTotal");
-                Assert.Equal(200, Get<double>(edit, "TotalPajak"));
+                Assert.Equal(300, Get<double>(edit, "TotalPajak"));
+                Assert.Equal(150, Get<double>(edit, "TotalService"));
+                Messages.Clear();
+                Call(edit, "btnSimpan_Click", edit, EventArgs.Empty);
+            }
+            // An edit closes the form when saved, without asking.
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(3450, Convert.ToDouble(Query("select total_penjualan from penjualan where nojurnal = '" + idGenjur + "'").Rows[0][0]));
+            Seimbang(idGenjur, 3450);
+        }
+
+        // Faktur from a sales order: the order's lines come with their service rate, so the invoice's total and
+        // journal hold the service the posting credits.
+        [Fact]
+        public void SalesInvoiceFromAnOrderKeepsItsService()
+        {
+            LogIn();
+            Barang();
+            string idOrder = Faktur(22, true);
+            using (frmPenjualan jual = Dari(2, idOrder))
+            {
+                Call(jual, "HitungTotal");
+                Assert.Equal(100, Get<double>(jual, "TotalService"));
+                string idGenjur = Get<string>(jual, "_idGenjur");
+                Messages.Clear();
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                Seimbang(idGenjur, 2300);
+            }
+        }
+
+        // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
+        // the receivable is credited with the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
+        [Fact]
+        public void SalesReturnWithTaxPostsABalancedJournal()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Faktur();
+            using (frmPenjualan retur = Dari(21, idFaktur))
+            {
+                Get<DataGridView>(retur, "dgvItemPenjualan").Rows[0].Cells["QTY"].Value = 1d;
+                Call(retur, "HitungTotalBaris", 0);
+                string idGenjur = Get<string>(retur, "_idGenjur");
+                Messages.Clear();
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                Assert.Equal(1100, Convert.ToDouble(Query("select total_penjualan from penjualan where nojurnal = '" + idGenjur + "'").Rows[0][0]));
+                Seimbang(idGenjur, -1100);
+                Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
+                Accounting.PostingJurnalKhususReturPenjualan(idGenjur);
+                Seimbang(idGenjur, -1100);
             }
         }
 
