@@ -1040,11 +1040,8 @@ namespace BriviVan
                     if (pajak > 0)
                     {
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + AkunPPN + "', " +
-                        deptid.ToString() + ", " + pajak.ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
-                        FirebirdAccess.RunQuery(sql);
-                        string sql3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " +
                         deptid.ToString() + ", 0, " + pajak.ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
-                        FirebirdAccess.RunQuery(sql3);
+                        FirebirdAccess.RunQuery(sql);
                     }
 
                 }

@@ -520,12 +520,8 @@ namespace Bravivia
                     if (taxAmount > 0)
                     {
                         string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", " + taxAmount + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", 0, " + taxAmount + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery5);
-
-                        string strQuery6 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " + deptid + ", 0, " + taxAmount + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
-                        ArrSQL.Add(strQuery6);
                     }
                 }
 

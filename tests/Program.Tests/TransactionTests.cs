@@ -70,8 +70,8 @@ namespace Program.Tests
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
-        // A customer, a supplier, a payment term and an item with its accounts and stock 10 in the seeded warehouse,
-        // price 1000, 10% tax on sales.
+        // A customer, a supplier, a payment term, a 5% service and an item of the seeded group UMUM with its accounts
+        // and stock 10 in the seeded warehouse, price 1000, 10% tax on sales.
         static bool adaBarang;
 
         static string Barang()
@@ -84,8 +84,8 @@ namespace Program.Tests
                 "insert into termofpaymen (noindex, termofpayment, duedays) values ('" + Run + "', 'Tunai', 0); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('C" + Run + "', 'PLG" + Run + "', 'Pelanggan Uji', 0, 1); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('S" + Run + "', 'SUP" + Run + "', 'Pemasok Uji', 1, 1); " +
-                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan, " +
-                "akunpersediaan, akunpendapatan, akunhpp, akunpembelian) values ('B" + Run + "', 'BRG" + Run + "', 'Barang Uji', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1, " +
+                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan, kelompok, " +
+                "akunpersediaan, akunpendapatan, akunhpp, akunpembelian) values ('B" + Run + "', 'BRG" + Run + "', 'Barang Uji', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1, '1', " +
                 "'101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01'); " +
                 "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('B" + Run + "', '1', 'B" + Run + "', 10);");
             return "BRG" + Run;
@@ -200,16 +200,22 @@ namespace Program.Tests
         }
 
         // A new sales document of kind kelTrans (2 from an order, 21 a return) with the lines of document idSumber,
-        // loaded as the pick list of its Nomor button gives it.
+        // loaded as the pick list of its Nomor button gives them.
         static frmPenjualan Dari(int kelTrans, string idSumber)
         {
             frmPenjualan jual = frm.Penjualan = new frmPenjualan();
             jual.RunPenjualan(kelTrans, false, "-1");
             Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
             Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
-            WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = idSumber; p.DialogResult = DialogResult.OK; });
+            Pilih(idSumber);
             Call(jual, "btnNomorSO_Click", jual, EventArgs.Empty);
             return jual;
+        }
+
+        // The pick list a Nomor button opens answers with document key.
+        static void Pilih(string key)
+        {
+            WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = key; p.DialogResult = DialogResult.OK; });
         }
 
         // The journal of a sale, return or purchase balances, and its header account (receivable, payable or cash)
@@ -243,33 +249,64 @@ namespace Program.Tests
         {
             LogIn();
             Barang();
-            frmPembelian beli = frm.Pembelian = new frmPembelian();
-            try
+            string idGenjur = Pembelian();
+
+            Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            DataTable pembelian = Query("select total_pembelian, total_pajak, idsupplier from pembelian where nojurnal = '" + idGenjur + "'");
+            Assert.Equal(1, pembelian.Rows.Count);
+            Assert.Equal("S" + Run, pembelian.Rows[0]["IDSUPPLIER"].ToString());
+            Assert.Equal(2200, Convert.ToDouble(pembelian.Rows[0]["TOTAL_PEMBELIAN"]));
+            // The taxed line's journal balances and owes the total with its tax, as posted by 003 and again by
+            // 001's Posting Jurnal Transaksi.
+            Seimbang(idGenjur, -2200);
+            Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
+            Accounting.PostingJurnalKhususPembelian(idGenjur);
+            Seimbang(idGenjur, -2200);
+        }
+
+        // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
+        static string Pembelian()
+        {
+            using (frmPembelian beli = frm.Pembelian = new frmPembelian())
             {
                 beli.RunPembelian(3, false, "-1");
                 Get<Control>(beli, "txtSupplier").Text = "Pemasok Uji";
                 Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
                 DataGridView grid = Get<DataGridView>(beli, "dgvItemPembelian");
                 Baris(grid);
+                grid.Rows[0].Cells["QTYORDER"].Value = 2d;
                 string idGenjur = Get<string>(beli, "_idGenjur");
 
                 Call(beli, "btnSimpan_Click", beli, EventArgs.Empty);
-
-                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
-                DataTable pembelian = Query("select total_pembelian, total_pajak, idsupplier from pembelian where nojurnal = '" + idGenjur + "'");
-                Assert.Equal(1, pembelian.Rows.Count);
-                Assert.Equal("S" + Run, pembelian.Rows[0]["IDSUPPLIER"].ToString());
-                Assert.Equal(2200, Convert.ToDouble(pembelian.Rows[0]["TOTAL_PEMBELIAN"]));
-                // The taxed line's journal balances and owes the total with its tax, as posted by 003 and again by
-                // 001's Posting Jurnal Transaksi.
-                Seimbang(idGenjur, -2200);
-                Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
-                Accounting.PostingJurnalKhususPembelian(idGenjur);
-                Seimbang(idGenjur, -2200);
+                return idGenjur;
             }
-            finally
+        }
+
+        // Retur Pembelian of one of the two units bought: the returned tax is credited, so the journal balances and
+        // the supplier gives back the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
+        [Fact]
+        public void PurchaseReturnWithTaxPostsABalancedJournal()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Pembelian();
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
             {
-                beli.Dispose();
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                Pilih(idFaktur);
+                Call(retur, "btnNomorPO_Click", retur, EventArgs.Empty);
+                Get<DataGridView>(retur, "dgvItemPembelian").Rows[0].Cells["QTY"].Value = 1d;
+                string idGenjur = Get<string>(retur, "_idGenjur");
+                Messages.Clear();
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                Assert.Equal(1100, Convert.ToDouble(Query("select total_pembelian from pembelian where nojurnal = '" + idGenjur + "'").Rows[0][0]));
+                Seimbang(idGenjur, 1100);
+                Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
+                Accounting.PostingJurnalKhususReturPembelian(idGenjur);
+                Seimbang(idGenjur, 1100);
             }
         }
 
