@@ -16,7 +16,7 @@ namespace BriviVan
         {
             InitializeComponent();
             lbInfoDataMaster.Text = "Buat Data Baru";
-            txtServerName.Text = MyDB.DBServer;
+            txtServerName.Text = new IniFile(Variables.appPath + "\\Config.ini").IniReadValue("DATABASE", "SERVER");
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -57,8 +57,17 @@ namespace BriviVan
             MyDB.ServiceUrl = iniFile.IniReadValue("SERVICE", "SERVICEURL");
             MyDB.UrlLogin = iniFile.IniReadValue("SERVICE", "URLLOGIN");
 
-            MyFunction.RekamLastData();
             MyFunction.BukaData();
+            if (Variables.AppUserID != "")
+            {
+                // After the login, so the company's name can be read; the row names its database and code as the demo row does.
+                MyFunction.RekamLastData();
+                IniFile iniLast = new IniFile(Variables.appPath + "\\LastData.ini");
+                string section = "LastData" + iniLast.IniReadValue("LastData", "JumlahData");
+                iniLast.IniWriteValue(section, "ServerDB", MyDB.DBServer);
+                iniLast.IniWriteValue(section, "PathDB", MyDB.DBPath);
+                iniLast.IniWriteValue(section, "company-code", MyDB.tenant);
+            }
             this.DialogResult = DialogResult.OK;
         }
 
