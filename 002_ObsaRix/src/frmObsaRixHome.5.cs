@@ -319,7 +319,7 @@ namespace ObsaRix
             {
                 Transaction.frmPembayaranCheckOut win = new Transaction.frmPembayaranCheckOut();
                 win.Run(dgvPurchase2.Rows[selectedIndexRow1].Cells["NOINDEX"].Value.ToString(),
-                    dgvPurchase2.Rows[selectedIndexRow1].Cells["NOJURNAL"].Value.ToString());
+                    dgvPurchase2.Rows[selectedIndexRow1].Cells["MASTERJURNAL"].Value.ToString());
                 win.ShowDialog(this);
 
                 multiPanelPembelian.SelectedPage = pgPurchase_RincianHutang;

@@ -348,6 +348,9 @@ namespace BriviVan.Transaction
             dgvItemKasKeluar.Columns.Add("ACC_NAME", "Nama Akun");
             dgvItemKasKeluar.Columns.Add("KETERANGAN", "Keterangan");
             dgvItemKasKeluar.Columns.Add("NILAI", "Nilai");
+            // The code is given by the account picker: under Mono a click on the current cell would begin its edit,
+            // and the edit box would take the second click of the double-click that opens the picker.
+            dgvItemKasKeluar.Columns["ACC_CODE"].ReadOnly = true;
 
             dgvItemKasKeluar.Columns["NILAI"].DefaultCellStyle.Format = MyFunction.FormatCurr();
             dgvItemKasKeluar.Columns["NILAI"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;

@@ -92,6 +92,7 @@ namespace ObsaRix.Data_Source
                 this.Columns.Add("CICILAN", typeof(double));
                 this.Columns.Add("SISA", typeof(double));
                 this.Columns.Add("NOJURNAL", typeof(string));
+                this.Columns.Add("MASTERJURNAL", typeof(string));
             }
         }
     }
@@ -163,12 +164,13 @@ namespace ObsaRix.Data_Source.DS_HotelHomeTableAdapters
 
     /// <summary>
     /// The H_HUTANGPIUTANG rows of one check-in, with the journal each was written by; NOINDEX is
-    /// the check-in's, as on the receivables list, which the page reloads and pays by.
+    /// the check-in's, as on the receivables list, which the page reloads by, and MASTERJURNAL the
+    /// check-in's journal, which a payment is made against.
     /// </summary>
     public class qryDaftarPembayaranRincianTableAdapter : FbTableAdapter
     {
         public qryDaftarPembayaranRincianTableAdapter() : base(
-            "SELECT HP.IDCHECKIN AS NOINDEX, K.KELOMPOK_TRANS AS KELOMPOK, G.TANGGAL, G.NOREF, HP.TOTAL, HP.CICILAN, HP.SISA, HP.INDEXJURNAL AS NOJURNAL " +
+            "SELECT HP.IDCHECKIN AS NOINDEX, K.KELOMPOK_TRANS AS KELOMPOK, G.TANGGAL, G.NOREF, HP.TOTAL, HP.CICILAN, HP.SISA, HP.INDEXJURNAL AS NOJURNAL, HP.MASTERJURNAL " +
             "FROM H_HUTANGPIUTANG HP INNER JOIN GENJUR G ON HP.INDEXJURNAL = G.NOINDEX LEFT JOIN KELTRANS K ON G.KELTRANS = K.NOINDEX " +
             "WHERE HP.IDCHECKIN = @IDCHECKIN ORDER BY G.TANGGAL", "@IDCHECKIN") { }
 
