@@ -3600,10 +3600,6 @@ namespace BriviVan.Data_Master
             {
                 switch (NamaGrid)
                 {
-                    case "DaftarAkun":
-                        RunDataAkun();
-                        break;
-
                     case "DaftarNama":
                         RunDataCards(-1);
                         break;
