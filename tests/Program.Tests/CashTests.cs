@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BriviVan;
+using BriviVan.Data_Master;
 using BriviVan.Transaction;
 using Xunit;
 
@@ -58,6 +60,23 @@ namespace Program.Tests
 
                 using (frmKasKeluar rincian = frm.KasKeluar)
                     Assert.Equal(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idGenjur), TransactionTests.Get<Control>(rincian, "txtNoRef").Text);
+            }
+        }
+
+        // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
+        [Fact]
+        public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()
+        {
+            TransactionTests.LogIn();
+            using (frmDataPopUp picker = new frmDataPopUp())
+            {
+                typeof(frmDataPopUp).GetMethod("RunDataAkun", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(picker, null);
+                TransactionTests.Get<TextBox>(picker, "txtCari").Text = "Ongkos Kirim";
+                TransactionTests.Call(picker, "txtCari_KeyDown", picker, new KeyEventArgs(Keys.Enter));
+
+                DataGridView list = TransactionTests.Get<DataGridView>(picker, "dataGridView1");
+                Assert.True(list.Rows.Count > 1);
+                Assert.All(list.Rows.Cast<DataGridViewRow>(), r => Assert.Contains("Ongkos Kirim", r.Cells["ACC_NAME"].Value.ToString()));
             }
         }
     }

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ObsaRix;
 using ObsaRix.Data_Source;
 using ObsaRix.Data_Source.DS_DMHotelTableAdapters;
@@ -27,6 +29,8 @@ namespace Program.Tests
             ini.IniWriteValue("DATABASE", "SERVER", testDb.Substring(0, testDb.IndexOf(':')));
             ini.IniWriteValue("DATABASE", "PATH", testDb.Substring(testDb.IndexOf(':') + 1));
             Variables.appPath = dir;
+            // The theme images the windows open lie beside the tests, as beside Program.exe.
+            Variables.AppThemes = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + @"\Themes\Default";
         }
 
         private static string NewId() { return "T-" + Guid.NewGuid().ToString("N").Substring(0, 12); }
@@ -62,14 +66,16 @@ namespace Program.Tests
         [Fact]
         public void PaymentsBringTheGuestBalanceToZeroAndCheckoutFreesTheRoom()
         {
-            string checkin = NewId(), genjur = NewId(), room = NewId(), deposit = NewId(), payment = NewId();
+            string checkin = NewId(), genjur = NewId(), room = NewId(), deposit = NewId(), payment = NewId(), depositJurnal = NewId();
             Assert.True(FirebirdAccess.RunQuery("insert into H_ROOMDATA(noindex, kode, nama, roomstatus) values ('" + room + "', 'R" + room.Substring(2, 4) + "', 'Kamar', 0)"));
             Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + genjur + "', 100, current_timestamp, 'CI-UJI')"));
             Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN(noindex, genjurid, kodebooking, namatamu, checkin, checkout, total_checkin, ischeckout) " +
                 "values ('" + checkin + "', '" + genjur + "', 'KB', 'Tamu', current_timestamp, current_timestamp, 1000000, 0)"));
             Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN_DETAIL(noindex, idcheckin, idroom) values ('" + NewId() + "', '" + checkin + "', '" + room + "')"));
+            // The deposit has a journal of its own, as the posting server writes it.
+            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + depositJurnal + "', 101, current_timestamp, 'BP-UJI')"));
             Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
-                "values ('" + deposit + "', '" + checkin + "', '" + genjur + "', '" + genjur + "', 0, 400000, 0)"));
+                "values ('" + deposit + "', '" + checkin + "', '" + depositJurnal + "', '" + genjur + "', 0, 400000, 0)"));
 
             var home = new DS_HotelHome();
             new qryDaftarPembayaranTableAdapter().Fill(home.qryDaftarPembayaran);
@@ -87,6 +93,30 @@ namespace Program.Tests
             Assert.Contains(home.qryDaftarCheckout.DefaultView.Cast<DataRowView>(), r => (string)r["NOINDEX"] == checkin);
             new qryDaftarPembayaranRincianTableAdapter().Fill(home.qryDaftarPembayaranRincian, checkin);
             Assert.Equal(2, home.qryDaftarPembayaranRincian.Rows.Count);
+            // Pembayaran on the Perincian page, its first row (the deposit) chosen, pays against the check-in's journal.
+            using (frmObsaRixHome window = new frmObsaRixHome())
+            {
+                DataGridView rincian = window.dgvPurchase_RincianHutang, list = window.dgvPurchase2;
+                // The grids get their handles, as on the shown window (Mono binds a grid when its handle is made).
+                foreach (DataGridView grid in new[] { rincian, list }) Assert.NotEqual(IntPtr.Zero, grid.Handle);
+                TransactionTests.Call(window, "LoadTransparentLabel");
+                TransactionTests.Call(window, "RunDaftarPembayaranRincian", rincian, checkin);
+                string master = null;
+                EventHandler pay = (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is ObsaRix.Transaction.frmPembayaranCheckOut bayar && bayar.Visible)
+                        {
+                            master = (string)typeof(ObsaRix.Transaction.frmPembayaranCheckOut).GetField("MasterJurnal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bayar);
+                            bayar.Close();
+                            return;
+                        }
+                };
+                Application.Idle += pay;
+                TransactionTests.Call(window, "imBtnPembayaranHutang_Click", window, EventArgs.Empty);
+                Application.Idle -= pay;
+                Assert.Equal(genjur, master);
+            }
 
             // Check Out on the home window: one script, two statements.
             Assert.True(FirebirdAccess.RunSQLScript("update H_CHECKIN set ISCHECKOUT=1, TGLCHECKOUT=current_timestamp where noindex='" + checkin + "';" +

@@ -70,6 +70,64 @@ namespace Program.Tests
             }
         }
 
+        // OK on Buat Data Baru logs in to the new company and lists it in Buka Data (LastData.ini) under its name,
+        // with its database and code; the settings files beside the program are put back afterwards.
+        [Fact]
+        public void BuatDataBaruListsTheNewCompanyUnderItsNameAfterTheLogin()
+        {
+            TransactionTests.LogIn();
+            string testDb = Environment.GetEnvironmentVariable("BRAVIVIA_DB");
+            string server = testDb.Substring(0, testDb.IndexOf(':')), kode = "LIST" + Path.GetFileNameWithoutExtension(testDb).ToUpperInvariant();
+            string path = Path.GetDirectoryName(testDb.Substring(testDb.IndexOf(':') + 1)) + "/" + kode + ".fdb";
+            try
+            {
+                // The company of an earlier run goes first (the service of that run has ended).
+                FbConnection.DropDatabase(new FbConnectionStringBuilder { DataSource = server, Database = path, UserID = "MYDB", Password = "DB_PASSWORD_PLACEHOLDER" }.ToString());
+            }
+            catch (Exception)
+            {
+            }
+            string config = Variables.appPath + "/Config.ini", lastData = Variables.appPath + "/LastData.ini";
+            string[] saved = { File.ReadAllText(config), File.ReadAllText(lastData) };
+            EventHandler login = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is BriviVan.Data_Master.frmInputPassword pwd && pwd.Visible)
+                    {
+                        pwd.txtNama.Text = "admin";
+                        pwd.txtPassword.Text = "admin";
+                        Field<Button>(pwd, "btnOk").PerformClick();
+                        return;
+                    }
+            };
+            try
+            {
+                new IniFile(config).IniWriteValue("SERVICE", "SERVICEURL", MyDB.ServiceUrl);
+                new IniFile(config).IniWriteValue("SERVICE", "URLLOGIN", MyDB.UrlLogin);
+                using (frmBuatDataBaru baru = new frmBuatDataBaru())
+                {
+                    Field<TextBox>(baru, "txtNamaPerusahaan").Text = "PT Daftar Baru";
+                    Field<TextBox>(baru, "txtCompanyCode").Text = kode;
+                    Field<TextBox>(baru, "txtServerName").Text = server;
+                    Field<TextBox>(baru, "txtDBPath").Text = path;
+                    Application.Idle += login;
+                    TransactionTests.Call(baru, "btnOK_Click", baru, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, baru.DialogResult);
+                }
+                IniFile last = new IniFile(lastData);
+                string section = "LastData" + last.IniReadValue("LastData", "JumlahData");
+                Assert.Equal("PT Daftar Baru", last.IniReadValue(section, "CompanyName"));
+                Assert.Equal(server + ":" + path, last.IniReadValue(section, "ServerDB") + ":" + last.IniReadValue(section, "PathDB"));
+                Assert.Equal(kode, last.IniReadValue(section, "company-code"));
+            }
+            finally
+            {
+                Application.Idle -= login;
+                File.WriteAllText(config, saved[0]);
+                File.WriteAllText(lastData, saved[1]);
+            }
+        }
+
         // Logged in to the test company through the service stand-in that scripts/test starts.
         internal static void Connect()
         {
