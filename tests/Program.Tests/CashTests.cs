@@ -68,15 +68,25 @@ namespace Program.Tests
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()
         {
             TransactionTests.LogIn();
-            using (frmDataPopUp picker = new frmDataPopUp())
+            bool viaService = BraviviaEdition.BraviviaViaService;
+            // The program reaches its data through the service (Program.PilihEdisi).
+            BraviviaEdition.BraviviaViaService = true;
+            try
             {
-                typeof(frmDataPopUp).GetMethod("RunDataAkun", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(picker, null);
-                TransactionTests.Get<TextBox>(picker, "txtCari").Text = "Ongkos Kirim";
-                TransactionTests.Call(picker, "txtCari_KeyDown", picker, new KeyEventArgs(Keys.Enter));
+                using (frmDataPopUp picker = new frmDataPopUp())
+                {
+                    typeof(frmDataPopUp).GetMethod("RunDataAkun", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(picker, null);
+                    TransactionTests.Get<TextBox>(picker, "txtCari").Text = "Ongkos Kirim";
+                    TransactionTests.Call(picker, "txtCari_KeyDown", picker, new KeyEventArgs(Keys.Enter));
 
-                DataGridView list = TransactionTests.Get<DataGridView>(picker, "dataGridView1");
-                Assert.True(list.Rows.Count > 1);
-                Assert.All(list.Rows.Cast<DataGridViewRow>(), r => Assert.Contains("Ongkos Kirim", r.Cells["ACC_NAME"].Value.ToString()));
+                    DataGridView list = TransactionTests.Get<DataGridView>(picker, "dataGridView1");
+                    Assert.True(list.Rows.Count > 1);
+                    Assert.All(list.Rows.Cast<DataGridViewRow>(), r => Assert.Contains("Ongkos Kirim", r.Cells["ACC_NAME"].Value.ToString()));
+                }
+            }
+            finally
+            {
+                BraviviaEdition.BraviviaViaService = viaService;
             }
         }
     }

@@ -72,8 +72,8 @@ namespace Program.Tests
             Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN(noindex, genjurid, kodebooking, namatamu, checkin, checkout, total_checkin, ischeckout) " +
                 "values ('" + checkin + "', '" + genjur + "', 'KB', 'Tamu', current_timestamp, current_timestamp, 1000000, 0)"));
             Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN_DETAIL(noindex, idcheckin, idroom) values ('" + NewId() + "', '" + checkin + "', '" + room + "')"));
-            // The deposit has a journal of its own, as the posting server writes it.
-            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + depositJurnal + "', 101, current_timestamp, 'BP-UJI')"));
+            // The deposit has a journal of its own, as the posting server writes it; it is listed first on Perincian.
+            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + depositJurnal + "', 101, current_timestamp - 1, 'BP-UJI')"));
             Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
                 "values ('" + deposit + "', '" + checkin + "', '" + depositJurnal + "', '" + genjur + "', 0, 400000, 0)"));
 

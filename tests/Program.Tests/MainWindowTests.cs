@@ -88,7 +88,8 @@ namespace Program.Tests
             {
             }
             string config = Variables.appPath + "/Config.ini", lastData = Variables.appPath + "/LastData.ini";
-            string[] saved = { File.ReadAllText(config), File.ReadAllText(lastData) };
+            string[] saved = { File.ReadAllText(config), File.ReadAllText(lastData), MyDB.DBServer, MyDB.DBPath };
+            bool[] mode = { MyDB.GunakanService, BraviviaEdition.BraviviaViaService };
             EventHandler login = (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
@@ -125,6 +126,11 @@ namespace Program.Tests
                 Application.Idle -= login;
                 File.WriteAllText(config, saved[0]);
                 File.WriteAllText(lastData, saved[1]);
+                MyDB.DBServer = saved[2];
+                MyDB.DBPath = saved[3];
+                MyDB.GunakanService = mode[0];
+                BraviviaEdition.BraviviaViaService = mode[1];
+                TransactionTests.LogIn();
             }
         }
 
