@@ -397,11 +397,13 @@ namespace BriviVan
             dataGridView1.Columns.Add("GunakanService", "Service");
             dataGridView1.Columns.Add("IDCOMPANY", "IDCOMPANY");
             dataGridView1.Columns.Add("SERVICEURL", "SERVICEURL");
+            dataGridView1.Columns.Add("CompanyCode", "company-code");
             dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dataGridView1.Columns["IPSmartPosting"].Visible = false;
             dataGridView1.Columns["GunakanService"].Visible = false;
             dataGridView1.Columns["IDCOMPANY"].Visible = false;
             dataGridView1.Columns["SERVICEURL"].Visible = false;
+            dataGridView1.Columns["CompanyCode"].Visible = false;
 
             string appData = System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             IniFile2 iniFile = new IniFile2(Variables.appPath + "\\LastData.ini");
@@ -426,6 +428,7 @@ namespace BriviVan
                     dataGridView1.Rows[i].Cells["GunakanService"].Value = iniFile2.IniReadValue(section, "GunakanService");
                     dataGridView1.Rows[i].Cells["IDCOMPANY"].Value = iniFile2.IniReadValue(section, "IDCOMPANY");
                     dataGridView1.Rows[i].Cells["SERVICEURL"].Value = iniFile2.IniReadValue(section, "SERVICEURL");
+                    dataGridView1.Rows[i].Cells["CompanyCode"].Value = iniFile2.IniReadValue(section, "company-code");
 
                     i++;
                 }
@@ -464,7 +467,7 @@ namespace BriviVan
 
         /// <summary>
         /// Fills the Browse Data tab from a grid row. The server and path come from the row's
-        /// "server:path" cell, and the company code comes from Config.ini rather than from the row.
+        /// "server:path" cell, and the company code from the row, or from Config.ini when the row has none.
         /// </summary>
         private void LoadDataServer(int index)
         {
@@ -497,7 +500,8 @@ namespace BriviVan
                 txtIDCompany.Text = dataGridView1.Rows[index].Cells["IDCOMPANY"].Value.ToString();
 
                 IniFile iniFile2 = new IniFile(Variables.appPath + "\\Config.ini");
-                txtCompanyCode.Text = iniFile2.IniReadValue("SERVICE", "company-code");
+                string kode = dataGridView1.Rows[index].Cells["CompanyCode"].Value.ToString();
+                txtCompanyCode.Text = kode != "" ? kode : iniFile2.IniReadValue("SERVICE", "company-code");
 
                 int iGunakanService = MyConvert.ToInt32(dataGridView1.Rows[index].Cells["GunakanService"].Value);
                 // Only the value 1 turns the service option on; anything else turns it off.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BriviVan;
@@ -120,6 +121,14 @@ namespace Program.Tests
                 Assert.Equal("PT Daftar Baru", last.IniReadValue(section, "CompanyName"));
                 Assert.Equal(server + ":" + path, last.IniReadValue(section, "ServerDB") + ":" + last.IniReadValue(section, "PathDB"));
                 Assert.Equal(kode, last.IniReadValue(section, "company-code"));
+                // Buka Data opens each listed company by its own code, not by the one opened last.
+                using (frmBukaData buka = new frmBukaData())
+                {
+                    TransactionTests.Call(buka, "loadGrid");
+                    DataGridView list = Field<DataGridView>(buka, "dataGridView1");
+                    TransactionTests.Call(buka, "LoadDataServer", list.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Company"].Value == "PT DEMO BRAVIVIA").Index);
+                    Assert.Equal("DEMO", Field<TextBox>(buka, "txtCompanyCode").Text);
+                }
             }
             finally
             {
