@@ -206,6 +206,23 @@ namespace Program.Tests
             }
         }
 
+        // Saldo Awal Akun writes the month before the first period with only DEBITA/KREDITA; the ledger's
+        // opening balance of the first period (Buku Besar Akun) adds all four amounts of that month.
+        [Fact]
+        public void AnOpeningBalanceOfSaldoAwalAkunIsTheLedgerOpeningOfTheFirstPeriod()
+        {
+            LogIn();
+            string akun = "T22-" + DateTime.Now.Ticks % 1000000;
+            int bulan = varAcc.PeriodeBulanAcc, tahun = varAcc.PeriodeTahunAcc;
+            varAcc.PeriodeBulanAcc = 1; varAcc.PeriodeTahunAcc = 2030;
+            try
+            {
+                Within(() => { Accounting.PostingSaldoAwalNeraca(akun, 2500, 0, 2029, 12); return true; });
+                Assert.Equal(2500, Within(() => Accounting.GetSaldoAwalAkun(akun)));
+            }
+            finally { varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun; }
+        }
+
         // A Personal customer saved with the code box left empty gets the next customer code and stays Personal.
         [Fact]
         public void ACustomerSavedWithoutACodeGetsOneAndStaysPersonal()

@@ -95,6 +95,17 @@ namespace Program.Tests
             Assert.Equal("1", FirebirdAccess.GetFieldResult("select ROOMSTATUS from H_ROOMDATA where noindex='" + room + "'", "ROOMSTATUS"));
         }
 
+        // A check-out payment in cash debits the deposit account and credits the check-in account
+        // (frmPembayaranCheckOut), as a check-in debits the check-in account: the cash and the guest's receivable.
+        [Fact]
+        public void TheHotelDepositAccountIsCashAndTheCheckInAccountTheGuestReceivable()
+        {
+            Variables.DefaultCurrencyID = FirebirdAccess.GetFieldResult("select currencyid from company", "currencyid");
+            Accounting.SettingAkunPenting();
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select iskasbank from acc where acc_code = '" + AkunPenting.AkunHotelDeposit + "'", "iskasbank"));
+            Assert.Equal("1 0", FirebirdAccess.GetFieldResult("select acc_class || ' ' || iskasbank as peran from acc where acc_code = '" + AkunPenting.AkunHotelKasCheckin + "'", "peran"));
+        }
+
         [Fact]
         public void DeletingOrCancellingABookingFreesItsRooms()
         {

@@ -95,8 +95,10 @@ namespace Program.Tests
             using (MainForm main = new MainForm())
                 main.ResetIndexTableAll();
 
+            // Past every key as a number ('9' is no maximum when '22' is there), so the next account setting saves.
             int max = MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select max(noindex) as jumlah from acc_config", "jumlah"));
             Assert.Equal(max + 1, MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select gen_id(GEN_ACC_CONFIG_ID1, 0) as nilai from rdb$database", "nilai")));
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from acc_config where noindex > " + max, "n"));
         }
 
         [Fact]

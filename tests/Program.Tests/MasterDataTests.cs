@@ -276,14 +276,9 @@ namespace Program.Tests
             Assert.Equal(new[] { "KODE_GOL", "NAMA_GOL", "KETERANGAN" }, shown);
         }
 
-        [Fact]
-        public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
+        // The confirmations a job asks are answered Yes, and no other watch closes them first; dispose it to stop.
+        internal static Timer AnswerYes()
         {
-            Sql("insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('D" + U + "', 'D" + U + "', 'Hapus', '0', 1); " +
-                "insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('P" + U + "', 'P" + U + "', 'Dipakai', '0', 1); " +
-                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('P" + U + "', 'P" + U + "', 'Pelanggan', 0, 'P" + U + "', 1, 1);");
-            // The confirmation is answered Yes, and no other watch closes it first.
-            watch.Stop();
             TransactionTests.watch?.Stop();
             Timer yes = new Timer { Interval = 50 };
             yes.Tick += (s, e) =>
@@ -295,6 +290,34 @@ namespace Program.Tests
                 }
             };
             yes.Start();
+            return yes;
+        }
+
+        // Data > Data Department, Edit: the parent chosen in the combo (a DEPTID) is saved back, so the
+        // department stays in the list, which shows only departments with a parent.
+        [Fact]
+        public void ADepartmentEditedTwiceKeepsItsParentAndStaysInTheList()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                frmDataDept edit = new frmDataDept();
+                WhenShown(edit, () => Click(edit, "btnSimpan"));
+                edit.Run(true, 1);
+            }
+            Assert.Equal("1", Field("select subdept from department where deptid = 1", "subdept"));
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataDeptartemen();
+            Assert.Contains("1", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
+        }
+
+        [Fact]
+        public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
+        {
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('D" + U + "', 'D" + U + "', 'Hapus', '0', 1); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, tipe, deptid) values ('P" + U + "', 'P" + U + "', 'Dipakai', '0', 1); " +
+                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif, deptid) values ('P" + U + "', 'P" + U + "', 'Pelanggan', 0, 'P" + U + "', 1, 1);");
+            watch.Stop();
+            Timer yes = AnswerYes();
             frmDataPopUp daftar = new frmDataPopUp();
             daftar.RunDataGol(0);
             DataGridView grid = Get<DataGridView>(daftar, "dataGridView1");

@@ -37,6 +37,38 @@ namespace Program.Tests
             Assert.True(FirebirdAccess.RunSQLScript(script));
         }
 
+        // File > Import CSV > Saldo Awal Persediaan: two rows are saved (the insert gives no NOINDEX), listed in
+        // Saldo Awal Persediaan, and their value is the opening balance of the items' inventory account.
+        [Fact]
+        public void ImportedOpeningStockIsSavedListedAndValuesTheInventoryAccount()
+        {
+            TransactionTests.LogIn();
+            string akun = "T" + Run;
+            string script = "insert into acc (acc_code, acc_name, acc_class, isparent) values ('" + akun + "', 'Persediaan Impor', 1, 0); ";
+            foreach (string b in new[] { "SA1", "SA2" })
+                script += "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive, ispersediaan, akunpersediaan) values ('" +
+                    Barang(b) + "', '" + Barang(b) + "', 'Barang " + b + "', '1', '1', 1, 1, 1, '" + akun + "'); ";
+            Assert.True(FirebirdAccess.RunSQLScript(script));
+            var import = new BriviVan.Data_Master.Import.frmImportSaldoAwalPersediaan();
+            import.RunImportSaldoAwalPersediaan();
+            DataGridView grid = TransactionTests.Get<DataGridView>(import, "dgv");
+            grid.Rows.Add(Barang("SA1"), "Barang SA1", "PCS", "UTAMA", "1000", "1500", "4");
+            grid.Rows.Add(Barang("SA2"), "Barang SA2", "PCS", "UTAMA", "2000", "2500", "3");
+            using (MasterDataTests.AnswerYes())
+                TransactionTests.Call(import, "btnSimpan_Click", import, EventArgs.Empty);
+            TransactionTests.watch?.Start();
+
+            Assert.Equal(2.0, Number("select count(noindex) from saldoawal_persediaan where idbarang starting with '" + Run + "SA'"));
+            Assert.Equal(10000.0, Number("select saldoawal from acc where acc_code = '" + akun + "'"));
+            using (var daftar = new frmDaftarSaldoAwalPersediaan())
+            {
+                daftar.runSaldoAwal(1);
+                var kode = TransactionTests.Get<DataGridView>(daftar, "dgvSaldoAwalPersediaan").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KODE"].Value));
+                Assert.Contains(Barang("SA1"), kode);
+                Assert.Contains(Barang("SA2"), kode);
+            }
+        }
+
         [Fact]
         public void PerakitanTakesThePartsOutOfTheWarehouseAndPutsTheProductInAtTheirCost()
         {

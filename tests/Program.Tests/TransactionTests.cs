@@ -129,6 +129,8 @@ namespace Program.Tests
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                // The till starts each sale on the Pelanggan Umum that Setup Program > Penjualan names (the seeded card).
+                Assert.Equal("1 Pelanggan Umum", MyConvert.ToStr(Get<Control>(pos, "txtPelanggan").Tag) + " " + Get<Control>(pos, "txtPelanggan").Text);
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
                 DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
                 Baris(grid);
