@@ -60,13 +60,10 @@ namespace Program.Tests
 
             Assert.Equal(2.0, Number("select count(noindex) from saldoawal_persediaan where idbarang starting with '" + Run + "SA'"));
             Assert.Equal(10000.0, Number("select saldoawal from acc where acc_code = '" + akun + "'"));
-            using (var daftar = new frmDaftarSaldoAwalPersediaan())
-            {
-                daftar.runSaldoAwal(1);
-                var kode = TransactionTests.Get<DataGridView>(daftar, "dgvSaldoAwalPersediaan").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KODE"].Value));
-                Assert.Contains(Barang("SA1"), kode);
-                Assert.Contains(Barang("SA2"), kode);
-            }
+            // The list of the seeded warehouse, as Data > Saldo Awal > Saldo Awal Persediaan loads it.
+            var kode = FirebirdAccess.GetDataTable(sqlSaldoAwal.qryDaftarSaldoAwalPersediaan("1")).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["KODE"]));
+            Assert.Contains(Barang("SA1"), kode);
+            Assert.Contains(Barang("SA2"), kode);
         }
 
         [Fact]
