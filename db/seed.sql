@@ -3,8 +3,8 @@
 -- version BukaData checks, a chart of accounts in the program's code layout (class digit, group, "-MMNN-", dept:
 -- frmDataAkun.AutoCreateAccountCode) with its header accounts, the accounts the setup names (ACC_CONFIG, read
 -- by Accounting.SettingAkunPenting), the transaction kinds and their prefixes, the default price group, units,
--- a payment term, the default item group, the Setup Program's stock-count account and hotel chart colours, the
--- hotel's room types, rooms, tax and service, and the users.
+-- a payment term, the default item group, the walk-in customer, the Setup Program's stock-count account and hotel
+-- chart colours, the hotel's room types, rooms, tax and service, and the users.
 -- BriviVan login: admin / admin (USERPWD = BriviVan.Crypto.EncryptString("admin"), APIPWD = the typed password,
 -- as frmInputPengguna stores them). ObsaRix login: hotel / hotel (USERPWD = ObsaRix.Crypto.EncryptString("hotel"),
 -- what frmObsaRixHome compares).
