@@ -58,15 +58,57 @@ namespace BriviVan.Service
 
         static void PostJurnal(string conStr, string genjurid, string khusus)
         {
+            const string Bulan = "select extract(year from tanggal) * 100 + extract(month from tanggal) as tahunbulan from genjur where noindex = @p0 union select tahunbulan from jurnal where genjurid = @p0";
+            var bulan = Query(conStr, Bulan, genjurid).Select(r => (int)r["TAHUNBULAN"]).ToList();
             lock (ProjectGate)
             {
+                using (var con = Open(conStr)) NeracaPerDept(con, null, bulan);
                 LoadConfig(conStr);
                 if (khusus != null) Project(conStr, "Bravivia.Accounting", khusus, genjurid);
                 Project(conStr, "Bravivia.Accounting", "PostingJurnal2", genjurid);
                 Project(conStr, "Bravivia.Accounting", "PostingNeraca", genjurid);
             }
             using (var con = Open(conStr))
+            {
+                NeracaPerDept(con, null, bulan.Concat(Query(con, null, Bulan, genjurid).Select(r => (int)r["TAHUNBULAN"])));
                 Execute(con, null, "update genjur set isposted = 1 where noindex = @p0", genjurid);
+            }
+        }
+
+        // 003's posting writes NERACA per account and month without a department (MATCHING acc_code,
+        // tahunbulan), where 001 writes and reads it per department. In the given months each account's rows
+        // without a department join the row of the department its journals name (the company's default
+        // department where none does), so each account, department and month keeps one row.
+        static void NeracaPerDept(FbConnection con, FbTransaction tx, IEnumerable<int> bulan)
+        {
+            int dept = (int)Query(con, tx, "select first 1 defaultdept from company")[0]["DEFAULTDEPT"];
+            foreach (int tb in bulan.Distinct())
+                foreach (JObject n in Query(con, tx, "select distinct acc_code from neraca where tahunbulan = @p0 and deptid is null", tb))
+                {
+                    string akun = (string)n["ACC_CODE"];
+                    int d = Query(con, tx, "select first 1 deptid from jurnal2 where acc_code = @p0 and tahunbulan = @p1 and deptid is not null", akun, tb)
+                        .Select(j => (int)j["DEPTID"]).DefaultIfEmpty(dept).First();
+                    var s = Query(con, tx, "select coalesce(sum(debit), 0) as debit, coalesce(sum(kredit), 0) as kredit, coalesce(sum(debita), 0) as debita, coalesce(sum(kredita), 0) as kredita " +
+                        "from neraca where acc_code = @p0 and tahunbulan = @p1 and (deptid is null or deptid = @p2)", akun, tb, d)[0];
+                    Execute(con, tx, "delete from neraca where acc_code = @p0 and tahunbulan = @p1 and (deptid is null or deptid = @p2)", akun, tb, d);
+                    Execute(con, tx, "insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debit, kredit, debita, kredita) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)",
+                        akun, d, tb / 100, tb % 100, tb, (double)s["DEBIT"], (double)s["KREDIT"], (double)s["DEBITA"], (double)s["KREDITA"]);
+                }
+        }
+
+        // The months' profit and loss goes to the Laba Rugi Tahun Berjalan account of each department
+        // (Bravivia.Accounting.PostingLabaRugi).
+        static void LabaRugi(string conStr, IEnumerable<int> bulan)
+        {
+            lock (ProjectGate)
+            {
+                using (var con = Open(conStr)) NeracaPerDept(con, null, bulan);
+                LoadConfig(conStr);
+                foreach (int tb in bulan.Distinct())
+                    foreach (JObject d in Query(conStr, "select deptid from department"))
+                        Project(conStr, "Bravivia.Accounting", "PostingLabaRugi", tb / 100, tb % 100, (int)d["DEPTID"]);
+                using (var con = Open(conStr)) NeracaPerDept(con, null, bulan);
+            }
         }
 
         // The document number the client leaves to the service (NOREF sent empty): the kind's next number in its
@@ -116,17 +158,13 @@ namespace BriviVan.Service
         }
 
         // Month-end close: the month's profit and loss goes to the Laba Rugi Tahun Berjalan account of each
-        // department (Bravivia.Accounting.PostingLabaRugi), then each account's closing balance of the current
-        // period becomes its opening balance (DEBITA/KREDITA) of the next one, and COMPANY moves to the next period.
+        // department, then each account's closing balance of the current period becomes its opening balance
+        // (DEBITA/KREDITA) of the next one (at December's close only asset, liability and equity accounts, as
+        // Accounting.TutupBukuTahun carries them), and COMPANY moves to the next period.
         static void TutupBukuBulanan(string conStr)
         {
             var c0 = Query(conStr, "select periodmonth, periodyear from company")[0];
-            lock (ProjectGate)
-            {
-                LoadConfig(conStr);
-                foreach (JObject d in Query(conStr, "select deptid from department"))
-                    Project(conStr, "Bravivia.Accounting", "PostingLabaRugi", (int)c0["PERIODYEAR"], (int)c0["PERIODMONTH"], (int)d["DEPTID"]);
-            }
+            LabaRugi(conStr, new[] { (int)c0["PERIODYEAR"] * 100 + (int)c0["PERIODMONTH"] });
             using (var con = Open(conStr))
             {
                 var tx = con.BeginTransaction();
@@ -136,6 +174,7 @@ namespace BriviVan.Service
                 int lama = tahun * 100 + bulan, baru = tahunBaru * 100 + bulanBaru;
                 foreach (JObject n in Query(con, tx, "select acc_code, deptid, sum(coalesce(debita,0) + coalesce(debit,0) - coalesce(kredita,0) - coalesce(kredit,0)) as saldo from neraca where tahunbulan = @p0 group by acc_code, deptid", lama))
                 {
+                    if (bulan == 12 && "123".IndexOf(((string)n["ACC_CODE"] + " ")[0]) < 0) continue;
                     double saldo = (double)n["SALDO"];
                     Execute(con, tx, "update or insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debita, kredita, debit, kredit) " +
                         "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce((select debit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0), " +
@@ -153,6 +192,7 @@ namespace BriviVan.Service
         {
             var b = req.Json;
             string genjurid = (string)b["genjurid"] ?? "";
+            var bulan = new List<int>();
             switch (jenis)
             {
                 case "postingjurnal2":
@@ -169,15 +209,17 @@ namespace BriviVan.Service
                 case "pendingpenjualan":
                     return SimpanPenjualan(req, jenis);
                 case "deletepenjualan":
-                    Transaction(req.ConStr, (con, tx) => { Unposting(con, tx, genjurid); HapusPenjualan(con, tx, genjurid); });
+                    Transaction(req.ConStr, (con, tx) => { bulan = Unposting(con, tx, genjurid); HapusPenjualan(con, tx, genjurid); });
+                    LabaRugi(req.ConStr, bulan);
                     return Reply.Ok(new JArray());
                 case "unpostingpenjualan":
                     Transaction(req.ConStr, (con, tx) =>
                     {
-                        Unposting(con, tx, genjurid);
+                        bulan = Unposting(con, tx, genjurid);
                         Execute(con, tx, "update genjur set isposted = 0 where noindex = @p0", genjurid);
                         Execute(con, tx, "update or insert into temp_postinglist (nojurnal, keltrans, isposting) values (@p0, (select keltrans from genjur where noindex = @p0), 0) matching (nojurnal)", genjurid);
                     });
+                    LabaRugi(req.ConStr, bulan);
                     return Reply.Ok(new JArray());
                 case "deletepembayaranhutang":
                 case "deletepembayaranpiutang":
@@ -286,8 +328,9 @@ namespace BriviVan.Service
         }
 
         // Takes back what posting a transaction left: its stock moves (stock per warehouse and on hand), the
-        // sold-from-purchase details, its receivable/payable rows and its journals with their ledger sums.
-        static void Unposting(FbConnection con, FbTransaction tx, string genjurid)
+        // sold-from-purchase details, its receivable/payable rows and its journals with their ledger sums
+        // (per department); gives the months whose profit and loss it changed.
+        static List<int> Unposting(FbConnection con, FbTransaction tx, string genjurid)
         {
             foreach (JObject m in Query(con, tx, "select kodebarang, gudang, sum(coalesce(masuk,0) - coalesce(keluar,0)) as qty from mutasipersediaan where nojurnal = @p0 group by kodebarang, gudang", genjurid))
             {
@@ -298,12 +341,15 @@ namespace BriviVan.Service
             Execute(con, tx, "delete from penjualan_detail_rincian where nojurnal = @p0", genjurid);
             Execute(con, tx, "delete from hutangpiutang where masterjurnal = @p0 and indexjurnal = @p0", genjurid);
             var akun = Query(con, tx, "select distinct acc_code, tahunbulan from jurnal2 where genjurid = @p0", genjurid);
+            var bulan = akun.Select(a => (int)a["TAHUNBULAN"]).Distinct().ToList();
+            NeracaPerDept(con, tx, bulan);
             Execute(con, tx, "delete from jurnal where genjurid = @p0", genjurid);
             Execute(con, tx, "delete from jurnal2 where genjurid = @p0", genjurid);
             foreach (JObject a in akun)
-                Execute(con, tx, "update neraca n set debit = coalesce((select sum(debit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan), 0), " +
-                    "kredit = coalesce((select sum(kredit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan), 0) where n.acc_code = @p0 and n.tahunbulan = @p1",
+                Execute(con, tx, "update neraca n set debit = coalesce((select sum(debit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan and j.deptid = n.deptid), 0), " +
+                    "kredit = coalesce((select sum(kredit) from jurnal2 j where j.acc_code = n.acc_code and j.tahunbulan = n.tahunbulan and j.deptid = n.deptid), 0) where n.acc_code = @p0 and n.tahunbulan = @p1",
                     (string)a["ACC_CODE"], (long?)a["TAHUNBULAN"]);
+            return bulan;
         }
 
         // A payment of payables/receivables: its instalment rows go, the paid invoices get their remainder back.

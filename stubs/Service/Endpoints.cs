@@ -36,7 +36,7 @@ namespace BriviVan.Service
                     return Hapus(req, Str(b["idjurnal"]));
                 case "penyesuaian_persediaan/insert":
                 case "penyesuaian_persediaan/edit":
-                    return Penyesuaian(req, (JObject)b["d"], (JArray)b["data"], name.EndsWith("edit"));
+                    return Penyesuaian(req, (JObject)b["d"], (JArray)b["data"], b["serial"] as JArray, name.EndsWith("edit"));
                 case "penyesuaian_persediaan/delete":
                     return Hapus(req, Str(b["GenJurID"]));
                 case "datanama/insert":
@@ -93,9 +93,11 @@ namespace BriviVan.Service
 
         static Reply Hapus(Request req, string genjurid)
         {
+            var bulan = new List<int>();
             Transaction(req.ConStr, (con, tx) =>
             {
-                Unposting(con, tx, genjurid);
+                bulan = Unposting(con, tx, genjurid);
+                HapusSerial(con, tx, genjurid);
                 foreach (var sql in new[]
                 {
                     "delete from kasmasuk_detail where indexkasmasuk in (select noindex from kasmasuk where nojurnal = @p0)",
@@ -108,6 +110,7 @@ namespace BriviVan.Service
                     Execute(con, tx, sql, genjurid);
                 HapusPembayaran(con, tx, genjurid);
             });
+            LabaRugi(req.ConStr, bulan);
             return Reply.Ok(new JArray());
         }
 
@@ -233,6 +236,7 @@ namespace BriviVan.Service
                 {
                     Unposting(con, tx, id);
                     Execute(con, tx, "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)", id);
+                    Execute(con, tx, "delete from expiredate where nojurnal = @p0", id);
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
@@ -250,11 +254,21 @@ namespace BriviVan.Service
                     var d = Rename(Lower(r), PembelianKolom);
                     if (Str(d["KODEBARANG"]) == "") continue;
                     d["INDEXPEMBELIAN"] = beliId;
-                    if (Str(d["NOINDEX"]) == "") d["NOINDEX"] = NewNoindex(con, tx);
+                    // A return loads the invoice's lines with their keys: it gets rows of its own.
+                    if (Str(d["NOINDEX"]) == "" || Query(con, tx, "select noindex from pembelian_detail where noindex = @p0 and indexpembelian <> @p1", Str(d["NOINDEX"]), beliId).Count > 0)
+                        d["NOINDEX"] = NewNoindex(con, tx);
                     Upsert(con, tx, "PEMBELIAN_DETAIL", d);
                     double qty = Num(d["QTY"]) * (Num(d["QTYSATUANPENGALI"]) == 0 ? 1 : Num(d["QTYSATUANPENGALI"]));
+                    string gudang = Str(d["GUDANG"]) == "" ? Str(beli["GUDANG"]) : Str(d["GUDANG"]);
                     if (keltrans == 3 || keltrans == 31)
-                        Mutasi(con, tx, id, Str(d["KODEBARANG"]), Str(d["GUDANG"]) == "" ? Str(beli["GUDANG"]) : Str(d["GUDANG"]), keltrans == 3 ? qty : -qty, Num(d["HARGA1"]));
+                        Mutasi(con, tx, id, Str(d["KODEBARANG"]), gudang, keltrans == 3 ? qty : -qty, Num(d["HARGA1"]));
+                    // An item that tracks expiry and batch gets its EXPIREDATE row, as frmPembelian.PostingPembelian wrote it.
+                    if (keltrans == 3 && Num(d["ISEXDATE"]) == 1)
+                        Upsert(con, tx, "EXPIREDATE", new JObject
+                        {
+                            ["NOINDEX"] = NewNoindex(con, tx), ["KODEBARANG"] = d["KODEBARANG"], ["GUDANG"] = gudang, ["NOJURNAL"] = id, ["MASUK"] = Num(d["QTY"]), ["KELUAR"] = 0,
+                            ["TERJUAL"] = 0, ["EXDATE"] = d["EXDATE"], ["INDEXMUTASI"] = d["NOINDEX"], ["BATCHNO"] = d["BATCHNO"], ["INDEXDETAIL"] = d["NOINDEX"]
+                        });
                 }
                 if ((keltrans == 3 || keltrans == 31) && Num(beli["ISTUNAI"]) == 0)
                 {
@@ -286,7 +300,7 @@ namespace BriviVan.Service
 
         // Inventory adjustment (5), stock opname (51), assembly (52) or transfer (53): the rows as
         // JURNAL_PERSEDIAAN, their stock moves, then Bravivia.Accounting.PostingJurnalKhususPersediaan.
-        static Reply Penyesuaian(Request req, JObject d, JArray rows, bool edit)
+        static Reply Penyesuaian(Request req, JObject d, JArray rows, JArray serial, bool edit)
         {
             var h = Lower(d);
             string id = Str(h["JURID"]);
@@ -301,6 +315,7 @@ namespace BriviVan.Service
                 if (edit)
                 {
                     Unposting(con, tx, id);
+                    HapusSerial(con, tx, id);
                     Execute(con, tx, "delete from jurnal_persediaan where genjurid = @p0", id);
                 }
                 Upsert(con, tx, "GENJUR", new JObject
@@ -316,6 +331,9 @@ namespace BriviVan.Service
                     j["GENJURID"] = id;
                     j["NOINDEX"] = NewNoindex(con, tx);
                     Upsert(con, tx, "JURNAL_PERSEDIAAN", j);
+                    if (Num(j["ISSERIAL"]) == 1)
+                        foreach (var sn in (serial ?? new JArray()).Where(x => Str(x["IDBARANG"]) == Str(j["KODEBARANG"]) && Str(x["SERIAL"]) != ""))
+                            Serial(con, tx, keltrans, id, j, Str(sn["SERIAL"]));
                     double qty = Num(j["JUMLAH"]) * (Num(j["QTYSATUANPENGALI"]) == 0 ? 1 : Num(j["QTYSATUANPENGALI"]));
                     if (keltrans == 53)
                     {
@@ -328,6 +346,44 @@ namespace BriviVan.Service
             });
             PostOrTakeBack(req, id, "PostingJurnalKhususPersediaan");
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        // A serial number of an adjustment line, where frmPenyesuaianPersediaan.InsertPenyesuaianPersediaan wrote
+        // it and Garansi, the sale forms and the serial lists read it: taken in (SERIAL_MASUK, HISTORY_SERIAL), taken
+        // out by the document, or moved to the transfer's warehouse.
+        static void Serial(FbConnection con, FbTransaction tx, int keltrans, string id, JObject j, string sn)
+        {
+            object barang = Str(j["KODEBARANG"]), gudang = Str(j["GUDANG"]), item = Str(j["NOINDEX"]);
+            if (keltrans == 53)
+            {
+                Execute(con, tx, "update serial_masuk set gudang = @p0 where kodebarang = @p1 and gudang = @p2 and serial_masuk = @p3", Str(j["GUDANG2"]), barang, gudang, sn);
+                Execute(con, tx, "update history_serial set gudang = @p0, istransfergudang = 1, nojurnaltransfer = @p4 where kodebarang = @p1 and gudang = @p2 and serial = @p3", Str(j["GUDANG2"]), barang, gudang, sn, id);
+            }
+            else if (Num(j["JUMLAH"]) > 0)
+            {
+                Execute(con, tx, "insert into serial_masuk (nojurnalin, indexitemin, kodebarang, serial_masuk, gudang, isterjual, nojurnalout, indexitemout) values (@p0, @p1, @p2, @p3, @p4, 0, '-1', '-1')", id, item, barang, sn, gudang);
+                Execute(con, tx, "insert into history_serial (kodebarang, serial, gudang, nojurnalin, indexitemin, nojurnalout, indexitemout, isterjual, isorder, isretur, istransfergudang, gudangasal) " +
+                    "values (@p0, @p1, @p2, @p3, @p4, '-1', '-1', 0, 0, 0, 0, @p2)", barang, sn, gudang, id, item);
+            }
+            else
+            {
+                Execute(con, tx, "update serial_masuk set isterjual = 1, nojurnalout = @p0, indexitemout = @p1 where kodebarang = @p2 and gudang = @p3 and serial_masuk = @p4 and isterjual = 0", id, item, barang, gudang, sn);
+                Execute(con, tx, "update history_serial set nojurnalout = @p0, indexitemout = @p1, isterjual = 1, isretur = 1 where kodebarang = @p2 and gudang = @p3 and serial = @p4 and isterjual = 0", id, item, barang, gudang, sn);
+            }
+        }
+
+        // Takes a document's serials back, as Persediaan.Unposting does.
+        static void HapusSerial(FbConnection con, FbTransaction tx, string id)
+        {
+            foreach (var sql in new[]
+            {
+                "delete from serial_masuk where nojurnalin = @p0",
+                "delete from history_serial where nojurnalin = @p0",
+                "update serial_masuk set isterjual = 0, nojurnalout = '-1', indexitemout = '-1' where nojurnalout = @p0",
+                "update history_serial set isterjual = 0, isretur = 0, nojurnalout = '-1', indexitemout = '-1' where nojurnalout = @p0",
+                "update history_serial h set gudang = (select first 1 j.gudang from jurnal_persediaan j where j.genjurid = @p0 and j.kodebarang = h.kodebarang), istransfergudang = 0, nojurnaltransfer = null where nojurnaltransfer = @p0",
+            })
+                Execute(con, tx, sql, id);
         }
 
         static readonly Dictionary<string, string> BarangKolom = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -446,8 +502,8 @@ namespace BriviVan.Service
                         "left outer join uom uSatuan on um.idsatuan = usatuan.noindex left outer join uom uPengali on um.idsatuanpengali = uPengali.noindex where um.idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
                     foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.hargajualresep as harga_jual_resep, " +
                         "h.persenhargajual as persen_harga_jual, g.kode_gol, uom.kode as kode_satuan from hargajual h left outer join golongan g on g.noindex = h.golongan left outer join uom on uom.noindex = h.satuan where h.kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);
-                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.tgldari as tgl_dari, h.tglhingga as tgl_hingga " +
-                        "from hargajualbytanggal h where h.kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
+                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.tgldari as tgl_dari, h.tglhingga as tgl_hingga" +
+                        ", h.qtydari as dari, h.qtyhingga as hingga from hargajualbytanggal h where h.kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
                 }
             return result;
         }

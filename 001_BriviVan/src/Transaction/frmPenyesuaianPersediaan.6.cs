@@ -58,7 +58,8 @@ namespace BriviVan.Transaction
                                 userInput = userInput,
                                 appUserId = Variables.AppUserID,
                                 tanggal = tanggal},
-                            data = dt_dg};
+                            data = dt_dg,
+                            serial = dgvSerial.Rows.Cast<DataGridViewRow>().Select(r => new { IDBARANG = MyConvert.ToStr(r.Cells["IDBARANG"].Value), SERIAL = MyConvert.ToStr(r.Cells["SERIAL"].Value) })};
                 JObject res = null;
 
                 // Groups 5, 51 and 53 save through the web service. Group 52 unposts and inserts
