@@ -198,6 +198,8 @@ namespace Program.Tests
                     Assert.NotEqual(0, biaya);
                     Assert.Equal(Math.Abs(biaya) - Math.Abs(pendapatan), lr, 2);
                     Assert.Equal(lr, Saldo("acc_code = '301-0003-01'", "debita - kredita", baru), 2);
+                    // December's close carries no expense into January, as the year-end close carries none.
+                    if (bulan == 12) Assert.Equal(0, Saldo("acc_code = '601-0002-01'", "debita - kredita", baru));
                 }
                 finally
                 {
@@ -284,6 +286,145 @@ namespace Program.Tests
                 Assert.Equal("0", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from mutasipersediaan where nojurnal = '" + id + "'", "JUMLAH")));
             }
         }
+
+        // A return loads the invoice's lines with their keys; the invoice keeps its lines and the return gets its own,
+        // stock and payable follow both.
+        [Fact]
+        public void APurchaseReturnGetsLinesOfItsOwnAndTheInvoiceKeepsItsLines()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string barang = Barang(""), faktur = "T-" + DateTime.Now.Ticks, retur = faktur + "R", baris = faktur + "D";
+                Assert.Equal(0, (int)Beli(faktur, 3, barang, new { NOINDEX = baris, QTY = 5 })["status"]);
+                Assert.Equal(0, (int)Beli(retur, 31, barang, new { NOINDEX = baris, QTY = 2 })["status"]);
+                Assert.Equal("5", Within(() => FirebirdAccess.GetFieldResult("select sum(d.qty) as qty from pembelian_detail d join pembelian p on d.indexpembelian = p.noindex where p.nojurnal = '" + faktur + "'", "QTY")));
+                Assert.Equal("2", Within(() => FirebirdAccess.GetFieldResult("select sum(d.qty) as qty from pembelian_detail d join pembelian p on d.indexpembelian = p.noindex where p.nojurnal = '" + retur + "'", "QTY")));
+                Assert.Equal("3", Within(() => FirebirdAccess.GetFieldResult("select sum(stock) as stok from stockpergudang where kodebarang = '" + barang + "'", "STOK")));
+                Assert.Equal("3000", Within(() => FirebirdAccess.GetFieldResult("select sum(sisa) as sisa from hutangpiutang where masterjurnal in ('" + faktur + "', '" + retur + "')", "SISA")));
+            }
+        }
+
+        // A recount of the account balances on the client (per department) and a later journal through the service
+        // leave Kas with one NERACA row for the month, holding the journals' sum.
+        [Fact]
+        public void KasKeepsOneBalanceRowAfterARecountAndALaterJournal()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                Within(() => MyFunction.BukaTabelConfig());
+                int tahunbulan = DateTime.Today.Year * 100 + DateTime.Today.Month;
+                BiayaUmum(DateTime.Today);
+                Within(() => { Accounting.HitungUlangSaldoAkun(DateTime.Today.Year, DateTime.Today.Month); return true; });
+                BiayaUmum(DateTime.Today);
+                Assert.Equal("1", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from neraca where acc_code = '101-0001-01' and tahunbulan = " + tahunbulan, "JUMLAH")));
+                Assert.Equal(Saldo("1 = 1", "debit - kredit", tahunbulan), Double(Within(() => FirebirdAccess.GetFieldResult(
+                    "select sum(debit - kredit) as saldo from jurnal2 where acc_code = '101-0001-01' and tahunbulan = " + tahunbulan, "SALDO"))) + Saldo("acc_code <> '101-0001-01'", "debit - kredit", tahunbulan), 2);
+            }
+        }
+
+        // A general journal deleted takes its expense back out of Laba Rugi Tahun Berjalan.
+        [Fact]
+        public void ADeletedJournalMovesTheCurrentYearEarningsBack()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                int tahunbulan = DateTime.Today.Year * 100 + DateTime.Today.Month;
+                BiayaUmum(DateTime.Today);
+                double lr = Saldo("acc_code = '301-0003-01'", "debit - kredit", tahunbulan);
+                string id = BiayaUmum(DateTime.Today);
+                Assert.Equal(lr + 1000, Saldo("acc_code = '301-0003-01'", "debit - kredit", tahunbulan), 2);
+                Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new { noindex = id }), "jurnalumum/delete"));
+                Assert.Equal(lr, Saldo("acc_code = '301-0003-01'", "debit - kredit", tahunbulan), 2);
+            }
+        }
+
+        // A purchase of an item that tracks expiry and batch gives Update ED dan Batch its EXPIREDATE row.
+        [Fact]
+        public void APurchaseOfAnExpiryTrackedItemWritesItsExpiryRow()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string barang = Barang("E"), faktur = "T-" + DateTime.Now.Ticks;
+                Assert.Equal(0, (int)Beli(faktur, 3, barang, new { NOINDEX = faktur + "D", QTY = 4, ISEXDATE = 1, EXDATE = "2027-06-30", BATCHNO = "B1" })["status"]);
+                DataTable ed = Within(() => FirebirdAccess.GetDataTable("select masuk, exdate, batchno from expiredate where nojurnal = '" + faktur + "'"));
+                Assert.Equal(1, ed.Rows.Count);
+                Assert.Equal(4, Convert.ToDouble(ed.Rows[0]["MASUK"]));
+                Assert.Equal(new DateTime(2027, 6, 30), Convert.ToDateTime(ed.Rows[0]["EXDATE"]));
+            }
+        }
+
+        // Two serials taken in by a Penyesuaian are in the serial list; one taken out again is marked with that document.
+        [Fact]
+        public void AdjustmentSerialsAreWrittenWhereTheSerialListsReadThem()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string barang = Barang("S"), masuk = "T-" + DateTime.Now.Ticks, keluar = masuk + "K";
+                Assert.Equal(0, (int)Sesuai(masuk, barang, 2, "SN1", "SN2")["status"]);
+                Assert.Equal(0, (int)Sesuai(keluar, barang, -1, "SN2")["status"]);
+                DataTable serial = Within(() => FirebirdAccess.GetDataTable("select serial, nojurnalout from history_serial where kodebarang = '" + barang + "' order by serial"));
+                Assert.Equal(new[] { "SN1:-1", "SN2:" + keluar }, serial.Rows.Cast<DataRow>().Select(r => r["SERIAL"] + ":" + r["NOJURNALOUT"]));
+                Assert.Equal("1", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from serial_masuk where kodebarang = '" + barang + "' and isterjual = 0", "JUMLAH")));
+            }
+        }
+
+        // A dated price (Setting Hari Diskon) comes with its quantity range under the names the sale forms read.
+        [Fact]
+        public void ADatedPriceComesWithItsQuantityRange()
+        {
+            lock (Gate)
+            {
+                LogIn();
+                string barang = Barang("H");
+                Within(() => FirebirdAccess.RunSQLScript("insert into hargajualbytanggal (noindex, kodebarang, golongan, satuan, qtydari, qtyhingga, tgldari, tglhingga, hargajual) values ('" +
+                    barang + "', '" + barang + "', '1', '1', 1, 10, current_date, current_date, 18000);"));
+                JObject reply = JObject.Parse(Within(() => Persediaan.CariPersediaan("1", barang)));
+                JToken harga = reply["data"]["item"]["harga_tanggal"][0];
+                Assert.Equal(1, MyConvert.ToDouble(harga["DARI"]));
+                Assert.Equal(10, MyConvert.ToDouble(harga["HINGGA"]));
+            }
+        }
+
+        // An item with its accounts (supplier 'S' + code is made with it).
+        static string Barang(string jenis)
+        {
+            string kode = "B" + jenis + DateTime.Now.Ticks % 10000000;
+            Assert.True(Within(() => FirebirdAccess.RunSQLScript("insert into cards (noindex, kode, nama, tipe, isaktif) values ('S" + kode + "', 'S" + kode + "', 'Pemasok', 1, 1); " +
+                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive, ispersediaan, isserial, isexdate, hargajual, hargabeli, akunpersediaan, akunhpp, akunreturpembelian, akunpendapatan) " +
+                "values ('" + kode + "', '" + kode + "', 'Barang', '1', '1', 1, 1, 1, 1, 1, 20000, 1000, '101-0005-01', '501-0001-01', '101-0005-01', '401-0001-01');")));
+            return kode;
+        }
+
+        // A credit purchase (3) or return (31) of one line at 1000, as frmPembelian sends it.
+        static JObject Beli(string id, int kelompok, string barang, object baris)
+        {
+            var detail = JObject.FromObject(baris);
+            detail.Merge(JObject.FromObject(new { IDBARANG = barang, IDSATUAN = "1", IDGUDANG = "1", HARGA = 1000, QTYSATUANPENGALI = 1, IDSATUANPENGALI = "1" }));
+            return JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+            {
+                header = new { NOINDEX = id, KELOMPOKTRANS = kelompok, IDDEPT = 1, NOREF = "", KETERANGAN = "tes", USERINPUT = "1", USERID = "1", TANGGAL = DateTime.Today.ToString("yyyy-M-d"), POSTING = 1 },
+                pembelian = new { IDSUPPLIER = "S" + barang, TUNAI = 0, GUDANG = "1", KELOMPOKTRANS = kelompok, TOTAL = 1000 * (double)detail["QTY"] },
+                detail = new[] { detail }
+            }), "pembelian/insertfull")));
+        }
+
+        // A Penyesuaian Persediaan (5) of one serial item with its serials, as frmPenyesuaianPersediaan sends it.
+        static JObject Sesuai(string id, string barang, int jumlah, params string[] serial)
+        {
+            return JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+            {
+                d = new { jurId = id, kelompokPersediaan = 5, idDept = 1, noRef = "", ket = "tes", userInput = "1", appUserId = "1", tanggal = DateTime.Today.ToString("yyyy-M-d") },
+                data = new[] { new { IDBARANG = barang, JUMLAH = jumlah, IDSATUAN = "1", HARGA = 1000, AKUN = "501-0001-01", IDGUDANG = "1", QTYSATUANPENGALI = 1, ISSERIAL = 1 } },
+                serial = serial.Select(s => new { IDBARANG = barang, SERIAL = s })
+            }), "penyesuaian_persediaan/insert")));
+        }
+
+        static double Double(string s) => s == "" ? 0 : double.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
 
         // A general journal of 1000 from Kas to Biaya Umum, sent as frmGeneralLedger sends it (no number).
         static string BiayaUmum(DateTime tanggal)
