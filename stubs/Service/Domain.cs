@@ -246,6 +246,7 @@ namespace BriviVan.Service
             var penjualan = ParseRow((string)b["penjualanid"]);
             var details = ((string)b["transaksidetailid"] ?? "").Split(new[] { "--" }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(ParseRow).Where(d => d.Count > 0).ToList();
+            var serial = ((string)b["serialid"] ?? "").Split(new[] { "--" }, StringSplitOptions.RemoveEmptyEntries).Select(ParseRow).ToList();
             string lama = ((string)b["idedit"] ?? (string)b["id"] ?? "").Trim('\'', ' ');
             string nojurnal = genjur.TryGetValue("NOINDEX", out var n) ? n : "";
             if (nojurnal == "") return Reply.Error("Data genjur kosong");
@@ -275,6 +276,13 @@ namespace BriviVan.Service
                     Upsert(con, tx, "PENJUALAN_DETAIL", d);
                     if (posting)
                         Mutasi(con, tx, nojurnal, Get(d, "KODEBARANG"), Get(d, "GUDANG"), keltrans == 2 ? -Qty(d) : Qty(d), hpp[Get(d, "NOINDEX")]);
+                    // The line's serial numbers (serial_keluar) go out with a sale and come back in with a return.
+                    if (posting)
+                        foreach (var sn in serial.Where(x => Get(x, "KODEBARANG") == Get(d, "KODEBARANG") && Get(x, "SERIAL") != "").Select(x => Get(x, "SERIAL")).Distinct().ToList())
+                        {
+                            Serial(con, tx, keltrans, nojurnal, new JObject { ["KODEBARANG"] = Get(d, "KODEBARANG"), ["GUDANG"] = Get(d, "GUDANG"), ["NOINDEX"] = Get(d, "NOINDEX"), ["JUMLAH"] = keltrans == 2 ? -1 : 1 }, sn);
+                            serial.RemoveAll(x => Get(x, "SERIAL") == sn);
+                        }
                 }
                 if (posting && Get(penjualan, "ISTUNAI") == "0")
                 {
@@ -320,6 +328,7 @@ namespace BriviVan.Service
 
         static void HapusPenjualan(FbConnection con, FbTransaction tx, string genjurid)
         {
+            HapusSerial(con, tx, genjurid);
             Execute(con, tx, "delete from penjualan_detail where indexpenjualan in (select noindex from penjualan where nojurnal = @p0)", genjurid);
             Execute(con, tx, "delete from penjualan_multi_bayar where nojurnal = @p0", genjurid);
             Execute(con, tx, "delete from penjualan where nojurnal = @p0", genjurid);

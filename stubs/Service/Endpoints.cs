@@ -348,9 +348,9 @@ namespace BriviVan.Service
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 
-        // A serial number of an adjustment line, where frmPenyesuaianPersediaan.InsertPenyesuaianPersediaan wrote
-        // it and Garansi, the sale forms and the serial lists read it: taken in (SERIAL_MASUK, HISTORY_SERIAL), taken
-        // out by the document, or moved to the transfer's warehouse.
+        // A serial number of an adjustment or sale line, where frmPenyesuaianPersediaan.InsertPenyesuaianPersediaan
+        // wrote it and Garansi, the sale forms and the serial lists read it: taken in (SERIAL_MASUK, HISTORY_SERIAL),
+        // taken out by the document, or moved to the transfer's warehouse.
         static void Serial(FbConnection con, FbTransaction tx, int keltrans, string id, JObject j, string sn)
         {
             object barang = Str(j["KODEBARANG"]), gudang = Str(j["GUDANG"]), item = Str(j["NOINDEX"]);
@@ -368,7 +368,7 @@ namespace BriviVan.Service
             else
             {
                 Execute(con, tx, "update serial_masuk set isterjual = 1, nojurnalout = @p0, indexitemout = @p1 where kodebarang = @p2 and gudang = @p3 and serial_masuk = @p4 and isterjual = 0", id, item, barang, gudang, sn);
-                Execute(con, tx, "update history_serial set nojurnalout = @p0, indexitemout = @p1, isterjual = 1, isretur = 1 where kodebarang = @p2 and gudang = @p3 and serial = @p4 and isterjual = 0", id, item, barang, gudang, sn);
+                Execute(con, tx, "update history_serial set nojurnalout = @p0, indexitemout = @p1, isterjual = 1, isretur = @p5 where kodebarang = @p2 and gudang = @p3 and serial = @p4 and isterjual = 0", id, item, barang, gudang, sn, keltrans == 2 ? 0 : 1);
             }
         }
 

@@ -357,19 +357,29 @@ namespace Program.Tests
             }
         }
 
-        // Two serials taken in by a Penyesuaian are in the serial list; one taken out again is marked with that document.
+        // Two serials taken in by a Penyesuaian; one sold is in Garansi's list for that sale, the other stays in stock.
         [Fact]
-        public void AdjustmentSerialsAreWrittenWhereTheSerialListsReadThem()
+        public void AdjustmentSerialsAreWrittenWhereGaransiAndTheSerialListsReadThem()
         {
             lock (Gate)
             {
                 LogIn();
-                string barang = Barang("S"), masuk = "T-" + DateTime.Now.Ticks, keluar = masuk + "K";
-                Assert.Equal(0, (int)Sesuai(masuk, barang, 2, "SN1", "SN2")["status"]);
-                Assert.Equal(0, (int)Sesuai(keluar, barang, -1, "SN2")["status"]);
-                DataTable serial = Within(() => FirebirdAccess.GetDataTable("select serial, nojurnalout from history_serial where kodebarang = '" + barang + "' order by serial"));
-                Assert.Equal(new[] { "SN1:-1", "SN2:" + keluar }, serial.Rows.Cast<DataRow>().Select(r => r["SERIAL"] + ":" + r["NOJURNALOUT"]));
-                Assert.Equal("1", Within(() => FirebirdAccess.GetFieldResult("select count(*) as jumlah from serial_masuk where kodebarang = '" + barang + "' and isterjual = 0", "JUMLAH")));
+                string barang = Barang("S"), masuk = "T-" + DateTime.Now.Ticks, jual = masuk + "J";
+                Assert.Equal(0, (int)JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
+                {
+                    d = new { jurId = masuk, kelompokPersediaan = 5, idDept = 1, noRef = "", ket = "tes", userInput = "1", appUserId = "1", tanggal = DateTime.Today.ToString("yyyy-M-d") },
+                    data = new[] { new { IDBARANG = barang, JUMLAH = 2, IDSATUAN = "1", HARGA = 1000, AKUN = "501-0001-01", IDGUDANG = "1", QTYSATUANPENGALI = 1, ISSERIAL = 1 } },
+                    serial = new[] { new { IDBARANG = barang, SERIAL = "SN1" }, new { IDBARANG = barang, SERIAL = "SN2" } }
+                }), "penyesuaian_persediaan/insert")))["status"]);
+                Assert.True(Within(() => MyFunction.PostingTransaksi("simpanpenjualan", new System.Collections.Generic.List<string>
+                {
+                    "genjur|noindex='" + jual + "'::keltrans='2'::deptid='1'::tanggal='" + DateTime.Today.ToString("yyyy-MM-dd") + "'::noref=''::isedited='F'::userinput='1'::isposted='1'::ispending='0'",
+                    "penjualan|noindex='" + jual + "P'::nojurnal='" + jual + "'::istunai='1'::total_penjualan='20000'::gudang='1'",
+                    "penjualan_detail|noindex='" + jual + "D'::indexpenjualan='" + jual + "P'::kodebarang='" + barang + "'::gudang='1'::qty='1'::harga='20000'::jumlah='20000'",
+                    "serial_keluar|kodebarang='" + barang + "'::serial='SN2'--"
+                }, 0)));
+                Assert.Equal("SN2", Within(() => FirebirdAccess.GetFieldResult(sqlDataPopUp.qryDaftarSerialKeluarPerTransaksi(jual, barang), "SERIAL")));
+                Assert.Equal("SN1", Within(() => FirebirdAccess.GetFieldResult("select serial from history_serial where nojurnalout = '-1' and kodebarang = '" + barang + "'", "SERIAL")));
             }
         }
 
@@ -411,17 +421,6 @@ namespace Program.Tests
                 pembelian = new { IDSUPPLIER = "S" + barang, TUNAI = 0, GUDANG = "1", KELOMPOKTRANS = kelompok, TOTAL = 1000 * (double)detail["QTY"] },
                 detail = new[] { detail }
             }), "pembelian/insertfull")));
-        }
-
-        // A Penyesuaian Persediaan (5) of one serial item with its serials, as frmPenyesuaianPersediaan sends it.
-        static JObject Sesuai(string id, string barang, int jumlah, params string[] serial)
-        {
-            return JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
-            {
-                d = new { jurId = id, kelompokPersediaan = 5, idDept = 1, noRef = "", ket = "tes", userInput = "1", appUserId = "1", tanggal = DateTime.Today.ToString("yyyy-M-d") },
-                data = new[] { new { IDBARANG = barang, JUMLAH = jumlah, IDSATUAN = "1", HARGA = 1000, AKUN = "501-0001-01", IDGUDANG = "1", QTYSATUANPENGALI = 1, ISSERIAL = 1 } },
-                serial = serial.Select(s => new { IDBARANG = barang, SERIAL = s })
-            }), "penyesuaian_persediaan/insert")));
         }
 
         static double Double(string s) => s == "" ? 0 : double.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
