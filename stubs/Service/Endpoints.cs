@@ -502,8 +502,8 @@ namespace BriviVan.Service
                         "left outer join uom uSatuan on um.idsatuan = usatuan.noindex left outer join uom uPengali on um.idsatuanpengali = uPengali.noindex where um.idbarang = @p0", id)) ((JArray)result["multi_satuan"]).Add(r);
                     foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.hargajualresep as harga_jual_resep, " +
                         "h.persenhargajual as persen_harga_jual, g.kode_gol, uom.kode as kode_satuan from hargajual h left outer join golongan g on g.noindex = h.golongan left outer join uom on uom.noindex = h.satuan where h.kodebarang = @p0", id)) ((JArray)result["multi_harga"]).Add(r);
-                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.tgldari as tgl_dari, h.tglhingga as tgl_hingga" +
-                        ", h.qtydari as dari, h.qtyhingga as hingga from hargajualbytanggal h where h.kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
+                    foreach (var r in Query(con, null, "select h.*, h.kodebarang as idbarang, h.golongan as idgolongan, h.satuan as idsatuan, h.hargajual as harga_jual, h.tgldari as tgl_dari, h.tglhingga as tgl_hingga, " +
+                        "h.qtydari as dari, h.qtyhingga as hingga from hargajualbytanggal h where h.kodebarang = @p0", id)) ((JArray)result["harga_tanggal"]).Add(r);
                 }
             return result;
         }
