@@ -218,12 +218,14 @@ namespace Program.Tests
         [Fact]
         public void ExportedMasterDataIsImportedBack()
         {
-            Sql("insert into inventory_group2 (noindex, kode, nama) values ('" + U + "', 'EX', 'Export');");
+            Sql("insert into inventory_group2 (noindex, kode, nama) values ('" + U + "', 'EX', 'Export');" +
+                " insert into inventory (noindex, kode, nama, qtyonhand, hargapokok) values ('E" + U + "', 'E" + U + "', 'Barang E', 5, 1000);");
             string file = Path.Combine(Path.GetTempPath(), U + ".json");
             frmExportImportJson.Export(file);
-            Sql("delete from inventory_group2 where noindex = '" + U + "'");
+            Sql("delete from inventory_group2 where noindex = '" + U + "'; update inventory set qtyonhand = 4, hargapokok = 900, nama = 'Lain' where noindex = 'E" + U + "';");
             Assert.True(frmExportImportJson.Import(file) > 0);
             Assert.Equal("Export", Field("select nama from inventory_group2 where noindex = '" + U + "'", "nama"));
+            Assert.Equal("Barang E 4 900", Field("select nama || ' ' || cast(qtyonhand as integer) || ' ' || cast(hargapokok as integer) as x from inventory where noindex = 'E" + U + "'", "x"));
             File.Delete(file);
         }
 

@@ -17,6 +17,8 @@ namespace BriviVan.Data_Master
     {
         internal static readonly string[] TabelMaster = { "CURRENCY", "DEPARTMENT", "GUDANG", "GOLONGAN", "UOM", "INVENTORY_GROUP",
             "INVENTORY_GROUP2", "INV_LOCATION", "CARDS", "CARDS_LOCATION", "INVENTORY", "UOM_MULTI" };
+        // The item figures that stock moves and recounts keep are not read from the file.
+        static readonly string[] KolomBerjalan = { "QTYONHAND", "HARGAPOKOK", "ONORDER_SUPPLIER", "ONORDRE_CUSTOMER" };
 
         private bool _isExport;
         private TextBox txtFile;
@@ -71,6 +73,7 @@ namespace BriviVan.Data_Master
                     int i = 0;
                     foreach (JProperty p in row.Properties())
                     {
+                        if (t == "INVENTORY" && Array.IndexOf(KolomBerjalan, p.Name.ToUpper()) >= 0) continue;
                         kolom += (i > 0 ? ", " : "") + p.Name;
                         nilai += (i > 0 ? ", " : "") + "{" + i + "}";
                         values[i++] = ((JValue)p.Value).Value;
