@@ -357,6 +357,9 @@ namespace BriviVan.Service
                 var kode = item.Properties().FirstOrDefault(p => p.Name.Equals("KODE", StringComparison.OrdinalIgnoreCase));
                 if (Str(kode?.Value) == "") item[kode?.Name ?? "KODE"] = Nomor(con, tx, req.ConStr, 5001, 2000, 12);
                 Upsert(con, tx, "INVENTORY", item);
+                // Each warehouse gets the item's stock row at 0, as Import Data Persediaan writes it.
+                Execute(con, tx, "insert into stockpergudang (kodebarang, gudang, stock) select cast(@p0 as varchar(60)), g.noindex, 0 from gudang g " +
+                    "where not exists (select 1 from stockpergudang s where s.kodebarang = @p0 and s.gudang = g.noindex)", id);
                 var r = (JObject)b["Item2"];
                 if (Num(item["ISRAKITAN"]) == 1 && r != null)
                 {

@@ -41,30 +41,27 @@ namespace Program.Tests
         public void PerakitanTakesThePartsOutOfTheWarehouseAndPutsTheProductInAtTheirCost()
         {
             Stok("R");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set israkitan = 1, koderakitan = 'RK" + Run + "' where noindex = '" + Barang("RP") + "'; " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "', '" + Barang("RA") + "', 2, 1); " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "', '" + Barang("RB") + "', 1, 1);"));
             var rakit = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan();
             try
             {
                 rakit.LoadPenyesuaianAtasPerakitan(null, Variables.DefaultGudang);
                 rakit.Show();
-                DataGridView grid = TransactionTests.Get<DataGridView>(rakit, "dgvPenyesuaian");
-                foreach (var baris in new[] { "P:1", "A:-2", "B:-1" })
-                {
-                    TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("R" + baris.Split(':')[0]);
-                    TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
-                    TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = baris.Split(':')[1];
-                    TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
-                }
-                for (int i = 0; i < 3; i++)
-                {
-                    Assert.Equal(Variables.DefaultGudang, grid.Rows[i].Cells["IDGUDANG"].Value);
-                    grid.Rows[i].Cells["IDRAKITANDARI"].Value = Barang("RP");
-                }
-                rakit.HitungTotalPerakitan();
+                TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("RP");
+                TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = "2";
+                TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
+                TransactionTests.Call(rakit, "btnUpdateHargaRakitan_Click", rakit, EventArgs.Empty);
 
                 TransactionTests.Call(rakit, "button1_Click", rakit, EventArgs.Empty);
 
-                Assert.Equal(new[] { 8.0, 9.0, 1.0 }, new[] { "A", "B", "P" }.Select(b => Number("select stock from stockpergudang where kodebarang = '" + Barang("R" + b) + "' and gudang = '1'")));
+                Assert.Equal(new[] { 6.0, 8.0, 2.0 }, new[] { "A", "B", "P" }.Select(b => Number("select stock from stockpergudang where kodebarang = '" + Barang("R" + b) + "' and gudang = '1'")));
                 Assert.Equal(4000, Number("select hargapokok from inventory where noindex = '" + Barang("RP") + "'"));
+                string genjur = "(select genjurid from jurnal_persediaan where kodebarang = '" + Barang("RP") + "')";
+                Assert.Equal(1, Number("select count(*) from genjur where noindex in " + genjur + " and noref <> ''"));
+                Assert.Equal(new[] { 8000.0, 8000.0 }, new[] { "debit", "kredit" }.Select(k => Number("select sum(" + k + ") from jurnal where genjurid in " + genjur)));
             }
             finally
             {

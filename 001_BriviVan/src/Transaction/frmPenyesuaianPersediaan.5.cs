@@ -30,6 +30,9 @@ namespace BriviVan.Transaction
 
                 string noref = txtNoref.Text.Replace("'", "''");
                 if (txtNoref.Text == defaultNoref) noref = "";
+                // Perakitan is saved here rather than through the service, so it takes its number here too.
+                if (noref == "" && keltrans == 52)
+                    noref = MyFunction.GetNomorTransaksi(keltrans, dtTgl.Value.Year, dtTgl.Value.Month, MyFunction.GetNomorRef(keltrans, dtTgl.Value.Year, dtTgl.Value.Month)).Replace("'", "''");
 
                 string ket = txtKeterangan.Text.Replace("'", "''");
 
@@ -588,6 +591,7 @@ namespace BriviVan.Transaction
                         FirebirdAccess.RunQuery(q1);
                     }
                     #endregion
+                    if (!MyFunction.PostingTransaksi("postingpersediaan", _GenJurID, 0)) return false;
                 }
                 return true;
             }

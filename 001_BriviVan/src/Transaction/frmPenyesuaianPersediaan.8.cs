@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BriviVan.Components;
 using BriviVan.Data_Master;
+using Newtonsoft.Json.Linq;
 
 namespace BriviVan.Transaction
 {
@@ -299,6 +300,12 @@ namespace BriviVan.Transaction
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["AKUN"].Value = txtAkunPenyesuaian.Tag;
                         if (HargaSatuanBFIFO == 0)
                             dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = Persediaan.GetHargaPokok(data, Variables.DefaultGudang, MyConvert.ToDouble(txtQTY.Text), date2);
+                        // A Perakitan line names the product it goes into; a scanned product names itself.
+                        if (KelompokPersediaan == 52)
+                        {
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDRAKITANDARI"].Value = _barisRakitan == null ? data : _barisRakitan.Cells["IDBARANG"].Value;
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["RAKITANDARI"].Value = _barisRakitan == null ? KODE_BARANG : _barisRakitan.Cells["KODE"].Value;
+                        }
                         break;
                     case 51:
                         dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = MyConvert.ToStr(txtGudangOpname.Tag);
@@ -378,6 +385,8 @@ namespace BriviVan.Transaction
                 this.dgvPenyesuaian.PerformLayout();
                 // Scrolls to the last row so the new line is in view.
                 this.dgvPenyesuaian.FirstDisplayedScrollingRowIndex = dgvPenyesuaian.Rows.Count - 1;
+                if (KelompokPersediaan == 52 && _barisRakitan == null)
+                    MasukkanItemRakitan(dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2]);
             }
 
             // Quantity returns to 1, and the scan box gets its placeholder text and colour back.
@@ -388,6 +397,37 @@ namespace BriviVan.Transaction
             txtItemScan.ForeColor = (Color)converter.ConvertFromString("#A06D87");
         }
 
+        private DataGridViewRow _barisRakitan;
+
+        /// <summary>
+        /// Perakitan: the parts set for the product in Data Persediaan are listed under its line, each
+        /// taken out for the quantity made, and the product is priced from them.
+        /// </summary>
+        private void MasukkanItemRakitan(DataGridViewRow produk)
+        {
+            DataTable dt = FirebirdAccess.GetDataTable(SqlParam.Format("select inv.kode, itr.jumlah * coalesce(nullif(itr.qtysatuanpengali, 0), 1) as jumlah from itemrakitan itr " +
+                "inner join inventory inv on inv.noindex = itr.kodebarang where itr.indexrakitan = (select koderakitan from inventory where noindex = {0})", produk.Cells["IDBARANG"].Value));
+            double dibuat = MyConvert.ToDouble(produk.Cells["JUMLAH"].Value);
+            _barisRakitan = produk;
+            try
+            {
+                foreach (DataRow dr in dt.Rows)
+                {
+                    JObject hasil = JObject.Parse(Persediaan.CariPersediaan("", dr["kode"].ToString()));
+                    if (MyConvert.ToStr(hasil["data"]?["tipe"]) != "rincian") continue;
+                    dtPenyesuaianInv = mjson.toDataTable(hasil["data"]["item"]["detail_barang"].ToString());
+                    dtPenyesuaianUomMulti = mjson.toDataTable(hasil["data"]["item"]["multi_satuan"].ToString());
+                    txtItemScan.Text = dr["kode"].ToString();
+                    txtQTY.Text = (-MyConvert.ToDouble(dr["jumlah"]) * dibuat).ToString();
+                    MasukkanBarisBaru();
+                }
+            }
+            finally
+            {
+                _barisRakitan = null;
+            }
+            if (dt.Rows.Count > 0) HitungTotalPerakitan();
+        }
 
     }
 }
