@@ -373,7 +373,9 @@ namespace BriviVan.Service
                     foreach (JObject row in (JArray)b["Item3"] ?? new JArray())
                         Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-" }).With("INDEXRAKITAN", rakitan));
                 }
-                Rows(con, tx, "HARGAJUAL", "KODEBARANG", id, (JArray)b["Item4"]);
+                // The price grid names the group and the unit IDGOLONGAN and IDSATUAN; HARGAJUAL has GOLONGAN and SATUAN.
+                var harga = new Dictionary<string, string> { ["IDGOLONGAN"] = "GOLONGAN", ["IDSATUAN"] = "SATUAN" };
+                Rows(con, tx, "HARGAJUAL", "KODEBARANG", id, new JArray(((JArray)b["Item4"] ?? new JArray()).Select(h => Rename(Lower((JObject)h), harga))));
                 Rows(con, tx, "UOM_MULTI", "IDBARANG", id, (JArray)b["Item5"]);
                 Rows(con, tx, "INVLOCATION_DETAIL", "IDBARANG", id, (JArray)b["Item6"]);
             });

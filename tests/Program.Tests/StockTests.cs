@@ -69,6 +69,48 @@ namespace Program.Tests
             }
         }
 
+        // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
+        // are saved with the item (and its warehouse stock row), and the item opens again with them.
+        [Fact]
+        public void ItemWithASecondUnitAndItsPriceIsSavedAndOpensAgainWithThem()
+        {
+            TransactionTests.LogIn();
+            Action<Form, string, string, int, string, string> pilih = (f, grid, kolom, baris, klik, kunci) =>
+            {
+                DataGridView dgv = TransactionTests.Get<DataGridView>(f, grid);
+                dgv.CurrentCell = dgv[kolom, baris];
+                TransactionTests.WhenOpen<frmDataPopUp>(p => { frmDataPopUp.resultKey = kunci; p.DialogResult = DialogResult.OK; });
+                TransactionTests.Call(f, klik);
+            };
+            var baru = new frmDataPersediaan();
+            baru.Shown += (s, e) =>
+            {
+                TransactionTests.Get<TextBox>(baru, "txtNamaPersediaan").Text = "Barang M" + Run;
+                pilih(baru, "dgvMultiSatuan", "KODESATUAN", 0, "DoubleClikMultiSatuan", "2");
+                TransactionTests.Get<DataGridView>(baru, "dgvMultiSatuan")["QTYSATUANPENGALI", 0].Value = 12.0;
+                pilih(baru, "dgvHargaJual", "KODE_GOL", 0, "DoubleClickHargaJual", "-1");
+                pilih(baru, "dgvHargaJual", "KODE_GOL", 1, "DoubleClickHargaJual", "-1");
+                pilih(baru, "dgvHargaJual", "KODESATUAN", 1, "DoubleClickHargaJual", "2");
+                TransactionTests.Get<DataGridView>(baru, "dgvHargaJual")["HARGAJUAL", 1].Value = 11000.0;
+                TransactionTests.Call(baru, "btnSimpan_Click", null, EventArgs.Empty);
+            };
+            baru.Run(false, "-1");
+            string id = FirebirdAccess.GetFieldResult("select noindex from inventory where nama = 'Barang M" + Run + "'", "noindex");
+            Assert.Equal(12, Number("select qtysatuanpengali from uom_multi where idbarang = '" + id + "' and idsatuan = '2'"));
+            Assert.Equal(11000, Number("select hargajual from hargajual where kodebarang = '" + id + "' and golongan = '-1' and satuan = '2' and qtysatuanpengali = 12"));
+            Assert.Equal(1, Number("select count(*) from stockpergudang where kodebarang = '" + id + "' and stock = 0"));
+
+            var edit = new frmDataPersediaan();
+            string[] dibuka = null;
+            edit.Shown += (s, e) =>
+            {
+                dibuka = new[] { TransactionTests.Get<DataGridView>(edit, "dgvMultiSatuan")["KODESATUAN", 0].Value, TransactionTests.Get<DataGridView>(edit, "dgvHargaJual")["KODESATUAN", 1].Value }.Select(Convert.ToString).ToArray();
+                edit.Close();
+            };
+            edit.Run(true, id);
+            Assert.Equal(new[] { "BOX", "BOX" }, dibuka);
+        }
+
         [Fact]
         public void UpdateHppOnTheHppAccountRevaluesTheStockIntoTheAverageCost()
         {

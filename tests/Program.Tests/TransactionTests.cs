@@ -91,7 +91,7 @@ namespace Program.Tests
         }
 
         // Answers the first open form of type T (a modal dialog the job opens) once, on the message loop.
-        static void WhenOpen<T>(Action<T> answer) where T : Form
+        internal static void WhenOpen<T>(Action<T> answer) where T : Form
         {
             var t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>

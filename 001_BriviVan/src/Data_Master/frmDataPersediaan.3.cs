@@ -139,6 +139,8 @@ namespace BriviVan.Data_Master
                 dgvMultiSatuan.Columns["QTYSATUANPENGALI"].Visible = true;
                 dgvMultiSatuan.Columns["KODESATUANPENGALI"].Visible = true;
                 dgvMultiSatuan.Columns["KODESATUANPENGALI"].ReadOnly = true;
+                // The unit is picked, not typed: under Mono a click that starts an edit on the new row commits it empty.
+                dgvMultiSatuan.Columns["KODESATUAN"].ReadOnly = true;
                 dgvMultiSatuan.Columns["KODESATUAN"].FillWeight = 100;
                 dgvMultiSatuan.Columns["BARCODE"].FillWeight = 125;
                 dgvMultiSatuan.Columns["QTYSATUANPENGALI"].FillWeight = 75;

@@ -116,6 +116,7 @@ namespace BriviVan.Data_Master
                     double QtySatuanPengali = 1;
 
                     dgvHargaJual.EndEdit();
+                    MDataGridView.AddRowForNewRow(dgvHargaJual);
                     dgvHargaJual.CurrentCell.Value = FirebirdAccess.MyLookup("KODE_GOL", "GOLONGAN", "noindex", frmDataPopUp.resultKey);
                     dgvHargaJual["IDGOLONGAN", dgvHargaJual.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     dgvHargaJual["KODESATUAN", dgvHargaJual.CurrentRow.Index].Value = txtSatuan.Text;
@@ -374,7 +375,13 @@ namespace BriviVan.Data_Master
             }
         }
 
+        // Mono raises CellValueChanged for every write, .NET only for a changed value: the handler's own
+        // writes don't run it again.
+        private bool _ubahHargaJual;
+
         private void dgvHargaJual_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            if (_ubahHargaJual) return;
+            _ubahHargaJual = true;
             try {
                 // Any change to a price cell stamps the row's last-update time.
                 dgvHargaJual.Rows[e.RowIndex].Cells["LASTUPDATE"].Value = DateTime.Now;
@@ -413,6 +420,10 @@ namespace BriviVan.Data_Master
             {
                 
 
+            }
+            finally
+            {
+                _ubahHargaJual = false;
             }
         }
 
@@ -564,6 +575,7 @@ namespace BriviVan.Data_Master
                     }
                     var namasatuan = FirebirdAccess.MyLookup("kode", "uom", "noindex", frmDataPopUp.resultKey);
                     dgvMultiSatuan.EndEdit();
+                    MDataGridView.AddRowForNewRow(dgvMultiSatuan);
                     dgvMultiSatuan.CurrentCell.Value = namasatuan;
                     dgvMultiSatuan["IDBARANG", dgvMultiSatuan.CurrentRow.Index].Value = _idDataPersediaan;
                     dgvMultiSatuan["IDSATUAN", dgvMultiSatuan.CurrentRow.Index].Value = frmDataPopUp.resultKey;
