@@ -364,6 +364,7 @@ namespace BriviVan.Service
                 if (Num(item["ISRAKITAN"]) == 1 && r != null)
                 {
                     string rakitan = Str(item["KODERAKITAN"]) != "" ? Str(item["KODERAKITAN"]) : Str(r["Item1"]);
+                    Execute(con, tx, "update inventory set koderakitan = @p0 where noindex = @p1", rakitan, id);
                     Upsert(con, tx, "RAKITAN", new JObject
                     {
                         ["NOINDEX"] = rakitan, ["JUMLAHRAKITAN"] = r["Item2"], ["BIAYARAKITAN"] = r["Item3"], ["AKUNBIAYA"] = r["Item4"],
@@ -371,7 +372,7 @@ namespace BriviVan.Service
                     });
                     Execute(con, tx, "delete from itemrakitan where indexrakitan = @p0", rakitan);
                     foreach (JObject row in (JArray)b["Item3"] ?? new JArray())
-                        Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-" }).With("INDEXRAKITAN", rakitan));
+                        Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-", ["KODEBARANG"] = "-", ["SATUAN"] = "-" }).With("INDEXRAKITAN", rakitan));
                 }
                 // The price grid names the group and the unit IDGOLONGAN and IDSATUAN; HARGAJUAL has GOLONGAN and SATUAN.
                 var harga = new Dictionary<string, string> { ["IDGOLONGAN"] = "GOLONGAN", ["IDSATUAN"] = "SATUAN" };

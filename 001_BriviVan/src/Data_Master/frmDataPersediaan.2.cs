@@ -601,6 +601,8 @@ namespace BriviVan.Data_Master
                 dgvItemRakitan.Columns["NAMABARANG"].HeaderText = "Nama Barang";
                 dgvItemRakitan.Columns["SATUAN"].HeaderText = "Satuan";
                 dgvItemRakitan.Columns["JUMLAH"].HeaderText = "Jumlah";
+                // The item is picked, not typed (see the unit of Multi Satuan).
+                dgvItemRakitan.Columns["KODEBARANG"].ReadOnly = true;
                 dgvItemRakitan.Columns["KODEBARANG"].FillWeight = 100;
                 dgvItemRakitan.Columns["NAMABARANG"].FillWeight = 200;
                 dgvItemRakitan.Columns["SATUAN"].FillWeight = 75;

@@ -31,6 +31,7 @@ namespace BriviVan.Data_Master
                             // Pending edits are committed before writing, so the editing control
                             // cannot overwrite the values set below.
                             dgvItemRakitan.EndEdit();
+                            MDataGridView.AddRowForNewRow(dgvItemRakitan);
                             dgvItemRakitan.CurrentCell.Value = dr["kode"].ToString();
                             dgvItemRakitan["NAMABARANG", dgvItemRakitan.CurrentRow.Index].Value = dr["nama"].ToString();
                             dgvItemRakitan["IDBARANG", dgvItemRakitan.CurrentRow.Index].Value = frmPopUpPersediaan.noindex;
