@@ -70,7 +70,7 @@ namespace Program.Tests
         }
 
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
-        // are saved with the item (and its warehouse stock row), and the item opens again with them.
+        // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
         public void ItemWithASecondUnitAndItsPriceIsSavedAndOpensAgainWithThem()
         {
@@ -109,6 +109,15 @@ namespace Program.Tests
             };
             edit.Run(true, id);
             Assert.Equal(new[] { "BOX", "BOX" }, dibuka);
+
+            // A sale of the item in the second unit takes that unit's price.
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                TransactionTests.Get<TextBox>(jual, "txtItemScan").Text = FirebirdAccess.MyLookup("kode", "inventory", "noindex", id);
+                TransactionTests.Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(11000, jual.GetHargaJual(id, "-1", "", "2", 1));
+            }
         }
 
         [Fact]
