@@ -413,10 +413,14 @@ namespace BriviVan.Service
                 var kode = item.Properties().FirstOrDefault(p => p.Name.Equals("KODE", StringComparison.OrdinalIgnoreCase));
                 if (Str(kode?.Value) == "") item[kode?.Name ?? "KODE"] = Nomor(con, tx, req.ConStr, 5001, 2000, 12);
                 Upsert(con, tx, "INVENTORY", item);
+                // Each warehouse gets the item's stock row at 0, as Import Data Persediaan writes it.
+                Execute(con, tx, "insert into stockpergudang (kodebarang, gudang, stock) select cast(@p0 as varchar(60)), g.noindex, 0 from gudang g " +
+                    "where not exists (select 1 from stockpergudang s where s.kodebarang = @p0 and s.gudang = g.noindex)", id);
                 var r = (JObject)b["Item2"];
                 if (Num(item["ISRAKITAN"]) == 1 && r != null)
                 {
                     string rakitan = Str(item["KODERAKITAN"]) != "" ? Str(item["KODERAKITAN"]) : Str(r["Item1"]);
+                    Execute(con, tx, "update inventory set koderakitan = @p0 where noindex = @p1", rakitan, id);
                     Upsert(con, tx, "RAKITAN", new JObject
                     {
                         ["NOINDEX"] = rakitan, ["JUMLAHRAKITAN"] = r["Item2"], ["BIAYARAKITAN"] = r["Item3"], ["AKUNBIAYA"] = r["Item4"],
@@ -424,9 +428,11 @@ namespace BriviVan.Service
                     });
                     Execute(con, tx, "delete from itemrakitan where indexrakitan = @p0", rakitan);
                     foreach (JObject row in (JArray)b["Item3"] ?? new JArray())
-                        Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-" }).With("INDEXRAKITAN", rakitan));
+                        Upsert(con, tx, "ITEMRAKITAN", Rename(Lower(row), new Dictionary<string, string> { ["IDBARANG"] = "KODEBARANG", ["IDSATUAN"] = "SATUAN", ["NOINDEX"] = "-", ["KODEBARANG"] = "-", ["SATUAN"] = "-" }).With("INDEXRAKITAN", rakitan));
                 }
-                Rows(con, tx, "HARGAJUAL", "KODEBARANG", id, (JArray)b["Item4"]);
+                // The price grid names the group and the unit IDGOLONGAN and IDSATUAN; HARGAJUAL has GOLONGAN and SATUAN.
+                var harga = new Dictionary<string, string> { ["IDGOLONGAN"] = "GOLONGAN", ["IDSATUAN"] = "SATUAN" };
+                Rows(con, tx, "HARGAJUAL", "KODEBARANG", id, new JArray(((JArray)b["Item4"] ?? new JArray()).Select(h => Rename(Lower((JObject)h), harga))));
                 Rows(con, tx, "UOM_MULTI", "IDBARANG", id, (JArray)b["Item5"]);
                 Rows(con, tx, "INVLOCATION_DETAIL", "IDBARANG", id, (JArray)b["Item6"]);
             });

@@ -70,34 +70,82 @@ namespace Program.Tests
         public void PerakitanTakesThePartsOutOfTheWarehouseAndPutsTheProductInAtTheirCost()
         {
             Stok("R");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set israkitan = 1, koderakitan = 'RK" + Run + "' where noindex = '" + Barang("RP") + "'; " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "', '" + Barang("RA") + "', 2, 1); " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "', '" + Barang("RB") + "', 1, 1);"));
             var rakit = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan();
             try
             {
                 rakit.LoadPenyesuaianAtasPerakitan(null, Variables.DefaultGudang);
                 rakit.Show();
-                DataGridView grid = TransactionTests.Get<DataGridView>(rakit, "dgvPenyesuaian");
-                foreach (var baris in new[] { "P:1", "A:-2", "B:-1" })
-                {
-                    TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("R" + baris.Split(':')[0]);
-                    TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
-                    TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = baris.Split(':')[1];
-                    TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
-                }
-                for (int i = 0; i < 3; i++)
-                {
-                    Assert.Equal(Variables.DefaultGudang, grid.Rows[i].Cells["IDGUDANG"].Value);
-                    grid.Rows[i].Cells["IDRAKITANDARI"].Value = Barang("RP");
-                }
-                rakit.HitungTotalPerakitan();
+                TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("RP");
+                TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = "2";
+                TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
+                TransactionTests.Call(rakit, "btnUpdateHargaRakitan_Click", rakit, EventArgs.Empty);
 
                 TransactionTests.Call(rakit, "button1_Click", rakit, EventArgs.Empty);
 
-                Assert.Equal(new[] { 8.0, 9.0, 1.0 }, new[] { "A", "B", "P" }.Select(b => Number("select stock from stockpergudang where kodebarang = '" + Barang("R" + b) + "' and gudang = '1'")));
+                Assert.Equal(new[] { 6.0, 8.0, 2.0 }, new[] { "A", "B", "P" }.Select(b => Number("select stock from stockpergudang where kodebarang = '" + Barang("R" + b) + "' and gudang = '1'")));
                 Assert.Equal(4000, Number("select hargapokok from inventory where noindex = '" + Barang("RP") + "'"));
+                string genjur = "(select genjurid from jurnal_persediaan where kodebarang = '" + Barang("RP") + "')";
+                Assert.Equal(1, Number("select count(*) from genjur where noindex in " + genjur + " and noref <> ''"));
+                Assert.Equal(new[] { 8000.0, 8000.0 }, new[] { "debit", "kredit" }.Select(k => Number("select sum(" + k + ") from jurnal where genjurid in " + genjur)));
             }
             finally
             {
                 rakit.Dispose();
+            }
+        }
+
+        // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
+        // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
+        [Fact]
+        public void ItemWithASecondUnitAndItsPriceIsSavedAndOpensAgainWithThem()
+        {
+            TransactionTests.LogIn();
+            Action<Form, string, string, int, string, string> pilih = (f, grid, kolom, baris, klik, kunci) =>
+            {
+                DataGridView dgv = TransactionTests.Get<DataGridView>(f, grid);
+                dgv.CurrentCell = dgv[kolom, baris];
+                TransactionTests.WhenOpen<frmDataPopUp>(p => { frmDataPopUp.resultKey = kunci; p.DialogResult = DialogResult.OK; });
+                TransactionTests.Call(f, klik);
+            };
+            var baru = new frmDataPersediaan();
+            baru.Shown += (s, e) =>
+            {
+                TransactionTests.Get<TextBox>(baru, "txtNamaPersediaan").Text = "Barang M" + Run;
+                pilih(baru, "dgvMultiSatuan", "KODESATUAN", 0, "DoubleClikMultiSatuan", "2");
+                TransactionTests.Get<DataGridView>(baru, "dgvMultiSatuan")["QTYSATUANPENGALI", 0].Value = 12.0;
+                pilih(baru, "dgvHargaJual", "KODE_GOL", 0, "DoubleClickHargaJual", "-1");
+                pilih(baru, "dgvHargaJual", "KODE_GOL", 1, "DoubleClickHargaJual", "-1");
+                pilih(baru, "dgvHargaJual", "KODESATUAN", 1, "DoubleClickHargaJual", "2");
+                TransactionTests.Get<DataGridView>(baru, "dgvHargaJual")["HARGAJUAL", 1].Value = 11000.0;
+                TransactionTests.Call(baru, "btnSimpan_Click", null, EventArgs.Empty);
+            };
+            baru.Run(false, "-1");
+            string id = FirebirdAccess.GetFieldResult("select noindex from inventory where nama = 'Barang M" + Run + "'", "noindex");
+            Assert.Equal(12, Number("select qtysatuanpengali from uom_multi where idbarang = '" + id + "' and idsatuan = '2'"));
+            Assert.Equal(11000, Number("select hargajual from hargajual where kodebarang = '" + id + "' and golongan = '-1' and satuan = '2' and qtysatuanpengali = 12"));
+            Assert.Equal(1, Number("select count(*) from stockpergudang where kodebarang = '" + id + "' and stock = 0"));
+
+            var edit = new frmDataPersediaan();
+            string[] dibuka = null;
+            edit.Shown += (s, e) =>
+            {
+                dibuka = new[] { TransactionTests.Get<DataGridView>(edit, "dgvMultiSatuan")["KODESATUAN", 0].Value, TransactionTests.Get<DataGridView>(edit, "dgvHargaJual")["KODESATUAN", 1].Value }.Select(Convert.ToString).ToArray();
+                edit.Close();
+            };
+            edit.Run(true, id);
+            Assert.Equal(new[] { "BOX", "BOX" }, dibuka);
+
+            // A sale of the item in the second unit takes that unit's price.
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                TransactionTests.Get<TextBox>(jual, "txtItemScan").Text = FirebirdAccess.MyLookup("kode", "inventory", "noindex", id);
+                TransactionTests.Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(11000, jual.GetHargaJual(id, "-1", "", "2", 1));
             }
         }
 
