@@ -127,7 +127,7 @@ namespace Program.Tests
             string id = FirebirdAccess.GetFieldResult("select noindex from inventory where nama = 'Barang M" + Run + "'", "noindex");
             Assert.Equal(12, Number("select qtysatuanpengali from uom_multi where idbarang = '" + id + "' and idsatuan = '2'"));
             Assert.Equal(11000, Number("select hargajual from hargajual where kodebarang = '" + id + "' and golongan = '-1' and satuan = '2' and qtysatuanpengali = 12"));
-            Assert.Equal(1, Number("select count(*) from stockpergudang where kodebarang = '" + id + "' and stock = 0"));
+            Assert.Equal(Number("select count(*) from gudang"), Number("select count(*) from stockpergudang where kodebarang = '" + id + "' and stock = 0"));
 
             var edit = new frmDataPersediaan();
             string[] dibuka = null;
