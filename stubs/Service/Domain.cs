@@ -158,9 +158,10 @@ namespace BriviVan.Service
         }
 
         // Month-end close: the month's profit and loss goes to the Laba Rugi Tahun Berjalan account of each
-        // department, then each account's closing balance of the current period becomes its opening balance
-        // (DEBITA/KREDITA) of the next one (at December's close only asset, liability and equity accounts, as
-        // Accounting.TutupBukuTahun carries them), and COMPANY moves to the next period.
+        // department; the month's rows take the previous month's closing balance as their opening (DEBITA/KREDITA;
+        // before the first period that month holds Saldo Awal Akun), so that they add up to the closing balance
+        // the next month's ledger opens with (Accounting.GetSaldoAwalAkun); that balance becomes the next month's
+        // opening too, and COMPANY moves to the next period.
         static void TutupBukuBulanan(string conStr)
         {
             var c0 = Query(conStr, "select periodmonth, periodyear from company")[0];
@@ -172,17 +173,26 @@ namespace BriviVan.Service
                 int bulan = (int)c["PERIODMONTH"], tahun = (int)c["PERIODYEAR"];
                 int bulanBaru = bulan == 12 ? 1 : bulan + 1, tahunBaru = bulan == 12 ? tahun + 1 : tahun;
                 int lama = tahun * 100 + bulan, baru = tahunBaru * 100 + bulanBaru;
-                foreach (JObject n in Query(con, tx, "select acc_code, deptid, sum(coalesce(debita,0) + coalesce(debit,0) - coalesce(kredita,0) - coalesce(kredit,0)) as saldo from neraca where tahunbulan = @p0 group by acc_code, deptid", lama))
-                {
-                    if (bulan == 12 && "123".IndexOf(((string)n["ACC_CODE"] + " ")[0]) < 0) continue;
-                    double saldo = (double)n["SALDO"];
-                    Execute(con, tx, "update or insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debita, kredita, debit, kredit) " +
-                        "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce((select debit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0), " +
-                        "coalesce((select kredit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0)) matching (acc_code, deptid, tahunbulan)",
-                        (string)n["ACC_CODE"], (long?)n["DEPTID"], tahunBaru, bulanBaru, baru, Math.Max(saldo, 0), Math.Max(-saldo, 0));
-                }
+                SaldoAwal(con, tx, bulan == 1 ? (tahun - 1) * 100 + 12 : lama - 1, lama);
+                NeracaPerDept(con, tx, new[] { lama });
+                SaldoAwal(con, tx, lama, baru);
                 Execute(con, tx, "update company set periodmonth = @p0, periodyear = @p1", bulanBaru, tahunBaru);
                 tx.Commit();
+            }
+        }
+
+        // Each account's closing balance of month lama becomes its opening (DEBITA/KREDITA) of month baru; from
+        // December only asset, liability and equity accounts, as Accounting.TutupBukuTahun carries them.
+        static void SaldoAwal(FbConnection con, FbTransaction tx, int lama, int baru)
+        {
+            foreach (JObject n in Query(con, tx, "select acc_code, deptid, sum(coalesce(debita,0) + coalesce(debit,0) - coalesce(kredita,0) - coalesce(kredit,0)) as saldo from neraca where tahunbulan = @p0 group by acc_code, deptid", lama))
+            {
+                if (lama % 100 == 12 && "123".IndexOf(((string)n["ACC_CODE"] + " ")[0]) < 0) continue;
+                double saldo = (double)n["SALDO"];
+                Execute(con, tx, "update or insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debita, kredita, debit, kredit) " +
+                    "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce((select debit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0), " +
+                    "coalesce((select kredit from neraca where acc_code = @p0 and deptid = @p1 and tahunbulan = @p4), 0)) matching (acc_code, deptid, tahunbulan)",
+                    (string)n["ACC_CODE"], (long?)n["DEPTID"], baru / 100, baru % 100, baru, Math.Max(saldo, 0), Math.Max(-saldo, 0));
             }
         }
 

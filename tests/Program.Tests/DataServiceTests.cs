@@ -177,7 +177,8 @@ namespace Program.Tests
             }
         }
 
-        // Month-end close leaves the month's result on Laba Rugi Tahun Berjalan and carries it forward.
+        // Month-end close leaves the month's result on Laba Rugi Tahun Berjalan and carries it forward; the next
+        // month's ledger opens on the closed month's closing balance, Saldo Awal Akun of the month before included.
         [Fact]
         public void MonthEndCloseMovesProfitAndLossToTheCurrentYearEarnings()
         {
@@ -185,14 +186,19 @@ namespace Program.Tests
             {
                 LogIn();
                 var c = Within(() => FirebirdAccess.GetDataTable("select periodmonth, periodyear from company")).Rows[0];
-                int bulan = Convert.ToInt32(c["PERIODMONTH"]), tahun = Convert.ToInt32(c["PERIODYEAR"]);
-                int lama = tahun * 100 + bulan, baru = bulan == 12 ? (tahun + 1) * 100 + 1 : lama + 1;
+                int bulan = Convert.ToInt32(c["PERIODMONTH"]), tahun = Convert.ToInt32(c["PERIODYEAR"]), bulanAcc = varAcc.PeriodeBulanAcc, tahunAcc = varAcc.PeriodeTahunAcc;
+                int lama = tahun * 100 + bulan, baru = bulan == 12 ? (tahun + 1) * 100 + 1 : lama + 1, sebelum = bulan == 1 ? (tahun - 1) * 100 + 12 : lama - 1;
                 BiayaUmum(new DateTime(tahun, bulan, 1));
                 // Only the rows this close writes are counted: other jobs recount this account on the client (HitungUlangSaldoAkun).
-                Within(() => FirebirdAccess.RunSQLScript("delete from neraca where acc_code = '301-0003-01' and tahunbulan in (" + lama + ", " + baru + ");"));
+                Within(() => FirebirdAccess.RunSQLScript("delete from neraca where acc_code = '301-0003-01' and tahunbulan in (" + sebelum + ", " + lama + ", " + baru + ");"));
+                Within(() => { Accounting.PostingSaldoAwalNeraca("101-0001-01", 1000000, 0, sebelum / 100, sebelum % 100); return true; });
                 try
                 {
+                    varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun;
+                    double kas = Within(() => Accounting.GetSaldoAwalAkun("101-0001-01")) + Saldo("acc_code = '101-0001-01'", "debit - kredit", lama);
                     Assert.True(Within(() => ServiceFunction.TutupBukuBulanan()));
+                    varAcc.PeriodeBulanAcc = baru % 100; varAcc.PeriodeTahunAcc = baru / 100;
+                    Assert.Equal(kas, Within(() => Accounting.GetSaldoAwalAkun("101-0001-01")), 2);
                     double lr = Saldo("acc_code = '301-0003-01'", "debit - kredit", lama);
                     double biaya = Saldo("acc_code in (select acc_code from acc where acc_class in (5, 6, 7))", "debit - kredit", lama), pendapatan = Saldo("acc_code in (select acc_code from acc where acc_class in (4, 8))", "debit - kredit", lama);
                     Assert.NotEqual(0, biaya);
@@ -204,6 +210,7 @@ namespace Program.Tests
                 finally
                 {
                     Within(() => FirebirdAccess.RunSQLScript("update company set periodmonth = " + bulan + ", periodyear = " + tahun + ";"));
+                    varAcc.PeriodeBulanAcc = bulanAcc; varAcc.PeriodeTahunAcc = tahunAcc;
                 }
             }
         }
