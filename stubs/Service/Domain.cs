@@ -276,6 +276,8 @@ namespace BriviVan.Service
                     Upsert(con, tx, "PENJUALAN_DETAIL", d);
                     if (posting)
                         Mutasi(con, tx, nojurnal, Get(d, "KODEBARANG"), Get(d, "GUDANG"), keltrans == 2 ? -Qty(d) : Qty(d), hpp[Get(d, "NOINDEX")]);
+                    if (posting && keltrans == 2)
+                        ExpireDateKeluar(con, tx, nojurnal, d);
                     // The line's serial numbers (serial_keluar) go out with a sale and come back in with a return.
                     if (posting)
                         foreach (var sn in serial.Where(x => Get(x, "KODEBARANG") == Get(d, "KODEBARANG") && Get(x, "SERIAL") != "").Select(x => Get(x, "SERIAL")).Distinct().ToList())
@@ -329,6 +331,7 @@ namespace BriviVan.Service
         static void HapusPenjualan(FbConnection con, FbTransaction tx, string genjurid)
         {
             HapusSerial(con, tx, genjurid);
+            HapusExpireDate(con, tx, genjurid);
             Execute(con, tx, "delete from penjualan_detail where indexpenjualan in (select noindex from penjualan where nojurnal = @p0)", genjurid);
             Execute(con, tx, "delete from penjualan_multi_bayar where nojurnal = @p0", genjurid);
             Execute(con, tx, "delete from penjualan where nojurnal = @p0", genjurid);

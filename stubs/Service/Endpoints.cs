@@ -105,9 +105,9 @@ namespace BriviVan.Service
                     "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)",
                     "delete from pembelian where nojurnal = @p0",
                     "delete from jurnal_persediaan where genjurid = @p0",
-                    "delete from expiredate where nojurnal = @p0",
                 })
                     Execute(con, tx, sql, genjurid);
+                HapusExpireDate(con, tx, genjurid);
                 HapusPembayaran(con, tx, genjurid);
             });
             LabaRugi(req.ConStr, bulan);
@@ -236,7 +236,7 @@ namespace BriviVan.Service
                 {
                     Unposting(con, tx, id);
                     Execute(con, tx, "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)", id);
-                    Execute(con, tx, "delete from expiredate where nojurnal = @p0", id);
+                    HapusExpireDate(con, tx, id);
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
@@ -264,11 +264,7 @@ namespace BriviVan.Service
                         Mutasi(con, tx, id, Str(d["KODEBARANG"]), gudang, keltrans == 3 ? qty : -qty, Num(d["HARGA1"]));
                     // An item that tracks expiry and batch gets its EXPIREDATE row, as frmPembelian.PostingPembelian wrote it.
                     if (keltrans == 3 && Num(d["ISEXDATE"]) == 1)
-                        Upsert(con, tx, "EXPIREDATE", new JObject
-                        {
-                            ["NOINDEX"] = NewNoindex(con, tx), ["KODEBARANG"] = d["KODEBARANG"], ["GUDANG"] = gudang, ["NOJURNAL"] = id, ["MASUK"] = Num(d["QTY"]), ["KELUAR"] = 0,
-                            ["TERJUAL"] = 0, ["EXDATE"] = d["EXDATE"], ["INDEXMUTASI"] = d["NOINDEX"], ["BATCHNO"] = d["BATCHNO"], ["INDEXDETAIL"] = d["NOINDEX"]
-                        });
+                        ExpireDate(con, tx, id, Str(d["KODEBARANG"]), gudang, Num(d["QTY"]), 0, d["EXDATE"], d["BATCHNO"], d["NOINDEX"], d["NOINDEX"]);
                 }
                 if ((keltrans == 3 || keltrans == 31) && Num(beli["ISTUNAI"]) == 0)
                 {
@@ -283,6 +279,51 @@ namespace BriviVan.Service
             if (keltrans == 3 || keltrans == 31)
                 PostOrTakeBack(req, id, keltrans == 3 ? "PostingJurnalKhususPembelian" : "PostingJurnalKhususReturPembelian");
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
+        }
+
+        // One EXPIREDATE row: a batch in (masuk), or a quantity out (keluar) of the batch row indexmutasi; indexdetail is the document's line.
+        static void ExpireDate(FbConnection con, FbTransaction tx, string nojurnal, string barang, string gudang, double masuk, double keluar, JToken exdate, JToken batchno, JToken indexmutasi, JToken indexdetail) =>
+            Upsert(con, tx, "EXPIREDATE", new JObject
+            {
+                ["NOINDEX"] = NewNoindex(con, tx), ["KODEBARANG"] = barang, ["GUDANG"] = gudang, ["NOJURNAL"] = nojurnal, ["MASUK"] = masuk, ["KELUAR"] = keluar,
+                ["TERJUAL"] = 0, ["EXDATE"] = exdate, ["INDEXMUTASI"] = indexmutasi, ["BATCHNO"] = batchno, ["INDEXDETAIL"] = indexdetail
+            });
+
+        // A sale's line of an item that tracks expiry takes its quantity out of the batches bought in (rows with masuk
+        // not yet sold), as frmPenjualan.PostingPenjualan did: first in first out when Setup Program's
+        // Persediaan_EdMenggunakanFIFO is on, else out of the line's own batch and expiry date. One row out per batch,
+        // for the line (Update ED dan Batch Penjualan reads them by line); what no batch holds goes out on the line's own.
+        static void ExpireDateKeluar(FbConnection con, FbTransaction tx, string nojurnal, Dictionary<string, string> d)
+        {
+            double qty = Num(Get(d, "QTY"));
+            if (Query(con, tx, "select noindex from inventory where noindex = @p0 and isexdate = 1", Get(d, "KODEBARANG")).Count == 0) return;
+            bool fifo = Query(con, tx, "select boolvalue from setupprogram where keterangan = 'Persediaan_EdMenggunakanFIFO' and boolvalue = 1").Count > 0;
+            if (!fifo && Get(d, "EXDATE") == "") return;
+            string sql = "select e.noindex, e.batchno, e.exdate, e.masuk - coalesce(e.terjual, 0) as sisa from expiredate e left join genjur g on g.noindex = e.nojurnal " +
+                "where e.masuk > coalesce(e.terjual, 0) and e.kodebarang = @p0 and e.gudang = @p1";
+            var args = new List<object> { Get(d, "KODEBARANG"), Get(d, "GUDANG") };
+            if (!fifo)
+            {
+                sql += " and cast(e.exdate as date) = @p2 and coalesce(e.batchno, '') = @p3";
+                args.AddRange(new[] { Value("date", Get(d, "EXDATE")), Get(d, "BATCHNO") });
+            }
+            foreach (JObject b in Query(con, tx, sql + " order by g.tanggal, e.exdate", args.ToArray()))
+            {
+                double keluar = Math.Min(qty, (double)b["SISA"]);
+                if (keluar <= 0) break;
+                ExpireDate(con, tx, nojurnal, Get(d, "KODEBARANG"), Get(d, "GUDANG"), 0, keluar, b["EXDATE"], b["BATCHNO"], b["NOINDEX"], Get(d, "NOINDEX"));
+                Execute(con, tx, "update expiredate set terjual = coalesce(terjual, 0) + @p1 where noindex = @p0", (string)b["NOINDEX"], keluar);
+                qty -= keluar;
+            }
+            if (qty > 0) ExpireDate(con, tx, nojurnal, Get(d, "KODEBARANG"), Get(d, "GUDANG"), 0, qty, Get(d, "EXDATE"), Get(d, "BATCHNO"), null, Get(d, "NOINDEX"));
+        }
+
+        // A document's EXPIREDATE rows go; the rows a sale took out give their quantity back to their batches.
+        static void HapusExpireDate(FbConnection con, FbTransaction tx, string genjurid)
+        {
+            Execute(con, tx, "update expiredate e set terjual = terjual - (select sum(o.keluar) from expiredate o where o.nojurnal = @p0 and o.indexmutasi = e.noindex) " +
+                "where e.noindex in (select indexmutasi from expiredate where nojurnal = @p0)", genjurid);
+            Execute(con, tx, "delete from expiredate where nojurnal = @p0", genjurid);
         }
 
         // One stock move: MUTASIPERSEDIAAN, the warehouse stock and the item's quantity on hand.

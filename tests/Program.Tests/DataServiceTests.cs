@@ -358,19 +358,35 @@ namespace Program.Tests
             }
         }
 
-        // A purchase of an item that tracks expiry and batch gives Update ED dan Batch its EXPIREDATE row.
+        // Two batches bought in; a sale of 6 taken FIFO out of them (4 + 2) for its one line, which Update ED dan Batch
+        // Penjualan splits into a line per batch; deleting the sale gives the batches their quantity back.
         [Fact]
-        public void APurchaseOfAnExpiryTrackedItemWritesItsExpiryRow()
+        public void ASaleOfAnExpiryTrackedItemTakesItsBatchesOutForUpdateEdDanBatch()
         {
             lock (Gate)
             {
                 LogIn();
-                string barang = Barang("E"), faktur = "T-" + DateTime.Now.Ticks;
+                string barang = Barang("E"), faktur = "T-" + DateTime.Now.Ticks, jual = faktur + "J";
                 Assert.Equal(0, (int)Beli(faktur, 3, barang, new { NOINDEX = faktur + "D", QTY = 4, ISEXDATE = 1, EXDATE = "2027-06-30", BATCHNO = "B1" })["status"]);
-                DataTable ed = Within(() => FirebirdAccess.GetDataTable("select masuk, exdate, batchno from expiredate where nojurnal = '" + faktur + "'"));
-                Assert.Equal(1, ed.Rows.Count);
-                Assert.Equal(4, Convert.ToDouble(ed.Rows[0]["MASUK"]));
-                Assert.Equal(new DateTime(2027, 6, 30), Convert.ToDateTime(ed.Rows[0]["EXDATE"]));
+                Assert.Equal(0, (int)Beli(faktur + "2", 3, barang, new { NOINDEX = faktur + "D2", QTY = 4, ISEXDATE = 1, EXDATE = "2027-12-31", BATCHNO = "B2" })["status"]);
+                Within(() => FirebirdAccess.RunSQLScript("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_EdMenggunakanFIFO', 1) matching (keterangan);"));
+                try
+                {
+                    Assert.True(Within(() => MyFunction.PostingTransaksi("simpanpenjualan", new System.Collections.Generic.List<string>
+                    {
+                        "genjur|noindex='" + jual + "'::keltrans='2'::deptid='1'::tanggal='" + DateTime.Today.ToString("yyyy-MM-dd") + "'::noref=''::isedited='F'::userinput='1'::isposted='1'::ispending='0'",
+                        "penjualan|noindex='" + jual + "P'::nojurnal='" + jual + "'::istunai='1'::total_penjualan='120000'::gudang='1'",
+                        "penjualan_detail|noindex='" + jual + "D'::indexpenjualan='" + jual + "P'::kodebarang='" + barang + "'::gudang='1'::qty='6'::harga1='20000'::batchno='B1'::exdate='2027-06-30'--",
+                        "serial_keluar|"
+                    }, 0)));
+                }
+                finally { Within(() => FirebirdAccess.RunSQLScript("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_EdMenggunakanFIFO';")); }
+                Assert.True(Within(() => MyFunction.UpdateExDatePenjualan(jual)));
+                const string Baris = "select d.batchno, d.qty from penjualan_detail d join expiredate e on e.indexdetail = d.noindex and e.nojurnal = '{0}' where d.indexpenjualan = '{0}P' order by d.batchno";
+                DataTable rows = Within(() => FirebirdAccess.GetDataTable(string.Format(Baris, jual)));
+                Assert.Equal("B1:4 B2:2", string.Join(" ", rows.Rows.Cast<DataRow>().Select(r => r["BATCHNO"] + ":" + Convert.ToDouble(r["QTY"]))));
+                Within(() => MyFunction.PostingTransaksi("deletepenjualan", jual, 0));
+                Assert.Equal("0", Within(() => FirebirdAccess.GetFieldResult("select sum(terjual) as t from expiredate where kodebarang = '" + barang + "'", "T")));
             }
         }
 
