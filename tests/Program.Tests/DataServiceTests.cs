@@ -484,11 +484,6 @@ namespace Program.Tests
             return saldo == "" ? 0 : double.Parse(saldo, System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        static double Kas(int tahunbulan)
-        {
-            string saldo = Within(() => FirebirdAccess.GetFieldResult(
-                "select sum(debit - kredit) as saldo from neraca where acc_code = '101-0001-01' and tahunbulan = " + tahunbulan, "SALDO"));
-            return saldo == "" ? 0 : double.Parse(saldo, System.Globalization.CultureInfo.InvariantCulture);
-        }
+        static double Kas(int tahunbulan) => Saldo("acc_code = '101-0001-01'", "debit - kredit", tahunbulan);
     }
 }
