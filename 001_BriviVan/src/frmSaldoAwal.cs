@@ -5,11 +5,16 @@ using System.Windows.Forms;
 namespace BriviVan
 {
     /// <summary>
-    /// Opening balances of the accounts. They are kept in neraca (debita/kredita) for the month
-    /// before the first accounting period, where Accounting.GetSaldoAwalAkun reads them.
+    /// Opening balances of the accounts. ACC.SALDOAWAL holds each on the account's own side (credit for
+    /// Kewajiban, Modal and Pendapatan classes 2, 3, 4 and 8, debit for the others), as the opening-balance
+    /// imports and "Buat Saldo Awal Akun Otomatis" write it; the grid shows it and Simpan writes it back and
+    /// posts it to neraca (debita/kredita) for the month before the first accounting period, where
+    /// Accounting.GetSaldoAwalAkun reads them.
     /// </summary>
     public partial class frmSaldoAwal : Form
     {
+        const string SisiKredit = "acc_class in (2, 3, 4, 8)";
+
         public frmSaldoAwal()
         {
             InitializeComponent();
@@ -17,10 +22,9 @@ namespace BriviVan
 
         private void frmSaldoAwal_Load(object sender, EventArgs e)
         {
-            int tahunbulan = Accounting.GetTahunBulan(Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan());
             dgvSaldoAwal.DataSource = FirebirdAccess.GetDataTable("select a.ACC_CODE, a.ACC_NAME, " +
-                "coalesce((select sum(n.debita) from neraca n where n.acc_code = a.acc_code and n.tahunbulan = " + tahunbulan.ToString() + "), 0) as DEBIT, " +
-                "coalesce((select sum(n.kredita) from neraca n where n.acc_code = a.acc_code and n.tahunbulan = " + tahunbulan.ToString() + "), 0) as KREDIT " +
+                "maxvalue(iif(a." + SisiKredit + ", -1, 1) * coalesce(a.saldoawal, 0), 0) as DEBIT, " +
+                "maxvalue(iif(a." + SisiKredit + ", 1, -1) * coalesce(a.saldoawal, 0), 0) as KREDIT " +
                 "from acc a where coalesce(a.isparent, 0) = 0 order by a.acc_code");
             dgvSaldoAwal.Columns["ACC_CODE"].HeaderText = "Kode Akun";
             dgvSaldoAwal.Columns["ACC_NAME"].HeaderText = "Nama Akun";
@@ -35,12 +39,15 @@ namespace BriviVan
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             dgvSaldoAwal.EndEdit();
+            System.Text.StringBuilder sqlAkun = new System.Text.StringBuilder();
             foreach (DataGridViewRow row in dgvSaldoAwal.Rows)
             {
-                Accounting.PostingSaldoAwalNeraca(row.Cells["ACC_CODE"].Value.ToString(),
-                    MyConvert.ToDouble(row.Cells["DEBIT"].Value), MyConvert.ToDouble(row.Cells["KREDIT"].Value),
+                double debit = MyConvert.ToDouble(row.Cells["DEBIT"].Value), kredit = MyConvert.ToDouble(row.Cells["KREDIT"].Value);
+                Accounting.PostingSaldoAwalNeraca(row.Cells["ACC_CODE"].Value.ToString(), debit, kredit,
                     Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan());
+                sqlAkun.Append("update acc set saldoawal = iif(" + SisiKredit + ", -1, 1) * (" + (debit - kredit).ToString() + ") where acc_code = '" + row.Cells["ACC_CODE"].Value.ToString().Replace("'", "''") + "'; ");
             }
+            FirebirdAccess.RunSQLScript(sqlAkun.ToString());
             MessageBox.Show("Saldo Awal Akun Telah Disimpan.");
         }
     }

@@ -350,6 +350,36 @@ namespace Program.Tests
             Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
         }
 
+        // Saldo Awal Akun shows ACC.SALDOAWAL, as the opening-balance imports and "Buat Saldo Awal Akun Otomatis" write
+        // it, on the account's own side; Simpan makes the grid the ledger's opening of the first period and ACC.SALDOAWAL.
+        [Fact]
+        public void SaldoAwalAkunShowsTheOpeningBalanceOnTheAccountsSideAndSavesItAsTheLedgerOpening()
+        {
+            string kolom = "insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, saldoawal) values ";
+            Sql(kolom + "('1-SA" + U + "', 'Persediaan Awal', 1, 2, 0, 1, 1, '1', 2000); " + kolom + "('2-SA" + U + "', 'Hutang Awal', 2, 2, 0, 1, 1, '1', 500); " +
+                kolom + "('3-SA" + U + "', 'Modal Awal', 3, 2, 0, 1, 1, '1', null);");
+            int[] periode = { varAcc.PeriodeBulanAwal, varAcc.PeriodeTahunAwal, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc };
+            varAcc.PeriodeBulanAwal = varAcc.PeriodeBulanAcc = 1; varAcc.PeriodeTahunAwal = varAcc.PeriodeTahunAcc = 2031;
+            try
+            {
+                using (frmSaldoAwal f = new frmSaldoAwal())
+                {
+                    f.Show();
+                    DataGridView grid = Get<DataGridView>(f, "dgvSaldoAwal");
+                    Func<string, string, double> sel = (akun, sisi) => MyConvert.ToDouble(grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ACC_CODE"].Value == akun + "-SA" + U).Cells[sisi].Value);
+                    Assert.Equal(new[] { 2000.0, 0, 0, 500 }, new[] { sel("1", "DEBIT"), sel("1", "KREDIT"), sel("2", "DEBIT"), sel("2", "KREDIT") });
+                    grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ACC_CODE"].Value == "3-SA" + U).Cells["KREDIT"].Value = 1500.0;
+                    Click(f, "btnSimpan");
+                }
+                Assert.Equal(new[] { 2000.0, -500, -1500 }, new[] { "1", "2", "3" }.Select(a => Accounting.GetSaldoAwalAkun(a + "-SA" + U)));
+                Assert.Equal(1500, MyConvert.ToDouble(Field("select saldoawal from acc where acc_code = '3-SA" + U + "'", "saldoawal")));
+            }
+            finally
+            {
+                varAcc.PeriodeBulanAwal = periode[0]; varAcc.PeriodeTahunAwal = periode[1]; varAcc.PeriodeBulanAcc = periode[2]; varAcc.PeriodeTahunAcc = periode[3];
+            }
+        }
+
         [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {
