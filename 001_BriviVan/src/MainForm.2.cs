@@ -320,6 +320,7 @@ namespace BriviVan
             }
             else
             {
+                frm.SaldoAwalAkun.frmSaldoAwal_Load(this, EventArgs.Empty);
                 frm.SaldoAwalAkun.Activate();
             }
             this.Refresh();

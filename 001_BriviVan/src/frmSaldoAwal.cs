@@ -20,7 +20,7 @@ namespace BriviVan
             InitializeComponent();
         }
 
-        private void frmSaldoAwal_Load(object sender, EventArgs e)
+        internal void frmSaldoAwal_Load(object sender, EventArgs e)
         {
             dgvSaldoAwal.DataSource = FirebirdAccess.GetDataTable("select a.ACC_CODE, a.ACC_NAME, " +
                 "maxvalue(iif(a." + SisiKredit + ", -1, 1) * coalesce(a.saldoawal, 0), 0) as DEBIT, " +
