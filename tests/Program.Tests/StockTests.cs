@@ -66,6 +66,24 @@ namespace Program.Tests
             Assert.Contains(Barang("SA2"), kode);
         }
 
+        // The imported opening stock counts in the average cost with what moves after it: 4 at 1000 imported and
+        // 6 bought at 2000 (posted) cost 1600 each.
+        [Fact]
+        public void ImportedOpeningStockCountsInTheAverageCost()
+        {
+            Stok("O");
+            var import = new BriviVan.Data_Master.Import.frmImportSaldoAwalPersediaan();
+            import.RunImportSaldoAwalPersediaan();
+            TransactionTests.Get<DataGridView>(import, "dgv").Rows.Add(Barang("OP"), "Barang P", "PCS", "UTAMA", "1000", "1500", "4");
+            using (MasterDataTests.AnswerYes())
+                TransactionTests.Call(import, "btnSimpan_Click", import, EventArgs.Empty);
+            TransactionTests.watch?.Start();
+            Assert.True(FirebirdAccess.RunSQLScript("insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, hargapokok, terjual) values ('M" +
+                Barang("OP") + "', '" + Barang("OP") + "', '1', 'G" + Run + "O', 6, 0, 2000, 0); "));
+
+            Assert.Equal(1600, Persediaan.GetHargaPokok(Barang("OP"), "1", 1, DateTime.Now.ToString("yyyy-M-d")));
+        }
+
         [Fact]
         public void PerakitanTakesThePartsOutOfTheWarehouseAndPutsTheProductInAtTheirCost()
         {

@@ -231,13 +231,13 @@ namespace BriviVan.Data_Master.Import
                             string hargaJualSql = SqlNumber(dgv.Rows[i].Cells[5].Value.ToString().Replace("\r", ""));
 
                             DateTime now = System.DateTime.Now;
-                            string sqlHeadGenJur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT) values('" + GenJURIDX + "', " +
+                            string sqlHeadGenJur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT, ISPOSTED) values('" + GenJURIDX + "', " +
                                 KelTrans.SaldoAwalAkun.ToString() + ", " +
                                 Variables.DefaultDept.ToString() + ", '" +
                                 now.Year.ToString() + "-" + now.Month.ToString() + "-" + now.Day.ToString() + "', '" +
                                 Nomorstr + "', '" +
                                 "" + "', '" +
-                                Variables.AppUserID + "')";
+                                Variables.AppUserID + "', 1)";
                             FirebirdAccess.RunQuery(sqlHeadGenJur);
 
                             string sqlHeadSAPers = "Insert Into SaldoAwal_Persediaan" +
