@@ -136,6 +136,57 @@ namespace Program.Tests
             Assert.Equal("1 0", FirebirdAccess.GetFieldResult("select acc_class || ' ' || iskasbank as peran from acc where acc_code = '" + AkunPenting.AkunHotelKasCheckin + "'", "peran"));
         }
 
+        // frmCheckIn reserves its number when it opens and gives it back when it closes unsaved;
+        // a saved check-in, answered No to a new transaction, keeps its number.
+        [Fact]
+        public void ASavedCheckInKeepsItsNumberAndAnUnsavedOneGivesItBack()
+        {
+            // The check-in adapters connect as the login (frmObsaRixHome.BukaData) sets them.
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            string room = NewId();
+            Assert.True(FirebirdAccess.RunQuery("insert into H_ROOMDATA(noindex, kode, nama, roomstatus) values ('" + room + "', 'R" + room.Substring(2, 4) + "', 'Kamar', 1)"));
+            Func<ObsaRix.Transaction.frmCheckIn> open = () =>
+            {
+                var f = new ObsaRix.Transaction.frmCheckIn();
+                f.RunCheckin(false, "-1");
+                f.Show();
+                Application.DoEvents();
+                return f;
+            };
+            Func<Form, string> noref = f => TransactionTests.Get<TextBox>(f, "txtNoRef").Text;
+
+            var first = open();
+            string saved = noref(first);
+            TransactionTests.Get<TextBox>(first, "txtNama").Text = "Tamu Uji";
+            TransactionTests.Get<TextBox>(first, "txtAlamat").Text = "Jl. Uji";
+            TransactionTests.Get<TextBox>(first, "txtTelp").Text = "0812";
+            DataGridView grid = TransactionTests.Get<DataGridView>(first, "dgvDetailRoom");
+            int i = grid.Rows.Add();
+            // The room as the room pop-up puts it in.
+            grid["IDCHECKIN", i].Value = TransactionTests.Get<string>(first, "_idCheckin");
+            grid["IDROOM", i].Value = room;
+            grid["IDSERVICE", i].Value = grid["IDPAJAK", i].Value = "";
+            foreach (var c in new[] { "JUMLAH_TAMU", "TOTALEXTRABED", "HARGA", "DISKON_PERSEN", "DISKON_NOMINAL", "HARGAEXTRABED", "DEPOSIT" }) grid[c, i].Value = 0;
+            // "Transaksi telah disimpan ... transaksi baru?" is answered No (closed), which closes the form.
+            EventHandler answer = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList()) f.Close();
+            };
+            Application.Idle += answer;
+            TransactionTests.Call(first, "btnSimpan_Click", first, EventArgs.Empty);
+            Application.Idle -= answer;
+            Assert.True(first.IsDisposed);
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select count(*) as n from GENJUR where keltrans=100 and noref='" + saved + "'", "n"));
+
+            var second = open();
+            string next = noref(second);
+            Assert.NotEqual(saved, next);
+            second.Close();
+            var third = open();
+            Assert.Equal(next, noref(third));
+            third.Close();
+        }
+
         [Fact]
         public void DeletingOrCancellingABookingFreesItsRooms()
         {

@@ -711,6 +711,7 @@ namespace ObsaRix.Transaction
                 // Runs after the adapter update and so replaces the ISPOSTED value of 1 set in
                 // SaveVariable.
                 FirebirdAccess.RunQuery("update genjur set isposted=0 where noindex = " + apAddText(_GenjurID));
+                _Nojurnal = 0;
 
                 if (MessageBox.Show("Transaksi telah disimpan.\n\rApakah anda ingin membuat transaksi baru ?", "Konfirmasi",
                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -1281,8 +1282,8 @@ namespace ObsaRix.Transaction
         private void frmCheckIn_FormClosing(object sender, FormClosingEventArgs e)
         {
             // For a new check-in, the number reserved in the journal AddingNew handler is passed
-            // back with kind 100 when the form closes.
-            if (_isEdited == false)
+            // back with kind 100 when the form closes unsaved; a saved one is cleared to 0.
+            if (_isEdited == false && _Nojurnal != 0)
                 MyFunction.InsertNoJurgal(100, _Nojurnal);
         }
 
