@@ -135,6 +135,13 @@ namespace BriviVan
                                             sqljurnal = sqljurnal + Accounting.sqlJurnal(NoIndex, AkunPajakJual, deptid, 0, AmPPN, tahunpajak, bulanpajak);
                                         }
 
+                                        // The line's service is credited to its service account on the discounted
+                                        // amount, as saving the invoice posts it: 2 x 1000 at 5% gives 100.
+                                        if (persenservice > 0)
+                                        {
+                                            sqljurnal = sqljurnal + Accounting.sqlJurnal(NoIndex, FirebirdAccess.MyLookup("AKUNSERVICE", "H_SERVICE", "NOINDEX", MyConvert.ToStr(dr3["IDSERVICE"])), deptid, 0, HargadiSistem * (persenservice / 100.0d), tahunpajak, bulanpajak);
+                                        }
+
                                         // A blank revenue account stops the run before any
                                         // inventory line is built for this item.
                                         if ((akunJual != null && akunJual != ""))

@@ -610,6 +610,32 @@ namespace Program.Tests
             }
         }
 
+        // Transaksi > Posting Transaksi > Reposting Faktur Penjualan rebuilds the invoice's journal in 001: the line's
+        // service is credited again, so the rebuilt journal still balances.
+        [Fact]
+        public void RepostingASalesInvoiceKeepsItsService()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur(2, true);
+            Seimbang(idGenjur, 2300);
+            // This month, as the filter opens; the question whether to re-post is answered Yes.
+            WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
+            watch.Stop();
+            var yes = new Timer { Interval = 50 };
+            yes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    if (((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Contains("Re-Posting")) f.DialogResult = DialogResult.Yes;
+                    else f.Close();
+            };
+            yes.Start();
+            try { Call(frm.MainForm, "repostingFakturPenjualanToolStripMenuItem_Click", frm.MainForm, EventArgs.Empty); }
+            finally { yes.Dispose(); watch.Start(); }
+            Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
+            Seimbang(idGenjur, 2300);
+        }
+
         // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
         // the receivable is credited with the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
         [Fact]
