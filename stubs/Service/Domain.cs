@@ -299,11 +299,14 @@ namespace BriviVan.Service
                 if (posting && Get(penjualan, "ISTUNAI") == "0")
                 {
                     double total = double.Parse(Get(penjualan, "TOTAL_PENJUALAN") == "" ? "0" : Get(penjualan, "TOTAL_PENJUALAN"), CultureInfo.InvariantCulture);
+                    // A credit return is an instalment of the invoice it returns (NOMORPO), as frmPenjualan posted it.
+                    string master = keltrans == 2 ? nojurnal : Get(penjualan, "NOMORPO");
                     Upsert(con, tx, "HUTANGPIUTANG", new JObject
                     {
-                        ["ISHUTANG"] = 0, ["INDEXJURNAL"] = nojurnal, ["MASTERJURNAL"] = nojurnal, ["IDCARDS"] = Get(penjualan, "IDCUSTOMER"),
-                        ["TOTAL"] = keltrans == 2 ? total : -total, ["CICILAN"] = 0, ["SISA"] = keltrans == 2 ? total : -total
+                        ["ISHUTANG"] = 0, ["INDEXJURNAL"] = nojurnal, ["MASTERJURNAL"] = master, ["IDCARDS"] = Get(penjualan, "IDCUSTOMER"),
+                        ["TOTAL"] = keltrans == 2 ? total : 0, ["CICILAN"] = keltrans == 2 ? 0 : total, ["SISA"] = keltrans == 2 ? total : 0
                     });
+                    HitungSisa(con, tx, master);
                 }
             });
             if (posting)
@@ -350,8 +353,9 @@ namespace BriviVan.Service
         }
 
         // Takes back what posting a transaction left: its stock moves (stock per warehouse and on hand), the
-        // sold-from-purchase details, its receivable/payable rows and its journals with their ledger sums
-        // (per department); gives the months whose profit and loss it changed.
+        // sold-from-purchase details, its receivable/payable rows (a credit return's instalment gives its invoice
+        // the balance back) and its journals with their ledger sums (per department); gives the months whose
+        // profit and loss it changed.
         static List<int> Unposting(FbConnection con, FbTransaction tx, string genjurid)
         {
             foreach (JObject m in Query(con, tx, "select kodebarang, gudang, sum(coalesce(masuk,0) - coalesce(keluar,0)) as qty from mutasipersediaan where nojurnal = @p0 group by kodebarang, gudang", genjurid))
@@ -361,7 +365,9 @@ namespace BriviVan.Service
             }
             Execute(con, tx, "delete from mutasipersediaan where nojurnal = @p0", genjurid);
             Execute(con, tx, "delete from penjualan_detail_rincian where nojurnal = @p0", genjurid);
-            Execute(con, tx, "delete from hutangpiutang where masterjurnal = @p0 and indexjurnal = @p0", genjurid);
+            var master = Query(con, tx, "select distinct masterjurnal from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
+            Execute(con, tx, "delete from hutangpiutang where indexjurnal = @p0", genjurid);
+            foreach (JObject m in master) HitungSisa(con, tx, (string)m["MASTERJURNAL"]);
             var akun = Query(con, tx, "select distinct acc_code, tahunbulan from jurnal2 where genjurid = @p0", genjurid);
             var bulan = akun.Select(a => (int)a["TAHUNBULAN"]).Distinct().ToList();
             NeracaPerDept(con, tx, bulan);

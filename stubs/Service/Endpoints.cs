@@ -269,11 +269,14 @@ namespace BriviVan.Service
                 if ((keltrans == 3 || keltrans == 31) && Num(beli["ISTUNAI"]) == 0)
                 {
                     double total = Num(beli["TOTAL_PEMBELIAN"]);
+                    // A credit return is an instalment of the invoice it returns (NOMORPO), as frmPembelian posted it.
+                    string master = keltrans == 3 ? id : Str(beli["NOMORPO"]);
                     Upsert(con, tx, "HUTANGPIUTANG", new JObject
                     {
-                        ["ISHUTANG"] = 1, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = id, ["IDCARDS"] = beli["IDSUPPLIER"],
-                        ["TOTAL"] = keltrans == 3 ? total : -total, ["CICILAN"] = 0, ["SISA"] = keltrans == 3 ? total : -total
+                        ["ISHUTANG"] = 1, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["IDCARDS"] = beli["IDSUPPLIER"],
+                        ["TOTAL"] = keltrans == 3 ? total : 0, ["CICILAN"] = keltrans == 3 ? 0 : total, ["SISA"] = keltrans == 3 ? total : 0
                     });
+                    HitungSisa(con, tx, master);
                 }
             });
             if (keltrans == 3 || keltrans == 31)

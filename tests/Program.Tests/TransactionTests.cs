@@ -172,12 +172,13 @@ namespace Program.Tests
     
         // A sales invoice (or order, kind 22) of one line (2 x 1000, 10% tax, 5% service if asked) saved through the
         // form as the front page opens it.
-        static string Faktur(int kelTrans = 2, bool service = false)
+        static string Faktur(int kelTrans = 2, bool service = false, bool kredit = false)
         {
             frmPenjualan jual = frm.Penjualan = new frmPenjualan();
             try
             {
                 jual.RunPenjualan(kelTrans, false, "-1");
+                if (kredit) Get<ComboBox>(jual, "cbTunai").SelectedIndex = 1;
                 // As the customer picker leaves it: name shown, key in Tag.
                 Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
                 Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
@@ -267,11 +268,12 @@ namespace Program.Tests
         }
 
         // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
-        static string Pembelian()
+        static string Pembelian(bool kredit = false)
         {
             using (frmPembelian beli = frm.Pembelian = new frmPembelian())
             {
                 beli.RunPembelian(3, false, "-1");
+                if (kredit) Get<ComboBox>(beli, "cbTunai").SelectedIndex = 1;
                 Get<Control>(beli, "txtSupplier").Text = "Pemasok Uji";
                 Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
                 DataGridView grid = Get<DataGridView>(beli, "dgvItemPembelian");
@@ -310,6 +312,39 @@ namespace Program.Tests
                 Accounting.PostingJurnalKhususReturPembelian(idGenjur);
                 Seimbang(idGenjur, 1100);
             }
+        }
+
+        // A credit return is an instalment of the invoice it returns: the invoice's balance, as the payment dialogs sum
+        // it, and its SISA drop by the return; deleting the return as the front page does gives it back.
+        [Fact]
+        public void CreditPurchaseReturnLowersItsInvoiceBalanceUntilDeleted()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Pembelian(true), idGenjur;
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<ComboBox>(retur, "cbTunai").SelectedIndex = 1;
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                Pilih(idFaktur);
+                Call(retur, "btnNomorPO_Click", retur, EventArgs.Empty);
+                Get<DataGridView>(retur, "dgvItemPembelian").Rows[0].Cells["QTY"].Value = 1d;
+                idGenjur = Get<string>(retur, "_idGenjur");
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+            }
+            Assert.Equal("1100 1100", Sisa(idFaktur));
+            using (MasterDataTests.AnswerYes()) JualBeli.HapusPembelian(31, idGenjur);
+            watch.Start();
+            Assert.Equal("2200 2200", Sisa(idFaktur));
+        }
+
+        // An invoice's balance as the payment dialogs sum its rows, and the SISA of its own row.
+        static string Sisa(string idFaktur)
+        {
+            DataRow r = Query("select sum(total - cicilan) as s, sum(iif(indexjurnal = masterjurnal, sisa, 0)) as t from hutangpiutang where masterjurnal = '" + idFaktur + "'").Rows[0];
+            return Convert.ToDouble(r["S"]) + " " + Convert.ToDouble(r["T"]);
         }
 
         [Fact]
@@ -632,6 +667,26 @@ namespace Program.Tests
                 Accounting.PostingJurnalKhususReturPenjualan(idGenjur);
                 Seimbang(idGenjur, -1100);
             }
+        }
+
+        // A credit sales return lowers its invoice's balance (Penerimaan Piutang's sum and SISA); deleting it gives it back.
+        [Fact]
+        public void CreditSalesReturnLowersItsInvoiceBalanceUntilDeleted()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Faktur(kredit: true), idGenjur;
+            using (frmPenjualan retur = Dari(21, idFaktur))
+            {
+                Get<DataGridView>(retur, "dgvItemPenjualan").Rows[0].Cells["QTY"].Value = 1d;
+                Call(retur, "HitungTotalBaris", 0);
+                idGenjur = Get<string>(retur, "_idGenjur");
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+            }
+            Assert.Equal("1100 1100", Sisa(idFaktur));
+            using (MasterDataTests.AnswerYes()) JualBeli.HapusPenjualan(21, idGenjur);
+            watch.Start();
+            Assert.Equal("2200 2200", Sisa(idFaktur));
         }
 
         // Faktur Penjualan and Pembelian, a second invoice in the same form: the reset for it leaves the shown term as the term chosen.
