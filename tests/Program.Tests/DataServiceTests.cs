@@ -321,7 +321,7 @@ namespace Program.Tests
                 LogIn();
                 string barang = Barang(""), faktur = "T-" + DateTime.Now.Ticks, retur = faktur + "R", baris = faktur + "D";
                 Assert.Equal(0, (int)Beli(faktur, 3, barang, new { NOINDEX = baris, QTY = 5 })["status"]);
-                Assert.Equal(0, (int)Beli(retur, 31, barang, new { NOINDEX = baris, QTY = 2 })["status"]);
+                Assert.Equal(0, (int)Beli(retur, 31, barang, new { NOINDEX = baris, QTY = 2 }, faktur)["status"]);
                 Assert.Equal("5", Within(() => FirebirdAccess.GetFieldResult("select sum(d.qty) as qty from pembelian_detail d join pembelian p on d.indexpembelian = p.noindex where p.nojurnal = '" + faktur + "'", "QTY")));
                 Assert.Equal("2", Within(() => FirebirdAccess.GetFieldResult("select sum(d.qty) as qty from pembelian_detail d join pembelian p on d.indexpembelian = p.noindex where p.nojurnal = '" + retur + "'", "QTY")));
                 Assert.Equal("3", Within(() => FirebirdAccess.GetFieldResult("select sum(stock) as stok from stockpergudang where kodebarang = '" + barang + "'", "STOK")));
@@ -451,14 +451,14 @@ namespace Program.Tests
         }
 
         // A credit purchase (3) or return (31) of one line at 1000, as frmPembelian sends it.
-        static JObject Beli(string id, int kelompok, string barang, object baris)
+        static JObject Beli(string id, int kelompok, string barang, object baris, string nomorpo = null)
         {
             var detail = JObject.FromObject(baris);
             detail.Merge(JObject.FromObject(new { IDBARANG = barang, IDSATUAN = "1", IDGUDANG = "1", HARGA = 1000, QTYSATUANPENGALI = 1, IDSATUANPENGALI = "1" }));
             return JObject.Parse(Within(() => ServiceFunction.callServicePost(JsonConvert.SerializeObject(new
             {
                 header = new { NOINDEX = id, KELOMPOKTRANS = kelompok, IDDEPT = 1, NOREF = "", KETERANGAN = "tes", USERINPUT = "1", USERID = "1", TANGGAL = DateTime.Today.ToString("yyyy-M-d"), POSTING = 1 },
-                pembelian = new { IDSUPPLIER = "S" + barang, TUNAI = 0, GUDANG = "1", KELOMPOKTRANS = kelompok, TOTAL = 1000 * (double)detail["QTY"] },
+                pembelian = new { IDSUPPLIER = "S" + barang, TUNAI = 0, GUDANG = "1", KELOMPOKTRANS = kelompok, TOTAL = 1000 * (double)detail["QTY"], NOMORPO = nomorpo },
                 detail = new[] { detail }
             }), "pembelian/insertfull")));
         }
