@@ -31,7 +31,7 @@ namespace BriviVan.Service
                     return Hapus(req, Str(b["idgenjur"]));
                 case "pembelian/insertfull":
                 case "pembelian/editfull":
-                    return Pembelian(req, Lower((JObject)b["header"]), Lower((JObject)b["pembelian"]), (JArray)b["detail"], name.EndsWith("editfull"));
+                    return Pembelian(req, Lower((JObject)b["header"]), Lower((JObject)b["pembelian"]), (JArray)b["detail"], b["serial"] as JArray, name.EndsWith("editfull"));
                 case "pembelian/delete":
                     return Hapus(req, Str(b["idjurnal"]));
                 case "penyesuaian_persediaan/insert":
@@ -223,8 +223,8 @@ namespace BriviVan.Service
         }
 
         // Purchase invoice (3), return (31), order (32) ...: header, detail rows, the payable of a credit
-        // invoice, the stock it brings in (or takes back), then the purchase journals.
-        static Reply Pembelian(Request req, JObject h, JObject p, JArray detail, bool edit)
+        // invoice, the stock and serials it brings in (or takes back), then the purchase journals.
+        static Reply Pembelian(Request req, JObject h, JObject p, JArray detail, JArray serial, bool edit)
         {
             string id = Str(h["NOINDEX"]);
             int keltrans = (int)Num(h["KELOMPOKTRANS"]);
@@ -237,6 +237,7 @@ namespace BriviVan.Service
                     Unposting(con, tx, id);
                     Execute(con, tx, "delete from pembelian_detail where indexpembelian in (select noindex from pembelian where nojurnal = @p0)", id);
                     HapusExpireDate(con, tx, id);
+                    HapusSerial(con, tx, id);
                 }
                 Upsert(con, tx, "GENJUR", new JObject
                 {
@@ -262,6 +263,13 @@ namespace BriviVan.Service
                     string gudang = Str(d["GUDANG"]) == "" ? Str(beli["GUDANG"]) : Str(d["GUDANG"]);
                     if (keltrans == 3 || keltrans == 31)
                         Mutasi(con, tx, id, Str(d["KODEBARANG"]), gudang, keltrans == 3 ? qty : -qty, Num(d["HARGA1"]));
+                    // The line's serial numbers (the form's serial grid) come in with a purchase and go out with its return.
+                    if (keltrans == 3 || keltrans == 31)
+                        foreach (var sn in (serial ?? new JArray()).Where(x => Str(x["IDBARANG"]) == Str(d["KODEBARANG"]) && Str(x["SERIAL"]) != "").ToList())
+                        {
+                            Serial(con, tx, keltrans, id, new JObject { ["KODEBARANG"] = d["KODEBARANG"], ["GUDANG"] = gudang, ["NOINDEX"] = d["NOINDEX"], ["JUMLAH"] = keltrans == 3 ? 1 : -1 }, Str(sn["SERIAL"]));
+                            sn.Remove();
+                        }
                     // An item that tracks expiry and batch gets its EXPIREDATE row, as frmPembelian.PostingPembelian wrote it.
                     if (keltrans == 3 && Num(d["ISEXDATE"]) == 1)
                         ExpireDate(con, tx, id, Str(d["KODEBARANG"]), gudang, Num(d["QTY"]), 0, d["EXDATE"], d["BATCHNO"], d["NOINDEX"], d["NOINDEX"]);
@@ -389,7 +397,7 @@ namespace BriviVan.Service
             return Reply.Ok(new JObject { ["NOINDEX"] = id });
         }
 
-        // A serial number of an adjustment or sale line, where frmPenyesuaianPersediaan.InsertPenyesuaianPersediaan
+        // A serial number of an adjustment, purchase or sale line, where frmPenyesuaianPersediaan.InsertPenyesuaianPersediaan
         // wrote it and Garansi, the sale forms and the serial lists read it: taken in (SERIAL_MASUK, HISTORY_SERIAL),
         // taken out by the document, or moved to the transfer's warehouse.
         static void Serial(FbConnection con, FbTransaction tx, int keltrans, string id, JObject j, string sn)

@@ -266,8 +266,9 @@ namespace Program.Tests
             Seimbang(idGenjur, -2200);
         }
 
-        // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it.
-        static string Pembelian()
+        // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it; given
+        // serials, a line of the serial item with them.
+        static string Pembelian(params string[] serial)
         {
             using (frmPembelian beli = frm.Pembelian = new frmPembelian())
             {
@@ -278,6 +279,7 @@ namespace Program.Tests
                 Baris(grid);
                 grid.Rows[0].Cells["QTYORDER"].Value = 2d;
                 string idGenjur = Get<string>(beli, "_idGenjur");
+                if (serial.Length > 0) Serial(beli, idGenjur, serial);
 
                 Call(beli, "btnSimpan_Click", beli, EventArgs.Empty);
                 return idGenjur;
@@ -661,6 +663,114 @@ namespace Program.Tests
                 Get<ComboBox>(beli, "cbTunai").SelectedIndex = 1;
                 // The purchase saves the term the combo gives without a check of its own.
                 Assert.NotEqual("", MyConvert.ToStr(Get<ComboBox>(beli, "cbTOP").SelectedValue));
+            }
+        }
+
+        // A copy of the test item that tracks serials, with stock 10 in the seeded warehouse.
+        static void BarangSerial()
+        {
+            Barang();
+            if (Query("select noindex from inventory where noindex = 'BS" + Run + "'").Rows.Count > 0) return;
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, pajakpenjualan, isactive, ispersediaan, isserial, kelompok, " +
+                "akunpersediaan, akunpendapatan, akunhpp, akunpembelian) values ('BS" + Run + "', 'BRGS" + Run + "', 'Barang Serial', 'U" + Run + "', '1', 1, 1000, 600, 'P" + Run + "', 1, 1, 1, '1', " +
+                "'101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01'); " +
+                "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('BS" + Run + "', '1', 'BS" + Run + "', 10);");
+        }
+
+        // The form's first line made a line of the serial item, one unit per serial, the serials entered as its serial dialog enters them.
+        static void Serial(Form f, string idGenjur, params string[] serial)
+        {
+            DataGridView grid = Get<DataGridView>(f, f is frmPOSRetail ? "dgvItemPenjualan" : "dgvItemPembelian"), sn = Get<DataGridView>(f, "dgvSerial");
+            grid.Rows[0].Cells["IDBARANG"].Value = "BS" + Run;
+            grid.Rows[0].Cells["KODEBARANG"].Value = "BRGS" + Run;
+            grid.Rows[0].Cells["QTY"].Value = (double)serial.Length;
+            foreach (string s in serial)
+            {
+                int i = sn.Rows.Add();
+                sn.Rows[i].Cells["IDBARANG"].Value = "BS" + Run;
+                sn.Rows[i].Cells["SERIAL"].Value = s;
+                sn.Rows[i].Cells["NOJURNAL"].Value = idGenjur;
+            }
+        }
+
+        // The serials of the serial item the sale forms' serial dialog offers in the seeded warehouse.
+        static List<string> Ditawarkan()
+        {
+            using (var f = new BriviVan.Data_Master.frmSerialKeluar())
+            {
+                f.RunSerialKeluar(new List<string>(), "BS" + Run, 1, "1");
+                return Get<DataGridView>(f, "dgvSerial").Rows.Cast<DataGridViewRow>().Select(r => MyConvert.ToStr(r.Cells["SERIAL"].Value)).ToList();
+            }
+        }
+
+        // Faktur Pembelian of two units with their serials takes both into stock, where the serial dialog offers them; a second
+        // purchase of one of them is refused; a Retur Pembelian of one takes it out again.
+        [Fact]
+        public void PurchasedSerialsAreOfferedAndASecondPurchaseOfOneIsRefused()
+        {
+            LogIn();
+            BriviVan.Program.PilihEdisi();
+            BarangSerial();
+            string a = "SA" + Run, b = "SB" + Run;
+            string idFaktur = Pembelian(a, b);
+            Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            Assert.Equal(new List<string> { a, b }, Ditawarkan());
+            Assert.Equal(2, Query("select serial from history_serial where nojurnalin = '" + idFaktur + "'").Rows.Count);
+
+            Messages.Clear();
+            string kedua = Pembelian(a, "SC" + Run);
+            Assert.True(Messages.Count == 1 && Messages[0].Contains("Telah Ada di Database"), string.Join(" | ", Messages));
+            Assert.Equal(0, Query("select noindex from pembelian where nojurnal = '" + kedua + "'").Rows.Count);
+
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                Pilih(idFaktur);
+                Call(retur, "btnNomorPO_Click", retur, EventArgs.Empty);
+                Serial(retur, Get<string>(retur, "_idGenjur"), a);
+                Messages.Clear();
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            }
+            Assert.Equal(new List<string> { b }, Ditawarkan());
+        }
+
+        // A POS sale of a unit with its serial sells that serial: the serial dialog no longer offers it.
+        [Fact]
+        public void PosSaleTakesItsSerialOutOfStock()
+        {
+            LogIn();
+            BarangSerial();
+            string a = "SP" + Run;
+            Sql("insert into serial_masuk (nojurnalin, kodebarang, serial_masuk, gudang, isterjual, nojurnalout, indexitemout) values ('X" + Run + "', 'BS" + Run + "', '" + a + "', '1', 0, '-1', '-1');");
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
+                Serial(pos, pos._idGenjur, a);
+                Call(pos, "HitungTotalBaris", 0);
+                Call(pos, "HitungTotal");
+                string idGenjur = pos._idGenjur;
+                WhenOpen<frmPOS_Bayar>(bayar =>
+                {
+                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
+                    Get<TextBox>(bayar, "txtBayar").Text = "5000";
+                    Get<Button>(bayar, "btnSimpan").PerformClick();
+                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
+                });
+                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
+                Assert.DoesNotContain(a, Ditawarkan());
+            }
+            finally
+            {
+                pos.Dispose();
             }
         }
 

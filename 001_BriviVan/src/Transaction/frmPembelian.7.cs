@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -351,7 +352,8 @@ namespace BriviVan.Transaction
                         TIPE = tipe,
                         AMBILDARIPESANANOUTLET = ambilDariPesananOutlet
                     },
-                    detail = detail
+                    detail = detail,
+                    serial = dgvSerial.Rows.Cast<DataGridViewRow>().Select(r => new { IDBARANG = MyConvert.ToStr(r.Cells["IDBARANG"].Value), SERIAL = MyConvert.ToStr(r.Cells["SERIAL"].Value) })
                 };
                 try
                 {

@@ -148,6 +148,10 @@ namespace BriviVan.Transaction.POS
                                      "'::ismultipayment='" + POSVar.isMultiPeyment + "'::ispos=1::ishargajualinctax=" + isHargaJualIncTaxService);
 
                 controlParameter.Add(getSqlPenjualanDetail());
+                string serial = "";
+                foreach (DataGridViewRow r in dgvSerial.Rows)
+                    serial += "kodebarang='" + EscapeSqlLiteral(MyConvert.ToStr(r.Cells["IDBARANG"].Value)) + "'::serial='" + EscapeSqlLiteral(MyConvert.ToStr(r.Cells["SERIAL"].Value)) + "'--";
+                controlParameter.Add("serial_keluar|" + serial);
 
                 if (_isDataPending)
                 {
