@@ -703,17 +703,31 @@ namespace Program.Tests
             }
         }
 
-        // Faktur Pembelian of two units with their serials takes both into stock, where the serial dialog offers them; a second
-        // purchase of one of them is refused; a Retur Pembelian of one takes it out again.
+        // Faktur Pembelian of two units with their serials takes both into stock, where the serial dialog offers them, and
+        // starts the next purchase without them; a second purchase of one of them is refused; a Retur Pembelian of one takes
+        // it out again.
         [Fact]
         public void PurchasedSerialsAreOfferedAndASecondPurchaseOfOneIsRefused()
         {
             LogIn();
             BriviVan.Program.PilihEdisi();
             BarangSerial();
-            string a = "SA" + Run, b = "SB" + Run;
-            string idFaktur = Pembelian(a, b);
-            Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+            string a = "SA" + Run, b = "SB" + Run, idFaktur;
+            using (frmPembelian beli = frm.Pembelian = new frmPembelian())
+            {
+                beli.RunPembelian(3, false, "-1");
+                Get<Control>(beli, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
+                Baris(Get<DataGridView>(beli, "dgvItemPembelian"));
+                Get<DataGridView>(beli, "dgvItemPembelian").Rows[0].Cells["QTYORDER"].Value = 2d;
+                idFaktur = Get<string>(beli, "_idGenjur");
+                Serial(beli, idFaktur, a, b);
+                // Saved, and Yes to a new one: the form starts the next purchase without these serials.
+                using (MasterDataTests.AnswerYes())
+                    Call(beli, "btnSimpan_Click", beli, EventArgs.Empty);
+                watch?.Start();
+                Assert.Equal(0, Get<DataGridView>(beli, "dgvSerial").Rows.Count);
+            }
             Assert.Equal(new List<string> { a, b }, Ditawarkan());
             Assert.Equal(2, Query("select serial from history_serial where nojurnalin = '" + idFaktur + "'").Rows.Count);
 

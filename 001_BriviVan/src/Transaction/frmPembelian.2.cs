@@ -552,8 +552,9 @@ namespace BriviVan.Transaction
             cbBagPembelian.SelectedIndex = -1;
             cbTunai.SelectedIndex = 0;
             // Cleared last. LoadDataPembelian writes its lines from row 0 and relies on an empty
-            // grid.
+            // grid. The serials go with the lines, so the next purchase doesn't send them again.
             dgvItemPembelian.Rows.Clear();
+            dgvSerial.Rows.Clear();
         }
     }
 }
