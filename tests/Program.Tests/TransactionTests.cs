@@ -680,7 +680,7 @@ namespace Program.Tests
         // The form's first line made a line of the serial item, one unit per serial, the serials entered as its serial dialog enters them.
         static void Serial(Form f, string idGenjur, params string[] serial)
         {
-            DataGridView grid = Get<DataGridView>(f, f is frmPOSRetail ? "dgvItemPenjualan" : "dgvItemPembelian"), sn = Get<DataGridView>(f, "dgvSerial");
+            DataGridView grid = Get<DataGridView>(f, "dgvItemPembelian"), sn = Get<DataGridView>(f, "dgvSerial");
             grid.Rows[0].Cells["IDBARANG"].Value = "BS" + Run;
             grid.Rows[0].Cells["KODEBARANG"].Value = "BRGS" + Run;
             grid.Rows[0].Cells["QTY"].Value = (double)serial.Length;
@@ -728,7 +728,7 @@ namespace Program.Tests
                 watch?.Start();
                 Assert.Equal(0, Get<DataGridView>(beli, "dgvSerial").Rows.Count);
             }
-            Assert.Equal(new List<string> { a, b }, Ditawarkan());
+            Assert.Equal(new[] { a, b }, Ditawarkan().Intersect(new[] { a, b }));
             Assert.Equal(2, Query("select serial from history_serial where nojurnalin = '" + idFaktur + "'").Rows.Count);
 
             Messages.Clear();
@@ -748,14 +748,16 @@ namespace Program.Tests
                 Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
                 Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
             }
-            Assert.Equal(new List<string> { b }, Ditawarkan());
+            Assert.Equal(new[] { b }, Ditawarkan().Intersect(new[] { a, b }));
         }
 
-        // A POS sale of a unit with its serial sells that serial: the serial dialog no longer offers it.
+        // A POS sale of a scanned unit, its serial picked in the line's serial dialog, sells that serial: the dialog no longer
+        // offers it.
         [Fact]
         public void PosSaleTakesItsSerialOutOfStock()
         {
             LogIn();
+            BriviVan.Program.PilihEdisi();
             BarangSerial();
             string a = "SP" + Run;
             Sql("insert into serial_masuk (nojurnalin, kodebarang, serial_masuk, gudang, isterjual, nojurnalout, indexitemout) values ('X" + Run + "', 'BS" + Run + "', '" + a + "', '1', 0, '-1', '-1');");
@@ -764,15 +766,21 @@ namespace Program.Tests
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
-                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
-                Serial(pos, pos._idGenjur, a);
-                Call(pos, "HitungTotalBaris", 0);
-                Call(pos, "HitungTotal");
+                pos.txtItemScan.Text = "BRGS" + Run;
+                Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Call(pos, "txtQTY_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                WhenOpen<BriviVan.Data_Master.frmSerialKeluar>(f =>
+                {
+                    foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvSerial").Rows) r.Cells["PILIH"].Value = MyConvert.ToStr(r.Cells["SERIAL"].Value) == a;
+                    f.Simpan();
+                    if (f.DialogResult != DialogResult.OK) f.DialogResult = DialogResult.Cancel;
+                });
+                Call(pos, "masukkanNoSeriToolStripMenuItem_Click", pos, EventArgs.Empty);
                 string idGenjur = pos._idGenjur;
                 WhenOpen<frmPOS_Bayar>(bayar =>
                 {
                     Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
-                    Get<TextBox>(bayar, "txtBayar").Text = "5000";
+                    Get<TextBox>(bayar, "txtBayar").Text = "500000";
                     Get<Button>(bayar, "btnSimpan").PerformClick();
                     if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
                 });

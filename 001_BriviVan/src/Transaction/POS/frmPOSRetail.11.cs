@@ -32,7 +32,7 @@ namespace BriviVan.Transaction.POS
                 else
                     qty = MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["QTY"].Value);
 
-                string idgudang = FirebirdAccess.MyLookup("NOINDEX", "gudang", "KODEGUDANG", dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
+                string idgudang = MyConvert.ToStr(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["IDGUDANG"].Value);
                 for (int i = 0; i < dgvSerial.Rows.Count; i++)
                 {
                     if (dgvSerial.Rows[i].Cells["IDBARANG"].Value.ToString() == idbarang)
