@@ -680,7 +680,7 @@ namespace Program.Tests
         // The form's first line made a line of the serial item, one unit per serial, the serials entered as its serial dialog enters them.
         static void Serial(Form f, string idGenjur, params string[] serial)
         {
-            DataGridView grid = Get<DataGridView>(f, "dgvItemPembelian"), sn = Get<DataGridView>(f, "dgvSerial");
+            DataGridView grid = Get<DataGridView>(f, f is frmPenjualan ? "dgvItemPenjualan" : "dgvItemPembelian"), sn = Get<DataGridView>(f, "dgvSerial");
             grid.Rows[0].Cells["IDBARANG"].Value = "BS" + Run;
             grid.Rows[0].Cells["KODEBARANG"].Value = "BRGS" + Run;
             grid.Rows[0].Cells["QTY"].Value = (double)serial.Length;
@@ -751,8 +751,33 @@ namespace Program.Tests
             Assert.Equal(new[] { b }, Ditawarkan().Intersect(new[] { a, b }));
         }
 
+        // Faktur Penjualan of a unit with its serial sells it, and with Yes to a new one starts the next sale without it.
+        [Fact]
+        public void SalesInvoiceSellsItsSerialAndStartsTheNextWithoutIt()
+        {
+            LogIn();
+            BarangSerial();
+            string a = "SJ" + Run;
+            Sql("insert into serial_masuk (nojurnalin, kodebarang, serial_masuk, gudang, isterjual, nojurnalout, indexitemout) values ('X" + Run + "', 'BS" + Run + "', '" + a + "', '1', 0, '-1', '-1');");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                Baris(Get<DataGridView>(jual, "dgvItemPenjualan"));
+                string idGenjur = Get<string>(jual, "_idGenjur");
+                Serial(jual, idGenjur, a);
+                Call(jual, "HitungTotalBaris", 0);
+                using (MasterDataTests.AnswerYes())
+                    Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+                watch?.Start();
+                Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
+                Assert.Equal(0, Get<DataGridView>(jual, "dgvSerial").Rows.Count);
+            }
+        }
+
         // A POS sale of a scanned unit, its serial picked in the line's serial dialog, sells that serial: the dialog no longer
-        // offers it.
+        // offers it, and the next sale starts without it.
         [Fact]
         public void PosSaleTakesItsSerialOutOfStock()
         {
@@ -789,6 +814,8 @@ namespace Program.Tests
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
                 Assert.DoesNotContain(a, Ditawarkan());
+                // The till starts the next sale without it.
+                Assert.Equal(0, Get<DataGridView>(pos, "dgvSerial").Rows.Count);
             }
             finally
             {

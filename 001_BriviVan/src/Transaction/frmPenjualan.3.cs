@@ -98,8 +98,9 @@ namespace BriviVan.Transaction
             txtKilometer.Tag = null;
             txtKilometer.Text = "";
             
-            // Items are cleared last, after every header field has its default.
+            // Items are cleared last, after every header field has its default, and their serials with them.
             dgvItemPenjualan.Rows.Clear();
+            dgvSerial.Rows.Clear();
         }
         /// <summary>
         /// Runs every check before a sale is saved and stops at the first one that fails. It shows

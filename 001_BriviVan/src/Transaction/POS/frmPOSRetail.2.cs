@@ -321,6 +321,7 @@ namespace BriviVan.Transaction.POS
             discGol = discGolDef;
             _isDataPending = false;
             dgvItemPenjualan.Rows.Clear();
+            dgvSerial.Rows.Clear();
             lbTotalItem.Text = "Total Item = " + dgvItemPenjualan.Rows.Count.ToString();
             txtTotalPenjualan.Text = "0";
             txtBiayaLain.Text = MyFunction.FormatCurr(0);
