@@ -105,6 +105,19 @@ namespace Program.Tests
             t.Start();
         }
 
+        // The POS's Simpan with its cash payment dialog answered: the amount paid, no receipt printed.
+        static void BayarTunai(frmPOSRetail pos, string bayar)
+        {
+            WhenOpen<frmPOS_Bayar>(f =>
+            {
+                Get<CheckBox>(f, "cbCetakStruk").Checked = false;
+                Get<TextBox>(f, "txtBayar").Text = bayar;
+                Get<Button>(f, "btnSimpan").PerformClick();
+                if (f.DialogResult != DialogResult.OK) f.DialogResult = DialogResult.Cancel;
+            });
+            Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+        }
+
         // A line as the scan puts it in: 2 x 1000 of the test item, 10% tax.
         static void Baris(DataGridView grid)
         {
@@ -145,14 +158,7 @@ namespace Program.Tests
                 string idGenjur = pos._idGenjur;
 
                 // Save: the cash payment dialog takes 5000 and saves the sale.
-                WhenOpen<frmPOS_Bayar>(bayar =>
-                {
-                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
-                    Get<TextBox>(bayar, "txtBayar").Text = "5000";
-                    Get<Button>(bayar, "btnSimpan").PerformClick();
-                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
-                });
-                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+                BayarTunai(pos, "5000");
 
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 DataTable penjualan = Query("select p.total_penjualan, p.pos_jumlahbayar, p.istunai, p.total_pajak from penjualan p where p.nojurnal = '" + idGenjur + "'");
@@ -883,14 +889,7 @@ namespace Program.Tests
                 });
                 Call(pos, "masukkanNoSeriToolStripMenuItem_Click", pos, EventArgs.Empty);
                 string idGenjur = pos._idGenjur;
-                WhenOpen<frmPOS_Bayar>(bayar =>
-                {
-                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
-                    Get<TextBox>(bayar, "txtBayar").Text = "500000";
-                    Get<Button>(bayar, "btnSimpan").PerformClick();
-                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
-                });
-                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+                BayarTunai(pos, "500000");
 
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
