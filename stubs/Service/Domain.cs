@@ -65,6 +65,7 @@ namespace BriviVan.Service
                 using (var con = Open(conStr)) NeracaPerDept(con, null, bulan);
                 LoadConfig(conStr);
                 if (khusus != null) Project(conStr, "Bravivia.Accounting", khusus, genjurid);
+                if (khusus == "PostingJurnalKhususPenjualan" || khusus == "PostingJurnalKhususReturPenjualan") JurnalHpp(conStr, genjurid);
                 Project(conStr, "Bravivia.Accounting", "PostingJurnal2", genjurid);
                 Project(conStr, "Bravivia.Accounting", "PostingNeraca", genjurid);
             }
@@ -73,6 +74,23 @@ namespace BriviVan.Service
                 NeracaPerDept(con, null, bulan.Concat(Query(con, null, Bulan, genjurid).Select(r => (int)r["TAHUNBULAN"])));
                 Execute(con, null, "update genjur set isposted = 1 where noindex = @p0", genjurid);
             }
+        }
+
+        // A sale's or sales return's cost of goods, as frmPenjualan.PostingPenjualan and the posting server's
+        // PostingJurnalKhususItemPenjualan book it: for each stock move of an item that is not a service, its HPP
+        // account against its Persediaan account at the move's cost (HPP debit on a sale, credit on a return).
+        static void JurnalHpp(string conStr, string genjurid)
+        {
+            using (var con = Open(conStr))
+                foreach (JObject m in Query(con, null, "select i.akunhpp, i.akunpersediaan, m.hargapokok * (m.keluar - m.masuk) as nilai, g.deptid, " +
+                    "extract(year from g.tanggal) as tahun, extract(month from g.tanggal) as bulan from mutasipersediaan m join inventory i on i.noindex = m.kodebarang " +
+                    "join genjur g on g.noindex = m.nojurnal where m.nojurnal = @p0 and coalesce(i.isjasa, 0) <> 1", genjurid))
+                {
+                    int tahun = (int)m["TAHUN"], bulan = (int)m["BULAN"];
+                    foreach (var (akun, nilai) in new[] { ((string)m["AKUNHPP"], (double)m["NILAI"]), ((string)m["AKUNPERSEDIAAN"], -(double)m["NILAI"]) })
+                        Execute(con, null, "insert into jurnal (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                            genjurid, akun, (int?)m["DEPTID"], Math.Max(nilai, 0), Math.Max(-nilai, 0), tahun, bulan, tahun * 100 + bulan);
+                }
         }
 
         // 003's posting writes NERACA per account and month without a department (MATCHING acc_code,

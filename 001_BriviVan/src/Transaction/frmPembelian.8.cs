@@ -264,11 +264,10 @@ namespace BriviVan.Transaction
             if (masukkanNoSeriToolStripMenuItem.Enabled)
             {
                 List<string> list = new List<string>();
-                // The item id is looked up from the KODEBARANG text, and the warehouse id from the
-                // GUDANG code, not read from the hidden id cells.
+                // The item id is looked up from the KODEBARANG text; the warehouse id is the line's IDGUDANG.
                 string idBarang = FirebirdAccess.MyLookup("noindex", "inventory", "kode", dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["KODEBARANG"].Value.ToString());
                 int qty = dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["QTY"].Value.MyToInt32();
-                string gudang = FirebirdAccess.MyLookup("noindex", "gudang", "kodegudang", dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["GUDANG"].Value.ToString());
+                string gudang = dgvItemPembelian.Rows[dgvItemPembelian.CurrentRow.Index].Cells["IDGUDANG"].Value.ToString();
                 // Collects the serials already recorded for this item, so reopening the dialog
                 // shows them again.
                 for (int k = 0; k < dgvSerial.Rows.Count; k++)
