@@ -654,7 +654,7 @@ namespace Program.Tests
         }
 
         // Transaksi > Posting Transaksi > Reposting Faktur Penjualan rebuilds the invoice's journal in 001: the line's
-        // service is credited again, so the rebuilt journal still balances.
+        // service is credited again, so the rebuilt journal still balances, and each account holds what the save posted.
         [Fact]
         public void RepostingASalesInvoiceKeepsItsService()
         {
@@ -662,6 +662,9 @@ namespace Program.Tests
             Barang();
             string idGenjur = Faktur(2, true);
             Seimbang(idGenjur, 2300);
+            Func<string> jurnal2 = () => string.Join(" | ", Query("select acc_code, debit, kredit from jurnal2 where genjurid = '" + idGenjur + "' order by acc_code")
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+            string saved = jurnal2();
             // This month, as the filter opens; the question whether to re-post is answered Yes.
             WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
             watch.Stop();
@@ -677,6 +680,7 @@ namespace Program.Tests
             finally { yes.Dispose(); watch.Start(); }
             Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
             Seimbang(idGenjur, 2300);
+            Assert.Equal(saved, jurnal2());
         }
 
         // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
@@ -721,6 +725,50 @@ namespace Program.Tests
             using (MasterDataTests.AnswerYes()) JualBeli.HapusPenjualan(21, idGenjur);
             watch.Start();
             Assert.Equal("2200 2200", Sisa(idFaktur));
+        }
+
+        // A sale's journal books the cost its stock move carries (2 x the item's cost 600) as HPP debit and Persediaan
+        // credit, still balanced; saved again as an edit of 3 units, it holds the new cost once. A return of one unit puts
+        // its cost back (Persediaan debit, HPP credit); deleted, none of its journal stays.
+        [Fact]
+        public void SaleAndReturnBookTheCostOfTheirStockMoves()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Faktur(kredit: true), idGenjur;
+            Assert.Equal("1200 1200 1200 2", Hpp(idFaktur));
+            Seimbang(idFaktur, 2200);
+            using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
+            {
+                edit.RunPenjualan(2, true, idFaktur);
+                Get<DataGridView>(edit, "dgvItemPenjualan").Rows[0].Cells["QTY"].Value = 3d;
+                Call(edit, "HitungTotalBaris", 0);
+                Call(edit, "btnSimpan_Click", edit, EventArgs.Empty);
+            }
+            Assert.Equal("1800 1800 1800 2", Hpp(idFaktur));
+            Seimbang(idFaktur, 3300);
+            using (frmPenjualan retur = Dari(21, idFaktur))
+            {
+                Get<DataGridView>(retur, "dgvItemPenjualan").Rows[0].Cells["QTY"].Value = 1d;
+                Call(retur, "HitungTotalBaris", 0);
+                idGenjur = Get<string>(retur, "_idGenjur");
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+            }
+            Assert.Equal("-600 -600 -600 2", Hpp(idGenjur));
+            Seimbang(idGenjur, -1100);
+            using (MasterDataTests.AnswerYes()) JualBeli.HapusPenjualan(21, idGenjur);
+            watch.Start();
+            Assert.Equal(0, Query("select genjurid from jurnal where genjurid = '" + idGenjur + "' union all select genjurid from jurnal2 where genjurid = '" + idGenjur + "'").Rows.Count);
+        }
+
+        // A sale's or return's cost as its stock moves carry it, then as its journal books it: the test item's HPP debit,
+        // its Persediaan credit (negative for a return) and the number of lines on the two accounts.
+        static string Hpp(string idGenjur)
+        {
+            DataRow r = Query("select (select sum(hargapokok * (keluar - masuk)) from mutasipersediaan where nojurnal = '" + idGenjur + "') as m, " +
+                "sum(iif(acc_code = '501-0001-01', debit - kredit, 0)) as h, sum(iif(acc_code = '101-0005-01', kredit - debit, 0)) as p, " +
+                "count(iif(acc_code in ('501-0001-01', '101-0005-01'), 1, null)) as n from jurnal where genjurid = '" + idGenjur + "'").Rows[0];
+            return Convert.ToDouble(r["M"]) + " " + Convert.ToDouble(r["H"]) + " " + Convert.ToDouble(r["P"]) + " " + r["N"];
         }
 
         // Faktur Penjualan and Pembelian, a second invoice in the same form: the reset for it leaves the shown term as the term chosen.
