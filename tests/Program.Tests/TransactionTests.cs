@@ -510,6 +510,37 @@ namespace Program.Tests
             }
         }
 
+        // A saved POS sale opened again as Data Penjualan's edit opens it: its line comes back with its tax and service
+        // rates, so the till shows the same total, and saving it again keeps both and the journal balances.
+        [Fact]
+        public void PosSaleOpenedForEditKeepsItsTaxAndService()
+        {
+            LogIn();
+            Barang();
+            string idGenjur;
+            using (frmPOSRetail pos = frm.POSRetail = new frmPOSRetail())
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
+                Baris(grid);
+                grid.Rows[0].Cells["IDSERVICE"].Value = "V" + Run;
+                grid.Rows[0].Cells["PERSENSERVICE"].Value = 5d;
+                Call(pos, "HitungTotalBaris", 0);
+                idGenjur = pos._idGenjur;
+                BayarTunai(pos, "5000");
+            }
+            using (frmPOSRetail edit = frm.POSRetail = new frmPOSRetail())
+            {
+                edit.RunMPOS(2, true, idGenjur);
+                Assert.Equal(2300, MyConvert.ToDouble(Get<Label>(edit, "txtTotalPenjualan").Text));
+                BayarTunai(edit, "5000");
+            }
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(2300, Convert.ToDouble(Query("select total_penjualan from penjualan where nojurnal = '" + idGenjur + "'").Rows[0][0]));
+            Seimbang(idGenjur, 2300);
+        }
+
         [Fact]
         public void CustomerPaymentTotalsItsInvoiceRowsAndLeavesTheNewRowEmpty()
         {
