@@ -838,6 +838,42 @@ namespace Program.Tests
             Assert.Equal(new[] { b }, Ditawarkan().Intersect(new[] { a, b }));
         }
 
+        // A serial unit bought for cash is returned by scanning it into a Retur Pembelian: the line's serial dialog offers
+        // it, and the return saved with it takes it out.
+        [Fact]
+        public void ScannedPurchaseReturnOffersTheSerialBought()
+        {
+            LogIn();
+            BriviVan.Program.PilihEdisi();
+            BarangSerial();
+            string a = "SR" + Run;
+            Pembelian(false, a, "SS" + Run);
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                Get<Control>(retur, "txtItemScan").Text = "BRGS" + Run;
+                Call(retur, "txtItemScan_KeyDown", retur, new KeyEventArgs(Keys.Return));
+                Call(retur, "txtQTY_KeyDown", retur, new KeyEventArgs(Keys.Return));
+                var ditawarkan = new List<string>();
+                WhenOpen<BriviVan.Data_Master.frmSerialKeluar>(f =>
+                {
+                    foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvSerial").Rows) ditawarkan.Add(MyConvert.ToStr(r.Cells["SERIAL"].Value));
+                    foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvSerial").Rows) r.Cells["PILIH"].Value = MyConvert.ToStr(r.Cells["SERIAL"].Value) == a;
+                    f.Simpan();
+                    if (f.DialogResult != DialogResult.OK) f.DialogResult = DialogResult.Cancel;
+                });
+                Call(retur, "masukkanNoSeriToolStripMenuItem_Click", retur, EventArgs.Empty);
+                Assert.Contains(a, ditawarkan);
+                string idGenjur = Get<string>(retur, "_idGenjur");
+                Messages.Clear();
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
+                Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
+            }
+        }
+
         // Faktur Penjualan of a unit with its serial sells it, and with Yes to a new one starts the next sale without it.
         [Fact]
         public void SalesInvoiceSellsItsSerialAndStartsTheNextWithoutIt()
