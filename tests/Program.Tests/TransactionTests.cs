@@ -839,7 +839,7 @@ namespace Program.Tests
         }
 
         // A serial unit bought for cash is returned by scanning it into a Retur Pembelian: the line's serial dialog offers
-        // it, and the return saved with it takes it out.
+        // it, and the return saved with it, its warehouse's stock checked, takes it out.
         [Fact]
         public void ScannedPurchaseReturnOffersTheSerialBought()
         {
@@ -868,7 +868,17 @@ namespace Program.Tests
                 Assert.Contains(a, ditawarkan);
                 string idGenjur = Get<string>(retur, "_idGenjur");
                 Messages.Clear();
-                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                // Saved with Setup Program's Cek Stock Sebelum Simpan on, which checks the line's warehouse stock first (in
+                // units of the item's QTYSATUANPENGALI, 1 as its group UMUM has it).
+                Sql("update inventory set qtysatuanpengali = 1 where noindex = 'BS" + Run + "';");
+                Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                try { Call(retur, "btnSimpan_Click", retur, EventArgs.Empty); }
+                finally
+                {
+                    Sql("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_CekStockSebelumSimpan';");
+                    PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                }
                 Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
                 Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
             }

@@ -221,7 +221,7 @@ namespace BriviVan.Transaction
                     {
                         double qty = 0;
                         string idBarang = FirebirdAccess.MyLookup("NOINDEX", "INVENTORY", "KODE", dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString());
-                        string idGudang = FirebirdAccess.MyLookup("NOINDEX", "GUDANG", "KODEGUDANG", dgvItemPembelian.Rows[i].Cells["GUDANG"].Value.ToString());
+                        string idGudang = dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value.ToString();
                         double stokBarang = 0;
                         if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isjasa", "inventory", "noindex", idBarang)) == 1)
                         {
