@@ -947,9 +947,7 @@ namespace Program.Tests
                 Assert.Contains(a, ditawarkan);
                 string idGenjur = Get<string>(retur, "_idGenjur");
                 Messages.Clear();
-                // Saved with Setup Program's Cek Stock Sebelum Simpan on, which checks the line's warehouse stock first (in
-                // units of the item's QTYSATUANPENGALI, 1 as its group UMUM has it).
-                Sql("update inventory set qtysatuanpengali = 1 where noindex = 'BS" + Run + "';");
+                // Saved with Setup Program's Cek Stock Sebelum Simpan on, which checks the line's warehouse stock first.
                 Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
                 PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
                 try { Call(retur, "btnSimpan_Click", retur, EventArgs.Empty); }
