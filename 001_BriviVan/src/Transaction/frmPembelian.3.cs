@@ -335,7 +335,7 @@ namespace BriviVan.Transaction
                                 // The serial entry menu is made visible and clicked, so the serial
                                 // dialog opens at once for the mismatched row.
                                 masukkanNoSeriToolStripMenuItem.Visible = true;
-                                dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Selected = true;
+                                dgvItemPembelian.CurrentCell = dgvItemPembelian.Rows[i].Cells["KODEBARANG"];
                                 masukkanNoSeriToolStripMenuItem.PerformClick();
                                 return false;
                             }
