@@ -961,6 +961,39 @@ namespace Program.Tests
             }
         }
 
+        // Simpan of a scanned Retur Pembelian line with no serial, the grid's current cell on its new row, is refused and
+        // opens that line's serial dialog, which offers the serial bought.
+        [Fact]
+        public void PurchaseReturnRefusedForItsSerialOpensTheLinesSerialDialog()
+        {
+            LogIn();
+            BriviVan.Program.PilihEdisi();
+            BarangSerial();
+            string a = "SX" + Run;
+            Pembelian(false, a, "SY" + Run);
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                Get<Control>(retur, "txtItemScan").Text = "BRGS" + Run;
+                Call(retur, "txtItemScan_KeyDown", retur, new KeyEventArgs(Keys.Return));
+                Call(retur, "txtQTY_KeyDown", retur, new KeyEventArgs(Keys.Return));
+                DataGridView grid = Get<DataGridView>(retur, "dgvItemPembelian");
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["KODEBARANG"];
+                var ditawarkan = new List<string>();
+                WhenOpen<BriviVan.Data_Master.frmSerialKeluar>(f =>
+                {
+                    foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvSerial").Rows) ditawarkan.Add(MyConvert.ToStr(r.Cells["SERIAL"].Value));
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                Messages.Clear();
+                Call(retur, "btnSimpan_Click", retur, EventArgs.Empty);
+                Assert.Contains(a, ditawarkan);
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Jumlah QTY dengan Serial Barang"), string.Join(" | ", Messages));
+            }
+        }
+
         // Faktur Penjualan of a unit with its serial sells it, and with Yes to a new one starts the next sale without it.
         [Fact]
         public void SalesInvoiceSellsItsSerialAndStartsTheNextWithoutIt()

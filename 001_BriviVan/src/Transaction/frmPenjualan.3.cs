@@ -606,7 +606,7 @@ namespace BriviVan.Transaction
                                     {
                                         MessageBox.Show("Jumlah QTY dengan Serial Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' Berbeda.\n\rPeriksa Kembali Qty dan Serial.");
                                         masukkanNoSeriToolStripMenuItem.Visible = true;
-                                        dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Selected = true;
+                                        dgvItemPenjualan.CurrentCell = dgvItemPenjualan.Rows[i].Cells["KODEBARANG"];
                                         masukkanNoSeriToolStripMenuItem.PerformClick();
                                         return false;
                                     }

@@ -520,7 +520,7 @@ namespace BriviVan.Transaction.POS
                                 {
                                     MessageBox.Show("Jumlah QTY dengan Serial Barang '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' Berbeda.\n\rPeriksa Kembali Qty dan Serial.");
                                     masukkanNoSeriToolStripMenuItem.Visible = true;
-                                    dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Selected = true;
+                                    dgvItemPenjualan.CurrentCell = dgvItemPenjualan.Rows[i].Cells["NAMABARANG"];
                                     masukkanNoSeriToolStripMenuItem.PerformClick();
                                     return false;
                                 }
