@@ -317,14 +317,7 @@ namespace BriviVan.Service
                 if (posting && Get(penjualan, "ISTUNAI") == "0")
                 {
                     double total = double.Parse(Get(penjualan, "TOTAL_PENJUALAN") == "" ? "0" : Get(penjualan, "TOTAL_PENJUALAN"), CultureInfo.InvariantCulture);
-                    // A credit return is an instalment of the invoice it returns (NOMORPO), as frmPenjualan posted it.
-                    string master = keltrans == 2 ? nojurnal : Get(penjualan, "NOMORPO");
-                    Upsert(con, tx, "HUTANGPIUTANG", new JObject
-                    {
-                        ["ISHUTANG"] = 0, ["INDEXJURNAL"] = nojurnal, ["MASTERJURNAL"] = master, ["IDCARDS"] = Get(penjualan, "IDCUSTOMER"),
-                        ["TOTAL"] = keltrans == 2 ? total : 0, ["CICILAN"] = keltrans == 2 ? 0 : total, ["SISA"] = keltrans == 2 ? total : 0
-                    });
-                    HitungSisa(con, tx, master);
+                    HutangPiutang(con, tx, 0, nojurnal, keltrans == 2 ? nojurnal : Get(penjualan, "NOMORPO"), Get(penjualan, "IDCUSTOMER"), total);
                 }
             });
             if (posting)
@@ -398,13 +391,10 @@ namespace BriviVan.Service
             return bulan;
         }
 
-        // A payment of payables/receivables: its instalment rows go, the paid invoices get their remainder back.
+        // A payment of payables/receivables: its instalment rows go and the paid invoices get their remainder back
+        // (Unposting), then its cash documents.
         static void HapusPembayaran(FbConnection con, FbTransaction tx, string genjurid)
         {
-            var master = Query(con, tx, "select distinct masterjurnal from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
-            Execute(con, tx, "delete from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
-            foreach (JObject m in master)
-                HitungSisa(con, tx, (string)m["MASTERJURNAL"]);
             Unposting(con, tx, genjurid);
             Execute(con, tx, "delete from kasmasuk_detail where indexkasmasuk in (select noindex from kasmasuk where nojurnal = @p0)", genjurid);
             Execute(con, tx, "delete from kasmasuk where nojurnal = @p0", genjurid);
@@ -412,6 +402,19 @@ namespace BriviVan.Service
             Execute(con, tx, "delete from kaskeluar where nojurnal = @p0", genjurid);
             Execute(con, tx, "delete from tagihan_piutang where idgenjur_master = @p0", genjurid);
             Execute(con, tx, "delete from genjur where noindex = @p0", genjurid);
+        }
+
+        // A credit invoice's receivable (0) or payable (1) row. A credit return is an instalment (CICILAN) of the invoice
+        // it returns (its NOMORPO), as frmPenjualan and frmPembelian posted it, and that invoice's SISA is counted again.
+        static void HutangPiutang(FbConnection con, FbTransaction tx, int hutang, string id, string master, JToken cards, double total)
+        {
+            bool retur = master != id;
+            Upsert(con, tx, "HUTANGPIUTANG", new JObject
+            {
+                ["ISHUTANG"] = hutang, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["IDCARDS"] = cards,
+                ["TOTAL"] = retur ? 0 : total, ["CICILAN"] = retur ? total : 0, ["SISA"] = retur ? 0 : total
+            });
+            HitungSisa(con, tx, master);
         }
 
         static void HitungSisa(FbConnection con, FbTransaction tx, string masterjurnal)

@@ -275,17 +275,7 @@ namespace BriviVan.Service
                         ExpireDate(con, tx, id, Str(d["KODEBARANG"]), gudang, Num(d["QTY"]), 0, d["EXDATE"], d["BATCHNO"], d["NOINDEX"], d["NOINDEX"]);
                 }
                 if ((keltrans == 3 || keltrans == 31) && Num(beli["ISTUNAI"]) == 0)
-                {
-                    double total = Num(beli["TOTAL_PEMBELIAN"]);
-                    // A credit return is an instalment of the invoice it returns (NOMORPO), as frmPembelian posted it.
-                    string master = keltrans == 3 ? id : Str(beli["NOMORPO"]);
-                    Upsert(con, tx, "HUTANGPIUTANG", new JObject
-                    {
-                        ["ISHUTANG"] = 1, ["INDEXJURNAL"] = id, ["MASTERJURNAL"] = master, ["IDCARDS"] = beli["IDSUPPLIER"],
-                        ["TOTAL"] = keltrans == 3 ? total : 0, ["CICILAN"] = keltrans == 3 ? 0 : total, ["SISA"] = keltrans == 3 ? total : 0
-                    });
-                    HitungSisa(con, tx, master);
-                }
+                    HutangPiutang(con, tx, 1, id, keltrans == 3 ? id : Str(beli["NOMORPO"]), beli["IDSUPPLIER"], Num(beli["TOTAL_PEMBELIAN"]));
             });
             if (keltrans == 3 || keltrans == 31)
                 PostOrTakeBack(req, id, keltrans == 3 ? "PostingJurnalKhususPembelian" : "PostingJurnalKhususReturPembelian");
