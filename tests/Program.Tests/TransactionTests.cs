@@ -922,19 +922,9 @@ namespace Program.Tests
         [Fact]
         public void ScannedPurchaseReturnOffersTheSerialBought()
         {
-            LogIn();
-            BriviVan.Program.PilihEdisi();
-            BarangSerial();
             string a = "SR" + Run;
-            Pembelian(false, a, "SS" + Run);
-            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            using (frmPembelian retur = ReturPembelianScan(a, "SS" + Run))
             {
-                retur.RunPembelian(31, false, "-1");
-                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
-                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
-                Get<Control>(retur, "txtItemScan").Text = "BRGS" + Run;
-                Call(retur, "txtItemScan_KeyDown", retur, new KeyEventArgs(Keys.Return));
-                Call(retur, "txtQTY_KeyDown", retur, new KeyEventArgs(Keys.Return));
                 var ditawarkan = new List<string>();
                 WhenOpen<BriviVan.Data_Master.frmSerialKeluar>(f =>
                 {
@@ -961,24 +951,31 @@ namespace Program.Tests
             }
         }
 
+        // Serials a and b bought for cash, then a Retur Pembelian with the serial item scanned into its line.
+        frmPembelian ReturPembelianScan(string a, string b)
+        {
+            LogIn();
+            BriviVan.Program.PilihEdisi();
+            BarangSerial();
+            Pembelian(false, a, b);
+            frmPembelian retur = frm.Pembelian = new frmPembelian();
+            retur.RunPembelian(31, false, "-1");
+            Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+            Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+            Get<Control>(retur, "txtItemScan").Text = "BRGS" + Run;
+            Call(retur, "txtItemScan_KeyDown", retur, new KeyEventArgs(Keys.Return));
+            Call(retur, "txtQTY_KeyDown", retur, new KeyEventArgs(Keys.Return));
+            return retur;
+        }
+
         // Simpan of a scanned Retur Pembelian line with no serial, the grid's current cell on its new row, is refused and
         // opens that line's serial dialog, which offers the serial bought.
         [Fact]
         public void PurchaseReturnRefusedForItsSerialOpensTheLinesSerialDialog()
         {
-            LogIn();
-            BriviVan.Program.PilihEdisi();
-            BarangSerial();
             string a = "SX" + Run;
-            Pembelian(false, a, "SY" + Run);
-            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            using (frmPembelian retur = ReturPembelianScan(a, "SY" + Run))
             {
-                retur.RunPembelian(31, false, "-1");
-                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
-                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
-                Get<Control>(retur, "txtItemScan").Text = "BRGS" + Run;
-                Call(retur, "txtItemScan_KeyDown", retur, new KeyEventArgs(Keys.Return));
-                Call(retur, "txtQTY_KeyDown", retur, new KeyEventArgs(Keys.Return));
                 DataGridView grid = Get<DataGridView>(retur, "dgvItemPembelian");
                 grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["KODEBARANG"];
                 var ditawarkan = new List<string>();
