@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 using RestSharp;
@@ -22,7 +23,7 @@ namespace BriviVan
             
             int tahunbulan = GetTahunBulan(tahun, bulan);
             string sql = "insert into jurnal (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ( '" +
-            id_genjur + "', '" + id_akun + "', " + id_dept.ToString()  + ", " + debit.ToString() + ", " + kredit.ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + " ); ";
+            id_genjur + "', '" + id_akun + "', " + id_dept.ToString()  + ", " + debit.ToString(CultureInfo.InvariantCulture) + ", " + kredit.ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + " ); ";
             return sql;
         }
 
@@ -232,21 +233,22 @@ namespace BriviVan
                     DataTable dtSaldoAkun = FirebirdAccess.GetDataTable("Select * from neraca where Acc_Code= '" + accode +"' and TahunBulan = " + tahunbulanLama.ToString());
                     foreach (DataRow dr3 in dtSaldoAkun.Rows)
                     {
+                        int deptidSaldo = MyConvert.ToInt32(dr3["deptid"]);
                         //-------------------------------------
                         // Posting ke tahun dan bulan yang baru
                         // Jika sudah tersedia, maka tinggal di-update
                         // jika belum, maka di-insert.
                         //------------------------------
-                        if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + accode + "' and tahunbulan = " + tahunbulanBaru.ToString(), "jumlah")) == 0)
+                        if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + accode + "' and deptid = " + deptidSaldo.ToString() + " and tahunbulan = " + tahunbulanBaru.ToString(), "jumlah")) == 0)
                         {
                             //-- insert saldo neraca baru
-                            string sqlinpulsaldoneraca = "Insert Into neraca(acc_code, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode + "', " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["Debit"].ToString()) + MyConvert.ToDouble(dr3["DebitA"].ToString())).ToString() + ", " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["kredit"].ToString()) + MyConvert.ToDouble(dr3["kredita"].ToString())).ToString() + ", " + periodeTahunSelanjutnya.ToString() + ", " + periodeBulanSelanjutnya.ToString() + ", " + tahunbulanBaru.ToString() + ")";
+                            string sqlinpulsaldoneraca = "Insert Into neraca(acc_code, deptid, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode + "', " + deptidSaldo.ToString() + ", " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["Debit"].ToString()) + MyConvert.ToDouble(dr3["DebitA"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["kredit"].ToString()) + MyConvert.ToDouble(dr3["kredita"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + periodeTahunSelanjutnya.ToString() + ", " + periodeBulanSelanjutnya.ToString() + ", " + tahunbulanBaru.ToString() + ")";
                             FirebirdAccess.RunQuery(sqlinpulsaldoneraca);
                         }
                         else
                         {
                             //-- update saldo neraca
-                            string sqlupulsaldoneraca = "Update neraca set debita = " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["Debit"].ToString()) + MyConvert.ToDouble(dr3["Debita"].ToString())).ToString() + ", kredita = " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["kredit"].ToString()) + MyConvert.ToDouble(dr3["kredita"].ToString())).ToString() + " where acc_code = '" + accode + "' and tahunbulan = " + tahunbulanBaru.ToString();
+                            string sqlupulsaldoneraca = "Update neraca set debita = " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["Debit"].ToString()) + MyConvert.ToDouble(dr3["Debita"].ToString())).ToString(CultureInfo.InvariantCulture) + ", kredita = " + MyConvert.ToDouble(MyConvert.ToDouble(dr3["kredit"].ToString()) + MyConvert.ToDouble(dr3["kredita"].ToString())).ToString(CultureInfo.InvariantCulture) + " where acc_code = '" + accode + "' and deptid = " + deptidSaldo.ToString() + " and tahunbulan = " + tahunbulanBaru.ToString();
                             FirebirdAccess.RunQuery(sqlupulsaldoneraca);
                         }
                     }
@@ -1878,9 +1880,9 @@ namespace BriviVan
                     {
                         //* Insert ke Posting Jurnal
                         sql.Append("Insert Into Jurnal2(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + accode + "', " +
-                            deptid.ToString() + ", " + Math.Abs(balance).ToString() + ", 0, " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + "); ");
+                            deptid.ToString() + ", " + Math.Abs(balance).ToString(CultureInfo.InvariantCulture) + ", 0, " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + "); ");
 
-                        sql.Append("execute procedure upsert_neraca('" + accode + "', (coalesce((select coalesce(debit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0) + " + Math.Abs(balance).ToString() + "), coalesce((select coalesce(kredit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0), " +
+                        sql.Append("execute procedure upsert_neraca('" + accode + "', (coalesce((select coalesce(debit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0) + " + Math.Abs(balance).ToString(CultureInfo.InvariantCulture) + "), coalesce((select coalesce(kredit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0), " +
                             "" + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ");
 
                     }
@@ -1888,9 +1890,9 @@ namespace BriviVan
                     {
                         //* Insert ke Posting Jurnal
                         sql.Append("Insert Into Jurnal2(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + accode + "', " +
-                            deptid.ToString() + ", 0, " + Math.Abs(balance).ToString() + ", " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + "); ");
+                            deptid.ToString() + ", 0, " + Math.Abs(balance).ToString(CultureInfo.InvariantCulture) + ", " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + "); ");
 
-                        sql.Append("execute procedure upsert_neraca('" + accode + "', coalesce((select coalesce(debit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0), (coalesce((select coalesce(kredit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0) + " + Math.Abs(balance).ToString() + "), " +
+                        sql.Append("execute procedure upsert_neraca('" + accode + "', coalesce((select coalesce(debit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0), (coalesce((select coalesce(kredit, null, 0) from neraca where acc_code = '" + accode + "' and deptid = " + deptid.ToString() + " and tahunbulan = " + tahunbulan.ToString() + "), null, 0) + " + Math.Abs(balance).ToString(CultureInfo.InvariantCulture) + "), " +
                             "" + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ");
 
 
@@ -1907,7 +1909,7 @@ namespace BriviVan
                 if (net_PP_LR >= 0)
                 {
 
-                    string d = "coalesce((select coalesce(sum(debit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0) + " + Math.Abs(net_PP_LR).ToString();
+                    string d = "coalesce((select coalesce(sum(debit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0) + " + Math.Abs(net_PP_LR).ToString(CultureInfo.InvariantCulture);
                     string k = "coalesce((select coalesce(sum(kredit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0)";
 
                     string sqlUpdateLR = "execute procedure upsert_neraca('" + AkunPenting.AkunLRTahunBerjalan + "', " + d + ", " + k+ ", " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ";
@@ -1916,7 +1918,7 @@ namespace BriviVan
                 else
                 {
                     string d = "coalesce((select coalesce(sum(debit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0)";
-                    string k = "coalesce((select coalesce(sum(kredit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0) + " + Math.Abs(net_PP_LR).ToString();
+                    string k = "coalesce((select coalesce(sum(kredit), null, 0) from neraca where tahun = " + ThisYear.ToString() + " and bulan = " + ThisMonth.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), null, 0) + " + Math.Abs(net_PP_LR).ToString(CultureInfo.InvariantCulture);
 
                     string sqlUpdateLR = "execute procedure upsert_neraca('" + AkunPenting.AkunLRTahunBerjalan + "', " + d + ", " + k + ", " + ThisYear.ToString() + ", " + ThisMonth.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ";
                     sql.Append(sqlUpdateLR);
@@ -2253,13 +2255,13 @@ namespace BriviVan
                     {
                         if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString(), "jumlah")) == 0)
                         {
-                            string sql22 = "Insert Into neraca(acc_code, deptid, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode2 + "', " + Deptid.ToString() + ", " + Math.Abs(ILR).ToString() +
+                            string sql22 = "Insert Into neraca(acc_code, deptid, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode2 + "', " + Deptid.ToString() + ", " + Math.Abs(ILR).ToString(CultureInfo.InvariantCulture) +
                                 ", 0, " + Tahun1.ToString() + ", " + Bulan1.ToString() + ", " + tahunbulan1.ToString() + ")";
                             FirebirdAccess.RunQuery(sql22);
                         }
                         else
                         {
-                            string sql23 = "Update neraca set debita = " + Math.Abs(ILR).ToString() + ", kredita = 0 where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString();
+                            string sql23 = "Update neraca set debita = " + Math.Abs(ILR).ToString(CultureInfo.InvariantCulture) + ", kredita = 0 where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString();
                             FirebirdAccess.RunQuery(sql23);
                         }
                     }
@@ -2267,12 +2269,12 @@ namespace BriviVan
                     {
                         if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString(), "jumlah")) == 0)
                         {
-                            string sql3 = "Insert Into neraca(acc_code, deptid, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode2 + "', " + Deptid.ToString() + ", 0, " + Math.Abs(ILR).ToString() + ", " + Tahun1.ToString() + ", " + Bulan1.ToString() + ", " + tahunbulan1.ToString() + ")";
+                            string sql3 = "Insert Into neraca(acc_code, deptid, debita, kredita, tahun, bulan, tahunbulan) values ('" + accode2 + "', " + Deptid.ToString() + ", 0, " + Math.Abs(ILR).ToString(CultureInfo.InvariantCulture) + ", " + Tahun1.ToString() + ", " + Bulan1.ToString() + ", " + tahunbulan1.ToString() + ")";
                             FirebirdAccess.RunQuery(sql3);
                         }
                         else
                         {
-                            string sql4 = "Update neraca set debita = 0, kredita = " + Math.Abs(ILR).ToString() + " where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString();
+                            string sql4 = "Update neraca set debita = 0, kredita = " + Math.Abs(ILR).ToString(CultureInfo.InvariantCulture) + " where acc_code = '" + accode2 + "' and deptid = " + Deptid.ToString() + " and tahunbulan = " + tahunbulan1.ToString();
                             FirebirdAccess.RunQuery(sql4);
                         }
                     }
