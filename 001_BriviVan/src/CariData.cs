@@ -195,6 +195,9 @@ namespace BriviVan
                 else
                     addleftover = " where " + filter + " and ( upper(INVENTORY.kode) like upper('" + result + "%') or upper(INVENTORY.nama) like upper('" + result + "%') or upper(INVENTORY.keterangan) like upper('" + result + "%') or upper(um.barcode) like upper('" + result + "%') ) ";
 
+                if (UserAkses.DataMaster_LimitDept && UserAkses.LimitDept != "")
+                    addleftover += " AND INVENTORY.DEPTID IN (" + UserAkses.LimitDept + ")";
+
                 if (UserAkses.DataMaster_LimitGudang && UserAkses.LimitGudang != "")
                     addleftover += " AND INVENTORY.GUDANG IN (" + UserAkses.LimitGudang + ")";
             }
@@ -236,6 +239,9 @@ namespace BriviVan
                     addleftover = " WHERE inventory.isactive = 1 ";
                 else
                     addleftover = " WHERE " + filter + " ";
+
+                if (UserAkses.DataMaster_LimitDept && UserAkses.LimitDept != "")
+                    addleftover += " AND INVENTORY.DEPTID IN (" + UserAkses.LimitDept + ")";
 
                 if (UserAkses.DataMaster_LimitGudang && UserAkses.LimitGudang != "")
                     addleftover += " AND INVENTORY.GUDANG IN (" + UserAkses.LimitGudang + ")";
@@ -299,6 +305,9 @@ namespace BriviVan
                     else
                         addsp3 = " WHERE " + filter + " ";
 
+                    if (UserAkses.DataMaster_LimitDept && UserAkses.LimitDept != "")
+                        addsp3 += " AND INVENTORY.DEPTID IN (" + UserAkses.LimitDept + ")";
+
                     if (UserAkses.DataMaster_LimitGudang && UserAkses.LimitGudang != "")
                         addsp3 += " AND INVENTORY.GUDANG IN (" + UserAkses.LimitGudang + ")";
 
@@ -347,6 +356,9 @@ namespace BriviVan
                         addsp3 = " WHERE inventory.isactive = 1 ";
                     else
                         addsp3 = " WHERE " + filter + " ";
+
+                    if (UserAkses.DataMaster_LimitDept && UserAkses.LimitDept != "")
+                        addsp3 += " AND INVENTORY.DEPTID IN (" + UserAkses.LimitDept + ")";
 
                     if (UserAkses.DataMaster_LimitGudang && UserAkses.LimitGudang != "")
                         addsp3 += " AND INVENTORY.GUDANG IN (" + UserAkses.LimitGudang + ")";
