@@ -170,7 +170,7 @@ namespace BriviVan.Components
                 if (m_HoverImage != null) Image = m_HoverImage;
             }
             else Image = m_NormalImage;
-            PerformClick();
+            if (e != null) base.OnMouseUp(e);
         }
 
         protected override void OnLeave(EventArgs e)
@@ -181,8 +181,11 @@ namespace BriviVan.Components
         }
         protected override void OnBackgroundImageChanged(EventArgs e)
         {
-            this.Width = Image.Width;
-            this.Height = Image.Height;
+            if (BackgroundImage != null)
+            {
+                this.Width = BackgroundImage.Width;
+                this.Height = BackgroundImage.Height;
+            }
             base.OnBackgroundImageChanged(e);
         }
 
