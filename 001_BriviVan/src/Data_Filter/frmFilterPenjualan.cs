@@ -80,11 +80,12 @@ namespace BriviVan.Data_Filter
         private void LoadDataCards()
         {
             string strSQL = "SELECT noindex, nama, tipe FROM cards WHERE ISAKTIF = 1 order by nama asc";
-            // Clears any type filter, so a filter from RunFilterPenjualan only holds if set after
-            // this runs.
+            // Keeps any type filter set by RunFilterPenjualan before or after this runs.
+            string filterCards = bsCards.Filter;
             bsCards.Filter = "";
             bsCards.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(strSQL), dsCards);
             bsCards.DataMember = "Table1";
+            bsCards.Filter = filterCards;
             cbCards.DataSource = bsCards;
             cbCards.DisplayMember = "NAMA";
             cbCards.ValueMember = "NOINDEX";
