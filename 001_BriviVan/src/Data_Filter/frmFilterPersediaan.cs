@@ -210,9 +210,11 @@ namespace BriviVan.Data_Filter
 
         private void frmFilterPersediaan_Load(object sender, EventArgs e)
         {
-            this.LoadDataSupplier();
+            if (this.cbSupplier.DataSource == null)
+                this.LoadDataSupplier();
             this.LoadDataKelompok();
-            this.LoadDataGudang();
+            if (this.cbGudang.DataSource == null)
+                this.LoadDataGudang();
             this.LoadDataLokasi();
             this.LoadDataMerek();
 
@@ -293,27 +295,27 @@ namespace BriviVan.Data_Filter
         {
             // "-1" stands for "all" in every id field. Otherwise the combo's NOINDEX value of the
             // selected row is stored as a string.
-            if (this.ckSupplier.Checked)
+            if (this.ckSupplier.Checked || this.cbSupplier.SelectedValue == null)
                 IDSupplier = "-1";
             else
                 IDSupplier =  this.cbSupplier.SelectedValue.ToString();
 
-            if (this.ckKelompok.Checked)
+            if (this.ckKelompok.Checked || this.cbKelompok.SelectedValue == null)
                 IDKelompok = "-1";
             else
                 IDKelompok = this.cbKelompok.SelectedValue.ToString();
 
-            if (this.ckGudang.Checked)
+            if (this.ckGudang.Checked || this.cbGudang.SelectedValue == null)
                 IDGudang = "-1";
             else
                 IDGudang =  this.cbGudang.SelectedValue.ToString();
 
-            if (this.ckLokasi.Checked)
+            if (this.ckLokasi.Checked || this.cbLokasi.SelectedValue == null)
                 IDLokasi = "-1";
             else
                 IDLokasi = this.cbLokasi.SelectedValue.ToString();
 
-            if (this.ckMerek.Checked)
+            if (this.ckMerek.Checked || this.cbMerek.SelectedValue == null)
                 IDMerek = "-1";
             else
                 IDMerek = this.cbMerek.SelectedValue.ToString();
