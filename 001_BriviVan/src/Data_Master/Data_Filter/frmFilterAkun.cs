@@ -53,7 +53,8 @@ namespace BriviVan.Data_Master.Data_Filter
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
         {
-            Variables.DefaultDept = MyConvert.ToInt32(cbDept.SelectedValue);
+            if (!ckDept.Checked)
+                Variables.DefaultDept = MyConvert.ToInt32(cbDept.SelectedValue);
             var tb = FirebirdAccess.GetDataTable("select ac.*, " +
                 "(select acc.acc_name from acc where acc.acc_code = ac.acc_code) " +
                 " as namaakun from acc_config ac where ac.currencyid =(select CURRENCYID from company) and ac.deptid=" +
