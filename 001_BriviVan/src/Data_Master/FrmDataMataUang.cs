@@ -112,7 +112,7 @@ namespace BriviVan.Data_Master
                     "update or insert into CURRENCY(",
                     "noindex, CURRENCYCODE, CURRENCYNAME, CURRENCYRATE, CURRENCYSYMBOL, COUNTRYNAME, DEPTID",
                     ") values (",
-                    "'" + EscapeSql(_idDataMataUang) + "', '" + EscapeSql(txtCurrencyCode.Text) + "', '" + EscapeSql(txtCurrencyName.Text) + "', " + MyConvert.ToDouble(txtCurrencyRate.Text).ToString() + ", '" + EscapeSql(txtCurrencySymbol.Text) + "', '" + EscapeSql(txtCurrencyCountry.Text) + "', " + Variables.DefaultDept.ToString() + " ",
+                    "'" + EscapeSql(_idDataMataUang) + "', '" + EscapeSql(txtCurrencyCode.Text) + "', '" + EscapeSql(txtCurrencyName.Text) + "', " + MyConvert.ToDouble(txtCurrencyRate.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + EscapeSql(txtCurrencySymbol.Text) + "', '" + EscapeSql(txtCurrencyCountry.Text) + "', " + Variables.DefaultDept.ToString() + " ",
                     ") matching (noindex); "
                 };
                 foreach(string c in lstqry)
