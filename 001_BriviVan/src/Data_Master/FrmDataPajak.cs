@@ -133,7 +133,7 @@ namespace BriviVan.Data_Master
                     "update or insert into pajak(",
                     "noindex, kodepajak, namapajak, pajak, akunjual, akunbeli",
                     ") values (",
-                    "'" + EscapeSql(_idDataPajak) + "', '" + EscapeSql(txtKode.Text) + "', '" + EscapeSql(txtNama.Text) + "', " + MyConvert.ToDouble(txtPajak.Text).ToString() + ", " + akunJual + ", " + akunBeli,
+                    "'" + EscapeSql(_idDataPajak) + "', '" + EscapeSql(txtKode.Text) + "', '" + EscapeSql(txtNama.Text) + "', " + MyConvert.ToDouble(txtPajak.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + akunJual + ", " + akunBeli,
                     ") matching (noindex); "
                 };
                 foreach (string c in lstqry)
