@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -144,17 +145,22 @@ namespace BriviVan.Data_Master.Hotel
 
 
                     listSql.Add("insert into H_FASILITASROOMT(IDROOMTIPE, IDROOMFASILITAS, JUMLAH) " +
-                        "values ('" + SqlText(_idRoomTipe) + "', '" + SqlText(IDFasilitas) + "', " + jumlah + ");");
+                        "values ('" + SqlText(_idRoomTipe) + "', '" + SqlText(IDFasilitas) + "', " + jumlah.ToString(CultureInfo.InvariantCulture) + ");");
                 }
 
                 var sql = "";
                 foreach (var sql1 in listSql) sql += sql1;
-                // The delete runs before the inserts. If the insert script throws, the previous
-                // links are already removed and false is returned.
+                // The delete runs before the inserts. If the insert script fails, the previous
+                // links are written back.
+                var lama = FirebirdAccess.GetDataTable("select IDROOMFASILITAS, JUMLAH from H_FASILITASROOMT where IDROOMTIPE='" + SqlText(_idRoomTipe) + "'");
                 FirebirdAccess.HapusDataTable("H_FASILITASROOMT", "IDROOMTIPE", _idRoomTipe);
                 if (sql != "")
                 {
-                    FirebirdAccess.RunSQLScript(sql);
+                    bool berhasil;
+                    try { berhasil = FirebirdAccess.RunSQLScript(sql); }
+                    catch { PulihkanFasilitas(lama); throw; }
+                    if (!berhasil)
+                        PulihkanFasilitas(lama);
                 }
 
                 // Tag is set only when a file is picked, so an unchanged picture is not rewritten.
@@ -176,6 +182,21 @@ namespace BriviVan.Data_Master.Hotel
         private static string SqlText(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Writes the given facility links back for this room type.
+        /// </summary>
+        private void PulihkanFasilitas(DataTable lama)
+        {
+            FirebirdAccess.HapusDataTable("H_FASILITASROOMT", "IDROOMTIPE", _idRoomTipe);
+            var sql = "";
+            foreach (DataRow r in lama.Rows)
+                sql += "insert into H_FASILITASROOMT(IDROOMTIPE, IDROOMFASILITAS, JUMLAH) values ('" + SqlText(_idRoomTipe) + "', '" +
+                    SqlText(r["IDROOMFASILITAS"].ToString()) + "', " +
+                    (r["JUMLAH"] == DBNull.Value ? "null" : Convert.ToDouble(r["JUMLAH"]).ToString(CultureInfo.InvariantCulture)) + ");";
+            if (sql != "")
+                FirebirdAccess.RunSQLScript(sql);
         }
 
         /// <summary>
@@ -210,7 +231,7 @@ namespace BriviVan.Data_Master.Hotel
                 listSql.Add("noindex, kode, nama, tarif, tarif_extrabed, ket");
                 listSql.Add(") values (");
                 listSql.Add("'" + SqlText(_idRoomTipe) + "', '" + txtKode.Text.Replace("'", "''") + "', '" + txtNama.Text.Replace("'", "''") + "', " +
-                    MyConvert.ToDouble(txtTarif.Text) + ", " + MyConvert.ToDouble(txtExtraBed.Text) + ", '" + txtKet.Text.Replace("'", "''") +"'");
+                    MyConvert.ToDouble(txtTarif.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtExtraBed.Text).ToString(CultureInfo.InvariantCulture) + ", '" + txtKet.Text.Replace("'", "''") +"'");
                 listSql.Add(") matching (noindex); ");
                 foreach (var sql1 in listSql) sql += sql1;
 
