@@ -134,8 +134,13 @@ namespace BriviVan.Data_Master.Import
                             FirebirdAccess.RunQuery(strSql);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            this.strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                            this.strErrorImport.Add(Environment.NewLine);
+                        }
                     }
                 }
                 if (frm.Loading2 != null)
