@@ -162,8 +162,8 @@ namespace BriviVan.Data_Master.Import
                 
 
                 // Every grid row is visited, including the empty new-row line the grid keeps at
-                // the bottom. A row whose required cell is empty throws on ToString and lands in
-                // the catch, so it is skipped without a message.
+                // the bottom, which is skipped in the catch. Any other row that throws, such as
+                // one whose required cell is empty, is reported in the error list.
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
                     try 
@@ -245,7 +245,7 @@ namespace BriviVan.Data_Master.Import
                             sSql.Add("INSERT INTO HARGAJUAL (");
 			                sSql.Add("GOLONGAN, DARI, HINGGA, SATUAN, PERSENHARGAJUAL, PERSENHARGAJUALRESEP, KODEBARANG, IDSATUANPENGALI, QTYSATUANPENGALI");
 			                sSql.Add(") VALUES (");
-			                sSql.Add("'" + golIndex.Replace("'", "''") + "', " + nilaiDari + ", " + nilaiHingga + ", '" + satuanIndex.Replace("'", "''") + "', " + persenHargaJual + ", " + persenHargaJualResep + ", '" + invNoIndex.Replace("'", "''") + "', '" + satuanPengaliIndex.Replace("'", "''") + "'," + qtyPengali);
+			                sSql.Add("'" + golIndex.Replace("'", "''") + "', " + nilaiDari.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + nilaiHingga.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + satuanIndex.Replace("'", "''") + "', " + persenHargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + persenHargaJualResep.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + invNoIndex.Replace("'", "''") + "', '" + satuanPengaliIndex.Replace("'", "''") + "'," + qtyPengali.ToString(System.Globalization.CultureInfo.InvariantCulture));
 			                sSql.Add(")");
 
 			                string sSQL = "";
@@ -256,9 +256,13 @@ namespace BriviVan.Data_Master.Import
 			                FirebirdAccess.RunQuery(sSQL);
                         }
 	                }
-	                catch 
+	                catch (Exception ex)
 	                {	        		
-                        
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            strErrorImport.Add("Baris " + (i + 1).ToString() + " Tidak Dapat di Import: " + ex.Message);
+                            strErrorImport.Add(Environment.NewLine);
+                        }
 	                }
                 }
 
@@ -268,8 +272,8 @@ namespace BriviVan.Data_Master.Import
                     frm.Loading2.Close();
                     frm.Loading2.Dispose();
                 }
-                // An empty error list means every visited row either inserted or was skipped in
-                // the catch. Only then is the completion message shown.
+                // An empty error list means every visited row other than the new-row line was
+                // inserted. Only then is the completion message shown.
                 string ErrorMsg = "";
                 foreach (string err in strErrorImport)
                 {
