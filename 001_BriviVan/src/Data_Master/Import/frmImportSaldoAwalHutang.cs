@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -178,6 +179,7 @@ namespace BriviVan.Data_Master.Import
                 // 10" to "9 dari 10".
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
+                    if (dataGridView1.Rows[i].IsNewRow) continue;
                     try
                     {
                         if (frm.Loading2 != null)
@@ -232,24 +234,26 @@ namespace BriviVan.Data_Master.Import
                             string query1 = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT) values('"+idgenjur+"', "+ BriviVan.KelTrans.SaldoAwalHutang.ToString() +", "+ Variables.DefaultDept.ToString() +", '"+tgl1+"', '"+SqlText(noref)+"', '', '"+Variables.AppUserID+"')";
                             FirebirdAccess.RunQuery(query1);
 
-                            string query2 = "Insert Into SALDOAWAL_HUTANG(IDSUPPLIER,GENJURID,TOTAL_HUTANG,MATAUANG) values ('" + idSupplier + "','" + idgenjur + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ",'"+ Variables.DefaultCurrencyID +"') ";
+                            string query2 = "Insert Into SALDOAWAL_HUTANG(IDSUPPLIER,GENJURID,TOTAL_HUTANG,MATAUANG) values ('" + idSupplier + "','" + idgenjur + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ",'"+ Variables.DefaultCurrencyID +"') ";
                             FirebirdAccess.RunQuery(query2);
 
                             // The purchase is booked against the payables account with istunai 0
                             // and is linked to the journal through nojurnal.
-                            string query3 = "insert into pembelian(noindex, nojurnal, idsupplier, istunai, tipepembelian, total_pembelian, akunpembelian) values ('"+ FirebirdAccess.GetTableNoindex("PEMBELIAN") +"', '"+ idgenjur +"', '"+ idSupplier +"', 0, 3, "+ MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ", '"+ AkunPenting.AkunHutangUsaha +"')";
+                            string query3 = "insert into pembelian(noindex, nojurnal, idsupplier, istunai, tipepembelian, total_pembelian, akunpembelian) values ('"+ FirebirdAccess.GetTableNoindex("PEMBELIAN") +"', '"+ idgenjur +"', '"+ idSupplier +"', 0, 3, "+ MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ", '"+ AkunPenting.AkunHutangUsaha +"')";
                             FirebirdAccess.RunQuery(query3);
 
                             // Both indexjurnal and masterjurnal point at the same journal. cicilan
                             // starts at 0 and sisa equals total, so the debt is fully open. An
                             // amount of 1500000 gives total 1500000, cicilan 0 and sisa 1500000.
                             string h1 = idgenjur;
-                            String query4 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + idSupplier + "', 1, '" + idgenjur + "', '" + h1 + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ",0," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() +")";
+                            String query4 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + idSupplier + "', 1, '" + idgenjur + "', '" + h1 + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ",0," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) +")";
                             FirebirdAccess.RunQuery(query4);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
                     }
                 }
 
@@ -263,7 +267,7 @@ namespace BriviVan.Data_Master.Import
                 foreach (DataRow drh in dt1.Rows)
                 {
                     string KodeAk = FirebirdAccess.GetFieldResult("select acc_code from acc_config where keterangan='" + AkunPenting.KetHutangUsaha + "' and currencyid = '" + drh["matauang"]?.ToString() + "' and deptid = " + Variables.DefaultDept.ToString(), "acc_code");
-                    string qTotal = "Update ACC Set SaldoAwal = " + drh["totalhutang"]?.ToString() + " where acc.acc_code = '" + KodeAk + "'";
+                    string qTotal = "Update ACC Set SaldoAwal = " + Convert.ToString(drh["totalhutang"], CultureInfo.InvariantCulture) + " where acc.acc_code = '" + KodeAk + "'";
                     FirebirdAccess.RunQuery(qTotal);
                 }
 
@@ -316,6 +320,7 @@ namespace BriviVan.Data_Master.Import
 
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
+                    if (dataGridView1.Rows[i].IsNewRow) continue;
                     try
                     {
                         if (frm.Loading2 != null)
@@ -363,22 +368,24 @@ namespace BriviVan.Data_Master.Import
                             string query1 = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT) values('" + idgenjur + "', " + BriviVan.KelTrans.SaldoAwalPiutang.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + tgl1 + "', '" + SqlText(noref) + "', '', '"+ Variables.AppUserID +"')";
                             FirebirdAccess.RunQuery(query1);
 
-                            string query2 = "Insert Into SALDOAWAL_PIUTANG(IDCUST,GENJURID,TOTAL_PIUTANG,MATAUANG) values ('" + idSupplier + "','" + idgenjur + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ",'" + Variables.DefaultCurrencyID + "') ";
+                            string query2 = "Insert Into SALDOAWAL_PIUTANG(IDCUST,GENJURID,TOTAL_PIUTANG,MATAUANG) values ('" + idSupplier + "','" + idgenjur + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ",'" + Variables.DefaultCurrencyID + "') ";
                             FirebirdAccess.RunQuery(query2);
 
                             // The sale is linked to the journal through nojurnal and booked
                             // against the receivables account.
-                            string query3 = "insert into penjualan(noindex, nojurnal, IDCUSTOMER, istunai, TIPEPENJUALAN, TOTAL_PENJUALAN, AKUNPENJUALAN) values ('" + FirebirdAccess.GetTableNoindex("PENJUALAN") + "', '" + idgenjur + "', '" + idSupplier + "', 0, 2, " + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ", '" + AkunPenting.AkunPiutangUsaha + "')";
+                            string query3 = "insert into penjualan(noindex, nojurnal, IDCUSTOMER, istunai, TIPEPENJUALAN, TOTAL_PENJUALAN, AKUNPENJUALAN) values ('" + FirebirdAccess.GetTableNoindex("PENJUALAN") + "', '" + idgenjur + "', '" + idSupplier + "', 0, 2, " + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ", '" + AkunPenting.AkunPiutangUsaha + "')";
                             FirebirdAccess.RunQuery(query3);
 
                             // Same open-debt shape as for payables, with ishutang 0 instead of 1.
                             string h1 = idgenjur;
-                            String query4 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + idSupplier + "', 0, '" + idgenjur + "', '" + h1 + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ",0," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString() + ")";
+                            String query4 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + idSupplier + "', 0, '" + idgenjur + "', '" + h1 + "'," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ",0," + MyConvert.ToDouble(dataGridView1.Rows[i].Cells[4].Value.ToString().Replace("\r", "")).ToString(CultureInfo.InvariantCulture) + ")";
                             FirebirdAccess.RunQuery(query4);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
                     }
                 }
 
@@ -388,7 +395,7 @@ namespace BriviVan.Data_Master.Import
                 foreach (DataRow drh in dt1.Rows)
                 {
                     string KodeAk = FirebirdAccess.GetFieldResult("select acc_code from acc_config where keterangan='" + AkunPenting.KetPiutangUsaha + "' and currencyid = '" + drh["matauang"]?.ToString() + "' and deptid = " + Variables.DefaultDept.ToString(), "acc_code");
-                    string qTotal = "Update ACC Set SaldoAwal = " + drh["totalpiutang"]?.ToString() + " where acc.acc_code = '" + KodeAk + "'";
+                    string qTotal = "Update ACC Set SaldoAwal = " + Convert.ToString(drh["totalpiutang"], CultureInfo.InvariantCulture) + " where acc.acc_code = '" + KodeAk + "'";
                     FirebirdAccess.RunQuery(qTotal);
                 }
 
@@ -471,6 +478,8 @@ namespace BriviVan.Data_Master.Import
             {
                 index = 0;
             }
+            if (dataGridView1.Rows[index].IsNewRow)
+                return;
             if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dataGridView1.Rows[index].Cells["KODE"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 dataGridView1.Rows.RemoveAt(index);
