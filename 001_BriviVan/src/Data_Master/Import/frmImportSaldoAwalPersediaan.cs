@@ -230,11 +230,10 @@ namespace BriviVan.Data_Master.Import
                             string hppSql = SqlNumber(dgv.Rows[i].Cells[4].Value.ToString().Replace("\r", ""));
                             string hargaJualSql = SqlNumber(dgv.Rows[i].Cells[5].Value.ToString().Replace("\r", ""));
 
-                            DateTime now = System.DateTime.Now;
                             string sqlHeadGenJur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT, ISPOSTED) values('" + GenJURIDX + "', " +
-                                KelTrans.SaldoAwalAkun.ToString() + ", " +
+                                KelTrans.SaldoAwalPersediaan.ToString() + ", " +
                                 Variables.DefaultDept.ToString() + ", '" +
-                                now.Year.ToString() + "-" + now.Month.ToString() + "-" + now.Day.ToString() + "', '" +
+                                dtDate.Year.ToString() + "-" + dtDate.Month.ToString() + "-" + dtDate.Day.ToString() + "', '" +
                                 Nomorstr + "', '" +
                                 "" + "', '" +
                                 Variables.AppUserID + "', 1)";
@@ -281,7 +280,7 @@ namespace BriviVan.Data_Master.Import
                                 // A selling price of 0 leaves the item's existing selling price
                                 // unchanged.
                                 if (Harga != 0)
-                                    FirebirdAccess.RunQuery("Update INVENTORY set HARGAJUAL = " + Harga.ToString() + " where noindex = '" + INVENTORYIDX + "'");
+                                    FirebirdAccess.RunQuery("Update INVENTORY set HARGAJUAL = " + Harga.ToString("R", CultureInfo.InvariantCulture) + " where noindex = '" + INVENTORYIDX + "'");
                             }
                             catch (Exception ex)
                             {
@@ -290,8 +289,13 @@ namespace BriviVan.Data_Master.Import
                             #endregion
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                            strErrorImport.Add(System.Environment.NewLine);
+                        }
                     }
 
                 }
@@ -305,7 +309,7 @@ namespace BriviVan.Data_Master.Import
                     " group by inventory.akunpersediaan");
                 foreach (DataRow Drow in dt.Rows)
                 {
-                    string sqlAkun = "Update ACC Set SaldoAwal = " + Drow["saldo"]?.ToString() + " where acc.acc_code = '" + Drow["kodeakun"]?.ToString() + "'";
+                    string sqlAkun = "Update ACC Set SaldoAwal = " + Convert.ToString(Drow["saldo"], CultureInfo.InvariantCulture) + " where acc.acc_code = '" + Drow["kodeakun"]?.ToString() + "'";
                     FirebirdAccess.RunQuery(sqlAkun);
                 }
 
