@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -126,7 +127,7 @@ namespace BriviVan.Data_Master.Import
             frm.Loading2.Show();
             for (int index = 0; index < this.dgv.Rows.Count; ++index)
             {
-                // Any exception in a row skips that row without an error entry. This includes the
+                // Any exception in a row skips that row with an error entry, except for the
                 // grid's blank new-entry row, whose cell values are null.
                 try
                 {
@@ -177,9 +178,9 @@ namespace BriviVan.Data_Master.Import
                             // update writes the same from and to back, so only the price changes.
                             // A row with a different range adds a new tier and leaves the old one
                             // in place.
-                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from hargajual where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString() + " and hingga=" + num1.ToString(), "Jumlah")) > 0)
+                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from hargajual where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + " and hingga=" + num1.ToString(CultureInfo.InvariantCulture), "Jumlah")) > 0)
                             {
-                                string query = "Update hargajual set dari=" + myValue2.ToString() + ", hingga=" + num1.ToString() + ", hargajual=" + myValue1.ToString() + " where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString() + " and hingga=" + num1.ToString();
+                                string query = "Update hargajual set dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + ", hingga=" + num1.ToString(CultureInfo.InvariantCulture) + ", hargajual=" + myValue1.ToString(CultureInfo.InvariantCulture) + " where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + " and hingga=" + num1.ToString(CultureInfo.InvariantCulture);
                                 FirebirdAccess.RunQuery(query);
                             }
                             else
@@ -191,7 +192,7 @@ namespace BriviVan.Data_Master.Import
                   "INSERT INTO HARGAJUAL (",
                   "GOLONGAN, DARI, HINGGA, SATUAN, HARGAJUAL, KODEBARANG, IDSATUANPENGALI, QTYSATUANPENGALI",
                   ") VALUES (",
-                  "'" + SqlText(sNoindex) + "', " + myValue2.ToString() + ", " + num1.ToString() + ", '" + SqlText(sNoindexSatuan) + "', " + myValue1.ToString() + ", '" + SqlText(result) + "', '" + SqlText(fieldResult) + "'," + qty1.ToString(),
+                  "'" + SqlText(sNoindex) + "', " + myValue2.ToString(CultureInfo.InvariantCulture) + ", " + num1.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(sNoindexSatuan) + "', " + myValue1.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(result) + "', '" + SqlText(fieldResult) + "'," + qty1.ToString(CultureInfo.InvariantCulture),
                   ")"
                 };
                                 string query = "";
@@ -202,8 +203,13 @@ namespace BriviVan.Data_Master.Import
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!this.dgv.Rows[index].IsNewRow)
+                    {
+                        this.strErrorImport.Add("Tidak Dapat di Import Baris " + (index + 1).ToString() + ": " + ex.Message);
+                        this.strErrorImport.Add(Environment.NewLine);
+                    }
                 }
             }
             if (frm.Loading2 != null)
@@ -215,8 +221,7 @@ namespace BriviVan.Data_Master.Import
             string text = "";
             foreach (string str in this.strErrorImport)
                 text += str;
-            // The success message appears only when no row was rejected. Rows skipped by the
-            // exception handler do not count as rejected.
+            // The success message appears only when no row was rejected.
             if (text != "")
             {
                 FrmError frmError = new FrmError();
