@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace BriviVan.Data_Master
@@ -109,6 +110,8 @@ namespace BriviVan.Data_Master
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                this.Close();
             }
         }
 
@@ -462,9 +465,9 @@ namespace BriviVan.Data_Master
                     lscmdq.Add("idsatuanbonus, idsatuanpengali, qtysatuanpengali, IDSATUANPENGALIBONUS, ");
                     lscmdq.Add("QTYSATUANPENGALIBONUS, IDGUDANG ");
                     lscmdq.Add(") values (");
-                    lscmdq.Add("'" + idgol + "', '" + idbarang + "', " + qtydari + ", " + qtyhingga + ", '" + idsatuan + "', " + qtybonus + ", ");
-                    lscmdq.Add("'" + idsatuanbonus + "', '" + idsatuanpengali + "', " + qtysatuanpengali + ", '" + idsatuanpengalibonus + "', ");
-                    lscmdq.Add(qtysatuanpengalibonus + ", '" + idgudang + "' ");
+                    lscmdq.Add("'" + idgol + "', '" + idbarang + "', " + qtydari.ToString(CultureInfo.InvariantCulture) + ", " + qtyhingga.ToString(CultureInfo.InvariantCulture) + ", '" + idsatuan + "', " + qtybonus.ToString(CultureInfo.InvariantCulture) + ", ");
+                    lscmdq.Add("'" + idsatuanbonus + "', '" + idsatuanpengali + "', " + qtysatuanpengali.ToString(CultureInfo.InvariantCulture) + ", '" + idsatuanpengalibonus + "', ");
+                    lscmdq.Add(qtysatuanpengalibonus.ToString(CultureInfo.InvariantCulture) + ", '" + idgudang + "' ");
                     lscmdq.Add("); ");
 
                     foreach (string str in lscmdq)
