@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using MyComponents;
@@ -398,7 +399,7 @@ namespace BriviVan.Data_Master
                         // SaldoAwal is overwritten with the grouped total, not added to. Posting
                         // twice therefore leaves the same balance, and any amount typed into that
                         // ledger account earlier is replaced.
-                        string query = "Update ACC Set SaldoAwal = " + item["totalhutang"] + " where acc.acc_code = '" + SqlText(AkunID) + "'";
+                        string query = "Update ACC Set SaldoAwal = " + SqlNumber(item["totalhutang"]) + " where acc.acc_code = '" + SqlText(AkunID) + "'";
                         FirebirdAccess.RunQuery(query);
                     }
                 }
@@ -410,7 +411,7 @@ namespace BriviVan.Data_Master
                     foreach (DataRow item in mytable.Rows)
                     {
                         AkunID = FirebirdAccess.GetFieldResult("select acc_code from acc_config where keterangan='" + SqlText(AkunPenting.KetPiutangUsaha) + "' and currencyid = '" + SqlText(item["matauang"]) + "' and deptid = " + Variables.DefaultDept, "acc_code");
-                        string query = "Update ACC Set SaldoAwal = " + item["totalpiutang"] + " where acc.acc_code = '" + SqlText(AkunID) + "'";
+                        string query = "Update ACC Set SaldoAwal = " + SqlNumber(item["totalpiutang"]) + " where acc.acc_code = '" + SqlText(AkunID) + "'";
                         FirebirdAccess.RunQuery(query);
                     }
                 }
@@ -534,6 +535,14 @@ namespace BriviVan.Data_Master
             // Single quotes are doubled so the value can sit inside a quoted SQL literal. For
             // example, O'Neil becomes O''Neil. A null or DBNull value becomes an empty string.
             return Convert.ToString(value).Replace("'", "''");
+        }
+
+        // Menulis nilai angka untuk SQL dengan titik desimal; null menjadi 0
+        private static string SqlNumber(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return "0";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         private void btnHapus_Click(object sender, EventArgs e)
