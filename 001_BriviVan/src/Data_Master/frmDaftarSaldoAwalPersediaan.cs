@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using BriviVan.Components;
 
@@ -186,7 +187,7 @@ namespace BriviVan.Data_Master
                 DataTable dtPersediaan = FirebirdAccess.GetDataTable("select inventory.akunpersediaan as kodeakun, sum(saldoawal_persediaan.saldoawal * hpp) as saldo from saldoawal_persediaan, inventory  where saldoawal_persediaan.idbarang=inventory.noindex  group by inventory.akunpersediaan");
                 foreach (DataRow row in dtPersediaan.Rows)
                 {
-                    var str = "Update ACC Set SaldoAwal = " + row["saldo"] + " where acc.acc_code = '" + row["kodeakun"] + "'";
+                    var str = "Update ACC Set SaldoAwal = " + Convert.ToString(row["saldo"], CultureInfo.InvariantCulture) + " where acc.acc_code = '" + row["kodeakun"] + "'";
                     FirebirdAccess.RunQuery(str);
                 }
                 frm.MainForm.saldoAwalAkunToolStripMenuItem.PerformClick();
