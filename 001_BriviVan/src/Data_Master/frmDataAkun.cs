@@ -140,8 +140,9 @@ namespace BriviVan.Data_Master
         }
 
         /// <summary>
-        /// Returns false when the account is still used by ACC_CONFIG, journal rows or sub
-        /// accounts, or when the delete throws. The user is shown the reason in each case.
+        /// Returns false when the user declines the delete, when the account is still used by
+        /// ACC_CONFIG, journal rows or sub accounts, or when the delete throws. The user is shown
+        /// the reason in each case except declining.
         /// </summary>
         public bool HapusDataAkun(string KodeAkun)
         {
@@ -188,7 +189,7 @@ namespace BriviVan.Data_Master
             //cek akun header
             if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(
                     "select count(acc_code) as jumlah from acc where PARENTACCOUNT='" +
-                    EscapeSql(KodeAkun) + "'", "jumlah")) > 1)
+                    EscapeSql(KodeAkun) + "' and acc_code<>'" + EscapeSql(KodeAkun) + "'", "jumlah")) > 0)
             {
                 MessageBox.Show("Anda tidak dapat menghapus akun '" + KodeAkun + "-" +
                                 FirebirdAccess.MyLookup("acc_name", "acc", "acc_code", KodeAkun) + "' karena merupakan Akun Header yang memiliki sub.", 
@@ -215,6 +216,8 @@ namespace BriviVan.Data_Master
                         return false;
                     }
                 }
+                else
+                    return false;
             }
             catch (Exception except)
             {
