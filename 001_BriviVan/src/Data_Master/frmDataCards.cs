@@ -473,9 +473,9 @@ namespace BriviVan.Data_Master
                 else
                     kode = txtKode.Text;
 
-                // The location sent is always the default department, whatever department was
-                // loaded.
-                int lokasi = Variables.DefaultDept;             
+                // The location sent is the department loaded with the record, or the default
+                // department for a new record.
+                int lokasi = deptid;
                 if (!isEdited)
                 {
 
