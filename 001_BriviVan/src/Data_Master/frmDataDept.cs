@@ -41,7 +41,7 @@ namespace BriviVan.Data_Master
             {
                 if (MessageBox.Show("Apakah Anda Yakin Menghapus Data Departemen '" + DeptName + "'??", "Konfirmasi",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                    FirebirdAccess.RunQuery("delete from Departemen where noindex = '" + idDept?.Replace("'", "''") + "'");
+                    FirebirdAccess.RunQuery("delete from DEPARTMENT where DEPTID = " + MyConvert.ToInt32(idDept).ToString());
             }
             catch (Exception e)
             {
@@ -81,6 +81,7 @@ namespace BriviVan.Data_Master
             // no rows to match.
             LoadDataSubDept();
             if (isEdited) SetDefaultValue();
+            txtDeptID.ReadOnly = isEdited;
             this.ShowDialog();
         }
 
@@ -184,8 +185,9 @@ namespace BriviVan.Data_Master
                 lS.Add("update or insert into DEPARTMENT(");
                 lS.Add("DEPTID, DEPTNAME, ISSUBDEPT, SUBDEPT");
                 lS.Add(") values (");
-                // A combo with no selection sends SQL null as SUBDEPT.
-                lS.Add("'" + MyConvert.ToInt32(txtDeptID.Text) + "', '" + txtDeptName.Text.Replace("'", "''") + "', " + isSubDept + ", " + (cbSubDept.SelectedValue ?? "null")
+                // A main department refers to itself as SUBDEPT, as the department list and
+                // GetDeptID expect. A combo with no selection sends SQL null as SUBDEPT.
+                lS.Add("'" + MyConvert.ToInt32(txtDeptID.Text) + "', '" + txtDeptName.Text.Replace("'", "''") + "', " + isSubDept + ", " + (checkBox1.Checked ? (cbSubDept.SelectedValue ?? "null") : MyConvert.ToInt32(txtDeptID.Text))
                       );
                 lS.Add(");"
                     );
