@@ -199,7 +199,7 @@ namespace BriviVan.Data_Master
                 sql.Add("KETERANGAN, DEPTID, HARGAJUAL, HARGAJUALRESEP, HARGAJUALBERDASAR, LIMIT_JUAL_INVG ");
                 sql.Add(") values (");
                 sql.Add("'" + SqlText(_golId) + "', '" + SqlText(txtKode.Text) + "', '" + SqlText(txtNama.Text) + "', " + _typeCard.ToString() + ", " + MyConvert.ToDouble(txtDisc.Text).ToString() + ", ");
-                sql.Add("'" + SqlText(txtKet.Text) + "', " + Variables.DefaultDept.ToString() + ", " + nmHargaJual.Value.ToString() + ", " + nmHargaResep.Value.ToString() + ", " + cbHitungBerdasar.SelectedIndex.ToString() + ", " + limitJualInvg.ToString());
+                sql.Add("'" + SqlText(txtKet.Text) + "', " + txtDept.Tag.ToString() + ", " + nmHargaJual.Value.ToString() + ", " + nmHargaResep.Value.ToString() + ", " + cbHitungBerdasar.SelectedIndex.ToString() + ", " + limitJualInvg.ToString());
                 // The closing semicolon lets the limit statements be appended to the same script.
                 sql.Add(") matching (noindex); ");
 
