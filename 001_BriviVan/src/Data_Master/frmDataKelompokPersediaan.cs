@@ -120,7 +120,7 @@ namespace BriviVan.Data_Master
             lbInfoDataMaster.Text = "Masukkan Data Kelompok Persediaan.";
             if (_isEdited)
             {
-                // The inner joins drop a group whose unit, warehouse, location or department does
+                // The inner joins drop a group whose unit, warehouse or department does
                 // not resolve. The loop below then runs zero times and every field stays at its
                 // designer default.
                 string sqlSelect = "select " +
@@ -167,7 +167,7 @@ namespace BriviVan.Data_Master
                 "  inventory_group invg " +
                 "  inner join uom on invg.satuan = uom.noindex " +
                 "  inner join gudang g on invg.gudang = g.noindex " +
-                "  inner join inv_location l on invg.location = l.noindex " +
+                "  left outer join inv_location l on invg.location = l.noindex " +
                 "  inner join department d on invg.deptid = d.deptid " +
                 "  left outer join acc aper on invg.akunpersediaan = aper.acc_code " +
                 "  left outer join acc apen on invg.akunpendapatan = apen.acc_code " +
@@ -572,10 +572,10 @@ namespace BriviVan.Data_Master
             {
                 return;
             }
-            // Accounts are created only when no account already has the group's name, compared
-            // case-insensitively. A Persediaan group makes an account named exactly like itself,
-            // so a second save of the same name skips creation.
-            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(acc_code) as jumlah from acc where upper(acc_name) = upper('" + EscapeSql(txtNama.Text) +"')", "jumlah")) == 0)
+            // Accounts are created only when no account already has the group's name (for Jasa,
+            // its income account name), compared case-insensitively. A Persediaan group makes an
+            // account named exactly like itself, so a second save of the same name skips creation.
+            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(acc_code) as jumlah from acc where upper(acc_name) = upper('" + EscapeSql(rbJasa.Checked ? "Pendapatan " + txtNama.Text : txtNama.Text) +"')", "jumlah")) == 0)
             {
                 // Without the accounting feature, accounts are created without asking. With it,
                 // the user chooses.
