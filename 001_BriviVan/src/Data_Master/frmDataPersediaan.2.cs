@@ -292,7 +292,7 @@ namespace BriviVan.Data_Master
             {
                 if (MyConvert.ToDouble(txtBiayaPerakitan.Text) > 0)
                 {
-                    if (txtAkunBiayaPerakitan.Tag == null)
+                    if (MyConvert.ToStr(txtAkunBiayaPerakitan.Tag) == "")
                     {
                         MessageBox.Show("Akun Biaya Perakitan belum ditentukan.");
                         // The tab is looked up by the Name of the field's direct parent, so the
@@ -312,9 +312,9 @@ namespace BriviVan.Data_Master
                 if (nmMarkupPersen.Value > 0)
                 {
                     // " - " is what LoadDataRakitan writes when both AKUNMARKUP and its name are
-                    // empty: "" + " - " + "" gives " - ". Any other text, including a blank box,
-                    // counts as an account chosen.
-                    if (txtAkunMarkup.Text == " - ")
+                    // empty: "" + " - " + "" gives " - ". A blank box also counts as no account
+                    // chosen; any other text counts as an account chosen.
+                    if (txtAkunMarkup.Text == " - " || txtAkunMarkup.Text.Trim() == "")
                     {
                         MessageBox.Show("Akun Markup belum ditentukan.");
                         tabControl1.SelectedTab = tabControl1.TabPages[txtAkunMarkup.Parent.Name];
