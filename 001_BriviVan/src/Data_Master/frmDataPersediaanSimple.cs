@@ -258,7 +258,7 @@ namespace BriviVan.Data_Master
         /// <summary>
         /// Group picker. It is refused once the item has movements in mutasipersediaan for its
         /// noindex and the current warehouse key. Choosing a group overwrites the unit, warehouse,
-        /// location and accounts with that group's values. Exceptions are swallowed.
+        /// location and accounts with that group's values. Exceptions are shown as a message.
         /// </summary>
         private void buttonImg3_Click(object sender, EventArgs e)
         {
@@ -281,8 +281,6 @@ namespace BriviVan.Data_Master
                     // resultKey is static on frmDataPopUp and is read only after OK.
                     txtKelompokPersediaan.Text = FirebirdAccess.MyLookup("NAMA", "INVENTORY_GROUP", "NOINDEX", frmDataPopUp.resultKey.ToString());
                     txtKelompokPersediaan.Tag = frmDataPopUp.resultKey.ToString();
-                    (iNVENTORYBindingSource.Current as DataRowView)["kelompok"] = frmDataPopUp.resultKey.ToString();
-
                     LoadKelompokPersediaan();
                     (iNVENTORYBindingSource.Current as DataRowView)["ISPERSEDIAAN"] = (bsKelompokPersediaan.Current as DataRowView)["ISPERSEDIAAN"];
                     (iNVENTORYBindingSource.Current as DataRowView)["ISNONPERSEDIAAN"] = (bsKelompokPersediaan.Current as DataRowView)["ISNONPERSEDIAAN"];
@@ -303,12 +301,13 @@ namespace BriviVan.Data_Master
                     (iNVENTORYBindingSource.Current as DataRowView)["AKUNRETURPENJUALAN"] = (bsKelompokPersediaan.Current as DataRowView)["AKUNRETURPENJUALAN"];
                     (iNVENTORYBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = (bsKelompokPersediaan.Current as DataRowView)["IDSATUANPENGALI"];
                     (iNVENTORYBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (bsKelompokPersediaan.Current as DataRowView)["QTYSATUANPENGALI"];
+                    (iNVENTORYBindingSource.Current as DataRowView)["kelompok"] = frmDataPopUp.resultKey.ToString();
 
                     // Refreshes the lookup boxes from the row just overwritten.
                     SetDefaultValue();
                 }
             }
-            catch { }
+            catch (Exception ex) { SetDefaultValue(); MessageBox.Show(ex.Message); }
         }
 
         private void btnKode_Click(object sender, EventArgs e)
