@@ -103,7 +103,7 @@ namespace BriviVan.Data_Master
                     txtKodeRuangan.Text = row["kode"].ToString();
                     txtNamaRuangan.Text = row["nama"].ToString();
                     // Tag keeps the CARDS noindex that gets saved. Text only shows the name.
-                    txtPenanggungJawab.Tag = row["penanggungjawab"];
+                    txtPenanggungJawab.Tag = row.IsNull("penanggungjawab") ? null : row["penanggungjawab"];
                     txtPenanggungJawab.Text = row["namapenanggungjawab"].ToString();
                     txtKeterangan.Text = row["keterangan"].ToString();
                     // nmKomisi keeps its default range of 0 to 100. Assigning a stored value
