@@ -119,7 +119,7 @@ namespace BriviVan.Data_Master
                 insert.Add("noindex, kode, nama, persenservice, akunservice");
                 insert.Add(") values (");
                 // The percentage goes in unquoted as a number: "10" is written as 10.
-                insert.Add("'" + EscapeSql(_idService) + "', '" + EscapeSql(txtKode.Text) + "', '" + EscapeSql(txtNama.Text) + "', " + MyConvert.ToDouble(txtService.Text) + ", " + akun);
+                insert.Add("'" + EscapeSql(_idService) + "', '" + EscapeSql(txtKode.Text) + "', '" + EscapeSql(txtNama.Text) + "', " + MyConvert.ToDouble(txtService.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + akun);
                 insert.Add(") matching (noindex); ");
 
                 // The pieces are joined with no separator, so each one carries its own parentheses
