@@ -96,8 +96,8 @@ namespace BriviVan.Data_Master
                 dgvExDateKeluar.Rows[dgvExDateKeluar.Rows.Count - 1].Cells["JUMLAHTERSEDIA"].Value = MyConvert.ToDouble(r["STOCK"]);
                 dgvExDateKeluar.Rows[dgvExDateKeluar.Rows.Count - 1].Cells["JUMLAHKELUAR"].Value = 0;
             }
-            // A row takes a prior quantity only when item, expiry date, item index and index all
-            // match. The break means only the first matching caller row is used.
+            // A row takes a prior quantity when item, expiry date and item index match (the batch
+            // list carries no NOINDEX). The break means only the first matching caller row is used.
             for (int i = 0; i < dgvExDateKeluar.Rows.Count; i++)
             {
                 for (int j = 0; j < dgvExDate.Rows.Count; j++)
@@ -105,7 +105,6 @@ namespace BriviVan.Data_Master
                     if (dgvExDate["idbarangExDate", j].Value.ToString() != IDBarang) continue;
                     if (MyConvert.toDate(dgvExDateKeluar.Rows[i].Cells["exdate"].Value) != MyConvert.toDate(dgvExDate["exdate", j].Value)) continue;
                     if (dgvExDate.Rows[j].Cells["itemindexexdate"].Value.ToString() != ItemIndex) continue;
-                    if (dgvExDate.Rows[j].Cells["INDEXEXDATE"].Value.ToString() != dgvExDateKeluar.Rows[i].Cells["NOINDEX"].Value.ToString()) continue;
                     dgvExDateKeluar.Rows[i].Cells["JUMLAHKELUAR"].Value = dgvExDate["QTYKELUAR", j].Value;
                     // When editing, the quantity already issued is added back to what is
                     // available, so re-confirming the same split passes the per-row check on save.
