@@ -219,13 +219,14 @@ namespace BriviVan.Data_Master
                 return false;
             }
 
-            // The edited row matches its own key, so the count is 1 for an unchanged key. Only a
-            // second copy makes it exceed 1.
+            // The edited row is left out of the count by its own key, so any other matching row
+            // makes it exceed 0.
             if (_isEdited)
             {
-                //Jika Edit, maka Cek Data Garansi yang sama = 2 artinya yg satu sedang diedit
+                //Jika Edit, maka Cek Data Garansi yang sama selain data yang sedang diedit
                 if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(noindex) as Jumlah from garansi where nojurnal='" + SqlText(MyConvert.ToStr(this.txtNoJurnal.Tag)) + "' " +
-                                                                    "and idbarang='" + SqlText(MyConvert.ToStr(this.txtKodeBarang.Tag)) + "' and noseri='" + SqlText(this.txtNoSeri.Text) + "'", "Jumlah")) > 1)
+                                                                    "and idbarang='" + SqlText(MyConvert.ToStr(this.txtKodeBarang.Tag)) + "' and noseri='" + SqlText(this.txtNoSeri.Text) + "' " +
+                                                                    "and noindex<>'" + SqlText(this._idDataGaransi) + "'", "Jumlah")) > 0)
                 {
                     MessageBox.Show("Garansi Untuk '" + txtNamaBarang.Text + "' dengan Nomor Seri '" + txtNoSeri.Text + "' telah ada di database.\n\rPeriksa Kembali Kode Barang dan No Seri yang anda masukkan.",
                                     "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
