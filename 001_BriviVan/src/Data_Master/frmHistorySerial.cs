@@ -135,6 +135,8 @@ namespace BriviVan.Data_Master
 
                             }
                         }
+                        if (dt_genjur.Rows.Count == 0)
+                            dgvHistorySerial.Rows.RemoveAt(dgvHistorySerial.Rows.Count - 1);
                         //row kedua
                         if (dr["nojurnalout"].ToString() != "-1")
                         {
