@@ -130,9 +130,9 @@ namespace BriviVan.Data_Master
             }
             else
             {
-                if (!_isEdited)
+                string filterEdit = _isEdited ? " and noindex <> '" + EscapeSql(_UserID) + "'" : "";
                 {
-                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as Jumlah from users where username = '" + EscapeSql(txtUserName.Text) + "'", "Jumlah")) > 0)
+                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as Jumlah from users where username = '" + EscapeSql(txtUserName.Text) + "'" + filterEdit, "Jumlah")) > 0)
                     {
                         MessageBox.Show("Username yang anda masukkan telah ada di database.\n\rSilahkan gunakan user yang lain.","User Already Exist",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -151,13 +151,13 @@ namespace BriviVan.Data_Master
 
             try
             {
-                string noindex = FirebirdAccess.GetTableNoindex("USERS");
+                string noindex = _isEdited ? EscapeSql(_UserID) : FirebirdAccess.GetTableNoindex("USERS");
 
                 string namaPengguna = txtPengguna.SelectedValue.ToString();
                 if (cbParent.Text != "")
-                    FirebirdAccess.RunQuery("UPDATE OR INSERT into users (noindex,NAMA, USERNAME, USERPWD, PARENT, JABATAN, LASTUPDATE, APIPWD) values ('" + noindex + "', '" + EscapeSql(namaPengguna) + "', '" + EscapeSql(txtUserName.Text) + "', '" + EscapeSql(Crypto.EncryptString(txtPassword.Text)) + "', '" + FirebirdAccess.MyLookup("noindex", "users", "username", cbParent.Text) + "', '" + EscapeSql(cbHakAkses.SelectedValue.ToString()) + "', current_timestamp, '" + EscapeSql(txtPassword.Text) + "') MATCHING (USERNAME); ");
+                    FirebirdAccess.RunQuery("UPDATE OR INSERT into users (noindex,NAMA, USERNAME, USERPWD, PARENT, JABATAN, LASTUPDATE, APIPWD) values ('" + noindex + "', '" + EscapeSql(namaPengguna) + "', '" + EscapeSql(txtUserName.Text) + "', '" + EscapeSql(Crypto.EncryptString(txtPassword.Text)) + "', '" + FirebirdAccess.MyLookup("noindex", "users", "username", cbParent.Text) + "', '" + EscapeSql(cbHakAkses.SelectedValue.ToString()) + "', current_timestamp, '" + EscapeSql(txtPassword.Text) + "') MATCHING (NOINDEX); ");
                 else
-                    FirebirdAccess.RunQuery("UPDATE OR INSERT into users (noindex,NAMA, USERNAME, USERPWD, JABATAN, LASTUPDATE, APIPWD) values ('" + noindex + "', '" + EscapeSql(namaPengguna) + "', '" + EscapeSql(txtUserName.Text) + "', '" + EscapeSql(Crypto.EncryptString(txtPassword.Text)) + "', '" + EscapeSql(cbHakAkses.SelectedValue.ToString()) + "', current_timestamp, '" + EscapeSql(txtPassword.Text) + "') MATCHING (USERNAME); ");
+                    FirebirdAccess.RunQuery("UPDATE OR INSERT into users (noindex,NAMA, USERNAME, USERPWD, JABATAN, LASTUPDATE, APIPWD) values ('" + noindex + "', '" + EscapeSql(namaPengguna) + "', '" + EscapeSql(txtUserName.Text) + "', '" + EscapeSql(Crypto.EncryptString(txtPassword.Text)) + "', '" + EscapeSql(cbHakAkses.SelectedValue.ToString()) + "', current_timestamp, '" + EscapeSql(txtPassword.Text) + "') MATCHING (NOINDEX); ");
 
                 List<string> qry = new List<string>();
                 qry.Add("update users set  ");
