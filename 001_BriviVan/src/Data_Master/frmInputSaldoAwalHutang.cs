@@ -111,9 +111,9 @@ namespace BriviVan.Data_Master
                 }
                 else if (this._isEdited)
                 {
-                    // Editing an entry leaves its own journal row with this number already in
-                    // place, so only a second row counts as a duplicate here.
-                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from genjur where noref = '" + EscapeSql(this.txtNoFaktur.Text) + "' and keltrans = 92", "jumlah")) > 1)
+                    // Editing an entry leaves its own journal row in place, so that row is left
+                    // out and any other row with this number counts as a duplicate here.
+                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from genjur where noref = '" + EscapeSql(this.txtNoFaktur.Text) + "' and keltrans = 92 and noindex <> '" + EscapeSql(this._GenjurID) + "'", "jumlah")) > 0)
                     {
                         MessageBox.Show("No. Faktur telah digunakan." +
                                         "\n\rSilahkan gunakan No. Faktur yang lain.",
