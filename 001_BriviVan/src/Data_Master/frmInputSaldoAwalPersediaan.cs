@@ -361,7 +361,7 @@ namespace BriviVan.Data_Master
                 // A selling price of zero leaves INVENTORY.HARGAJUAL unchanged, so only a nonzero
                 // price overwrites it.
                 if (MyConvert.ToDouble(this.txtHargaJual.Text) != 0.0)
-                    FirebirdAccess.RunQuery("Update INVENTORY set HARGAJUAL = " + hargaSatuanDasar.ToString() + " where noindex = '" + SqlText(this._idBarang) + "'");
+                    FirebirdAccess.RunQuery("Update INVENTORY set HARGAJUAL = " + hargaSatuanDasar.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + SqlText(this._idBarang) + "'");
                 return true;
             }
             catch (Exception ex)
@@ -489,7 +489,7 @@ namespace BriviVan.Data_Master
                 // Without multi-unit support, only the item's own base unit is offered.
                 if (Fitur.UseMultiSatuan)
                 {
-                    foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(str1) + "'").Rows)
+                    foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(MyConvert.ToStr(this.txtKode.Tag)) + "'").Rows)
                     {
                         if (row["idsatuan"].ToString() != str1)
                             str2 = str2 + " or noindex='" + row["idsatuan"].ToString() + "'";
