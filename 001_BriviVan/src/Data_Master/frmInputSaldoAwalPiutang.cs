@@ -94,11 +94,11 @@ namespace BriviVan.Data_Master
                     return false;
                 }
 
-                // An edited record already carries its own invoice number, so one match is
-                // allowed; a new record must have none.
+                // An edited record's own journal row is left out of the count, so no other match
+                // is allowed; a new record must have none.
                 if (_isEdited)
                 {
-                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from genjur where noref = '" + EscapeSql(txtNoFaktur.Text) + "' and keltrans = 93", "jumlah")) > 1)
+                    if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from genjur where noref = '" + EscapeSql(txtNoFaktur.Text) + "' and keltrans = 93 and noindex <> '" + EscapeSql(_GenjurID) + "'", "jumlah")) > 0)
                     {
                         MessageBox.Show("No. Faktur telah digunakan." + "\n\r" + "Silahkan gunakan No. Faktur yang lain.", "Duplikasi No Faktur", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         txtNoFaktur.Focus();
