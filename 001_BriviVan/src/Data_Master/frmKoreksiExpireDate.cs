@@ -305,9 +305,9 @@ namespace BriviVan.Data_Master
 
         void btnSimpan_Click(object sender, EventArgs e)
         {
-        	// Writing happens only when the two figures match. Otherwise focus returns to the grid
+        	// Writing happens only when the total difference is zero. Otherwise focus returns to the grid
         	// and nothing is stored.
-        	if (MyConvert.ToDouble(txtTotalSelisih.Text) != MyConvert.ToDouble(txtStock.Text))
+        	if (MyConvert.ToDouble(txtTotalSelisih.Text) != 0)
         	{
         		MessageBox.Show("Terdapat Selisih Jumlah Expire Date dengan Stok Fisik.\n\rPeriksa kembali Expire Date yang anda masukkan.",
 							   "Warning",
