@@ -186,7 +186,13 @@ namespace BriviVan.Data_Master
                                 case 42:
                                 case 43:
                                     break;
-                                default:
+                                case 2:
+                                case 21:
+                                case 3:
+                                case 31:
+                                case 5:
+                                case 51:
+                                case 52:
                                     // The old lines are blanked rather than deleted, and this must
                                     // happen before reposting. Without it the posting below would
                                     // add to the existing lines.
@@ -212,8 +218,7 @@ namespace BriviVan.Data_Master
                                         case 52:
                                             Accounting.PostingJurnalKhususPersediaan(nojurnal);
                                             break;
-                                        // Any other group that reaches this point has its lines
-                                        // cleared with nothing posted back.
+                                        // No other group reaches this point.
                                         default:
                                             break;
                                     }
