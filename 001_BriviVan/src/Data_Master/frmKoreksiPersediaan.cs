@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -180,9 +181,8 @@ namespace BriviVan.Data_Master
                     txtStock.Text = Persediaan.GetStockPersediaan(MyConvert.ToStr(txtKode.Tag),
                                                    MyConvert.ToStr(txtGudang.Tag)).ToString();
                     txtStockFisik.Text = "0";
-                    // With this setting off, the account chosen in frmKoreksiPersediaan_Load stays
-                    // in place.
-                    if (SetupProgram.GetBoolValueSetupProgram("Persediaan_OpnameGunakanAkunHPP"))
+                    // With the other-account option chosen, the selected account stays in place.
+                    if (rbGunakanAkunHPP.Checked)
                         txtAkunPenyOpname.Tag = MyConvert.ToStr(dr["akunhpp"]);
 
                     metodeHpp = MyConvert.ToInt32(dr["METODEHPP"]);
@@ -214,6 +214,7 @@ namespace BriviVan.Data_Master
                     else
                     {
                         setVariableEd(false);
+                        dgvExDate.Rows.Clear();
                     }
                     hitungTotal();
                 }
@@ -305,7 +306,7 @@ namespace BriviVan.Data_Master
             {
                 selesai = 0;
             }
-            if (this.dgvExDate.Rows.Count>0)
+            if (this.dgvExDate.Rows.Count>0 && !this.dgvExDate.Rows[selesai].IsNewRow)
             {
                 if (dgvExDate.Rows.Count > 0)
                 {
@@ -359,10 +360,10 @@ namespace BriviVan.Data_Master
                 "(GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI, OPN_STOKPROGRAM, OPN_STOKFISIK ) VALUES ";
             Q2 = Q2 + "('" + kodeTransaksi 
                 + "', '" + kodeSql
-                + "', " + jumlah.ToString() + ", '"
-                + satuan + "', " + hargapokok.ToString() + ", '"
+                + "', " + jumlah.ToString(CultureInfo.InvariantCulture) + ", '"
+                + satuan + "', " + hargapokok.ToString(CultureInfo.InvariantCulture) + ", '"
                 + akun + "', '" + gudangSql + "', '" + gudangSql + "', '" 
-                + satuan + "', 1, " + Stokprogram.ToString() + ", " + StokFisik.ToString()  + " ); ";
+                + satuan + "', 1, " + Stokprogram.ToString(CultureInfo.InvariantCulture) + ", " + StokFisik.ToString(CultureInfo.InvariantCulture)  + " ); ";
 
             // A positive difference is an incoming movement. The MUTASIPERSEDIAAN row, the
             // per-warehouse stock procedure and inventory.qtyonhand all rise by the same amount.
@@ -377,14 +378,14 @@ namespace BriviVan.Data_Master
                                 "'" + kodeSql + "', " +
                                 "'" + gudangSql + "', " +
                                 "'" + kodeTransaksi + "', " +
-                                Math.Abs(Jumlah).ToString()  + ", " +
+                                Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture)  + ", " +
                                 "0" + ", " +
-                                hargapokok.ToString() + ", " +
+                                hargapokok.ToString(CultureInfo.InvariantCulture) + ", " +
                                 "0" + ", " +
                                 "0" +
                                 "); " +
-                                "execute procedure upsert_stokpergudang('" + kodeSql + "', '" + gudangSql + "', " + Math.Abs(Jumlah).ToString() + "); " +
-                                "update inventory set qtyonhand = (" + Math.Abs(Jumlah).ToString() + " + qtyonhand) where noindex = '" + kodeSql + "'; ";
+                                "execute procedure upsert_stokpergudang('" + kodeSql + "', '" + gudangSql + "', " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + "); " +
+                                "update inventory set qtyonhand = (" + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + " + qtyonhand) where noindex = '" + kodeSql + "'; ";
 
             }
             else
@@ -401,13 +402,13 @@ namespace BriviVan.Data_Master
                                 "'" + gudangSql + "', " +
                                 "'" + kodeTransaksi + "', " +
                                 "0, " +
-                                Math.Abs(Jumlah).ToString() + ", " +
-                                hargapokok.ToString() + ", " + 
+                                Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", " +
+                                hargapokok.ToString(CultureInfo.InvariantCulture) + ", " + 
                                 "0, " +
-                                hargapokok.ToString() +
+                                hargapokok.ToString(CultureInfo.InvariantCulture) +
                                 "); " +
-                                "execute procedure upsert_stokpergudang('" + kodeSql + "', '" + gudangSql + "', " + ((-1*Math.Abs(Jumlah))).ToString() + "); " +
-                                "update inventory set qtyonhand = (qtyonhand - " + Math.Abs(Jumlah).ToString() + ") where noindex = '" + kodeSql + "'; " ;
+                                "execute procedure upsert_stokpergudang('" + kodeSql + "', '" + gudangSql + "', " + ((-1*Math.Abs(Jumlah))).ToString(CultureInfo.InvariantCulture) + "); " +
+                                "update inventory set qtyonhand = (qtyonhand - " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ") where noindex = '" + kodeSql + "'; " ;
 
                 // This script runs on its own, before the journal header is inserted.
                 // UpdateTerjualMutasiPersediaan runs only when the script succeeded, and it
@@ -458,13 +459,13 @@ namespace BriviVan.Data_Master
                 {
                     Q3 = Q3 + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( " +
                             "'" + kodeExDate + "', '" + batchno + "', '" + kodeSql + "', '" + gudangSql + "', '" + GenjurID + "', " +
-                            "0, " + Math.Abs(reset).ToString() + " " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
+                            "0, " + Math.Abs(reset).ToString(CultureInfo.InvariantCulture) + " " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
                 }
                 else if (Stock < 0)
                 {
                     Q3 = Q3 + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( " +
                             "'" + kodeExDate + "', '" + batchno + "', '" + kodeSql + "', '" + gudangSql + "', '" + GenjurID + "'," +
-                            Math.Abs(reset).ToString() + ", 0 " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
+                            Math.Abs(reset).ToString(CultureInfo.InvariantCulture) + ", 0 " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
                 }
             }
             // Runs after the offsetting inserts in the same script, so their MASUK rows are marked
@@ -486,13 +487,13 @@ namespace BriviVan.Data_Master
                 {
                     Q4 = Q4 + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( " +
                             "'" + kodeExDate + "', '" + batchno + "', '" + kodeSql + "', '" + gudangSql + "', '" + GenjurID + "'," +
-                            Math.Abs(StokFisik).ToString() + ", 0 " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
+                            Math.Abs(StokFisik).ToString(CultureInfo.InvariantCulture) + ", 0 " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
                 }
                 else if (StokFisik < 0)
                 {
                     Q4 = Q4 + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( " +
                             "'" + kodeExDate + "', '" + batchno + "', '" + kodeSql + "', '" + gudangSql + "', '" + GenjurID + "', " +
-                            "0, " + Math.Abs(StokFisik).ToString() + " " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
+                            "0, " + Math.Abs(StokFisik).ToString(CultureInfo.InvariantCulture) + " " + ", 0, '" + tglTransaksi + "', '" + kodeExDate + "'); ";
                 }
             }
             if (!Q4.Equals("")) FirebirdAccess.RunSQLScript(Q4);
@@ -504,6 +505,7 @@ namespace BriviVan.Data_Master
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
         {
+            if (MyConvert.ToStr(txtKode.Tag).Equals("")) return;
             if (isExDate)
             {
                 double totalEd = 0;
@@ -535,8 +537,8 @@ namespace BriviVan.Data_Master
 
             // Must run before InsertExDate, which files batch rows under the GenjurID set here.
             postingStockOpname(Jumlah);
-            // Greater than 1, because the new-row placeholder is always counted.
-            if (this.dgvExDate.Rows.Count > 1)
+            // Batch-tracked items rebuild their batches even when the grid has no rows.
+            if (isExDate)
             {
                 InsertExDate();
                 MessageBox.Show("Stock dan Expire Date '" + txtNama.Text + "' Telah di Koreksi.");
@@ -652,10 +654,11 @@ namespace BriviVan.Data_Master
                         txtKode.Tag = dr["noindex"].ToString();
                         txtKode.Text = dr["kode"].ToString();
                         txtNama.Text = dr["nama"].ToString();
+                        txtSatuan.Tag = dr["satuan"];
                         txtSatuan.Text = FirebirdAccess.GetFieldResult("select KODE from uom where noindex='" + SqlText(dr["satuan"]) + "'", "kode");
                         txtStock.Text = Persediaan.GetStockPersediaan(MyConvert.ToStr(txtKode.Tag),
                                                        MyConvert.ToStr(txtGudang.Tag)).ToString();
-                        if (SetupProgram.GetBoolValueSetupProgram("Persediaan_OpnameGunakanAkunHPP"))
+                        if (rbGunakanAkunHPP.Checked)
                             txtAkunPenyOpname.Tag = MyConvert.ToStr(dr["akunhpp"]);
 
                         metodeHpp = MyConvert.ToInt32(dr["METODEHPP"]);
@@ -680,7 +683,10 @@ namespace BriviVan.Data_Master
                             }
                         }
                         else
+                        {
                             setVariableEd(false);
+                            dgvExDate.Rows.Clear();
+                        }
                     }
                     txtStockFisik.Focus();
                 }
