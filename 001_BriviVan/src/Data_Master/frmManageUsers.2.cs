@@ -369,6 +369,8 @@ namespace BriviVan.Data_Master
         {
             // With no current row, the first row is removed.
             int indexRow = this.dgvLimitasiGudang.CurrentRow == null ? 0 : this.dgvLimitasiGudang.CurrentRow.Index;
+            if (this.dgvLimitasiGudang.Rows.Count == 0)
+                return;
             this.dgvLimitasiGudang.Rows.RemoveAt(indexRow);
         }
 
@@ -376,6 +378,8 @@ namespace BriviVan.Data_Master
         {
             // With no current row, the first row is removed.
             int indexRow = this.dgvLimitasiDept.CurrentRow == null ? 0 : this.dgvLimitasiDept.CurrentRow.Index;
+            if (this.dgvLimitasiDept.Rows.Count == 0)
+                return;
             this.dgvLimitasiDept.Rows.RemoveAt(indexRow);
         }
 
