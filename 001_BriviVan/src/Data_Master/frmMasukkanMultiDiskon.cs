@@ -92,7 +92,7 @@ namespace BriviVan.Data_Master
             this.txtDiskon2.BackColor = SystemColors.Window;
             this.txtDiskon2.Location = new Point(126, 28);
             this.txtDiskon2.Name = "txtDiskon2";
-            this.txtDiskon2.ReadOnly = true;
+            this.txtDiskon2.ReadOnly = false;
             this.txtDiskon2.Size = new Size(146, 20);
             this.txtDiskon2.TabIndex = 83;
             this.txtDiskon2.Text = "5";
