@@ -100,11 +100,11 @@ namespace BriviVan.Data_Master
 
 
                     //Akuntansi
-                    txtAkunPembayaran.Tag = dr["akunpembayaran"];
+                    txtAkunPembayaran.Tag = dr["akunpembayaran"] == DBNull.Value ? null : dr["akunpembayaran"];
                     // Text is only the shown name. Saving reads the account code from Tag.
                     txtAkunPembayaran.Text = dr["namaakunpembayaran"].ToString();
 
-                    txtAkunCharge.Tag = dr["akuncharge"];
+                    txtAkunCharge.Tag = dr["akuncharge"] == DBNull.Value ? null : dr["akuncharge"];
                     txtAkunCharge.Text = dr["namaakuncharge"].ToString();
                 }
             }
@@ -212,7 +212,7 @@ namespace BriviVan.Data_Master
                 query.Add("iscard, isdebitcard, iscreditcard, ischargetoroom, ");
                 query.Add("akunpembayaran, akuncharge");
                 query.Add(") values (");
-                query.Add("'" + _IDPembayaran.ToString() + "', '" + txtNama.Text.Replace("'", "''") + "', " + MyConvert.ToDouble(txtCharge.Text).ToString() + ", " + isVocher.ToString() + ", ");
+                query.Add("'" + _IDPembayaran.ToString() + "', '" + txtNama.Text.Replace("'", "''") + "', " + MyConvert.ToDouble(txtCharge.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + isVocher.ToString() + ", ");
                 query.Add("" + isKartu.ToString() + ", " + isDebit.ToString() + ", " + isKredit.ToString() + ", " + isChargeToRoom.ToString() + ", ");
                 query.Add("" + cAkunPembayaran + ", " + cAkunCharge + "");
                 query.Add(") matching (noindex); ");
