@@ -41,6 +41,7 @@ namespace BriviVan.Data_Master
         {
             _isEdited = isEdited;
             _idProject = idProject;
+            LoadStatus();
 
             if (_isEdited)
             {
@@ -53,7 +54,7 @@ namespace BriviVan.Data_Master
                     this.txtNama.Text = rw["nama"].ToString();
                     this.txtPenanggungJawab.Tag = rw["penanggungjawab"];
                     this.txtPenanggungJawab.Text = rw["namapenanggungjawab"].ToString();
-                    this.cbStatus.SelectedValue = rw["status"];
+                    this.cbStatus.SelectedValue = rw["status"].ToString();
                     if (MyConvert.ToInt32(rw["isselesai"]) == 1) this.cbIsSelesai.Checked = true;
                 }
             }
@@ -98,7 +99,7 @@ namespace BriviVan.Data_Master
                     _idProject = FirebirdAccess.GetTableNoindex("JOB_DESC");
                 }
                 string penanggungJawab = "";
-                if (this.txtPenanggungJawab.Tag == null)
+                if (this.txtPenanggungJawab.Tag == null || this.txtPenanggungJawab.Tag == DBNull.Value)
                     penanggungJawab = "null";
                 else
                     penanggungJawab = "'" + SqlText(MyConvert.ToStr(this.txtPenanggungJawab.Tag)) + "'";
@@ -112,7 +113,7 @@ namespace BriviVan.Data_Master
                 list.Add("penanggungjawab, status, isselesai");
                 list.Add(") values (");
                 list.Add("'" + SqlText(_idProject) + "', '" + SqlText(this.txtKode.Text) + "', '" + SqlText(this.txtNama.Text) + "', '" + SqlText(MyConvert.ToStr(this.txtKode.Tag)) + "', ");
-                list.Add(penanggungJawab + ", '" + SqlText(this.cbStatus.SelectedValue?.ToString()) + "', " + isSelesai + " ");
+                list.Add(penanggungJawab + ", " + (this.cbStatus.SelectedValue == null ? "null" : "'" + SqlText(this.cbStatus.SelectedValue.ToString()) + "'") + ", " + isSelesai + " ");
                 list.Add(") matching (noindex); ");
 
                 foreach (string str in list)
