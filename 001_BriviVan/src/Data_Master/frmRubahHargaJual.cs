@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -219,6 +220,7 @@ namespace BriviVan.Data_Master
             {
                 // Rows.Add() inserts above the new-row placeholder, so index j is always the row
                 // just added, provided the grid starts empty.
+                btnSimpan.Enabled = true;
                 int j = 0;
                 DataTable dtbl = FirebirdAccess.GetDataTable("select * from hargajual where kodebarang='" + EscapeSql(idBarang) + "' order by GOLONGAN, HARGAJUAL ");
                 foreach (DataRow dr in dtbl.Rows)
@@ -243,7 +245,12 @@ namespace BriviVan.Data_Master
                     j++;
                 }
             }
-            catch { }
+            catch (Exception we)
+            {
+                dgvHargaJual.Rows.Clear();
+                btnSimpan.Enabled = false;
+                MessageBox.Show(we.Message);
+            }
 
         }
 
@@ -285,9 +292,9 @@ namespace BriviVan.Data_Master
 
                 // The master price is saved even while its text box is hidden.
                 string s = "Update inventory set lastupdate = '" + dt +
-                    "', hargajual=" + MyConvert.ToDouble(txtHargaJual.Text).ToString() + ", hargabeli=" + MyConvert.ToDouble(txtHargaBeli.Text).ToString() +
-                    ", hargamaster=" + MyConvert.ToDouble(txtHargaMaster.Text).ToString() +
-                    ", PERSEN_HJ = " + MyConvert.ToDouble(txtMarkup.Text).ToString() + ", ISHARGAJUALPERSEN=" + isHargaJualPersen.ToString() + ", HARGAJUALBERDASAR=" + typeHargaJualPersen.ToString() +
+                    "', hargajual=" + MyConvert.ToDouble(txtHargaJual.Text).ToString(CultureInfo.InvariantCulture) + ", hargabeli=" + MyConvert.ToDouble(txtHargaBeli.Text).ToString(CultureInfo.InvariantCulture) +
+                    ", hargamaster=" + MyConvert.ToDouble(txtHargaMaster.Text).ToString(CultureInfo.InvariantCulture) +
+                    ", PERSEN_HJ = " + MyConvert.ToDouble(txtMarkup.Text).ToString(CultureInfo.InvariantCulture) + ", ISHARGAJUALPERSEN=" + isHargaJualPersen.ToString() + ", HARGAJUALBERDASAR=" + typeHargaJualPersen.ToString() +
                     " where noindex ='" + EscapeSql(idBarang) + "'; ";
 
                 // All tiers for this item are deleted and the grid's rows are inserted again. A
@@ -316,8 +323,8 @@ namespace BriviVan.Data_Master
                     q.Add("INSERT INTO HARGAJUAL (");
                     q.Add("GOLONGAN, DARI, HINGGA, SATUAN, HARGAJUAL, KODEBARANG, IDSATUANPENGALI, QTYSATUANPENGALI, HARGAJUALRESEP, PERSENHARGAJUAL, PERSENHARGAJUALRESEP");
                     q.Add(") VALUES (");
-                    q.Add("'" + EscapeSql(GOLONGAN) + "', " + DARI.ToString() + ", " + HINGGA.ToString() + ", '" + EscapeSql(SATUAN) + "', " + HARGAJUAL.ToString() +
-                        ", '" + EscapeSql(KODEBARANG) + "', '" + EscapeSql(IDSATUANPENGALI) + "', " + QTYSATUANPENGALI.ToString() + ", " + HARGAJUALRESEP.ToString() + ", " + hjPersen.ToString() + ", " + hjrPersen.ToString());
+                    q.Add("'" + EscapeSql(GOLONGAN) + "', " + DARI.ToString(CultureInfo.InvariantCulture) + ", " + HINGGA.ToString(CultureInfo.InvariantCulture) + ", '" + EscapeSql(SATUAN) + "', " + HARGAJUAL.ToString(CultureInfo.InvariantCulture) +
+                        ", '" + EscapeSql(KODEBARANG) + "', '" + EscapeSql(IDSATUANPENGALI) + "', " + QTYSATUANPENGALI.ToString(CultureInfo.InvariantCulture) + ", " + HARGAJUALRESEP.ToString(CultureInfo.InvariantCulture) + ", " + hjPersen.ToString(CultureInfo.InvariantCulture) + ", " + hjrPersen.ToString(CultureInfo.InvariantCulture));
                     q.Add("); ");
 
                     foreach (string l in q)
