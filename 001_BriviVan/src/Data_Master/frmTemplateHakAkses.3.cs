@@ -187,10 +187,11 @@ namespace BriviVan.Data_Master
             SaveTemplateHakAkses(cbDataMaster_LimitGudang, "AC7", cbLevelAkses.SelectedValue.ToString());
             SaveTemplateHakAkses(cbDataMaster_LimitDept, "AC8", cbLevelAkses.SelectedValue.ToString());
 
-            // Both limit tables are emptied first so the inserts below can rebuild them from the
-            // grids. While a limit is unchecked, no rows are inserted into its table.
-            FirebirdAccess.RunQuery("delete from LIMITGUDANG_POSITION");
-            FirebirdAccess.RunQuery("delete from LIMITDEPT_POSITION");
+            // The selected level's rows in both limit tables are removed first so the inserts
+            // below can rebuild them from the grids. While a limit is unchecked, no rows are
+            // inserted into its table.
+            FirebirdAccess.RunQuery("delete from LIMITGUDANG_POSITION where IDUSERPOSITION='" + cbLevelAkses.SelectedValue.ToString().Replace("'", "''") + "'");
+            FirebirdAccess.RunQuery("delete from LIMITDEPT_POSITION where IDUSERPOSITION='" + cbLevelAkses.SelectedValue.ToString().Replace("'", "''") + "'");
 
             //Menyimpan Detail Limitasi Gudang
             if(cbDataMaster_LimitGudang.Checked)
