@@ -175,8 +175,8 @@ namespace BriviVan.Data_Master
                 sqx.Add("noindex, EARLYDISCOUNT, DISCOUNTDAYS, ");
                 sqx.Add("DUEDAYS, TERMOFPAYMENT, KETERANGAN");
                 sqx.Add(") values (");
-                sqx.Add("'" + (_idTOP ?? "").Replace("'", "''") + "', " + MyConvert.ToDouble(txtPersenDiskonHari.Text).ToString() + ", " + MyConvert.ToDouble(txtDiskonHari.Text).ToString() + ", ");
-                sqx.Add(MyConvert.ToDouble(txtJatuhTempo.Text).ToString() + ", '" + txtTOP.Text.Replace("'", "''") + "', '" + txtKeterangan.Text.Replace("'", "''") + "'");
+                sqx.Add("'" + (_idTOP ?? "").Replace("'", "''") + "', " + MyConvert.ToDouble(txtPersenDiskonHari.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonHari.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", ");
+                sqx.Add(MyConvert.ToDouble(txtJatuhTempo.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + txtTOP.Text.Replace("'", "''") + "', '" + txtKeterangan.Text.Replace("'", "''") + "'");
                 sqx.Add(") matching (noindex); ");
                 foreach (string ss in sqx)
                     strPerintah += ss;
