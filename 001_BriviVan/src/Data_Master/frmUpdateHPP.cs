@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using BriviVan.Components;
 
@@ -137,6 +138,10 @@ namespace BriviVan.Data_Master
             if (frm.DataPopUp.DialogResult == DialogResult.OK) {
                 txtGudang.Text = FirebirdAccess.MyLookup("NAMAGUDANG", "GUDANG", "NOINDEX", frmDataPopUp.resultKey);
                 this.txtGudang.Tag = frmDataPopUp.resultKey;
+                if (MyConvert.ToStr(txtKodeBarang.Tag) != "") {
+                    string tanggal = DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString();
+                    this.txtHPPLama.Text = MyFunction.FormatCurr(Persediaan.GetHargaPokok(MyConvert.ToStr(txtKodeBarang.Tag), MyConvert.ToStr(txtGudang.Tag), 1, tanggal));
+                }
             }
         }
 
@@ -204,7 +209,7 @@ namespace BriviVan.Data_Master
                 addSql.Add("INSERT INTO JURNAL_PERSEDIAAN (");
                 addSql.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
                 addSql.Add(") VALUES (");
-                addSql.Add("'" + SqlText(noindex) + "', '" + SqlText(kodeBarang) + "', " + (-stock).ToString() + ", '" + SqlText(satuan) + "', " + hppLama.ToString() + ", '" + SqlText(akun) + "', '" + SqlText(gudang) + "', '" + SqlText(gudang) + "', '" + SqlText(satuan) + "', 1");
+                addSql.Add("'" + SqlText(noindex) + "', '" + SqlText(kodeBarang) + "', " + (-stock).ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(satuan) + "', " + hppLama.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(akun) + "', '" + SqlText(gudang) + "', '" + SqlText(gudang) + "', '" + SqlText(satuan) + "', 1");
                 addSql.Add(")");
 
                 string sqlAddJurnalKeluar = "";
@@ -216,7 +221,7 @@ namespace BriviVan.Data_Master
 
                 // add j/ mutasi keluar
                 string noindexJurnalMutasiKeluar = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiKeluar) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', 0, " + stock.ToString() + ", " + hppLama.ToString() + ", 0, " + hppLama.ToString() + ")");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiKeluar) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', 0, " + stock.ToString(CultureInfo.InvariantCulture) + ", " + hppLama.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppLama.ToString(CultureInfo.InvariantCulture) + ")");
 
                 // Runs after the out mutation exists, using the item's own metodehpp.
                 Persediaan.UpdateTerjualMutasiPersediaan(noindex, kodeBarang, gudang, stock, MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + SqlText(kodeBarang) + "'", "metodehpp")));
@@ -230,7 +235,7 @@ namespace BriviVan.Data_Master
                 addSql2.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
                 addSql2.Add(") VALUES (");
                 // Same shape as the out row, but with a positive quantity at the new cost.
-                addSql2.Add("'" + SqlText(noindex) + "', '" + SqlText(kodeBarang) + "', " + stock.ToString() + ", '" + SqlText(satuan) + "', " + hppBaru.ToString() + ", '" + SqlText(akun) + "', '" + SqlText(gudang) + "', '" + SqlText(gudang) + "', '" + SqlText(satuan) + "', 1");
+                addSql2.Add("'" + SqlText(noindex) + "', '" + SqlText(kodeBarang) + "', " + stock.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(satuan) + "', " + hppBaru.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(akun) + "', '" + SqlText(gudang) + "', '" + SqlText(gudang) + "', '" + SqlText(satuan) + "', 1");
                 addSql2.Add(")");
 
                 string sqlAddJurnalMasuk = "";
@@ -243,7 +248,7 @@ namespace BriviVan.Data_Master
                 // add j/ mutasi masuk
                 string noindexJurnalMutasiMasuk = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
                 // Unlike the out mutation, HargaJual here is 0.
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiMasuk) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', " + stock.ToString() + ", 0, " + hppBaru.ToString() + ", 0, 0)");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiMasuk) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', " + stock.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppBaru.ToString(CultureInfo.InvariantCulture) + ", 0, 0)");
 
                 Persediaan.UpdateInventory(kodeBarang, Persediaan.GetStockPersediaan(kodeBarang, "-1"), 0, Persediaan.GetHargaPokok(kodeBarang, gudang, 1, tanggal));
                 // Posting comes last, once every row under this header is written.
