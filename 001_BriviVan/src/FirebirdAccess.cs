@@ -258,8 +258,9 @@ namespace BriviVan
 
                 Debug.DebugTime("End GetFieldResult " + Environment.NewLine);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("GetFieldResult " + sql + Environment.NewLine + ex.Message);
             }
             return res;
         }
