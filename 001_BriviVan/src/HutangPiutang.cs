@@ -15,7 +15,7 @@ namespace BriviVan
                 FirebirdAccess.RunQuery("update hutangpiutang set idcards = null, ishutang=null, indexjurnal=null, masterjurnal=null, total=null, cicilan = null, sisa = null where indexjurnal = '" + dr["indexjurnal"].ToString() + "'");
                 double SISA = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select (sum(Total) - sum(cicilan)) as SISA from hutangpiutang where masterjurnal = '" + INDEXPEMBELIAN + "'", "SISA"));
 
-                FirebirdAccess.RunQuery("update hutangpiutang set sisa = " + SISA.ToString() + " where indexjurnal = '" + INDEXPEMBELIAN + "' and masterjurnal = '" + INDEXPEMBELIAN + "'");
+                FirebirdAccess.RunQuery("update hutangpiutang set sisa = " + SISA.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where indexjurnal = '" + INDEXPEMBELIAN + "' and masterjurnal = '" + INDEXPEMBELIAN + "'");
 
                 FirebirdAccess.RunQuery("update penjualan set POS_JUMLAHBAYAR=0 where NOJURNAL='"+INDEXPEMBELIAN+"'");
 
