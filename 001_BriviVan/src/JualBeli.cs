@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace BriviVan
@@ -198,7 +199,7 @@ namespace BriviVan
                 FirebirdAccess.RunQuery("update penjualan_detail_rincian set NOJURNAL = null, kodebarang=null, gudang=null, indexmutasi=null, jumlah=null, hargapokok=null where noindex='" + dr["noindex"].ToString() + "'; ");
                 //update mutasipersediaan
                 double TERJUAL = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select terjual from mutasipersediaan where noindex='" + dr["indexmutasi"].ToString() + "'", "terjual"));
-                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + ((TERJUAL - MyConvert.ToDouble(dr["jumlah"].ToString()))).ToString() + " where noindex = '" + dr["indexmutasi"].ToString() + "'; ");
+                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + ((TERJUAL - MyConvert.ToDouble(dr["jumlah"].ToString()))).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + dr["indexmutasi"].ToString() + "'; ");
             }
             if (isPembelian)
             {
@@ -224,7 +225,7 @@ namespace BriviVan
                     foreach (DataRow dr in result.Rows)
                     {
                         double TERJUAL = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select terjual from expiredate where noindex = '" + dr["indexmutasi"].ToString() + "'", "terjual"));
-                        FirebirdAccess.RunQuery("update expiredate set terjual=" + ((TERJUAL - MyConvert.ToDouble(dr["keluar"].ToString()))).ToString() + " where noindex = '" + dr["indexmutasi"].ToString() + "'");
+                        FirebirdAccess.RunQuery("update expiredate set terjual=" + ((TERJUAL - MyConvert.ToDouble(dr["keluar"].ToString()))).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + dr["indexmutasi"].ToString() + "'");
                     }
 
                     FirebirdAccess.RunQuery("delete from expiredate where nojurnal = '" + Nojurnal + "'");
@@ -260,7 +261,7 @@ namespace BriviVan
             double Sisa_Hutang      = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select SISA from HUTANGPIUTANG where INDEXJURNAL='" + master_jurnal + "'", "sisa"));
             double Cicilan_Hutang   = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select CICILAN from HUTANGPIUTANG where INDEXJURNAL='" + Nojurnal + "'", "cicilan"));
             FirebirdAccess.RunQuery("update hutangpiutang set idcards = null, ishutang=null, indexjurnal=null, masterjurnal=null, total=null, cicilan = null, sisa = null where indexjurnal = '" + Nojurnal + "'; ");
-            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (Sisa_Hutang + Cicilan_Hutang).ToString() + " where indexjurnal = '" + master_jurnal + "'; ");
+            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (Sisa_Hutang + Cicilan_Hutang).ToString(CultureInfo.InvariantCulture) + " where indexjurnal = '" + master_jurnal + "'; ");
 
             // FOR HOTEL
 
@@ -270,7 +271,7 @@ namespace BriviVan
                 double Sisa_Hutang_HOTEL = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select SISA from h_HUTANGPIUTANG where INDEXJURNAL='" + master_jurnal_HOTEL + "'","SISA"));
                 double Cicilan_Hutang_HOTEL = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select CICILAN from h_HUTANGPIUTANG where INDEXJURNAL='" + Nojurnal + "'","CICILAN"));
                 FirebirdAccess.RunQuery("update h_HUTANGPIUTANG set IDCHECKIN=null, ishutang=null, indexjurnal=null, masterjurnal=null, total=null, cicilan = null, sisa = null where indexjurnal = '" + Nojurnal + "'; ");
-                FirebirdAccess.RunQuery("update h_HUTANGPIUTANG set SISA = " + (Sisa_Hutang_HOTEL + Cicilan_Hutang_HOTEL).ToString() + " where indexjurnal = '" + master_jurnal_HOTEL + "'; ");
+                FirebirdAccess.RunQuery("update h_HUTANGPIUTANG set SISA = " + (Sisa_Hutang_HOTEL + Cicilan_Hutang_HOTEL).ToString(CultureInfo.InvariantCulture) + " where indexjurnal = '" + master_jurnal_HOTEL + "'; ");
             }
 
             // Untuk menghapus Jurnal Bersangkutan.
