@@ -303,7 +303,7 @@ namespace BriviVan
             try
             {
                 string s = Clipboard.GetText();
-                string[] lines = s.Split('\n');
+                string[] lines = s.Replace("\r\n", "\n").Split('\n');
                 int iFail = 0;
                 int iRow = dgv.CurrentCell.RowIndex;
                 int iCol = dgv.CurrentCell.ColumnIndex;
@@ -378,6 +378,16 @@ namespace BriviVan
                 }
             }
             catch (FormatException)
+            {
+                MessageBox.Show("The data you pasted is in the wrong format for the cell");
+                return;
+            }
+            catch (OverflowException)
+            {
+                MessageBox.Show("The data you pasted is in the wrong format for the cell");
+                return;
+            }
+            catch (InvalidCastException)
             {
                 MessageBox.Show("The data you pasted is in the wrong format for the cell");
                 return;
