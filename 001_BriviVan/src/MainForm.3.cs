@@ -73,13 +73,20 @@ namespace BriviVan
         private void kalkulatorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // MainWindowHandle stays IntPtr.Zero until the started process has created its main
-            // window. The short sleep gives the calculator time to do that before its handle is
-            // read.
+            // window. WaitForInputIdle waits until the calculator is ready for input before its
+            // handle is read; if the process has exited or has no window, nothing is moved.
             Process proc = Process.Start("calc");
-            Thread.Sleep(100);
+            try
+            {
+                proc.WaitForInputIdle();
 
-            // SetParent moves the calculator window inside the main form's window.
-            SetParent(proc.MainWindowHandle, frm.MainForm.Handle);
+                // SetParent moves the calculator window inside the main form's window.
+                if (proc.MainWindowHandle != IntPtr.Zero)
+                    SetParent(proc.MainWindowHandle, frm.MainForm.Handle);
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void historySerialPersediaanToolStripMenuItem_Click(object sender, EventArgs e)
