@@ -279,7 +279,7 @@ namespace BriviVan
                     y.Add("INSERT INTO JURNAL_PERSEDIAAN (");
                     y.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
                     y.Add(") VALUES (");
-                    y.Add("'" + _noIndexNewGenJur + "', '" + _idbarang + "', " + (-1 * _stock).ToString() + ", '" + _satuan + "', " + _hpp.ToString() + ", '" + _akunopname + "', '" + _idgudang + "', '" + _idgudang + "', '" + _satuan + "', 1");
+                    y.Add("'" + _noIndexNewGenJur + "', '" + _idbarang + "', " + (-1 * _stock).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _satuan + "', " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _akunopname + "', '" + _idgudang + "', '" + _idgudang + "', '" + _satuan + "', 1");
                     y.Add(")");
                     string _sqlScriptBarang = "";
                     foreach (string s in y)
@@ -291,11 +291,11 @@ namespace BriviVan
 
                     if (_qtyassigned > 0)
                     {
-                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + _idbarang + "', '" + _idgudang + "', '" + _noIndexNewGenJur + "', " + Math.Abs(_qtyassigned) + ", 0, " + _hpp + ", 0, 0)");
+                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + _idbarang + "', '" + _idgudang + "', '" + _noIndexNewGenJur + "', " + Math.Abs(_qtyassigned).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0)");
                     }
                     else
                     {
-                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + _idbarang + "', '" + _idgudang + "', '" + _noIndexNewGenJur + "', 0, " + Math.Abs(_qtyassigned) + ", " + _hpp + ", 0, " + _hpp + ")");
+                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + _idbarang + "', '" + _idgudang + "', '" + _noIndexNewGenJur + "', 0, " + Math.Abs(_qtyassigned).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
                         Persediaan.UpdateTerjualMutasiPersediaan(_noIndexNewGenJur, _idbarang, _idgudang, Math.Abs(_qtyassigned), _metodehpp);
                     }
 
