@@ -130,7 +130,7 @@ namespace BriviVan
                                         // Sales tax uses the rate from the pajak table on the
                                         // discounted amount. A missing pajak row leaves the rate
                                         // at 0, and then no tax line is written.
-                                        Double AmPPN = HargadiSistem * (IsPPN / 100.0d); if (AmPPN > 0)
+                                        Double AmPPN = incpajak11 == 1 ? HargadiSistem - HargadiSistem / ((100 + IsPPN) / 100.0d) : HargadiSistem * (IsPPN / 100.0d); if (AmPPN > 0)
                                         {
                                             sqljurnal = sqljurnal + Accounting.sqlJurnal(NoIndex, AkunPajakJual, deptid, 0, AmPPN, tahunpajak, bulanpajak);
                                         }
@@ -146,7 +146,7 @@ namespace BriviVan
                                         // inventory line is built for this item.
                                         if ((akunJual != null && akunJual != ""))
                                         {
-                                            sqljurnal = sqljurnal + Accounting.sqlJurnal(NoIndex, akunJual, deptid, 0, HargadiSistem, tahunpajak, bulanpajak);
+                                            sqljurnal = sqljurnal + Accounting.sqlJurnal(NoIndex, akunJual, deptid, 0, HargadiSistem - (incpajak11 == 1 ? AmPPN : 0), tahunpajak, bulanpajak);
                                         }
 
                                         else
@@ -168,7 +168,7 @@ namespace BriviVan
                                         {
                                             Double disk_ = 0; if (isDiskon == 0)
                                             {
-                                                disk_ = (diskon1 / 100.0d) * HargaKonversi;
+                                                disk_ = (diskon1 / 100.0d) * HargaJual;
                                             }
                                             else
                                             {
@@ -313,8 +313,10 @@ namespace BriviVan
                             sql = "delete from penjualan_detail_rincian where nojurnal = '" + SqlText(NoIndex) + "'; " + "delete from mutasipersediaan where nojurnal = '" + SqlText(NoIndex) + "'; " + Accounting.sqlUnpostingJurnal(NoIndex); FirebirdAccess.RunSQLScript(sql);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        return;
                     }
                     finally
                     {
@@ -322,9 +324,9 @@ namespace BriviVan
                         {
                             frm.Loading2.isClose = false; frm.Loading2.Close(); frm.Loading2.Dispose();
                         }
-
-                        MessageBox.Show("Unposting Transaksi Penjualan Telah Selesai.");
                     }
+
+                    MessageBox.Show("Unposting Transaksi Penjualan Telah Selesai.");
                 }
             }
         }
@@ -352,8 +354,10 @@ namespace BriviVan
                             sql = "delete from penjualan_detail_rincian where nojurnal = '" + SqlText(NoIndex) + "'; " + "delete from mutasipersediaan where nojurnal = '" + SqlText(NoIndex) + "'; " + Accounting.sqlUnpostingJurnal(NoIndex); FirebirdAccess.RunSQLScript(sql);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        return;
                     }
                     finally
                     {
@@ -361,9 +365,9 @@ namespace BriviVan
                         {
                             frm.Loading2.isClose = false; frm.Loading2.Close(); frm.Loading2.Dispose();
                         }
-
-                        MessageBox.Show("Unposting Transaksi Penyesuaian Persediaan Telah Selesai.");
                     }
+
+                    MessageBox.Show("Unposting Transaksi Penyesuaian Persediaan Telah Selesai.");
                 }
             }
         }
