@@ -230,7 +230,7 @@ namespace BriviVan
                             double diskonHPP = 0;
                             if (isdiskonfaktur == 0)
                             {
-                                diskonHPP = (diskonpersen_detail / 100) * hargaxx;
+                                diskonHPP = (diskonpersen_detail / 100) * harga_detail;
                             }
                             else
                             {
@@ -332,8 +332,8 @@ namespace BriviVan
                                 else
                                 {
                                     strsqlhpp = "Insert Into mutasipersediaan(kodebarang, gudang, nojurnal, masuk, keluar, hargapokok, terjual, hargajual) values " +
-                                                "('" + SqlStr(kodeinv) + "', '" + SqlStr(gudang) + "', '" + SqlStr(idGenjur) + "', " + qtyx + ", 0, " + curhpp + ", 0, " + curhpp + ");" +
-                                                " execute procedure upsert_stokpergudang('" + SqlStr(kodeinv) + "', '" + SqlStr(gudang) + "', " + qtyx + "); update inventory set qtyonhand = (" + qtyx + " + qtyonhand) where noindex = '" + SqlStr(kodeinv) + "'; ";
+                                                "('" + SqlStr(kodeinv) + "', '" + SqlStr(gudang) + "', '" + SqlStr(idGenjur) + "', " + Math.Abs(qtyx) + ", 0, " + curhpp + ", 0, " + curhpp + ");" +
+                                                " execute procedure upsert_stokpergudang('" + SqlStr(kodeinv) + "', '" + SqlStr(gudang) + "', " + Math.Abs(qtyx) + "); update inventory set qtyonhand = (" + Math.Abs(qtyx) + " + qtyonhand) where noindex = '" + SqlStr(kodeinv) + "'; ";
 
                                     //run
                                     FirebirdAccess.RunSQLScript(strsqlhpp);
@@ -411,6 +411,7 @@ namespace BriviVan
                     // clearing below would never match them.
                     FirebirdAccess.RunSQLScript("delete from penjualan_detail_rincian where kodebarang is null or nojurnal is null; delete from mutasipersediaan where kodebarang is null or nojurnal is null;");
 
+                    bool selesai = false;
                     try
                     {
                         DataTable dtgudang = FirebirdAccess.GetDataTable("select * from gudang");
@@ -540,10 +541,11 @@ namespace BriviVan
 
                             }
                         }
+                        selesai = true;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
@@ -554,7 +556,8 @@ namespace BriviVan
                             frm.Loading2.Dispose();
 
                         }
-                        MessageBox.Show("Proses Hitung Ulang Terjual Mutasi Persediaan Telah Selesai.");
+                        if (selesai)
+                            MessageBox.Show("Proses Hitung Ulang Terjual Mutasi Persediaan Telah Selesai.");
                     }
 
                 }
