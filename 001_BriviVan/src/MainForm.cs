@@ -369,15 +369,15 @@ namespace BriviVan
                             // left without OK. Each back-and-forth adds a stack level, and each
                             // level's finally shows the panels again as it returns.
                             tampilkanManuUtama();
+                            return;
                         }
 
                         frmBukaData.Close();
                     }   
                 }
 
-                // These checks are separate ifs that read frm.MenuUtama again, and the Retry
-                // branch above may have run a nested call that replaced frm.MenuUtama. So after a
-                // nested call they read that newer menu's result, not the one shown at the top of
+                // These checks are separate ifs that read frm.MenuUtama again. The Retry branch
+                // above returns after a nested call, so they only see the menu shown at the top of
                 // this call.
                 if (frm.MenuUtama.DialogResult == DialogResult.OK) // dari tombol baru
                 {
@@ -709,7 +709,7 @@ namespace BriviVan
                     if (File.Exists(Variables.AppThemes + "\\MainForm\\imgKiri.png"))
                         imBtnHome.Left = imgKanan.Left - imgKanan.Width - 30;
                     else
-                        imBtnHome.Left = 0;
+                        imBtnHome.Left = pnlMenuMainForm.Width - pnlMenuMainForm.Padding.Right - imBtnHome.Width;
                     
                     // Each step subtracts the width of the button placed just before it, not its
                     // own width. Buttons therefore sit edge to edge only when they share one
