@@ -226,14 +226,14 @@ namespace BriviVan
         public static void SaveCurrTableSetupProgram(double value, string ket)
         {
             string sql =
-                "UPDATE OR INSERT INTO SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + SqlText(ket) + "', "+ value.ToString()+ ") MATCHING (KETERANGAN); ";
+                "UPDATE OR INSERT INTO SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + SqlText(ket) + "', "+ value.ToString(System.Globalization.CultureInfo.InvariantCulture)+ ") MATCHING (KETERANGAN); ";
 
             FirebirdAccess.RunQuery(sql);
         }
 
         public static string sqlSaveCurrTableSetupProgram(double value, string ket)
         {
-            return "UPDATE OR INSERT INTO SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + SqlText(ket) + "', " + value.ToString() + ") MATCHING (KETERANGAN); ";
+            return "UPDATE OR INSERT INTO SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + SqlText(ket) + "', " + value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") MATCHING (KETERANGAN); ";
             
         }
 
