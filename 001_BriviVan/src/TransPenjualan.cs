@@ -56,6 +56,8 @@ namespace BriviVan
 
                 // execute the request
                 IRestResponse response = client.Execute(request);
+                if (response.ResponseStatus != ResponseStatus.Completed || (int)response.StatusCode < 200 || (int)response.StatusCode >= 300)
+                    return 0; // no price: the callers fall back to the item's own price
                 string content = response.Content;
 
                 // The raw body is kept in Variables.ResponseRest, with "||" turned into line
