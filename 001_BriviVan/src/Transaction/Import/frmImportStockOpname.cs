@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Data;
+using System.Globalization;
 using BriviVan.Data_Master;
 namespace BriviVan.Transaction.Import
 {
@@ -309,7 +310,7 @@ namespace BriviVan.Transaction.Import
                     // of Jumlah only chooses the column.
                     if (Jumlah > 0)
                     {
-                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idbarang + "', '" + idgudang + "', '" + noindexGenjur + "', " + Math.Abs(Jumlah).ToString() + ", 0, " + HargaPosting.ToString() + ", 0, 0)");
+                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idbarang + "', '" + idgudang + "', '" + noindexGenjur + "', " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + HargaPosting.ToString(CultureInfo.InvariantCulture) + ", 0, 0)");
                     }
                     else
                     {
@@ -327,25 +328,25 @@ namespace BriviVan.Transaction.Import
                                 // Both lines carry the same absolute amount, so the pair balances.
                                 if (selisihharga > 0)
                                 {
-                                    string query2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunpersediaan + "', " + Variables.DefaultDept.ToString() + ", " + Math.Abs(selisihharga * Jumlah).ToString() + ", 0, " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
+                                    string query2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunpersediaan + "', " + Variables.DefaultDept.ToString() + ", " + Math.Abs(selisihharga * Jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
                                     FirebirdAccess.RunQuery(query2);
 
-                                    string query3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunOpname + "', " + Variables.DefaultDept.ToString() + ", 0, " + Math.Abs(selisihharga * Jumlah).ToString() + ", " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
+                                    string query3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunOpname + "', " + Variables.DefaultDept.ToString() + ", 0, " + Math.Abs(selisihharga * Jumlah).ToString(CultureInfo.InvariantCulture) + ", " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
                                     FirebirdAccess.RunQuery(query3);
                                 }
                                 else
                                 {
-                                    string query2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunpersediaan + "', " + Variables.DefaultDept.ToString() + ", 0, " + Math.Abs(selisihharga * Jumlah).ToString() + ", " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
+                                    string query2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunpersediaan + "', " + Variables.DefaultDept.ToString() + ", 0, " + Math.Abs(selisihharga * Jumlah).ToString(CultureInfo.InvariantCulture) + ", " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
                                     FirebirdAccess.RunQuery(query2);
 
-                                    string query3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunOpname + "', " + Variables.DefaultDept.ToString() + ", " + Math.Abs(selisihharga * Jumlah).ToString() + ", 0, " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
+                                    string query3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + noindexGenjur + "','" + akunOpname + "', " + Variables.DefaultDept.ToString() + ", " + Math.Abs(selisihharga * Jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun2.ToString() + ", " + bulan2.ToString() + ", " + tahunbulan.ToString() + ")";
                                     FirebirdAccess.RunQuery(query3);
                                 }
                             }
                         }
                         // The outgoing quantity goes to UpdateTerjualMutasiPersediaan as a
                         // positive amount, together with the item's metodehpp.
-                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idbarang + "', '" + idgudang + "', '" + noindexGenjur + "', 0, " + Math.Abs(Jumlah).ToString() + ", " + HargaPostingGenjur.ToString() + ", 0, " + HargaPostingGenjur.ToString() + ")"); Persediaan.UpdateTerjualMutasiPersediaan(noindexGenjur, idbarang, idgudang, Math.Abs(Jumlah), MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idbarang + "'", "metodehpp")));
+                        FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idbarang + "', '" + idgudang + "', '" + noindexGenjur + "', 0, " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", " + HargaPostingGenjur.ToString(CultureInfo.InvariantCulture) + ", 0, " + HargaPostingGenjur.ToString(CultureInfo.InvariantCulture) + ")"); Persediaan.UpdateTerjualMutasiPersediaan(noindexGenjur, idbarang, idgudang, Math.Abs(Jumlah), MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idbarang + "'", "metodehpp")));
                     }
 
                     // Stock is rebuilt from every movement of the item in this warehouse. The
@@ -364,7 +365,7 @@ namespace BriviVan.Transaction.Import
                         s_query.Add(") VALUES (");
                         // Unlike the movement rows, JUMLAH here keeps its sign, so a shortage is
                         // stored as a negative quantity.
-                        s_query.Add("'" + noindexGenjur + "', '" + idbarang + "', " + Jumlah.ToString() + ", '" + idsatuan + "', " + TempHargaPosting.ToString() + ", '" + idakun + "', '" + idgudang + "', '" + idgudang + "', '" + idsatuan + "', 1");
+                        s_query.Add("'" + noindexGenjur + "', '" + idbarang + "', " + Jumlah.ToString(CultureInfo.InvariantCulture) + ", '" + idsatuan + "', " + TempHargaPosting.ToString(CultureInfo.InvariantCulture) + ", '" + idakun + "', '" + idgudang + "', '" + idgudang + "', '" + idsatuan + "', 1");
                         s_query.Add(")");
 
                         string q = "";
@@ -378,8 +379,13 @@ namespace BriviVan.Transaction.Import
                         Accounting.PostingJurnal2(noindexGenjur);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!this.dgv.Rows[barisData].IsNewRow)
+                    {
+                        this.strErrorImport.Add("Tidak Dapat di Import Baris " + (barisData + 1).ToString() + ": " + ex.Message);
+                        this.strErrorImport.Add(Environment.NewLine);
+                    }
                 }
             }
 
@@ -514,9 +520,6 @@ namespace BriviVan.Transaction.Import
                     // line under the same Genjur, before the line for jumlah.
                     if (MyConvert.ToInt32(StockPersediaan) != 0)
                     {
-                        if (jumlah > 0) jumlah = jumlah - StockPersediaan;
-                        else jumlah = jumlah + StockPersediaan;
-
                         int tempJumlah = (-1) * MyConvert.ToInt32(StockPersediaan);
 
                         postingStockOpname(noindexGenjur, idbarang, idgudang, tempJumlah, idsatuan, hpp, akunOpname);
@@ -533,8 +536,13 @@ namespace BriviVan.Transaction.Import
                     if (exdate != "")
                         InsertExDate(idbarang, idgudang, jumlah, batchno, exdateRepo);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!this.dgv.Rows[barisData].IsNewRow)
+                    {
+                        this.strErrorImport.Add("Tidak Dapat di Import Baris " + (barisData + 1).ToString() + ": " + ex.Message);
+                        this.strErrorImport.Add(Environment.NewLine);
+                    }
                 }
             }
 
@@ -555,7 +563,7 @@ namespace BriviVan.Transaction.Import
             s_query.Add("INSERT INTO JURNAL_PERSEDIAAN (");
             s_query.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
             s_query.Add(") VALUES (");
-            s_query.Add("'" + noindexgenjur + "', '" + idBarang + "', " + Jumlah.ToString() + ", '" + idSatuan + "', " + HPP.ToString() + ", '" + AkunOpname + "', '" + idGudang + "', '" + idGudang + "', '" + idSatuan + "', 1");
+            s_query.Add("'" + noindexgenjur + "', '" + idBarang + "', " + Jumlah.ToString(CultureInfo.InvariantCulture) + ", '" + idSatuan + "', " + HPP.ToString(CultureInfo.InvariantCulture) + ", '" + AkunOpname + "', '" + idGudang + "', '" + idGudang + "', '" + idSatuan + "', 1");
             s_query.Add(")");
 
             string q = "";
@@ -565,11 +573,11 @@ namespace BriviVan.Transaction.Import
 
             if (Jumlah > 0)
             {
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idBarang + "', '" + idGudang + "', '" + noindexgenjur + "', " + Math.Abs(Jumlah).ToString() + ", 0, " + HPP.ToString() + ", 0, 0)");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idBarang + "', '" + idGudang + "', '" + noindexgenjur + "', " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + HPP.ToString(CultureInfo.InvariantCulture) + ", 0, 0)");
             }
             else
             {
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idBarang + "', '" + idGudang + "', '" + noindexgenjur + "', 0, " + Math.Abs(Jumlah).ToString() + ", " + HPP.ToString() + ", 0, " + HPP.ToString() + ")"); Persediaan.UpdateTerjualMutasiPersediaan(noindexgenjur, idBarang, idGudang, Math.Abs(Jumlah), MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idBarang + "'", "metodehpp")));
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idBarang + "', '" + idGudang + "', '" + noindexgenjur + "', 0, " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", " + HPP.ToString(CultureInfo.InvariantCulture) + ", 0, " + HPP.ToString(CultureInfo.InvariantCulture) + ")"); Persediaan.UpdateTerjualMutasiPersediaan(noindexgenjur, idBarang, idGudang, Math.Abs(Jumlah), MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idBarang + "'", "metodehpp")));
             }
 
             string xx1 = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idBarang + "' and mut.gudang = '" + idGudang + "'";
@@ -595,7 +603,7 @@ namespace BriviVan.Transaction.Import
         {
             // Quantity and batch go in as masuk, with keluar and terjual at 0. Exdate is inserted
             // as given, including an empty string.
-            FirebirdAccess.RunQuery("insert into EXPIREDATE (KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, BATCHNO, EXDATE) values('" + IDBarang + "', '" + IDGudang + "', '" + GenjurID + "'," + Jumlah.ToString() + ", 0 , 0, '" + SqlText(batchno) + "', '" + Exdate + "')");
+            FirebirdAccess.RunQuery("insert into EXPIREDATE (KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, BATCHNO, EXDATE) values('" + IDBarang + "', '" + IDGudang + "', '" + GenjurID + "'," + Jumlah.ToString(CultureInfo.InvariantCulture) + ", 0 , 0, '" + SqlText(batchno) + "', '" + Exdate + "')");
         }
 
 
