@@ -427,7 +427,8 @@ namespace BriviVan.Transaction.POS
                 {
                     case "RETAIL":
                         HargaJual = frm.POSRetail.GetHargaJual(_KodeBarang, _gol, _gol2, _idSatuan, Math.Abs(MyConvert.ToDouble(txtJumlah.Text)));
-                        txtHargaSatuan.Text = HargaJual.ToString();
+                        if (HargaJual != 0)
+                            txtHargaSatuan.Text = HargaJual.ToString();
                         harga = MyConvert.ToDouble(txtHargaSatuan.Text);
                         break;
                     case "APOTEK":
@@ -436,7 +437,8 @@ namespace BriviVan.Transaction.POS
                         else
                             HargaJual = frm.POSRetail.GetHargaJual(_KodeBarang, _gol, _gol2, _idSatuan, Math.Abs(MyConvert.ToDouble(txtJumlah.Text)), false);
 
-                        txtHargaSatuan.Text = HargaJual.ToString();
+                        if (HargaJual != 0)
+                            txtHargaSatuan.Text = HargaJual.ToString();
                         harga = MyConvert.ToDouble(txtHargaSatuan.Text);
                         break;
                 }
