@@ -5,6 +5,7 @@ using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -197,7 +198,7 @@ namespace BriviVan.Transaction.POS
                             if (fieldValue.ToString() != "")
                             {
                                 fieldName = dt.Columns[i];
-                                fieldValue = fieldValue.ToString();
+                                fieldValue = Convert.ToString(fieldValue, CultureInfo.InvariantCulture);
                             }
                             else
                             {
