@@ -184,6 +184,7 @@ namespace BriviVan.Transaction.POS
                                         return false;
                                     }
                                 }
+                                else return false;
                             }
                             else
                             {
@@ -213,7 +214,7 @@ namespace BriviVan.Transaction.POS
                                 }
                                 if (POSVar.isMultiPeyment == 1)
                                 {
-                                    int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
+                                    int tahunBulan = Accounting.GetTahunBulan(dtTanggalTrans.Value.Year, dtTanggalTrans.Value.Month);
                                     string sqlQuery = "";
                                     string sqlJurnal = "";
                                     string idGenjur = _idGenjur;
@@ -226,8 +227,8 @@ namespace BriviVan.Transaction.POS
                                         if (nilaiBayarDengan > 0)
                                         {
                                             sqlQuery += "insert into PENJUALAN_MULTI_BAYAR(NOJURNAL, IDPOS_BAYARDENGAN, AKUN_BAYARDENGAN, JUMLAH) VALUES ( '" + idGenjur + "', " + idBayarDengan + ", '" + EscapeSqlLiteral(akunKasMulti) + "', " + nilaiBayarDengan + "); ";
-                                            sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); " +
-                                                         "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); ";
+                                            sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); " +
+                                                         "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); ";
                                         }
                                     }
                                     if (sqlQuery != "")
@@ -380,6 +381,7 @@ namespace BriviVan.Transaction.POS
                                         return false;
                                     }
                                 }
+                                else return false;
                             }
                             else
                             {
@@ -409,7 +411,7 @@ namespace BriviVan.Transaction.POS
                                 }
                                 if (POSVar.isMultiPeyment == 1)
                                 {
-                                    int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
+                                    int tahunBulan = Accounting.GetTahunBulan(dtTanggalTrans.Value.Year, dtTanggalTrans.Value.Month);
                                     string sqlQuery = "";
                                     string sqlJurnal = "";
                                     string idGenjur = _idGenjur;
@@ -422,8 +424,8 @@ namespace BriviVan.Transaction.POS
                                         if (nilaiBayarDengan > 0)
                                         {
                                             sqlQuery += "insert into PENJUALAN_MULTI_BAYAR(NOJURNAL, IDPOS_BAYARDENGAN, AKUN_BAYARDENGAN, JUMLAH) VALUES ( '" + idGenjur + "', " + idBayarDengan + ", '" + EscapeSqlLiteral(akunKasMulti) + "', " + nilaiBayarDengan + "); ";
-                                            sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); " +
-                                                         "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); ";
+                                            sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); " +
+                                                         "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); ";
                                         }
                                     }
                                     if (sqlQuery != "")
@@ -558,6 +560,11 @@ namespace BriviVan.Transaction.POS
                             }
                         }
                     }
+                    else
+                    {
+                        MessageBox.Show("Terjadi Kesalahan Saat Menyimpan Transaksi, Ulangi Transksi Anda.", "Gagal Simpan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
                 }
                 else
                 {
@@ -612,7 +619,7 @@ namespace BriviVan.Transaction.POS
                             }
                             if (POSVar.isMultiPeyment == 1)
                             {
-                                int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
+                                int tahunBulan = Accounting.GetTahunBulan(dtTanggalTrans.Value.Year, dtTanggalTrans.Value.Month);
                                 string sqlQuery = "";
                                 string sqlJurnal = "";
                                 string idGenjur = _idGenjur;
@@ -625,8 +632,8 @@ namespace BriviVan.Transaction.POS
                                     if (nilaiBayarDengan > 0)
                                     {
                                         sqlQuery += "insert into PENJUALAN_MULTI_BAYAR(NOJURNAL, IDPOS_BAYARDENGAN, AKUN_BAYARDENGAN, JUMLAH) VALUES ( '" + idGenjur + "', " + idBayarDengan + ", '" + EscapeSqlLiteral(akunKasMulti) + "', " + nilaiBayarDengan + "); ";
-                                        sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); " +
-                                                     "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); ";
+                                        sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); " +
+                                                     "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); ";
                                     }
                                 }
                                 if (sqlQuery != "")
@@ -809,7 +816,7 @@ namespace BriviVan.Transaction.POS
                             }
                             if (POSVar.isMultiPeyment == 1)
                             {
-                                int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
+                                int tahunBulan = Accounting.GetTahunBulan(dtTanggalTrans.Value.Year, dtTanggalTrans.Value.Month);
                                 string sqlQuery = "";
                                 string sqlJurnal = "";
                                 string idGenjur = _idGenjur;
@@ -822,8 +829,8 @@ namespace BriviVan.Transaction.POS
                                     if (nilaiBayarDengan > 0)
                                     {
                                         sqlQuery += "insert into PENJUALAN_MULTI_BAYAR(NOJURNAL, IDPOS_BAYARDENGAN, AKUN_BAYARDENGAN, JUMLAH) VALUES ( '" + idGenjur + "', " + idBayarDengan + ", '" + EscapeSqlLiteral(akunKasMulti) + "', " + nilaiBayarDengan + "); ";
-                                        sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); " +
-                                                     "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + DateTime.Now.Year + ", " + DateTime.Now.Month + ", " + tahunBulan + "); ";
+                                        sqlJurnal += "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + EscapeSqlLiteral(akunKasMulti) + "', " + Variables.DefaultDept + ", " + nilaiBayarDengan + ", 0, " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); " +
+                                                     "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + idGenjur + "','" + POSVar._AkunPembayaran + "', " + Variables.DefaultDept + ", 0, " + nilaiBayarDengan + ", " + dtTanggalTrans.Value.Year + ", " + dtTanggalTrans.Value.Month + ", " + tahunBulan + "); ";
                                     }
                                 }
                                 if (sqlQuery != "")
