@@ -748,8 +748,8 @@ namespace BriviVan.Transaction.POS
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", i].Value;
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _idGenjur;
 
-                            dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["BATCHNO"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", i].Value;
-                            dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["BATCHNO", i].Value;
+                            dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["BATCHNO"].Value = frm.ExDateOut.dgvExDateKeluar["BATCHNO", i].Value;
+                            dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", i].Value;
                         }
                     }
                 }
