@@ -173,9 +173,11 @@ namespace BriviVan.Transaction.POS
             try
             {
                 DataTable dt = dtPOSUomMulti.DefaultView.ToTable(false, new string[] { "IDBARANG", "BARCODE", "IDSATUAN", "KODE_SATUAN", "QTYSATUANPENGALI" });
-                // The barcode matches when it contains the scanned text. The first match supplies
-                // the unit.
-                DataRow[] rowstm = dt.Select("IDBARANG='" + idBarang + "' AND BARCODE like ('%" + itemScan + "%')");
+                // A barcode equal to the scanned text is preferred; otherwise the barcode matches
+                // when it contains the scanned text. The first match supplies the unit.
+                DataRow[] rowstm = dt.Select("IDBARANG='" + idBarang + "' AND BARCODE = '" + itemScan + "'");
+                if (rowstm.Length == 0)
+                    rowstm = dt.Select("IDBARANG='" + idBarang + "' AND BARCODE like ('%" + itemScan + "%')");
                 if (!MyConvert.ToStr(rowstm[0]["IDBARANG"]).Equals(""))
                 {
                     kodeSatuanBarcode = MyConvert.ToStr(rowstm[0]["KODE_SATUAN"]);
