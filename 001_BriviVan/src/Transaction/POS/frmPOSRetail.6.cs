@@ -422,6 +422,12 @@ namespace BriviVan.Transaction.POS
                                             isMultuQTY = true;
                                             SATUAN = UOM;
                                         }
+                                        else
+                                        {
+                                            // Text that is neither the code nor a unit barcode
+                                            // uses the base unit.
+                                            isMultuBarang = true;
+                                        }
                                     }
                                     #endregion
                                 }
