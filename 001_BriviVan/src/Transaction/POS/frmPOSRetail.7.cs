@@ -179,26 +179,6 @@ namespace BriviVan.Transaction.POS
                             break;
                         }
                     }
-                    // Blocks an item whose group is listed for this customer group with IZINKAN 0.
-                    // Groups not listed are allowed.
-                    if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
-                    {
-                        DataTable dtGol = PublicTableAdapter.dtGolonganLimitInvg.Copy();
-                        DataRow[] foundRows = dtGol.Select("IDGOLONGAN= '" + golPelanggan + "'");
-                        foreach (DataRow dtGoll in foundRows)
-                        {
-                            string idinvgrp = dtGoll["IDINVENTORY_GROUP"].ToString();
-                            int izinKan = MyConvert.ToInt32(dtGoll["IZINKAN"]);
-                            if (klpInvent == idinvgrp)
-                            {
-                                if (izinKan == 0)
-                                {
-                                    MessageBox.Show("Item '" + namaInvent + "' tidak di izinkan di jual di golongan pelanggan ini.");
-                                    return;
-                                }
-                            }
-                        }
-                    }
                     // Multi-unit barcodes are searched only when no item code matches, so an item
                     // code wins over a barcode with the same text.
                     if (!isInv)
@@ -250,6 +230,27 @@ namespace BriviVan.Transaction.POS
                                 }
                                 // The first matching barcode wins.
                                 break;
+                            }
+                        }
+                    }
+
+                    // Blocks an item whose group is listed for this customer group with IZINKAN 0.
+                    // Groups not listed are allowed.
+                    if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
+                    {
+                        DataTable dtGol = PublicTableAdapter.dtGolonganLimitInvg.Copy();
+                        DataRow[] foundRows = dtGol.Select("IDGOLONGAN= '" + golPelanggan + "'");
+                        foreach (DataRow dtGoll in foundRows)
+                        {
+                            string idinvgrp = dtGoll["IDINVENTORY_GROUP"].ToString();
+                            int izinKan = MyConvert.ToInt32(dtGoll["IZINKAN"]);
+                            if (klpInvent == idinvgrp)
+                            {
+                                if (izinKan == 0)
+                                {
+                                    MessageBox.Show("Item '" + namaInvent + "' tidak di izinkan di jual di golongan pelanggan ini.");
+                                    return;
+                                }
                             }
                         }
                     }
@@ -599,7 +600,7 @@ namespace BriviVan.Transaction.POS
                                         }
                                         else if (isUOM)
                                         {
-                                            dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["IDSATUANPENGALI"].Value = satuanId3;
+                                            dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["IDSATUANPENGALI"].Value = satuanScanId;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTYSATUANPENGALI"].Value = QtyUOM;
                                         }
                                         else
