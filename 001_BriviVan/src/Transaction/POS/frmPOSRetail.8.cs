@@ -100,10 +100,10 @@ namespace BriviVan.Transaction.POS
                 txtTotalEmbalase.Text = MyFunction.FormatCurr(TotalEmbalase);
 
                 // With inclusive prices, tax and service already sit inside TOTAL, so only the
-                // discount is applied: 220 - 20 = 200. With exclusive prices: subtotal 200 + other
-                // cost 5 + tax 20 + service 10 - discount 15 = 220.
+                // other cost and the discount are applied: 220 + 5 - 20 = 205. With exclusive
+                // prices: subtotal 200 + other cost 5 + tax 20 + service 10 - discount 15 = 220.
                 if (isHargaJualIncTaxService)
-                    txtTotalPenjualan.Text = MyFunction.FormatCurr((TotalSubPenjualan) - MyConvert.ToDouble(txtDiskonNominal.Text));
+                    txtTotalPenjualan.Text = MyFunction.FormatCurr((TotalSubPenjualan) + MyConvert.ToDouble(txtBiayaLain.Text) - MyConvert.ToDouble(txtDiskonNominal.Text));
                 else
                     txtTotalPenjualan.Text = MyFunction.FormatCurr((TotalSubPenjualan) + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak + TotalService - MyConvert.ToDouble(txtDiskonNominal.Text));
 
@@ -725,6 +725,7 @@ namespace BriviVan.Transaction.POS
                             {
                                 persenJual = MyConvert.ToDouble(dr["PERSEN_HARGA_JUAL"]);
                                 Pengali = MyConvert.ToDouble(dr["QTYSATUANPENGALI"]);
+                                break;
                             }
                             else
                                 persenJual = 0;
