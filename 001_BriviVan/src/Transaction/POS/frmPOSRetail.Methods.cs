@@ -117,6 +117,7 @@ namespace BriviVan.Transaction.POS
                                 {
                                     hargaJualPersen = MyConvert.ToDouble (drHargaJual["PERSEN_HARGA_JUAL"]);
                                     QTYSATUANPENGALI = MyConvert.ToDouble(drHargaJual["QTYSATUANPENGALI"]);
+                                    break;
                                 }
                                 else
                                     hargaJualPersen = 0;
@@ -437,6 +438,7 @@ namespace BriviVan.Transaction.POS
                             hargaJualPersen = MyConvert.ToDouble(drHargaJual["PERSENHARGAJUAL"].ToString());
                             hargaJualResep = MyConvert.ToDouble(drHargaJual["PERSENHARGAJUALRESEP"].ToString());
                             QTYSATUANPENGALI = MyConvert.ToDouble(drHargaJual["QTYSATUANPENGALI"].ToString());
+                            break;
                         }
                         else
                         {
