@@ -453,10 +453,9 @@ namespace BriviVan.Transaction.POS
                     {
                         if (_KelompokTrans == 22)
                         {
-                            break;
+                            // Goods requests carry no serials, so this row skips the serial check.
                         }
-
-                        if (MFitur._MenggunakanSerial)
+                        else if (MFitur._MenggunakanSerial)
                         {
                             if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISSERIAL"].Value) == 1)
                             {
