@@ -64,7 +64,7 @@ namespace BriviVan.Transaction
                 dgv.DataSource = null;
 
                 string noIndex = txtTerimaDari.Tag.ToString();
-                string strQuery = sqlFrontData.qryHutangUsahaPerSupplier(noIndex, MyConvert.ToInt32(txtDept.Tag), 0, 0);
+                string strQuery = sqlFrontData.qryHutangUsahaPerSupplier(noIndex, MyConvert.ToInt32(txtDept.Tag), 0, _isHutang ? 1 : 0);
 
                 bsHistory.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(strQuery), dsHistory);
                 bsHistory.DataMember = "Table1";
@@ -420,7 +420,7 @@ namespace BriviVan.Transaction
                 GenJur.Add(") VALUES (");
                 GenJur.Add("'" + indexGenjur + "', " +
                              "43, " + //PEMBAYARAN HUTANG/PIUTANG
-                             "" + Variables.DefaultDept + ", " +
+                             "" + MyConvert.ToInt32(txtDept.Tag) + ", " +
                              "'" + queryTanggal + "', " +
                              "'" + SqlText(NoRef) + "', " +
                              "'" + txtKeterangan.Text.Replace("'", "''") + "', " +
