@@ -96,6 +96,7 @@ namespace BriviVan.Transaction
                 // The grid is detached before the binding source changes, then bound again once
                 // the new table is in place.
                 dgvSales2.DataSource = null;
+                bs.RemoveFilter();
                 bs.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(str), ds);
                 bs.DataMember = "Table1";
                 dgvSales2.DataSource = bs;
@@ -210,6 +211,7 @@ namespace BriviVan.Transaction
                 }
 
 				dgvSales2.DataSource = null;
+				bs.RemoveFilter();
 				bs.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(str), ds);
 				bs.DataMember = "Table1";
 				dgvSales2.DataSource = bs;
