@@ -108,6 +108,7 @@ namespace BriviVan.Transaction
                 // Detaching the grid before replacing the binding source's data means it rebinds
                 // once to the new table.
                 dgvSales2.DataSource = null;
+                bs.RemoveFilter();
                 bs.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlCmd), ds);
                 // This must name the table that DataTableToDataSet puts into ds, or the grid binds
                 // to nothing.
@@ -237,6 +238,7 @@ namespace BriviVan.Transaction
                 }
 
                 dgvSales2.DataSource = null;
+                bs.RemoveFilter();
                 bs.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlCmd), ds);
                 bs.DataMember = "Table1";
                 dgvSales2.DataSource = bs;
