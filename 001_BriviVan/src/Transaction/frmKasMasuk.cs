@@ -317,8 +317,8 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                                 dgvPembayaranPiutang.Rows.Add();
 
                                 // Bagian ini untuk nyaring Outstanding Piutang
-                                string qryPiutang = @"select hutpi.*, g.noref, g.tanggal, iif(p.istunai=0, dateadd(top.duedays day to g.tanggal), g.tanggal) as jatuhtempo from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex INNER JOIN PENJUALAN P ON P.nojurnal = g.noindex LEFT OUTER JOIN termofpaymen TOP ON P.TOP = TOP.noindex where indexjurnal = '" + idGenjur + @"'; ";
-                                DataTable dtPiutang = FirebirdAccess.GetDataTable(qryPiutang);
+                                string qryPiutang = @"select hutpi.*, g.noref, g.tanggal, iif(p.istunai=0, dateadd(top.duedays day to g.tanggal), g.tanggal) as jatuhtempo from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex INNER JOIN PENJUALAN P ON P.nojurnal = g.noindex LEFT OUTER JOIN termofpaymen TOP ON P.TOP = TOP.noindex where indexjurnal = '" + idGenjur + @"' order by hutpi.indextable; ";
+                                DataTable dtPiutang = FirebirdAccess.GetDataTable(qryPiutang).DefaultView.ToTable(true, "MASTERJURNAL", "NOREF", "TANGGAL", "JATUHTEMPO", "KETERANGAN");
                                 string IDIndexJurnalHutang = dtPiutang.Rows[baris]["MASTERJURNAL"].ToString();
                                 string noref = dtPiutang.Rows[baris]["noref"].ToString();
                                 string tanggal = dtPiutang.Rows[baris]["tanggal"].ToString();
@@ -348,8 +348,9 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                 }
                 isloaddataedit = false;
             }
-            catch
+            catch (Exception er)
             {
+                MessageBox.Show(er.Message);
             }
             finally
             {
@@ -1530,6 +1531,8 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
             int deptid = MyConvert.ToInt32(MyConvert.ToStr(txtDept.Tag));
             string tanggal = dtTanggal.Value.Year.ToString() + "-" + dtTanggal.Value.Month.ToString() + "-" + dtTanggal.Value.Day.ToString(); ;
             string noref = txtNoRef.Text.Replace("'", "''");
+            if (txtNoRef.Text == defaultNoref)
+                noref = "";
             string keterangan = txtKeterangan.Text.Replace("'", "''");
 
             // bagian IsEdited, UserEdit
