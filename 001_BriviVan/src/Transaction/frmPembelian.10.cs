@@ -23,6 +23,8 @@ namespace BriviVan.Transaction
             string idbarang = "";
             string idsatuanpengali = "";
             double qtysatuanpengali = 1;
+            double harga = 0;
+            double hargajual = 0;
             int selectedRow = 0;
             // Reading CurrentRow can throw while the grid is changing. Any failure falls back to
             // the first row.
@@ -58,6 +60,8 @@ namespace BriviVan.Transaction
                 idbarang = dgvItemPembelian.Rows[selectedRow].Cells["IDBARANG"].Value.ToString();
                 idsatuanpengali = dgvItemPembelian.Rows[selectedRow].Cells["IDSATUANPENGALI"].Value.ToString();
                 qtysatuanpengali = MyConvert.ToDouble(dgvItemPembelian.Rows[selectedRow].Cells["QTYSATUANPENGALI"].Value);
+                harga = MyConvert.ToDouble(dgvItemPembelian.Rows[selectedRow].Cells["HARGA"].Value);
+                hargajual = MyConvert.ToDouble(dgvItemPembelian.Rows[selectedRow].Cells["HARGAJUAL"].Value);
             }
             else if (tabControl1.SelectedTab == tpBiaya)
             {
@@ -71,10 +75,10 @@ namespace BriviVan.Transaction
 
             frm.RubahHargaJual = new Data_Master.frmRubahHargaJual();
             frm.RubahHargaJual.RunRubahHargaJual(idbarang, qtysatuanpengali,
-                MyConvert.ToDouble(dgvItemPembelian.Rows[selectedRow].Cells["HARGA"].Value),
-                MyConvert.ToDouble(dgvItemPembelian.Rows[selectedRow].Cells["HARGAJUAL"].Value));
-            // Only a Yes result causes the prices to be reloaded.
-            if (frm.RubahHargaJual.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                harga,
+                hargajual);
+            // Only a Yes result on the item tab causes the grid prices to be reloaded.
+            if (frm.RubahHargaJual.DialogResult == System.Windows.Forms.DialogResult.Yes && tabControl1.SelectedTab == tpItem)
             {
                 // The prices are re-read from inventory after a Yes, so the grid shows the values
                 // as stored rather than as typed in the dialog.
@@ -482,10 +486,9 @@ namespace BriviVan.Transaction
                 {
                     try
                     {
-                        // The LEFT OUTER JOIN gives one row per stock record. Without a warehouse
-                        // condition, an item stocked in several warehouses comes back, and is
-                        // looked up, once for each.
-                        String sql = @"SELECT INVENTORY.NOINDEX, INVENTORY.KODE, INVENTORY.NAMA from inventory LEFT OUTER JOIN STOCKPERGUDANG ON STOCKPERGUDANG.KODEBARANG = INVENTORY.NOINDEX" +
+                        // The LEFT OUTER JOIN gives one row per stock record. DISTINCT keeps an
+                        // item stocked in several warehouses to a single row.
+                        String sql = @"SELECT DISTINCT INVENTORY.NOINDEX, INVENTORY.KODE, INVENTORY.NAMA from inventory LEFT OUTER JOIN STOCKPERGUDANG ON STOCKPERGUDANG.KODEBARANG = INVENTORY.NOINDEX" +
                                         " WHERE " + filterPersediaan +
                                         " ORDER BY INVENTORY.NAMA ";
 
@@ -615,7 +618,7 @@ namespace BriviVan.Transaction
                                         return;
                                     }
 
-                                    break;
+                                    return;
                             }
 
                             // This is reached only for a "rincian" reply, or when the list popup
