@@ -180,7 +180,7 @@ namespace BriviVan.Transaction
                 foreach (DataRow r in dt1.Rows)
                 {
                     DateTime tanggal = MyConvert.toDate(r["tanggal"]);
-                    string Tanggal = tanggal.Year.ToString() + "-" + MyFunction.GetNoJurnal(tanggal.Day, "00") + "-" + MyFunction.GetNoJurnal(tanggal.Month, "00");
+                    string Tanggal = tanggal.Year.ToString() + "-" + MyFunction.GetNoJurnal(tanggal.Month, "00") + "-" + MyFunction.GetNoJurnal(tanggal.Day, "00");
                     dgvDetailOrder.Rows.Add();
                     // Rows.Add() leaves the grid's trailing new-row placeholder last, so the row
                     // just added sits at Count - 2. Every cell write below relies on that, as does
