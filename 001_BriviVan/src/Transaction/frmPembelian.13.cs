@@ -39,7 +39,7 @@ namespace BriviVan.Transaction
 
 						if (enterPressed)
 						{
-							int outWord = 9 + r.Index;
+							int outWord = 9;
 							dgv.CurrentCell = r.Cells[outWord];
 							dgv.BeginEdit(true);
 						}
