@@ -225,7 +225,7 @@ namespace BriviVan.Transaction
                         double stokBarang = 0;
                         if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isjasa", "inventory", "noindex", idBarang)) == 1)
                         {
-                            break;
+                            continue;
                         }
                         string kodeBarang = dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString();
                         switch (_KelompokTrans)
@@ -247,7 +247,7 @@ namespace BriviVan.Transaction
                         // already left stock when the return was first saved. Both figures are in
                         // base units.
                         double qtyMinusDetail = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select qty from pembelian_Detail where INDEXPEMBELIAN = (select noindex from PEMBELIAN where nojurnal='" + EscapeSql(_idGenjur) + "') and kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "'", "qty")) *
-                        MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select QTYSATUANPENGALI from pembelian_Detail where kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "'", "QTYSATUANPENGALI"));
+                        MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select QTYSATUANPENGALI from pembelian_Detail where INDEXPEMBELIAN = (select noindex from PEMBELIAN where nojurnal='" + EscapeSql(_idGenjur) + "') and kodebarang='" + EscapeSql(idBarang) + "' and gudang='" + EscapeSql(idGudang) + "'", "QTYSATUANPENGALI"));
                         // Warehouse stock is multiplied by the item's own multiplier so it is in
                         // the same base units as qty. For example, a stock of 3 with a multiplier
                         // of 12 gives 36.
@@ -279,7 +279,7 @@ namespace BriviVan.Transaction
                 {
                     if (MFitur._MenggunakanSerial)
                     {
-                        if (_KelompokTrans == 32) break;
+                        if (_KelompokTrans == 32) continue;
                         string idBarang = dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value.ToString();
                         string idGudang = dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value.ToString();
                         int qty = MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["QTY"].Value);
