@@ -316,7 +316,7 @@ namespace BriviVan.Transaction
                                     this.dgvItemPembelian["IDSATUAN", this.dgvItemPembelian.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                                     this.dgvItemPembelian["IDSATUANPENGALI", this.dgvItemPembelian.CurrentRow.Index].Value = dr["IDSATUANPENGALI"].ToString();
                                     this.dgvItemPembelian["QTYSATUANPENGALI", this.dgvItemPembelian.CurrentRow.Index].Value = MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());
-                                    this.dgvItemPembelian["HARGA", this.dgvItemPembelian.CurrentRow.Index].Value = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select HARGABELI from inventory where noindex = '" + SqlText(this.dgvItemPembelian["IDBARANG", this.dgvItemPembelian.CurrentRow.Index].Value.ToString()) + "'", "HARGABELI")) * MyConvert.ToInt32(dr["QTYSATUANPENGALI"].ToString());
+                                    this.dgvItemPembelian["HARGA", this.dgvItemPembelian.CurrentRow.Index].Value = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select HARGABELI from inventory where noindex = '" + SqlText(this.dgvItemPembelian["IDBARANG", this.dgvItemPembelian.CurrentRow.Index].Value.ToString()) + "'", "HARGABELI")) * MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());
                                 }
                             }
                             else
