@@ -56,12 +56,22 @@ namespace BriviVan.Transaction
                         // The return row takes this journal as its index and the PO number as its
                         // master. Its total stays 0, and the return amount goes into cicilan.
                         string sqlInsert = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + EscapeSql(MyConvert.ToStr(this.txtSupplier.Tag)) + "', 1, '" + EscapeSql(this._idGenjur) + "', '" + EscapeSql(nomorPO) + "',0," + total.ToString() + ",0)";
-                        FirebirdAccess.RunQuery(sqlInsert);
+                        string whereRetur = " where indexjurnal = '" + EscapeSql(this._idGenjur) + "' and masterjurnal = '" + EscapeSql(nomorPO) + "'";
+                        double cicilanLama = 0d;
+                        if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from hutangpiutang" + whereRetur, "jumlah")) == 0)
+                        {
+                            FirebirdAccess.RunQuery(sqlInsert);
+                        }
+                        else
+                        {
+                            cicilanLama = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select cicilan from hutangpiutang" + whereRetur, "cicilan"));
+                            FirebirdAccess.RunQuery("Update hutangpiutang Set idcards = '" + EscapeSql(MyConvert.ToStr(this.txtSupplier.Tag)) + "', cicilan = " + total.ToString() + whereRetur);
+                        }
                         // The original payable is found by the PO number as its INDEXJURNAL. Its
                         // remaining balance is then reduced by the return amount, e.g. sisa 1000
                         // less a return of 250 leaves 750.
                         double sisa = MyConvert.ToDouble(FirebirdAccess.MyLookup("SISA", "HUTANGPIUTANG", "INDEXJURNAL", nomorPO));
-                        string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisa - total).ToString() + " WHERE INDEXJURNAL = '" + EscapeSql(nomorPO) + "' and MASTERJURNAL='" + EscapeSql(nomorPO) + "'";
+                        string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisa + cicilanLama - total).ToString() + " WHERE INDEXJURNAL = '" + EscapeSql(nomorPO) + "' and MASTERJURNAL='" + EscapeSql(nomorPO) + "'";
                         FirebirdAccess.RunQuery(sqlUpdate);
                     }
                     Accounting.PostingJurnalKhususReturPembelianJasa(this._idGenjur);
@@ -146,9 +156,9 @@ namespace BriviVan.Transaction
                     if (idPajak != "'1-1'")
                     {
                         double pajak = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select pajak from pajak where noindex = " + idPajak, "pajak"));
-                        // With this setting, cost becomes price plus tax percent, e.g. 200 at 10
-                        // gives 220. This replaces the value computed above.
-                        hargaPokok = harga + harga * pajak / 100d;
+                        // With this setting, cost becomes base-unit cost plus tax percent, e.g. 200
+                        // at 10 gives 220.
+                        hargaPokok = hargaPokok + hargaPokok * pajak / 100d;
                     }
                 }
                 // Each item row also rewrites the item's master and purchase price. hargabeli is
