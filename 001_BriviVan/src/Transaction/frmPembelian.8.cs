@@ -62,6 +62,7 @@ namespace BriviVan.Transaction
                 // takes the header fields. The item grid is neither cleared nor reloaded.
                 if (_KelompokTrans == 31 && File.Exists(Variables.appPath + "\\ReturTanpaLoadData.dll"))
                 {
+                    RunOrder = false;
                     return;
                 }
                 if (_KelompokTrans == 3 || _KelompokTrans == 31)
