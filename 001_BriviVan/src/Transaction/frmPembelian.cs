@@ -248,7 +248,7 @@ namespace BriviVan.Transaction
             txtCariBarangPerSupplier.Refresh();
 
             // Runs once per child at every level of the tree.
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {
