@@ -107,23 +107,6 @@ namespace BriviVan.Transaction
                         break;
                     }
                 }
-                if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
-                {
-                    DataTable dtGolonganLimitInvgFilter = PublicTableAdapter.dtGolonganLimitInvg.Copy();
-                    DataRow[] drgll = dtGolonganLimitInvgFilter.Select("IDGOLONGAN= '" + golPelanggan + "'");
-
-                    foreach (DataRow row in drgll)
-                    {
-                        string golongan = row["IDINVENTORY_GROUP"].ToString();
-                        int izinkan = MyConvert.ToInt32(row["IZINKAN"]);
-                        if (idKelompok == golongan && izinkan == 0)
-                        {
-                            MessageBox.Show("Item '" + namaBarang + "' tidak di izinkan di jual di golongan pelanggan ini.");
-                            return;
-                        }
-                    }
-                }
-
                 if (!IsItem)
                 {
                     foreach (DataRow row in dtPenjualanUomMulti.Rows)
@@ -170,6 +153,23 @@ namespace BriviVan.Transaction
                         }
                     }
                 }
+                if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
+                {
+                    DataTable dtGolonganLimitInvgFilter = PublicTableAdapter.dtGolonganLimitInvg.Copy();
+                    DataRow[] drgll = dtGolonganLimitInvgFilter.Select("IDGOLONGAN= '" + golPelanggan + "'");
+
+                    foreach (DataRow row in drgll)
+                    {
+                        string golongan = row["IDINVENTORY_GROUP"].ToString();
+                        int izinkan = MyConvert.ToInt32(row["IZINKAN"]);
+                        if (idKelompok == golongan && izinkan == 0)
+                        {
+                            MessageBox.Show("Item '" + namaBarang + "' tidak di izinkan di jual di golongan pelanggan ini.");
+                            return;
+                        }
+                    }
+                }
+
                 if (idBarang.Equals(""))
                 {
                     MessageBox.Show("Barang tidak ditemukan !!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -292,17 +292,17 @@ namespace BriviVan.Transaction
                         if (hargajualBerdasar == 1)
                         {
                             double hpp1 = ghpp;
-                            hargaTier = hpp1 + ((hpp1 * hargajual) / 100);
+                            hargaTier = (hpp1 + ((hpp1 * hargajual) / 100)) * persenHarga;
                         }
                         else if (hargajualBerdasar == 2)
                         {
                             double hbl = ghb;
-                            hargaTier = hbl + ((hbl * hargajual) / 100);
+                            hargaTier = (hbl + ((hbl * hargajual) / 100)) * persenHarga;
                         }
                         else if (hargajualBerdasar == 3)
                         {
                             double hj = ghj;
-                            hargaTier = hj + ((hj * hargajual) / 100);
+                            hargaTier = (hj + ((hj * hargajual) / 100)) * persenHarga;
                         }
                     }
 
@@ -462,7 +462,7 @@ namespace BriviVan.Transaction
                                         }
                                         else if (IsUomMulti)
                                         {
-                                            dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["IDSATUANPENGALI"].Value = idSatuan; // power to Item(base Uom)
+                                            dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["IDSATUANPENGALI"].Value = idSatuan2; // power to Item(base Uom)
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYSATUANPENGALI"].Value = persenHarga;
                                         }
                                         else
