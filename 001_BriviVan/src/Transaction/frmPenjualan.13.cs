@@ -119,6 +119,7 @@ namespace BriviVan.Transaction
                         persenhargajual = MyConvert.ToDouble(dr["PERSENHARGAJUAL"].ToString());
                         persenhargajualresep = MyConvert.ToDouble(dr["PERSENHARGAJUALRESEP"].ToString());
                         pengali = MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());
+                        break;
                     }
                     else
                     {
