@@ -514,7 +514,7 @@ namespace BriviVan.Transaction
                                         // example, with 10 in stock and 5 saved before, up to 15
                                         // base units can be entered.
                                         double cekstockends = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select sum(qty) as qty from penjualan_Detail where INDEXPENJUALAN = (select noindex from penjualan where nojurnal='" + _idGenjur + "') and  kodebarang='" + EscapeSql(cekidbarang) + "' and gudang='" + EscapeSql(cekidgudang) + "'", "qty")) *
-                                            MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select QTYSATUANPENGALI from penjualan_Detail where kodebarang='" + EscapeSql(cekidbarang) + "' and gudang='" + EscapeSql(cekidgudang) + "'", "QTYSATUANPENGALI"));
+                                            MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select QTYSATUANPENGALI from penjualan_Detail where INDEXPENJUALAN = (select noindex from penjualan where nojurnal='" + _idGenjur + "') and kodebarang='" + EscapeSql(cekidbarang) + "' and gudang='" + EscapeSql(cekidgudang) + "'", "QTYSATUANPENGALI"));
                                         if (cekstockpake > (cekstock + cekstockends))
                                         {
                                             MessageBox.Show("Stock Barang '" + dgvItemPenjualan.Rows[i].Cells["KODEBARANG"].Value.ToString() + "' di gudang '" + dgvItemPenjualan.Rows[i].Cells["GUDANG"].Value.ToString() + "' tidak mencukupi.\n\rPeriksa Kembali Transaksi Anda.");
