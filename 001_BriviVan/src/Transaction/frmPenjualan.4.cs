@@ -519,15 +519,14 @@ namespace BriviVan.Transaction
 
                 txtPelanggan.Tag = Data_Master.frmDataPopUp.resultKey;
 
-                // The INNER JOIN drops a customer whose GOLONGAN has no match. The loop then runs
-                // zero times, so only txtPelanggan.Tag changes and the name, terms and credit
-                // fields keep the previous customer's values. Single quotes in the key are doubled
+                // The LEFT JOIN keeps a customer whose GOLONGAN has no match; its DISCOUNT then
+                // comes back empty. Single quotes in the key are doubled
                 // so it stays one SQL string literal.
                 string query = "select c.nama, c.golongan, c.gol2, c.idsalesman, c.BATASKREDIT, " +
                     " c.ID_TERMOFPAYMENT, c.AKTIFKANLIMITASIKREDIT, c.CEKHUTANGPIUTANGJATUHTEMPO, " +
                     " c.APOTEK_CEKMASABERLAKU, c.APOTEK_SIA_BERLAKU, c.APOTEK_SIPA_BERLAKU, " +
                     " gol.DISCOUNT " +
-                    " from cards c INNER JOIN GOLONGAN GOL ON C.GOLONGAN = GOL.NOINDEX where c.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'";
+                    " from cards c LEFT JOIN GOLONGAN GOL ON C.GOLONGAN = GOL.NOINDEX where c.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'";
 
                 System.Data.DataTable dt = FirebirdAccess.GetDataTable(query);
                 foreach (System.Data.DataRow r in dt.Rows)
