@@ -63,7 +63,7 @@ namespace BriviVan.Transaction
                             dgvItemPenjualan.EndEdit();
 
 
-                            var jsonStr = Persediaan.CariPersediaan(MyConvert.ToStr(txtGudang.Tag), txtItemScan.Text);
+                            var jsonStr = Persediaan.CariPersediaan(MyConvert.ToStr(txtGudang.Tag), FirebirdAccess.MyLookup("KODE", "inventory", "noindex", Data_Master.frmPopUpPersediaan.noindex));
                             
 
                             JObject j = JObject.Parse(jsonStr);
