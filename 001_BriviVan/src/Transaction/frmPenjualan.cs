@@ -506,9 +506,9 @@ namespace BriviVan.Transaction
                             {
                                 dbCon.setstrKoneksi(dr["SERVERNAME"].ToString(), dr["DATABASENAME"].ToString(), dr["USERNAME"].ToString(), POSVar.Base64Decode(dr["PASSWORD"].ToString()));
                                 isAktifkanBatasKredit = MyConvert.ToInt32(dr["AKTIFKAN_BATASKREDIT"]);
-                                // Convert.ToInt32 throws on DBNull, which ends Load in the catch
-                                // below before any lookup data is loaded.
-                                isCekPiutang = Convert.ToInt32(dr["CEK_KREDIT"]);
+                                // An empty credit-check value is read the same way as the flag
+                                // above.
+                                isCekPiutang = MyConvert.ToInt32(dr["CEK_KREDIT"]);
                             }
                         }
                     }
