@@ -45,6 +45,8 @@ namespace BriviVan.Transaction
 
         private void koreksiExpireDateToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (dgvPenyesuaian.CurrentRow == null || dgvPenyesuaian.CurrentRow.Cells["IDBARANG"].Value == null || dgvPenyesuaian.CurrentRow.Cells["IDGUDANG"].Value == null)
+                return;
             string id_barang = this.dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["IDBARANG"].Value.ToString();
             string id_gudang = this.dgvPenyesuaian.Rows[dgvPenyesuaian.CurrentRow.Index].Cells["IDGUDANG"].Value.ToString();
             frmKoreksiExpireDate frm = new frmKoreksiExpireDate();
