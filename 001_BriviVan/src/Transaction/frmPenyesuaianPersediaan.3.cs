@@ -223,7 +223,7 @@ namespace BriviVan.Transaction
 					{
 						string sql1 = "select br.akunbiaya, acc.acc_name as namaakunbiaya, br.kodebarang, inv.nama as namabarang, br.jumlah " +
                              "from BIAYARAKITAN br " +
-                             "inner join acc on br.akunbiaya = br.acc_code " +
+                             "inner join acc on br.akunbiaya = acc.acc_code " +
                              "inner join inventory inv on br.kodebarang = inv.noindex " +
                              "where br.genjurid = '" + EscapeSql(_GenJurID) + "'; ";
                         DataTable dt = FirebirdAccess.GetDataTable(sql1);
@@ -490,7 +490,7 @@ namespace BriviVan.Transaction
                         // jpqtyAwal is the quantity this journal already saved for the item and
                         // warehouse. Both it and the warehouse stock are scaled by the row's
                         // current multiplier.
-                        double jpqtyAwal = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select JUMLAH from JURNAL_PERSEDIAAN where genjurid= '" + EscapeSql(_GenJurID) + "' and kodebarang='" + EscapeSql(JPKode) + "' and gudang='" + EscapeSql(JPGudang) + "'", "JUMLAH")) * MyConvert.ToDouble(row.Cells["QTYSATUANPENGALI"].Value.ToString());
+                        double jpqtyAwal = Math.Abs(MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select JUMLAH from JURNAL_PERSEDIAAN where genjurid= '" + EscapeSql(_GenJurID) + "' and kodebarang='" + EscapeSql(JPKode) + "' and gudang='" + EscapeSql(JPGudang) + "'", "JUMLAH")) * MyConvert.ToDouble(row.Cells["QTYSATUANPENGALI"].Value.ToString()));
                         double stockPerGudang = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("Select Stock From STOCKPERGUDANG where kodebarang= '" + EscapeSql(JPKode) + "' and gudang = '" + EscapeSql(JPGudang) + "'", "Stock")) * MyConvert.ToDouble(row.Cells["QTYSATUANPENGALI"].Value.ToString());
                         // When editing, the saved quantity is added to warehouse stock before
                         // comparing. For example, JPQty 24, stock 20 and jpqtyAwal 6 give 24 > 26,
