@@ -162,7 +162,6 @@ namespace BriviVan.Transaction
             }
             catch (Exception ex)
             {
-                isEdited = true;
                 MessageBox.Show(ex.Message);
                 return;
             }
