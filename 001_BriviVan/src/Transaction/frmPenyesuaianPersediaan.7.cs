@@ -265,6 +265,7 @@ namespace BriviVan.Transaction
             else if (MultiPanel1.SelectedPage == pgBiayaPerakitan)
             {
                 if (dgvBiayaPerakitan.Rows.Count <= 0) return;
+                if (dgvBiayaPerakitan.Rows[idx].IsNewRow) return;
                 if (dgvBiayaPerakitan.Rows[idx].Cells["KODE"].Value != null)
                 {
                     if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvBiayaPerakitan.Rows[idx].Cells["KODE"].Value.ToString() + "' ??", "Konfirmasi",
