@@ -22,7 +22,7 @@ namespace BriviVan.Transaction
             String data = "";
             String data2 = "";
             String data3 = "";
-            Int32 dataSatuan = 1;
+            double dataSatuan = 1;
 
             bool dataKode = false, data2Kode = false, data3Kode = false;
             // The date is built without zero padding, so month 3 day 5 becomes "-3-5".
@@ -77,6 +77,7 @@ namespace BriviVan.Transaction
                     KODE_SATUAN = dr["KODE_SATUAN"].ToString();
                     IDSATUANPENGALI = dr["IDSATUANPENGALI"].ToString();
                     QTYSATUANPENGALI = MyConvert.ToDouble(dr["QTYSATUANPENGALI"]);
+                    dataSatuan = QTYSATUANPENGALI;
                     break;
                 }
             }
@@ -170,11 +171,11 @@ namespace BriviVan.Transaction
             }
             else
             {
-                // The inventory match takes precedence, so the serial result is used only when
-                // NOINDEX is empty.
+                // The inventory match takes precedence; a unit barcode or serial scan of that
+                // item still counts as such.
                 if (data != "")
                 {
-                    data = data; dataKode = true;
+                    data = data; dataKode = !data2Kode; data3Kode = data3 != "";
                 }
                 else if (data2 != "")
                 {
@@ -285,7 +286,7 @@ namespace BriviVan.Transaction
                  this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["KODE"].Value = KODE_BARANG;
                  this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["NAMA"].Value = NAMA_BARANG;
                  this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = MyConvert.ToDouble(txtQTY.Text);
-                 this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["SATUAN"].Value = KODE_SATUAN2;
+                 this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["SATUAN"].Value = (dataKode || data3Kode) ? KODE_SATUAN2 : KODE_SATUAN;
                 this.dgvPenyesuaian.Rows[this.dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = HargaSatuanBFIFO;
 
                 switch (KelompokPersediaan)
