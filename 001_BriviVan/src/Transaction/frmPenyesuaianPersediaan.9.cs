@@ -429,7 +429,7 @@ namespace BriviVan.Transaction
                 if (frm.PopUpPersediaan.DialogResult == DialogResult.OK)
                 {
                     txtItemScan.Text = frmPopUpPersediaan.kode;
-                    string data = Persediaan.CariPersediaan(Variables.DefaultGudang, frmPopUpPersediaan.kode);
+                    string data = Persediaan.CariPersediaan(kodeGudang, frmPopUpPersediaan.kode);
                     var dataitem = JObject.Parse(data);
                     // A status of 1 marks a failed lookup. The message from the response is shown
                     // and the data tables are left as they were.
