@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,6 +14,7 @@ namespace BriviVan.Transaction
         private int _Nojurnal;
 
         private bool _isEdited = true;
+        private bool _unpostingBerhasil;
 
         public frmTransferKas()
         {
@@ -290,7 +292,7 @@ namespace BriviVan.Transaction
                 }
 
                 sqlTmp += "insert into transferkas ( noindex, nojurnal, dari, tujuan, jumlah, akunbankcharge, nominalbankcharge ) ";
-                sqlTmp += "values ('" + _NoIndex + "', '" + _idGenjur + "', '" + _Dari + "', '" + _Tujuan + "', " + _Jumlah.ToString() + ", " + _AkunCharge + ", " + _bankCharge.ToString() + " ); ";
+                sqlTmp += "values ('" + _NoIndex + "', '" + _idGenjur + "', '" + _Dari + "', '" + _Tujuan + "', " + _Jumlah.ToString(CultureInfo.InvariantCulture) + ", " + _AkunCharge + ", " + _bankCharge.ToString(CultureInfo.InvariantCulture) + " ); ";
 
                 #region -- Simpan Jurnal --
                 // Simpan Jurnal Kredit
@@ -298,7 +300,7 @@ namespace BriviVan.Transaction
                 lst.Add("INSERT INTO JURNAL (");
                 lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                 lst.Add(") VALUES (");
-                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlah.Text).ToString() + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlah.Text).ToString(CultureInfo.InvariantCulture) + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                 lst.Add("); ");
                 string _paramKredit = "";
                 foreach (var item in lst)
@@ -311,7 +313,7 @@ namespace BriviVan.Transaction
                 lst.Add("INSERT INTO JURNAL (");
                 lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                 lst.Add(") VALUES (");
-                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtTujuan.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlah.Text).ToString() + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtTujuan.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlah.Text).ToString(CultureInfo.InvariantCulture) + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                 lst.Add("); ");
                 string _paramDebit = "";
                 foreach (var item in lst)
@@ -326,7 +328,7 @@ namespace BriviVan.Transaction
                     lst.Add("INSERT INTO JURNAL (");
                     lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                     lst.Add(") VALUES (");
-                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtAkunCharge.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString() + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtAkunCharge.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString(CultureInfo.InvariantCulture) + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                     lst.Add("); ");
                     _paramKredit = "";
                     foreach (var item in lst)
@@ -339,7 +341,7 @@ namespace BriviVan.Transaction
                     lst.Add("INSERT INTO JURNAL (");
                     lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                     lst.Add(") VALUES (");
-                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString() + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString(CultureInfo.InvariantCulture) + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                     lst.Add("); ");
                     _paramDebit = "";
                     foreach (var item in lst)
@@ -389,6 +391,7 @@ namespace BriviVan.Transaction
 
         private void UnpostingTransferKas(string GenjurID)
         {
+            _unpostingBerhasil = false;
             DateTime _tgl = new DateTime();
             int _bulan = 0;
             int _bln = 0;
@@ -426,7 +429,9 @@ namespace BriviVan.Transaction
 
 
 
-            FirebirdAccess.RunSQLScript(sqlTmp + xx);
+            _unpostingBerhasil = FirebirdAccess.RunSQLScript(sqlTmp + xx);
+            if (!_unpostingBerhasil)
+                MessageBox.Show("Gagal Unposting Transfer Kas", "Gagal Transaksi", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)
@@ -454,6 +459,16 @@ namespace BriviVan.Transaction
                 if (_isEdited)
                 {
                     UnpostingTransferKas(_idGenjur);
+                    if (!_unpostingBerhasil)
+                    {
+                        if (frm.Loading2 != null)
+                        {
+                            frm.Loading2.isClose = false;
+                            frm.Loading2.Close();
+                            frm.Loading2.Dispose();
+                        }
+                        return;
+                    }
                 }
                 if (!InsertTransferKas())
                     return;
