@@ -64,6 +64,10 @@ namespace Program.Tests
             var kode = FirebirdAccess.GetDataTable(sqlSaldoAwal.qryDaftarSaldoAwalPersediaan("1")).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["KODE"]));
             Assert.Contains(Barang("SA1"), kode);
             Assert.Contains(Barang("SA2"), kode);
+            // Their journals are Saldo Awal Persediaan entries on the last day of the first period, not of today.
+            DateTime akhir = new DateTime(Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), 1).AddMonths(1).AddDays(-1);
+            Assert.Equal(2.0, Number("select count(*) from genjur g join saldoawal_persediaan s on s.genjurid = g.noindex where s.idbarang starting with '" + Run +
+                "SA' and g.keltrans = 91 and g.tanggal = '" + akhir.ToString("yyyy-MM-dd") + "'"));
         }
 
         // The imported opening stock counts in the average cost with what moves after it: 4 at 1000 imported and
@@ -82,6 +86,24 @@ namespace Program.Tests
                 Barang("OP") + "', '" + Barang("OP") + "', '1', 'G" + Run + "O', 6, 0, 2000, 0); "));
 
             Assert.Equal(1600, Persediaan.GetHargaPokok(Barang("OP"), "1", 1, DateTime.Now.ToString("yyyy-M-d")));
+        }
+
+        // Transaksi > Import Stock Opname, layout with expiry date: a count of 15 for a part with 10 in the warehouse
+        // leaves 15 in the warehouse and in its batch.
+        [Fact]
+        public void ImportedOpnameWithExpiryDateLeavesTheCountedStock()
+        {
+            Stok("E");
+            var import = new BriviVan.Transaction.Import.frmImportStockOpname();
+            import.RunImportStockOpname();
+            TransactionTests.Get<ComboBox>(import, "cbFormatImport").SelectedIndex = 1;
+            TransactionTests.Get<DataGridView>(import, "dgv").Rows.Add(Barang("EA"), "Barang A", "PCS", "15", "UTAMA", "B" + Run, "31/12/2030");
+            using (MasterDataTests.AnswerYes())
+                TransactionTests.Call(import, "btnSimpan_Click", import, EventArgs.Empty);
+            TransactionTests.watch?.Start();
+
+            Assert.Equal(15.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("EA") + "'"));
+            Assert.Equal(15.0, Number("select sum(masuk) from expiredate where batchno = 'B" + Run + "'"));
         }
 
         [Fact]
