@@ -262,8 +262,13 @@ namespace BriviVan.Data_Master.Import
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                            strErrorImport.Add(Environment.NewLine);
+                        }
                     }
                 }
                 // Runs whatever is left after the loop. scriptCardsLoc gains a statement only

@@ -451,8 +451,13 @@ namespace BriviVan.Data_Master.Import
              
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                     continue;
                 }
                
@@ -680,8 +685,13 @@ namespace BriviVan.Data_Master.Import
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                     continue;
                 }
 
@@ -771,8 +781,13 @@ namespace BriviVan.Data_Master.Import
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                 }
 
             }
