@@ -901,6 +901,8 @@ namespace BriviVan.Data_Master.Import
         private void hapusBarisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int index = dgv.CurrentRow?.Index ?? 0;
+            if (dgv.Rows[index].IsNewRow)
+                return;
 
             if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgv.Rows[index].Cells["KODE"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
