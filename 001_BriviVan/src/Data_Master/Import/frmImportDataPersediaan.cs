@@ -430,7 +430,7 @@ namespace BriviVan.Data_Master.Import
                         r2.Add("INSERT INTO INVENTORY (");
                         r2.Add("NOINDEX, KODE, NAMA, KELOMPOK, SATUAN, GUDANG, DEPTID, METODEHPP, ISPERSEDIAAN, ISNONPERSEDIAAN, ISJASA, ISRAKITAN, ISKONSINYASI, ISSERIAL, HARGAJUAL, PAJAKPENJUALAN, PAJAKPEMBELIAN, MATAUANG, ISACTIVE, LOCATION, IDSATUANPENGALI, QTYSATUANPENGALI, hargabeli, QTYSATUAN1, keterangan, IDSERVICE, PERSEN_HJ" + "");
                         r2.Add(") VALUES (");
-                        r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString() + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString() + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', 0 ");
+                        r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', 0 ");
                         r2.Add("); ");
 
                         string strsql = "";
@@ -669,7 +669,7 @@ namespace BriviVan.Data_Master.Import
                             r2.Add("INSERT INTO INVENTORY (");
                             r2.Add("NOINDEX, KODE, NAMA, KELOMPOK, SATUAN, GUDANG, DEPTID, METODEHPP, ISPERSEDIAAN, ISNONPERSEDIAAN, ISJASA, ISRAKITAN, ISKONSINYASI, ISSERIAL, HARGAJUAL, PAJAKPENJUALAN, PAJAKPEMBELIAN, MATAUANG, ISACTIVE, LOCATION, IDSATUANPENGALI, QTYSATUANPENGALI, hargabeli, QTYSATUAN1, keterangan, IDSERVICE, SUPPLIERUTAMA, IDSALESMAN_BELI, IDSALESMAN_JUAL" + "");
                             r2.Add(") VALUES (");
-                            r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString() + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString() + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', " + id_supplier2 + ", " + id_sal_beli2 + ", " + id_sal_jual2 + " ");
+                            r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', " + id_supplier2 + ", " + id_sal_beli2 + ", " + id_sal_jual2 + " ");
                             r2.Add("); ");
 
                             string strsql = "";
