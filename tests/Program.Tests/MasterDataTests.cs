@@ -177,6 +177,21 @@ namespace Program.Tests
             Assert.Equal(DialogResult.OK, f.ShowDialog());
         }
 
+        // Editing a sale: the batch already issued on the line (caller row as the sale loads it) is shown again.
+        [Fact]
+        public void ExDateKeluarOpensWithTheQuantityAlreadyIssuedOnTheLine()
+        {
+            Sql("insert into expiredate (noindex, kodebarang, gudang, nojurnal, masuk, keluar, exdate, batchno) values ('X" + U + "', 'X" + U + "', '1', 'J" + U + "', 10, 0, '2030-01-31', 'B-01');");
+            DataGridView caller = new DataGridView { AllowUserToAddRows = false };
+            foreach (string c in new[] { "INDEXEXDATE", "idbarangExDate", "itemindexexdate", "BATCHNO", "exdate", "QTYKELUAR" })
+                caller.Columns.Add(c, c);
+            caller.Rows.Add("M" + U, "X" + U, "L1", "B-01", new DateTime(2030, 1, 31), 4.0);
+            frmExDateOut f = new frmExDateOut();
+            f.RunExDateKeluar(true, caller, "S" + U, "X" + U, "1", 4, "L1");
+            Assert.Equal(4.0, MyConvert.ToDouble(f.dgvExDateKeluar["JUMLAHKELUAR", 0].Value));
+            Assert.Equal(14.0, MyConvert.ToDouble(f.dgvExDateKeluar["JUMLAHTERSEDIA", 0].Value));
+        }
+
         [Fact]
         public void FilterHutangPiutangKeepsTheChoice()
         {
