@@ -365,6 +365,21 @@ namespace Program.Tests
             Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
         }
 
+        // A group account with one sub account is refused on delete, even when the user confirms.
+        [Fact]
+        public void DataAkunGroupWithOneSubAccountIsNotDeleted()
+        {
+            string kolom = "insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ";
+            Sql(kolom + "('1-H" + U + "', 'Grup H', 1, 3, 1, 1, 1, '1', '101-0000-01'); " + kolom + "('1-S" + U + "', 'Sub S', 1, 4, 0, 1, 1, '1', '1-H" + U + "');");
+            watch.Stop();
+            Timer yes = AnswerYes();
+            bool hapus = new frmDataAkun().HapusDataAkun("1-H" + U);
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.False(hapus);
+            Assert.Equal("Grup H", Field("select acc_name from acc where acc_code = '1-H" + U + "'", "acc_name"));
+        }
+
         // Saldo Awal Akun shows ACC.SALDOAWAL, as the opening-balance imports and "Buat Saldo Awal Akun Otomatis" write
         // it, on the account's own side; Simpan makes the grid the ledger's opening of the first period and ACC.SALDOAWAL.
         [Fact]
