@@ -410,6 +410,27 @@ namespace Program.Tests
             }
         }
 
+        // Koreksi Jurnal of a ticked entry of a group it does not repost (Jurnal Umum) leaves its lines.
+        [Fact]
+        public void KoreksiJurnalKeepsTheLinesOfAJurnalUmum()
+        {
+            Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('K" + U + "', 1, 1, current_date, 'K" + U + "'); " +
+                "insert into jurnal (noindex, genjurid, acc_code, debit, kredit, deptid) values ('K" + U + "', 'K" + U + "', '101-0001-01', 500, 0, 1); " +
+                "insert into jurnal2 (indexjurnal, genjurid, acc_code, debit, kredit, deptid) values ('K" + U + "', 'K" + U + "', '101-0001-01', 500, 0, 1);");
+            frmKoreksiJurnal f = new frmKoreksiJurnal();
+            DataGridView dgv = Get<DataGridView>(f, "dataGridView1");
+            typeof(frmKoreksiJurnal).GetMethod("SetDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { dgv });
+            dgv.Rows.Add("K" + U, 1, 1, "", "K" + U, "Jurnal Umum", 500.0);
+            Get<CheckBox>(f, "ckHitungUlangSaldoAkun").Checked = false;
+            watch.Stop();
+            Timer yes = AnswerYes();
+            typeof(frmKoreksiJurnal).GetMethod("btnKoreksiJurnal_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.Equal("K" + U, Field("select genjurid from jurnal where noindex = 'K" + U + "'", "genjurid"));
+            Assert.Equal("101-0001-01", Field("select acc_code from jurnal2 where indexjurnal = 'K" + U + "'", "acc_code"));
+        }
+
         [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {
