@@ -431,6 +431,22 @@ namespace Program.Tests
             Assert.Equal("101-0001-01", Field("select acc_code from jurnal2 where indexjurnal = 'K" + U + "'", "acc_code"));
         }
 
+        // Template Hak Akses: saving one level keeps the warehouse limits stored for another level.
+        [Fact]
+        public void TemplateHakAksesSavedKeepsTheLimitsOfAnotherLevel()
+        {
+            Sql("insert into users_position (noindex, nama) values ('T" + U + "', 'Level " + U + "'); " +
+                "insert into limitgudang_position (noindex, iduserposition, idgudang) values ('L" + U + "', 'Q" + U + "', '1');");
+            frmTemplateHakAkses f = new frmTemplateHakAkses();
+            WhenShown(f, () =>
+            {
+                Get<ComboBox>(f, "cbLevelAkses").SelectedValue = "T" + U;
+                typeof(frmTemplateHakAkses).GetMethod("SaveTemplateHakAkses", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(f, null);
+            });
+            f.ShowDialog();
+            Assert.Equal("Q" + U, Field("select iduserposition from limitgudang_position where noindex = 'L" + U + "'", "iduserposition"));
+        }
+
         [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {
