@@ -447,6 +447,20 @@ namespace Program.Tests
             Assert.Equal("Q" + U, Field("select iduserposition from limitgudang_position where noindex = 'L" + U + "'", "iduserposition"));
         }
 
+        // Setting Pengguna, Edit: a changed username is saved on the same user, with no second user made.
+        [Fact]
+        public void UserEditedWithANewUsernameStaysOneUser()
+        {
+            Sql("insert into cards (noindex, kode, nama, tipe, isaktif, deptid) values ('E" + U + "', 'E" + U + "', 'Kasir " + U + "', 2, 1, 1); " +
+                "insert into users (noindex, nama, username, userpwd, apipwd, jabatan) values ('U" + U + "', 'E" + U + "', 'u" + U + "', 'PyO/ktEXi8s=', 'admin', '1');");
+            frmInputPengguna f = new frmInputPengguna();
+            f.InputDataPengguna(true, "U" + U);
+            WhenShown(f, () => { Set(f, "txtUserName", "v" + U); Click(f, "btnSimpan"); });
+            f.ShowDialog();
+            Assert.Equal("v" + U, Field("select username from users where noindex = 'U" + U + "'", "username"));
+            Assert.Equal("1", Field("select count(*) as jumlah from users where nama = 'E" + U + "'", "jumlah"));
+        }
+
         [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {
