@@ -125,6 +125,25 @@ namespace Program.Tests
             Assert.Contains(U, Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["KODELOKASI"].Value));
         }
 
+        // Data Project, Edit: a project with a status and no person in charge is saved with both as stored; a new one
+        // with no status, with none.
+        [Fact]
+        public void ProjectEditedKeepsItsStatusAndNoPersonInCharge()
+        {
+            Sql("update or insert into job_status (noindex, status) values ('7', 7) matching (noindex); " +
+                "insert into job_desc (noindex, kode, nama, deptid, status, isselesai) values ('J" + U + "', 'J" + U + "', 'Proyek Lama', 1, 7, 0);");
+            frmProject f = new frmProject();
+            WhenShown(f, () => { Set(f, "txtNama", "Proyek Baru"); Click(f, "btnSimpan"); });
+            f.Run(true, "J" + U);
+            Assert.Equal("Proyek Baru 7", Field("select nama || ' ' || status as x from job_desc where noindex = 'J" + U + "'", "x"));
+            Assert.Equal("1", Field("select count(*) as jumlah from job_desc where noindex = 'J" + U + "' and penanggungjawab is null", "jumlah"));
+            // A new project with no status chosen is saved with none.
+            frmProject baru = new frmProject();
+            WhenShown(baru, () => { Set(baru, "txtKode", "P" + U); Set(baru, "txtNama", "Proyek Baru"); Get<ComboBox>(baru, "cbStatus").SelectedIndex = -1; Click(baru, "btnSimpan"); });
+            baru.Run(false, "-1");
+            Assert.Equal("1", Field("select count(*) as jumlah from job_desc where kode = 'P" + U + "' and status is null", "jumlah"));
+        }
+
         [Fact]
         public void SerialMasukHandsBackOneSerialPerUnit()
         {
