@@ -144,6 +144,30 @@ namespace Program.Tests
             Assert.Equal("1", Field("select count(*) as jumlah from job_desc where kode = 'P" + U + "' and status is null", "jumlah"));
         }
 
+        // Data Service on a machine whose culture writes a decimal comma: a fractional percentage is saved.
+        [Fact]
+        public void ServiceWithAFractionalPercentIsSavedUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo was = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                frmDataService f = new frmDataService();
+                WhenShown(f, () =>
+                {
+                    Set(f, "txtKode", "S" + U);
+                    Set(f, "txtNama", "Service " + U);
+                    Set(f, "txtService", "2,5");
+                    Get<TextBox>(f, "txtAkunService").Tag = "101-0001-01";
+                    Set(f, "txtAkunService", "101-0001-01 - Kas");
+                    Click(f, "btnSimpan");
+                });
+                f.Run(false, "-1");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = was; }
+            Assert.Equal(2.5, Convert.ToDouble(Field("select persenservice from h_service where kode = 'S" + U + "'", "persenservice"), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
         [Fact]
         public void SerialMasukHandsBackOneSerialPerUnit()
         {
