@@ -370,6 +370,24 @@ namespace Program.Tests
             Assert.Contains("1", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
         }
 
+        // Data Department, Baru: a main department (box unticked) refers to itself, not to the department the hidden combo shows.
+        [Fact]
+        public void ANewMainDepartmentRefersToItselfAndIsListed()
+        {
+            string id = (700000 + new Random().Next(99999)).ToString();
+            frmDataDept baru = new frmDataDept();
+            WhenShown(baru, () => { Set(baru, "txtDeptID", id); Set(baru, "txtDeptName", "Cabang " + U); Click(baru, "btnSimpan"); });
+            baru.Run(false, -1);
+            string subdept = Field("select subdept from department where deptid = " + id, "subdept");
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataDeptartemen();
+            var listed = Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+            // A second department changes how other jobs post, so it is removed again.
+            Sql("delete from department where deptid = " + id);
+            Assert.Equal(id, subdept);
+            Assert.Contains(id, listed);
+        }
+
         [Fact]
         public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
         {
@@ -470,8 +488,12 @@ namespace Program.Tests
             typeof(frmKoreksiJurnal).GetMethod("btnKoreksiJurnal_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
             yes.Dispose();
             TransactionTests.watch?.Start();
-            Assert.Equal("K" + U, Field("select genjurid from jurnal where noindex = 'K" + U + "'", "genjurid"));
-            Assert.Equal("101-0001-01", Field("select acc_code from jurnal2 where indexjurnal = 'K" + U + "'", "acc_code"));
+            string jurnal = Field("select genjurid from jurnal where noindex = 'K" + U + "'", "genjurid");
+            string jurnal2 = Field("select acc_code from jurnal2 where indexjurnal = 'K" + U + "'", "acc_code");
+            // The unbalanced entry would show in other jobs' checks, so it is removed again.
+            Sql("delete from jurnal where noindex = 'K" + U + "'; delete from jurnal2 where indexjurnal = 'K" + U + "'; delete from genjur where noindex = 'K" + U + "';");
+            Assert.Equal("K" + U, jurnal);
+            Assert.Equal("101-0001-01", jurnal2);
         }
 
         // Template Hak Akses: saving one level keeps the warehouse limits stored for another level.
