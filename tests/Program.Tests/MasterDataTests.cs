@@ -168,6 +168,19 @@ namespace Program.Tests
             Assert.Equal(2.5, Convert.ToDouble(Field("select persenservice from h_service where kode = 'S" + U + "'", "persenservice"), System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        // Kelompok Persediaan, Edit: a group with no location opens with its own code and name.
+        [Fact]
+        public void KelompokPersediaanWithoutALocationOpensWithItsData()
+        {
+            Sql("insert into inventory_group (noindex, kode, nama, satuan, gudang, deptid, metodehpp, ispersediaan) values ('G" + U + "', 'G" + U + "', 'Kelompok " + U + "', '1', '1', 1, 3, 1);");
+            frmDataKelompokPersediaan f = new frmDataKelompokPersediaan();
+            string shown = null;
+            WhenShown(f, () => shown = Get<TextBox>(f, "txtKode").Text + " " + Get<TextBox>(f, "txtNama").Text);
+            f.Run(true, "G" + U);
+            Sql("delete from inventory_group where noindex = 'G" + U + "';");
+            Assert.Equal("G" + U + " Kelompok " + U, shown);
+        }
+
         [Fact]
         public void SerialMasukHandsBackOneSerialPerUnit()
         {
