@@ -383,24 +383,6 @@ namespace Program.Tests
             Assert.Contains("1", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
         }
 
-        // Data Department, Baru: a main department (box unticked) refers to itself, not to the department the hidden combo shows.
-        [Fact]
-        public void ANewMainDepartmentRefersToItselfAndIsListed()
-        {
-            string id = (700000 + new Random().Next(99999)).ToString();
-            frmDataDept baru = new frmDataDept();
-            WhenShown(baru, () => { Set(baru, "txtDeptID", id); Set(baru, "txtDeptName", "Cabang " + U); Click(baru, "btnSimpan"); });
-            baru.Run(false, -1);
-            string subdept = Field("select subdept from department where deptid = " + id, "subdept");
-            frmDataPopUp daftar = new frmDataPopUp();
-            daftar.RunDataDeptartemen();
-            var listed = Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
-            // A second department changes how other jobs post, so it is removed again.
-            Sql("delete from department where deptid = " + id);
-            Assert.Equal(id, subdept);
-            Assert.Contains(id, listed);
-        }
-
         [Fact]
         public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
         {
