@@ -568,10 +568,17 @@ namespace BriviVan
         private void braviviaUpdateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process p = Process.Start(Variables.appPath + "\\BraviviaUpdate.exe");
-            // MainWindowHandle is zero if the updater has not shown its window by this point, and
-            // SetParent then has no window to attach.
-            Thread.Sleep(100); // beri waktu jendela muncul
-            SetParent(p.MainWindowHandle, frm.MainForm.Handle);
+            // WaitForInputIdle waits until the updater is ready for input before its handle is
+            // read; if the process has exited or has no window, nothing is moved.
+            try
+            {
+                p.WaitForInputIdle();
+                if (p.MainWindowHandle != IntPtr.Zero)
+                    SetParent(p.MainWindowHandle, frm.MainForm.Handle);
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void salesmanPembelianToolStripMenuItem_Click(object sender, EventArgs e)
