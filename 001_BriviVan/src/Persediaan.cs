@@ -656,20 +656,20 @@ namespace BriviVan
 
                 if (SisaKeluar >= 0)
                 {
-                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
-                    FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
+                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'");
+                    FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + " )");
                     NotFirst = true;
                 }
                 else
                 {
-                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
+                    FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'");
                     if (NotFirst)
                     {
-                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
+                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + " )");
                     }
                     else
                     {
-                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + Keluar.ToString() + "," + rs["hargapokok"].ToString() + " )");
+                        FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + " )");
 
                     }
                     break;
@@ -707,21 +707,21 @@ namespace BriviVan
 
                 if (SisaKeluar >= 0)
                 {
-                    strsql += "update mutasipersediaan set terjual = " + JumlahTemp.ToString() + " where noindex = '" + rs["noindex"].ToString() + "'; "
-                        + "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok,indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString() + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString() + ", '" + IndexMutasiKeluar + "'); ";
+                    strsql += "update mutasipersediaan set terjual = " + JumlahTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'; "
+                        + "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok,indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + IndexMutasiKeluar + "'); ";
 
                     NotFirst = true;
                 }
                 else
                 {
-                    strsql += "update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString() + " where noindex = '" + rs["noindex"].ToString() + "'; ";
+                    strsql += "update mutasipersediaan set terjual = " + (JumlahTemp + SisaKeluar).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'; ";
                     if (NotFirst)
                     {
-                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString() + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString() + ", '" + IndexMutasiKeluar + "'); ";
+                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp + SisaKeluar - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + IndexMutasiKeluar + "'); ";
                     }
                     else
                     {
-                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + Keluar.ToString() + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString() + ", '" + IndexMutasiKeluar + "'); ";
+                        strsql += "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok, indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + IndexMutasiKeluar + "'); ";
 
                     }
                     break;
@@ -731,13 +731,13 @@ namespace BriviVan
         }
         public static void UpdateStokPerGudang(string KodeBarang, string Gudang, double Stock)
         {
-            string sql = "UPDATE OR INSERT INTO STOCKPERGUDANG(kodebarang,gudang,stock) VALUES('" + KodeBarang + "', '" + Gudang + "', " + Stock.ToString() + ") MATCHING (kodebarang, gudang); ";
+            string sql = "UPDATE OR INSERT INTO STOCKPERGUDANG(kodebarang,gudang,stock) VALUES('" + KodeBarang + "', '" + Gudang + "', " + Stock.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") MATCHING (kodebarang, gudang); ";
             FirebirdAccess.RunQuery(sql);
         }
         public static void UpdateInventory(string KodeBarang, double qtyonhand, double hargabeli, double hargapokok)
         {
             if (hargabeli == 0) hargabeli = MyConvert.ToDouble(FirebirdAccess.MyLookup("hargabeli", "inventory", "noindex", KodeBarang));
-            FirebirdAccess.RunQuery("update inventory set qtyonhand = " + qtyonhand.ToString() + ", hargabeli = " + hargabeli.ToString() + ", hargapokok = " + hargapokok.ToString() + " where noindex = '" + KodeBarang + "'");
+            FirebirdAccess.RunQuery("update inventory set qtyonhand = " + qtyonhand.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargabeli = " + hargabeli.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + KodeBarang + "'");
         }
         public static void HitungUlangSaldoPersediaan()
         {
