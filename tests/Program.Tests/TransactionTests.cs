@@ -714,6 +714,30 @@ namespace Program.Tests
             Assert.Equal(saved, jurnal2());
         }
 
+        // Reposting an invoice whose prices hold the tax (2 x 1000 with 10% inside): the tax is taken out of the
+        // revenue, so the rebuilt journal still balances on the invoice's total of 2000.
+        [Fact]
+        public void RepostingATaxInclusiveInvoiceTakesTheTaxOutOfTheRevenue()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+            Sql("update penjualan set ishargajualinctax = 1, total_penjualan = 2000 where nojurnal = '" + idGenjur + "'");
+            WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
+            watch.Stop();
+            var yes = new Timer { Interval = 50 };
+            yes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    if (((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Contains("Re-Posting")) f.DialogResult = DialogResult.Yes;
+                    else f.Close();
+            };
+            yes.Start();
+            try { Call(frm.MainForm, "repostingFakturPenjualanToolStripMenuItem_Click", frm.MainForm, EventArgs.Empty); }
+            finally { yes.Dispose(); watch.Start(); }
+            Seimbang(idGenjur, 2000);
+        }
+
         // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
         // the receivable is credited with the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
         [Fact]
