@@ -138,6 +138,26 @@ namespace Program.Tests
             }
         }
 
+        // Penyesuaian Persediaan: scanning the barcode of an item's second unit (a box of 12) adds the line in that unit.
+        [Fact]
+        public void PenyesuaianTakesTheUnitOfAScannedUnitBarcode()
+        {
+            Stok("U");
+            Assert.True(FirebirdAccess.RunSQLScript("insert into uom_multi (noindex, idbarang, idsatuan, idsatuanpengali, barcode, qtysatuanpengali) values ('U" + Run + "', '" +
+                Barang("UA") + "', '2', '2', 'BC" + Run + "', 12);"));
+            using (var penyesuaian = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan())
+            {
+                penyesuaian.RunPenyesuaianPersediaan(5, false, "-1");
+                TransactionTests.Get<TextBox>(penyesuaian, "txtAkunPenyesuaian").Tag = "501-0001-01";
+                TransactionTests.Get<TextBox>(penyesuaian, "txtItemScan").Text = "BC" + Run;
+                TransactionTests.Call(penyesuaian, "txtItemScan_KeyDown", penyesuaian, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Call(penyesuaian, "txtQTY_KeyDown", penyesuaian, new KeyEventArgs(Keys.Return));
+
+                DataGridViewRow baris = TransactionTests.Get<DataGridView>(penyesuaian, "dgvPenyesuaian").Rows[0];
+                Assert.Equal(new[] { "BOX", "12" }, new[] { baris.Cells["SATUAN"].Value, baris.Cells["QTYSATUANPENGALI"].Value }.Select(Convert.ToString));
+            }
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
