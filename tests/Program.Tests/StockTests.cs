@@ -158,6 +158,30 @@ namespace Program.Tests
             }
         }
 
+        // Koreksi Persediaan: an item typed after a batch-tracked one is corrected in its own unit, and the other
+        // item's batches are not filed under it.
+        [Fact]
+        public void KoreksiPersediaanOfAnItemTypedAfterABatchItemKeepsItsUnitAndNoBatches()
+        {
+            Stok("Q");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("QA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E" + Run + "', 'B1', '" +
+                Barang("QA") + "', '1', 'G" + Run + "Q', 10, 0, 0, current_date);"));
+            using (var koreksi = new frmKoreksiPersediaan())
+            {
+                koreksi.Show();
+                foreach (string b in new[] { "QA", "QB" })
+                {
+                    TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang(b);
+                    TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Return));
+                }
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "8";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select satuan from jurnal_persediaan where kodebarang = '" + Barang("QB") + "'", "satuan"));
+            Assert.Equal(0, Number("select count(*) from expiredate where kodebarang = '" + Barang("QB") + "'"));
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
