@@ -445,6 +445,31 @@ namespace Program.Tests
                 pos.Dispose();
             }
         }
+
+        // An other cost is added to the total whether the tax is on top of the prices or inside them.
+        [Fact]
+        public void PosTotalAddsTheOtherCostWithTaxInsideThePrices()
+        {
+            LogIn();
+            Barang();
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
+                Call(pos, "HitungTotalBaris", 0);
+                Get<TextBox>(pos, "txtBiayaLain").Text = "50";
+                Get<TextBox>(pos, "txtDiskonNominal").Text = "100";
+                typeof(frmPOSRetail).GetField("isHargaJualIncTaxService", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
+                Call(pos, "HitungTotal");
+                Assert.Equal(1950, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            }
+            finally
+            {
+                pos.Dispose();
+            }
+        }
     
         [Fact]
         public void PosScanBoxTakesAShiftedKeyAfterAScanLeftItsPlaceholder()
@@ -507,6 +532,52 @@ namespace Program.Tests
             finally
             {
                 pos.Dispose();
+            }
+        }
+
+        // The same sale dated in last month, the period then open: its card payment is booked in that month, not today's.
+        [Fact]
+        public void PosSaleOfLastMonthPaidByCardIsBookedInItsMonth()
+        {
+            LogIn();
+            Barang();
+            Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
+            PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
+            DateTime tanggal = DateTime.Today.AddMonths(-1);
+            int bulan = varAcc.PeriodeBulanAcc, tahun = varAcc.PeriodeTahunAcc;
+            varAcc.PeriodeBulanAcc = tanggal.Month; varAcc.PeriodeTahunAcc = tanggal.Year;
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                Get<DateTimePicker>(pos, "dtTanggalTrans").Value = tanggal;
+                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
+                Call(pos, "HitungTotalBaris", 0);
+                Call(pos, "HitungTotal");
+                string idGenjur = pos._idGenjur;
+                WhenOpen<frmPOS_Bayar>(bayar =>
+                {
+                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
+                    Get<CheckBox>(bayar, "cbMultiPayment").Checked = true;
+                    foreach (DataGridViewRow row in Get<DataGridView>(bayar, "dgvMultiPayment").Rows)
+                        row.Cells["JUMLAH"].Value = row.Cells["NOINDEX"].Value.ToString() == "1" ? 1000 : 1200;
+                    Call(bayar, "dgvMultiPayment_CellEndEdit", bayar, null);
+                    Get<Button>(bayar, "btnSimpan").PerformClick();
+                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
+                });
+                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
+
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                DataTable kartu = Query("select tahun, bulan, tahunbulan from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'");
+                Assert.Equal(1, kartu.Rows.Count);
+                Assert.Equal(tanggal.Year * 100 + tanggal.Month, Convert.ToInt32(kartu.Rows[0]["TAHUN"]) * 100 + Convert.ToInt32(kartu.Rows[0]["BULAN"]));
+                Assert.Equal(Accounting.GetTahunBulan(tanggal.Year, tanggal.Month), Convert.ToInt32(kartu.Rows[0]["TAHUNBULAN"]));
+            }
+            finally
+            {
+                pos.Dispose();
+                varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun;
             }
         }
 
