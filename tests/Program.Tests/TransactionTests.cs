@@ -414,6 +414,37 @@ namespace Program.Tests
             }
         }
 
+        // An item of a group the customer's group may not buy is refused when scanned by its unit barcode as by its code.
+        [Fact]
+        public void PosScanOfAUnitBarcodeRefusesAnItemTheCustomersGroupMayNotBuy()
+        {
+            LogIn();
+            Barang();
+            BriviVan.Program.PilihEdisi();
+            Sql("update or insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('M" + Run + "', 'B" + Run + "', 'U" + Run + "', 'BC" + Run + "', 'U" + Run + "', 1) matching (noindex);");
+            DataTable limit = PublicTableAdapter.dtGolonganLimitInvg;
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                // The customer's group may not buy the item's group (the seeded UMUM, 1).
+                PublicTableAdapter.dtGolonganLimitInvg = new DataTable();
+                foreach (string c in new[] { "IDGOLONGAN", "IDINVENTORY_GROUP", "IZINKAN" }) PublicTableAdapter.dtGolonganLimitInvg.Columns.Add(c);
+                PublicTableAdapter.dtGolonganLimitInvg.Rows.Add(Get<string>(pos, "golPelanggan"), "1", "0");
+                pos.txtItemScan.Text = "BC" + Run;
+                Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Call(pos, "txtQTY_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Assert.Equal(0, Get<DataGridView>(pos, "dgvItemPenjualan").Rows.Count);
+                Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
+            }
+            finally
+            {
+                pos.Dispose();
+                PublicTableAdapter.dtGolonganLimitInvg = limit;
+            }
+        }
+
         [Fact]
         public void PosTotalTakesTheDiscountOffAndTaxOnTopOrInsideThePrices()
         {
