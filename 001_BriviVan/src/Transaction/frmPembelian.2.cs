@@ -458,8 +458,8 @@ namespace BriviVan.Transaction
                             {
                                 var tanggal = MyConvert.toDate(orderInfoRow["tanggal"]);
                                 var tglOrder = tanggal.Year.ToString(CultureInfo.InvariantCulture) + "-" +
-                                                     MyFunction.GetNoJurnal(tanggal.Day, "00") + "-" +
-                                                     MyFunction.GetNoJurnal(tanggal.Month, "00");
+                                                     MyFunction.GetNoJurnal(tanggal.Month, "00") + "-" +
+                                                     MyFunction.GetNoJurnal(tanggal.Day, "00");
                                 dgvDetailOrder.Rows.Add();
                                 // Count - 2 addresses the row just added, because Rows.Add places
                                 // it above the trailing new-row placeholder. This holds only while
