@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,7 +26,7 @@ namespace BriviVan
             lbInfoDataMaster.Text = "Masukkan Data Akun Penting Perusahaan";
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control ctr in ctrl.Controls) {
+            foreach (Control ctr in ctrl.Controls.Cast<Control>().ToArray()) {
                 // The type must match exactly, so subclasses of Label or ButtonImg are left
                 // untouched.
                 if (ctr.GetType() == typeof(Label)) {

@@ -3,6 +3,7 @@ using BriviVan.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -151,7 +152,7 @@ namespace BriviVan.Data_Master
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
             #region SETTING WARNA CONTROL
-            foreach (Control c in ctrl.Controls) {
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray()) {
                 // The type check is exact, so subclasses of Label, DataGridView or Panel are not
                 // matched.
                 if (c.GetType() == typeof(Label)) {

@@ -108,7 +108,7 @@ namespace BriviVan.Data_Master
 
             // Types are compared exactly, so a subclass of Label, Panel, DataGridView or ButtonImg
             // gets none of this styling.
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(System.Windows.Forms.Label))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -20,7 +21,7 @@ namespace BriviVan.Data_Master
         public void SetLayout2(Control ctrl)
         {
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control ctr in ctrl.Controls)
+            foreach (Control ctr in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctr.GetType() == typeof(Label))
                 {

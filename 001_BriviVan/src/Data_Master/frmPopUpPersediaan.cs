@@ -124,7 +124,7 @@ namespace BriviVan.Data_Master
 
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control item in ctrl.Controls)
+            foreach (Control item in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Exact type match, so subclasses of Label, Panel or DataGridView are not styled
                 // here.

@@ -1,5 +1,6 @@
 using BriviVan.Components;
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -71,7 +72,7 @@ namespace BriviVan.Data_Master
 
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Exact type checks: subclasses of Label or DataGridView are not restyled.
                 if (c.GetType() == typeof(Label))

@@ -317,7 +317,7 @@ namespace BriviVan.Data_Master
             pnlAkuntansi.Text = "";
             pnlLaporan.Text = "";
 
-            foreach (Control ctr in ctrl.Controls)
+            foreach (Control ctr in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctr.GetType() == typeof(GroupBox))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -50,7 +51,7 @@ namespace BriviVan.Data_Master
         {
             base.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control ctrlchild in ctrl.Controls)
+            foreach (Control ctrlchild in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if(ctrlchild.GetType() == typeof(Label))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -72,7 +73,7 @@ namespace BriviVan.Transaction
             IniFile c_ini = new IniFile(Variables.AppThemes + @"\Color.ini");
             this.BackColor = MyFunction.HexStringToColor("#" + c_ini.IniReadValue("Color", "BackgroundForm"));
 
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if ((c.GetType() == typeof(Label)))
                 {

@@ -85,7 +85,7 @@ namespace BriviVan.Transaction
             txtNoRef.TextHighlight = defaultNoref;
             txtNoRef.Text = defaultNoref;
             txtNoRef.Refresh();
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {

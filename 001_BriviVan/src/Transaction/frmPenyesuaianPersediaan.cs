@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -159,7 +160,7 @@ namespace BriviVan.Transaction
         {
             IniFile myIni = new IniFile(Variables.AppThemes + "\\Color.ini");
             this.BackColor = MyFunction.HexStringToColor("#" + myIni.IniReadValue("Color", "BackgroundForm"));
-            foreach (Control control in ctrl.Controls)
+            foreach (Control control in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (control.GetType() == typeof(Label))
                 {
