@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -200,7 +201,7 @@ namespace BriviVan.Data_Master
         {
             lbInfoDataMaster.Text = "Ganti Password Data Pengguna";
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control childCtrl in ctrl.Controls)
+            foreach (Control childCtrl in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (childCtrl.GetType() == typeof(Label))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -31,7 +32,7 @@ namespace BriviVan.Data_Master
         {
             lbInfoDataMaster.Text = "Daftar Data Pengguna";
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control childCtrl in ctrl.Controls)
+            foreach (Control childCtrl in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (childCtrl.GetType() == typeof(Label))
                 {

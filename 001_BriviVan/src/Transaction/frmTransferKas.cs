@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -32,7 +33,7 @@ namespace BriviVan.Transaction
         {
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control childControl in ctrl.Controls)
+            foreach (Control childControl in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (childControl.GetType() == typeof(Label))
                 {

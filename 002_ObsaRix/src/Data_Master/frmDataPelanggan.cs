@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -36,7 +37,7 @@ namespace ObsaRix.Data_Master
                new System.Drawing.Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png"));
             // Recurses into every nested control, so labels and buttons inside panels are themed
             // too.
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {

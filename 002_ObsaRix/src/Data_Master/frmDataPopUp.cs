@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using MComponents;
@@ -72,7 +73,7 @@ namespace ObsaRix.Data_Master {
             IniFile ThemesConfig = new IniFile(Variables.AppThemes + @"\Configure.ini");
 
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control c in ctrl.Controls) {
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray()) {
                 // These are exact type tests, so subclasses of Label, Panel, DataGridView or
                 // ButtonImg are not themed.
                 if (c.GetType() == typeof(Label)) {

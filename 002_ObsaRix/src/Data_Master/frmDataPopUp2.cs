@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -70,7 +71,7 @@ namespace ObsaRix.Data_Master
             //Ground Panel
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
-            foreach (Control Ctrl in ctrl.Controls)
+            foreach (Control Ctrl in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // GetType() equality matches the exact type only, so subclasses of Label, Panel or
                 // DataGridView are not styled here.
