@@ -355,6 +355,25 @@ namespace Program.Tests
             return Convert.ToDouble(r["S"]) + " " + Convert.ToDouble(r["T"]);
         }
 
+        // Pembayaran Hutang of a supplier with a credit invoice: its history lists that invoice with its balance.
+        [Fact]
+        public void SupplierPaymentListsTheSuppliersCreditInvoices()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Pembelian(true);
+            var noref = new List<string>();
+            WhenOpen<frmBayarHutangPiutang>(f =>
+            {
+                foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvHistoryTransaksi").Rows) noref.Add(r.Cells["NOREF"].Value + " " + r.Cells["SISA_HUTANG"].Value);
+                f.Close();
+            });
+            using (frmBayarHutangPiutang bayar = new frmBayarHutangPiutang())
+                bayar.RunPembayaran(false, "S" + Run, "-1", true);
+
+            Assert.Contains(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idFaktur) + " 2200", noref);
+        }
+
         [Fact]
         public void CashReceiptIsSavedThroughItsForm()
         {
@@ -689,6 +708,37 @@ namespace Program.Tests
 
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             Assert.Equal(3, opened.Count);
+        }
+
+        // Transfer Kas of an amount with decimals where the number setting writes a comma for them: the transfer and its
+        // journal keep the amount.
+        [Fact]
+        public void CashTransferWithDecimalsIsSavedUnderACommaCulture()
+        {
+            LogIn();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            string idGenjur = null;
+            WhenOpen<frmTransferKas>(f =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                Get<Control>(f, "txtDari").Tag = "101-0001-01";
+                Get<Control>(f, "txtTujuan").Tag = "101-0002-01";
+                Get<Control>(f, "txtJumlah").Text = "1500,5";
+                idGenjur = Get<string>(f, "_idGenjur");
+                try { Call(f, "btnSimpan_Click", f, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                f.Close();
+            });
+            using (frmTransferKas transfer = frm.TransferKas = new frmTransferKas())
+                transfer.Run(false, "-1");
+
+            DataTable t = Query("select jumlah from transferkas where nojurnal = '" + idGenjur + "'");
+            Assert.True(t.Rows.Count == 1, string.Join(" | ", Messages));
+            Assert.Equal(1500.5, Convert.ToDouble(t.Rows[0]["JUMLAH"]), 6);
+            Assert.Equal(1500.5, Convert.ToDouble(Query("select sum(debit) from jurnal where genjurid = '" + idGenjur + "'").Rows[0][0]), 6);
         }
 
         #region Penjualan page settings and Garansi
