@@ -685,6 +685,35 @@ namespace Program.Tests
             }
         }
 
+        // Pembayaran Piutang of two credit invoices, the first paid with a discount, stored as the form's own save
+        // stores it (the discount an instalment row of its own), opened for edit: each line shows its own invoice.
+        [Fact]
+        public void CustomerPaymentWithADiscountOpensEachLineOnItsOwnInvoice()
+        {
+            LogIn();
+            Barang();
+            string a = Faktur(kredit: true), b = Faktur(kredit: true), id = "KM" + Run, hp = "insert into hutangpiutang (ishutang, indexjurnal, idcards, total, sisa, masterjurnal, cicilan) values (0, '" + id + "', 'C" + Run + "', 0, 0, ";
+            Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', " + KelTrans.PembayaranPiutang + ", 1, current_date, '" + id + "'); " +
+                "insert into kasmasuk (noindex, nojurnal, terimadari, jumlah, akunpenerima, isgiro) values ('" + id + "', '" + id + "', 'C" + Run + "', 1500, '101-0001-01', 0); " +
+                "insert into kasmasuk_detail (indexkasmasuk, kodeakun, jumlah, diskon, akundiskon) values ('" + id + "', '101-0003-01', 1000, 100, '401-0001-01'); " +
+                "insert into kasmasuk_detail (indexkasmasuk, kodeakun, jumlah, diskon) values ('" + id + "', '101-0003-01', 500, 0); " +
+                hp + "'" + b + "', 1000); " + hp + "'" + b + "', 100); " + hp + "'" + a + "', 500);");
+            Messages.Clear();
+            frmKasMasuk kas = frm.KasMasuk = new frmKasMasuk();
+            try
+            {
+                kas.RunPembayaranPiutang(true, "C" + Run, id);
+                DataGridView grid = Get<DataGridView>(kas, "dgvPembayaranPiutang");
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(b + " 1000", grid.Rows[0].Cells["NOINDEX"].Value + " " + grid.Rows[0].Cells["BAYAR"].Value);
+                Assert.Equal(a + " 500", grid.Rows[1].Cells["NOINDEX"].Value + " " + grid.Rows[1].Cells["BAYAR"].Value);
+            }
+            finally
+            {
+                kas.Dispose();
+            }
+        }
+
         [Fact]
         public void OtherTransactionFormsOpenAsTheFrontPageOpensThem()
         {
