@@ -1156,6 +1156,40 @@ namespace Program.Tests
             }
         }
 
+        // Retur Pembelian, its warehouse's stock checked, of a service line and then of more units than the warehouse
+        // holds: the save is refused for the item line.
+        [Fact]
+        public void PurchaseReturnChecksTheStockOfTheLinesAfterAServiceLine()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, isactive, isjasa, kelompok) values ('J" + Run + "', 'JS" + Run + "', 'Jasa Uji', 'U" + Run + "', 1, 1, '1');");
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                DataGridView grid = Get<DataGridView>(retur, "dgvItemPembelian");
+                Baris(grid);
+                grid.Rows[0].Cells["IDBARANG"].Value = "J" + Run;
+                grid.Rows[0].Cells["KODEBARANG"].Value = "JS" + Run;
+                Baris(grid);
+                grid.Rows[1].Cells["QTY"].Value = 500d;
+                string idGenjur = Get<string>(retur, "_idGenjur");
+                Messages.Clear();
+                Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                try { Call(retur, "btnSimpan_Click", retur, EventArgs.Empty); }
+                finally
+                {
+                    Sql("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_CekStockSebelumSimpan';");
+                    PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                }
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Stock Barang 'BRG" + Run), string.Join(" | ", Messages));
+                Assert.Equal(0, Query("select noindex from pembelian where nojurnal = '" + idGenjur + "'").Rows.Count);
+            }
+        }
+
         // Serials a and b bought for cash, then a Retur Pembelian with the serial item scanned into its line.
         frmPembelian ReturPembelianScan(string a, string b)
         {
