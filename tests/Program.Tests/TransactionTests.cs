@@ -252,6 +252,38 @@ namespace Program.Tests
             Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
             Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
         }
+
+        // A box of 12 scanned by its barcode for a customer whose group prices at the selling price plus 10%: the
+        // line is priced for the 12 pieces the box holds, and the box is refused once that group may not buy it.
+        [Fact]
+        public void ScannedBoxIsPricedAndLimitedByTheCustomersGroup()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, deptid, hargajualberdasar, hargajual) values ('G" + Run + "', 'G" + Run + "', 'Grosir', 1, 3, 10); " +
+                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif) values ('K" + Run + "', 'GRS" + Run + "', 'Pelanggan Grosir', 0, 'G" + Run + "', 1); " +
+                "insert into uom (noindex, kode, nama) values ('X" + Run + "', 'BOX', 'Box'); " +
+                "insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('X" + Run + "', 'B" + Run + "', 'X" + Run + "', 'BOX" + Run + "', 'U" + Run + "', 12);");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "K" + Run; p.DialogResult = DialogResult.OK; });
+                Call(jual, "btnSupplier_Click", jual, EventArgs.Empty);
+                Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
+                Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Call(jual, "txtQTY_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(13200, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["HARGA", 0].Value), 6);
+
+                // Once the customer's group may not buy the item's group, the box's barcode is refused as well.
+                Sql("insert into golongan_limit_invg (noindex, idgolongan, idinventory_group, izinkan) values ('L" + Run + "', 'G" + Run + "', '1', 0);");
+                MyFunction.BukaTabelConfig();
+                Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
+                Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Call(jual, "txtQTY_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["QTY", 0].Value));
+                Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
+            }
+        }
     
         [Fact]
         public void PurchaseInvoiceIsSavedThroughItsForm()
