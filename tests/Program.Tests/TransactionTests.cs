@@ -284,6 +284,22 @@ namespace Program.Tests
                 Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
             }
         }
+
+        // A customer picked for the invoice whose record names no customer group still shows as the customer.
+        [Fact]
+        public void CustomerWithoutAGroupIsPickedForTheInvoice()
+        {
+            LogIn();
+            Sql("insert into cards (noindex, kode, nama, tipe, isaktif) values ('N" + Run + "', 'PLN" + Run + "', 'Pelanggan Lepas', 0, 1); " +
+                "update cards set golongan = null where noindex = 'N" + Run + "';");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "N" + Run; p.DialogResult = DialogResult.OK; });
+                Call(jual, "btnSupplier_Click", jual, EventArgs.Empty);
+                Assert.Equal("Pelanggan Lepas", Get<Control>(jual, "txtPelanggan").Text);
+            }
+        }
     
         [Fact]
         public void PurchaseInvoiceIsSavedThroughItsForm()
