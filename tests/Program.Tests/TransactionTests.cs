@@ -260,14 +260,14 @@ namespace Program.Tests
         {
             LogIn();
             Barang();
-            Sql("insert into golongan (noindex, kode_gol, nama_gol, deptid, hargajualberdasar, hargajual) values ('G" + Run + "', 'G" + Run + "', 'Grosir', 1, 3, 10); " +
-                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif) values ('K" + Run + "', 'GRS" + Run + "', 'Pelanggan Grosir', 0, 'G" + Run + "', 1); " +
-                "insert into uom (noindex, kode, nama) values ('X" + Run + "', 'BOX', 'Box'); " +
-                "insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('X" + Run + "', 'B" + Run + "', 'X" + Run + "', 'BOX" + Run + "', 'U" + Run + "', 12);");
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, deptid, hargajualberdasar, hargajual) values ('GB" + Run + "', 'GB" + Run + "', 'Grosir', 1, 3, 10); " +
+                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif) values ('KB" + Run + "', 'GRS" + Run + "', 'Pelanggan Grosir', 0, 'GB" + Run + "', 1); " +
+                "insert into uom (noindex, kode, nama) values ('XB" + Run + "', 'BOX', 'Box'); " +
+                "insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('XB" + Run + "', 'B" + Run + "', 'XB" + Run + "', 'BOX" + Run + "', 'U" + Run + "', 12);");
             using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
             {
                 jual.RunPenjualan(2, false, "-1");
-                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "K" + Run; p.DialogResult = DialogResult.OK; });
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "KB" + Run; p.DialogResult = DialogResult.OK; });
                 Call(jual, "btnSupplier_Click", jual, EventArgs.Empty);
                 Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
                 Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
@@ -275,13 +275,31 @@ namespace Program.Tests
                 Assert.Equal(13200, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["HARGA", 0].Value), 6);
 
                 // Once the customer's group may not buy the item's group, the box's barcode is refused as well.
-                Sql("insert into golongan_limit_invg (noindex, idgolongan, idinventory_group, izinkan) values ('L" + Run + "', 'G" + Run + "', '1', 0);");
+                Sql("insert into golongan_limit_invg (noindex, idgolongan, idinventory_group, izinkan) values ('LB" + Run + "', 'GB" + Run + "', '1', 0);");
                 MyFunction.BukaTabelConfig();
                 Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
                 Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
                 Call(jual, "txtQTY_KeyDown", jual, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(1, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["QTY", 0].Value));
                 Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
+            }
+        }
+
+        // An item priced at its master price plus the percentage of its quantity tier: 3 pieces fall in the first of
+        // its two tiers and take that tier's 10%.
+        [Fact]
+        public void QuantityInTheFirstOfTwoTiersTakesThatTiersMarkup()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargamaster, ishargajualpersen, hargajualberdasar, isactive, ispersediaan, kelompok) " +
+                "values ('T" + Run + "', 'BRGT" + Run + "', 'Barang Tingkat', 'U" + Run + "', '1', 1, 1000, 1000, 1, 3, 1, 1, '1'); " +
+                "insert into hargajual (noindex, kodebarang, golongan, satuan, dari, hingga, persenhargajual, qtysatuanpengali) values ('T1" + Run + "', 'T" + Run + "', '-1', 'U" + Run + "', '1', '5', 10, 1); " +
+                "insert into hargajual (noindex, kodebarang, golongan, satuan, dari, hingga, persenhargajual, qtysatuanpengali) values ('T2" + Run + "', 'T" + Run + "', '-1', 'U" + Run + "', '6', '10', 20, 1);");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Assert.Equal(1100, jual.GetHargaJual("T" + Run, "-1", "", "U" + Run, 3, false), 6);
             }
         }
 
