@@ -911,6 +911,52 @@ namespace Program.Tests
             Seimbang(idGenjur, 3450);
         }
 
+        // With the stock check before saving on, an edit adds back what this invoice sold in its own unit, not in the
+        // unit of an older sale of the item (a box of 12), so the stock plus 20 pieces is refused.
+        [Fact]
+        public void SalesInvoiceEditAddsBackItsOwnQuantityToTheStockCheck()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, isactive, ispersediaan, kelompok, akunpersediaan, akunpendapatan, akunhpp, akunpembelian) " +
+                "values ('E" + Run + "', 'BRGE" + Run + "', 'Barang Edit', 'U" + Run + "', '1', 1, 1000, 600, 1, 1, '1', '101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01'); " +
+                "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('E" + Run + "', '1', 'E" + Run + "', 10); " +
+                "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, gudang, qty, idsatuanpengali, qtysatuanpengali) values ('ED" + Run + "', 'EP" + Run + "', 'E" + Run + "', '1', 1, 'U" + Run + "', 12);");
+            string idGenjur;
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                Baris(grid);
+                grid.Rows[0].Cells["IDBARANG"].Value = "E" + Run;
+                grid.Rows[0].Cells["KODEBARANG"].Value = "BRGE" + Run;
+                Call(jual, "HitungTotalBaris", 0);
+                idGenjur = Get<string>(jual, "_idGenjur");
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+            }
+            Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
+            PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            try
+            {
+                using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
+                {
+                    edit.RunPenjualan(2, true, idGenjur);
+                    DataGridView grid = Get<DataGridView>(edit, "dgvItemPenjualan");
+                    grid.Rows[0].Cells["QTY"].Value = 20d + MyConvert.ToDouble(grid.Rows[0].Cells["STOCK"].Value);
+                    Messages.Clear();
+                    Assert.False((bool)Call(edit, "CekSebelumSimpan"));
+                    Assert.Contains(Messages, m => m.Contains("tidak mencukupi"));
+                }
+            }
+            finally
+            {
+                Sql("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_CekStockSebelumSimpan';");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            }
+        }
+
         // Faktur from a sales order: the order's lines come with their service rate, so the invoice's total and
         // journal hold the service the posting credits.
         [Fact]
