@@ -215,6 +215,40 @@ namespace Program.Tests
             }
         }
 
+        // Tutup Buku Tahun carries an account's balance of each department into the new year on its own row.
+        [Fact]
+        public void YearEndCloseCarriesTheBalanceOfEachDepartmentForward()
+        {
+            lock (Gate)
+            {
+                TransactionTests.LogIn();
+                int bulan = varAcc.PeriodeBulanAcc, tahun = varAcc.PeriodeTahunAcc;
+                int lama = tahun * 100 + bulan, baru = (tahun + 1) * 100 + (bulan == 12 ? 1 : bulan + 1);
+                string akun = "1T34-" + DateTime.Now.Ticks % 1000000;
+                Assert.True(Within(() => FirebirdAccess.RunSQLScript(
+                    "insert into neraca (acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "', 1, 1000, 0, " + tahun + ", " + bulan + ", " + lama + "); " +
+                    "insert into neraca (acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "', 2, 500, 0, " + tahun + ", " + bulan + ", " + lama + ");")));
+                TransactionTests.watch.Stop();
+                var yes = new System.Windows.Forms.Timer { Interval = 50 };
+                yes.Tick += (s, e) =>
+                {
+                    foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        if (f.Text == "Konfirmasi") f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                        else f.Close();
+                };
+                yes.Start();
+                try { Accounting.TutupBukuTahun(); }
+                finally
+                {
+                    yes.Dispose(); TransactionTests.watch.Start();
+                    Within(() => FirebirdAccess.RunSQLScript("update company set periodmonth = " + bulan + ", periodyear = " + tahun + ";"));
+                    varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun;
+                }
+                Assert.Equal(1000, Saldo("acc_code = '" + akun + "' and deptid = 1", "debita", baru));
+                Assert.Equal(500, Saldo("acc_code = '" + akun + "' and deptid = 2", "debita", baru));
+            }
+        }
+
         // Saldo Awal Akun writes the month before the first period with only DEBITA/KREDITA; the ledger's
         // opening balance of the first period (Buku Besar Akun) adds all four amounts of that month.
         [Fact]
