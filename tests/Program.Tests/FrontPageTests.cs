@@ -151,6 +151,27 @@ namespace Program.Tests
             }
         }
 
+        // A user whose master data is limited to department 1 is not shown the items of department 2.
+        [Fact]
+        public void InventoryPageOfAUserLimitedToADepartmentLeavesOutTheOtherDepartmentsItems()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into uom (noindex, kode, nama) values ('W" + Run + "', 'BOX', 'Box'); " +
+                    "insert into inventory_group (noindex, kode, nama) values ('L" + Run + "', 'UMUM', 'Umum'); " +
+                    "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan, deptid) values ('D1" + Run + "', 'DPA" + Run + "', 'Barang Dept 1', 'W" + Run + "', 'L" + Run + "', 1, 1, 1); " +
+                    "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan, deptid) values ('D2" + Run + "', 'DPB" + Run + "', 'Barang Dept 2', 'W" + Run + "', 'L" + Run + "', 1, 1, 2);");
+                UserAkses.DataMaster_LimitDept = true;
+                UserAkses.LimitDept = "1";
+                try
+                {
+                    ChangePage(page, 3, Get<DataGridView>(page, "dgvInventory2"), "KODE", "DPA" + Run);
+                    Assert.DoesNotContain("DPB" + Run, Column(Get<DataGridView>(page, "dgvInventory2"), "KODE"));
+                }
+                finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
+            }
+        }
+
         [Fact]
         public void KasBankPageListsTheCashAndBankAccounts()
         {
