@@ -138,6 +138,27 @@ namespace Program.Tests
             }
         }
 
+        // The sales page's filter offers the customers only.
+        [Fact]
+        public void SalesFilterOffersTheCustomersOnly()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into cards (noindex, kode, nama, tipe, isaktif) values ('FC" + Run + "', 'FPL" + Run + "', 'Pelanggan F" + Run + "', 0, 1); " +
+                    "insert into cards (noindex, kode, nama, tipe, isaktif) values ('FS" + Run + "', 'FSP" + Run + "', 'Pemasok F" + Run + "', 1, 1);");
+                List<string> nama = null;
+                TransactionTests.WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f =>
+                {
+                    var cards = (ComboBox)f.GetType().GetField("cbCards", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    nama = ((BindingSource)cards.DataSource).Cast<System.Data.DataRowView>().Select(r => r["NAMA"].ToString()).ToList();
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                page.FilterPenjualan(2, Get<DataGridView>(page, "dgvSales2"));
+                Assert.Contains("Pelanggan F" + Run, nama);
+                Assert.DoesNotContain("Pemasok F" + Run, nama);
+            }
+        }
+
         [Fact]
         public void InventoryPageListsTheActiveItems()
         {
