@@ -339,6 +339,23 @@ namespace Program.Tests
             Seimbang(idGenjur, -2200);
         }
 
+        // The purchase invoice's item filter opens on the invoice's supplier, and OK keeps it.
+        [Fact]
+        public void PurchaseItemFilterKeepsTheInvoicesSupplier()
+        {
+            LogIn();
+            Barang();
+            Sql("update or insert into cards (noindex, kode, nama, tipe, isaktif) values ('SA', 'SUPA', 'A Pemasok Pertama', 1, 1) matching (noindex);");
+            using (frmPembelian beli = frm.Pembelian = new frmPembelian())
+            {
+                beli.RunPembelian(3, false, "-1");
+                Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
+                WhenOpen<BriviVan.Data_Filter.frmFilterPersediaan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
+                Call(beli, "btnFilterBarang_Click", beli, EventArgs.Empty);
+                Assert.Equal("S" + Run, BriviVan.Data_Filter.frmFilterPersediaan.IDSupplier);
+            }
+        }
+
         // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it; given
         // serials, a line of the serial item with them.
         static string Pembelian(bool kredit = false, params string[] serial)
