@@ -181,6 +181,25 @@ namespace Program.Tests
             Assert.Equal("G" + U + " Kelompok " + U, shown);
         }
 
+        // A tax of 2,5 typed under Setup Program's decimal-comma number format is saved as 2.5.
+        [Fact]
+        public void PajakWithADecimalIsSavedUnderTheDecimalCommaFormat()
+        {
+            var budaya = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)budaya.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+            try
+            {
+                frmDataPajak f = new frmDataPajak();
+                WhenShown(f, () => { Set(f, "txtKode", U); Set(f, "txtNama", "PPN " + U); Set(f, "txtPajak", "2,5"); Click(f, "btnSimpan"); });
+                f.Run(false, "-1");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = budaya; }
+            Assert.Equal(2.5, MyConvert.ToDouble(Field("select pajak from pajak where kodepajak = '" + U + "'", "pajak")));
+        }
+
         [Fact]
         public void SerialMasukHandsBackOneSerialPerUnit()
         {
