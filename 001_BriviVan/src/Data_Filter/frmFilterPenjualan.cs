@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -97,7 +98,7 @@ namespace BriviVan.Data_Filter
 
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
-            foreach (Control item in ctrl.Controls)
+            foreach (Control item in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Ubah BackColor dari Label
                 if (item.GetType() == typeof(Label))

@@ -67,7 +67,7 @@ namespace BriviVan.Data_Master
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
             // Cari semua label di form
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Label BackColor nya transparent
                 if (c.GetType() == typeof(Label)) // Label

@@ -51,7 +51,7 @@ namespace BriviVan.Data_Master
         public void SetLayout(Control ctrl)
         {
             panel10001.BackgroundImage = (Bitmap)(new System.Drawing.Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png"));
-            foreach (Control child in ctrl.Controls)
+            foreach (Control child in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Exact type match, so subclasses of Label are left untouched. Labels are sent to
                 // the back so they sit behind the inputs they overlap.

@@ -63,7 +63,7 @@ namespace BriviVan.Data_Master
         public void SetLayout2(Control ctrl)
         {
             this.panel10001.BackgroundImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control control in ctrl.Controls)
+            foreach (Control control in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (control.GetType() == typeof(Label))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -100,7 +101,7 @@ namespace BriviVan.Data_Master
         /// </summary>
         public void SetLayout(Control ctrl)
         {
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {

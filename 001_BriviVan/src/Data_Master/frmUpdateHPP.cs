@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -44,7 +45,7 @@ namespace BriviVan.Data_Master
             this.lbInfoDataMaster.Text = "Update HPP Persediaan";
             this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
-            foreach (Control aCtrl in ctrl.Controls) {
+            foreach (Control aCtrl in ctrl.Controls.Cast<Control>().ToArray()) {
                 if (aCtrl.GetType() == typeof(Label)) {
                     aCtrl.BackColor = Color.Transparent;
                     aCtrl.SendToBack();

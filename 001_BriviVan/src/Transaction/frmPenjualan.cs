@@ -293,7 +293,7 @@ namespace BriviVan.Transaction
             txtNoRef.TextHighlight = defaultNoref;
             txtNoRef.Text = defaultNoref;
             txtNoRef.Refresh();
-            foreach (Control a in ctrl.Controls)
+            foreach (Control a in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (a.GetType() == typeof(System.Windows.Forms.Label))
                 {

@@ -26,7 +26,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {

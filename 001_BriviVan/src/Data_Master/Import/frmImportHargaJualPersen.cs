@@ -40,7 +40,7 @@ namespace BriviVan.Data_Master.Import
             // Loaded from the theme folder. new Bitmap throws if the file is missing, which stops
             // the form from being built.
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control ctrl1 in ctrl.Controls)
+            foreach (Control ctrl1 in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctrl1.GetType() == typeof(Label))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -68,7 +69,7 @@ namespace BriviVan.Data_Master.Import
         {
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
-            foreach (Control cs in ctrl.Controls)
+            foreach (Control cs in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (cs.GetType() == typeof(Label))
                 {

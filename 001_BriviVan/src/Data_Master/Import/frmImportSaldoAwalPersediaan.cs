@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -40,7 +41,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             base.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control control in ctrl.Controls)
+            foreach (Control control in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (control.GetType() == typeof(Label))
                 {

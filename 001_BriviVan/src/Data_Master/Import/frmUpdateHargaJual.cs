@@ -1,5 +1,6 @@
 using BriviVan;
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -36,7 +37,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             this.panel10001.BackgroundImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control ctrl1 in ctrl.Controls)
+            foreach (Control ctrl1 in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctrl1.GetType() == typeof(Label))
                 {

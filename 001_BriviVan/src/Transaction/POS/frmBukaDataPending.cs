@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -28,7 +29,7 @@ namespace BriviVan.Transaction.POS
 
             // Recurses through every nested control. Exact type matching means subclasses of Label
             // or DataGridView are left as they are.
-            foreach (Control ctrl1 in ctrl.Controls)
+            foreach (Control ctrl1 in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctrl1.GetType() == typeof(Label))
                 {
