@@ -751,7 +751,7 @@ namespace BriviVan.Transaction.POS
                     txtPelanggan.Tag = Data_Master.frmDataPopUp.resultKey;
                     // The point value comes from the setting of the customer's own group, found
                     // through a subquery on the same key.
-                    DataTable dt = FirebirdAccess.GetDataTable("select nama, golongan, gol2, GOL.DISCOUNT, gol.hargajualberdasar, jumlahpoin, BATASKREDIT, (SELECT POIN_PENJUALAN FROM POS_SETTINGPOIN WHERE IDGOL=(select golongan from cards where noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "')) as poin_penjualan, ID_TERMOFPAYMENT, tp.termofpayment as jatuh_tempo from cards INNER JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX left outer join termofpaymen tp on ID_TERMOFPAYMENT = tp.noindex where CARDS.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'");
+                    DataTable dt = FirebirdAccess.GetDataTable("select nama, golongan, gol2, GOL.DISCOUNT, gol.hargajualberdasar, jumlahpoin, BATASKREDIT, (SELECT POIN_PENJUALAN FROM POS_SETTINGPOIN WHERE IDGOL=(select golongan from cards where noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "')) as poin_penjualan, ID_TERMOFPAYMENT, tp.termofpayment as jatuh_tempo from cards LEFT JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX left outer join termofpaymen tp on ID_TERMOFPAYMENT = tp.noindex where CARDS.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'");
                     foreach (DataRow dr in dt.Rows)
                     {
                         txtPelanggan.Text = dr["NAMA"].ToString();
