@@ -390,12 +390,12 @@ namespace BriviVan.Transaction
                                 dgvPenyesuaian["IDSATUAN", dgvPenyesuaian.CurrentRow.Index].Value = Data_Master.frmDataPopUp.resultKey;
                                 dgvPenyesuaian.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "UOM", "NOINDEX", Data_Master.frmDataPopUp.resultKey);
                                 dgvPenyesuaian["IDSATUANPENGALI", dgvPenyesuaian.CurrentRow.Index].Value = dr["IDSATUANPENGALI"].ToString();
-                                dgvPenyesuaian["QTYSATUANPENGALI", dgvPenyesuaian.CurrentRow.Index].Value = MyConvert.ToInt32(dr["QTYSATUANPENGALI"].ToString());
+                                dgvPenyesuaian["QTYSATUANPENGALI", dgvPenyesuaian.CurrentRow.Index].Value = MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());
 
                                 //***********GENERATE TIME STYLE YYYY-MM-DD 
                                 string tanggal = dtTgl.Value.Year.ToString() + "-" + dtTgl.Value.Month.ToString() + "-" + dtTgl.Value.Day.ToString();
                                 double hargapokok = Persediaan.GetHargaPokok(dgvPenyesuaian["IDBARANG", dgvPenyesuaian.CurrentRow.Index].Value.ToString(), dgvPenyesuaian["IDGUDANG", dgvPenyesuaian.CurrentRow.Index].Value.ToString(), Math.Abs(MyConvert.ToDouble(dgvPenyesuaian["JUMLAH", dgvPenyesuaian.CurrentRow.Index].Value.ToString()) * MyConvert.ToDouble(dgvPenyesuaian["QTYSATUANPENGALI", dgvPenyesuaian.CurrentRow.Index].Value.ToString())), tanggal);
-                                dgvPenyesuaian["HARGA", dgvPenyesuaian.CurrentRow.Index].Value = hargapokok * MyConvert.ToInt32(dr["QTYSATUANPENGALI"].ToString());
+                                dgvPenyesuaian["HARGA", dgvPenyesuaian.CurrentRow.Index].Value = hargapokok * MyConvert.ToDouble(dr["QTYSATUANPENGALI"].ToString());
                             }
                         }
                         else
