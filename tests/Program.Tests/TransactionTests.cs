@@ -1006,7 +1006,16 @@ namespace Program.Tests
             Func<string> jurnal2 = () => string.Join(" | ", Query("select acc_code, debit, kredit from jurnal2 where genjurid = '" + idGenjur + "' order by acc_code")
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
             string saved = jurnal2();
-            // This month, as the filter opens; the question whether to re-post is answered Yes.
+            RepostingFakturPenjualan();
+            Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
+            Seimbang(idGenjur, 2300);
+            Assert.Equal(saved, jurnal2());
+        }
+
+        // Transaksi > Posting Transaksi > Reposting Faktur Penjualan for this month, as the filter opens; the question
+        // whether to re-post is answered Yes.
+        static void RepostingFakturPenjualan()
+        {
             WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
             watch.Stop();
             var yes = new Timer { Interval = 50 };
@@ -1019,9 +1028,6 @@ namespace Program.Tests
             yes.Start();
             try { Call(frm.MainForm, "repostingFakturPenjualanToolStripMenuItem_Click", frm.MainForm, EventArgs.Empty); }
             finally { yes.Dispose(); watch.Start(); }
-            Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
-            Seimbang(idGenjur, 2300);
-            Assert.Equal(saved, jurnal2());
         }
 
         // Reposting an invoice whose prices hold the tax (2 x 1000 with 10% inside): the tax is taken out of the
@@ -1033,18 +1039,7 @@ namespace Program.Tests
             Barang();
             string idGenjur = Faktur();
             Sql("update penjualan set ishargajualinctax = 1, total_penjualan = 2000 where nojurnal = '" + idGenjur + "'");
-            WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
-            watch.Stop();
-            var yes = new Timer { Interval = 50 };
-            yes.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    if (((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Contains("Re-Posting")) f.DialogResult = DialogResult.Yes;
-                    else f.Close();
-            };
-            yes.Start();
-            try { Call(frm.MainForm, "repostingFakturPenjualanToolStripMenuItem_Click", frm.MainForm, EventArgs.Empty); }
-            finally { yes.Dispose(); watch.Start(); }
+            RepostingFakturPenjualan();
             Seimbang(idGenjur, 2000);
         }
 
