@@ -200,7 +200,7 @@ namespace BriviVan.Transaction
                 string deptID = MyFunction.GetDeptID(Variables.DefaultDept);
                 typeCards = 1;
                 RunDataCards(typeCards);
-                LoadAkunKasBank("deptid in (" + deptID + ")");
+                LoadAkunKasBank("acc.deptid in (" + deptID + ")");
             }
             else
             {
