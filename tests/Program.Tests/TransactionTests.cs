@@ -630,42 +630,12 @@ namespace Program.Tests
         {
             LogIn();
             Barang();
-            Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
-            PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
-            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
-            try
-            {
-                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
-                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
-                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
-                Call(pos, "HitungTotalBaris", 0);
-                Call(pos, "HitungTotal");
-                string idGenjur = pos._idGenjur;
-                // 2200: 1000 in cash and the rest by card.
-                WhenOpen<frmPOS_Bayar>(bayar =>
-                {
-                    Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
-                    Get<CheckBox>(bayar, "cbMultiPayment").Checked = true;
-                    DataGridView multi = Get<DataGridView>(bayar, "dgvMultiPayment");
-                    foreach (DataGridViewRow row in multi.Rows)
-                        row.Cells["JUMLAH"].Value = row.Cells["NOINDEX"].Value.ToString() == "1" ? 1000 : 1200;
-                    Call(bayar, "dgvMultiPayment_CellEndEdit", bayar, null);
-                    Get<Button>(bayar, "btnSimpan").PerformClick();
-                    if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
-                });
-                Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
-
-                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-                DataTable bayarDengan = Query("select idpos_bayardengan, jumlah from penjualan_multi_bayar where nojurnal = '" + idGenjur + "' order by jumlah");
-                Assert.Equal(2, bayarDengan.Rows.Count);
-                Assert.Equal(1000, Convert.ToDouble(bayarDengan.Rows[0]["JUMLAH"]));
-                Assert.Equal(1200, Convert.ToDouble(bayarDengan.Rows[1]["JUMLAH"]));
-                Assert.Equal(1200, Convert.ToDouble(Query("select sum(debit) as d from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'").Rows[0]["D"]));
-            }
-            finally
-            {
-                pos.Dispose();
-            }
+            string idGenjur = PosTunaiDanKartu(DateTime.Today);
+            DataTable bayarDengan = Query("select idpos_bayardengan, jumlah from penjualan_multi_bayar where nojurnal = '" + idGenjur + "' order by jumlah");
+            Assert.Equal(2, bayarDengan.Rows.Count);
+            Assert.Equal(1000, Convert.ToDouble(bayarDengan.Rows[0]["JUMLAH"]));
+            Assert.Equal(1200, Convert.ToDouble(bayarDengan.Rows[1]["JUMLAH"]));
+            Assert.Equal(1200, Convert.ToDouble(Query("select sum(debit) as d from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'").Rows[0]["D"]));
         }
 
         // The same sale dated in last month, the period then open: its card payment is booked in that month, not today's.
@@ -674,11 +644,24 @@ namespace Program.Tests
         {
             LogIn();
             Barang();
-            Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
-            PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
             DateTime tanggal = DateTime.Today.AddMonths(-1);
             int bulan = varAcc.PeriodeBulanAcc, tahun = varAcc.PeriodeTahunAcc;
             varAcc.PeriodeBulanAcc = tanggal.Month; varAcc.PeriodeTahunAcc = tanggal.Year;
+            string idGenjur;
+            try { idGenjur = PosTunaiDanKartu(tanggal); }
+            finally { varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun; }
+            DataTable kartu = Query("select tahun, bulan, tahunbulan from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'");
+            Assert.Equal(1, kartu.Rows.Count);
+            Assert.Equal(tanggal.Year * 100 + tanggal.Month, Convert.ToInt32(kartu.Rows[0]["TAHUN"]) * 100 + Convert.ToInt32(kartu.Rows[0]["BULAN"]));
+            Assert.Equal(Accounting.GetTahunBulan(tanggal.Year, tanggal.Month), Convert.ToInt32(kartu.Rows[0]["TAHUNBULAN"]));
+        }
+
+        // A POS sale of the test item on the given date, saved without a message: 2200, 1000 in cash and the rest by
+        // card (Kartu Uji, on Bank 101-0002-01).
+        static string PosTunaiDanKartu(DateTime tanggal)
+        {
+            Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
+            PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
             frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
             try
             {
@@ -700,17 +683,12 @@ namespace Program.Tests
                     if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
                 });
                 Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
-
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-                DataTable kartu = Query("select tahun, bulan, tahunbulan from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'");
-                Assert.Equal(1, kartu.Rows.Count);
-                Assert.Equal(tanggal.Year * 100 + tanggal.Month, Convert.ToInt32(kartu.Rows[0]["TAHUN"]) * 100 + Convert.ToInt32(kartu.Rows[0]["BULAN"]));
-                Assert.Equal(Accounting.GetTahunBulan(tanggal.Year, tanggal.Month), Convert.ToInt32(kartu.Rows[0]["TAHUNBULAN"]));
+                return idGenjur;
             }
             finally
             {
                 pos.Dispose();
-                varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun;
             }
         }
 
