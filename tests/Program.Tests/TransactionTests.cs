@@ -571,29 +571,8 @@ namespace Program.Tests
                 Call(pos, "HitungTotal");
                 Assert.Equal(2000 - 2000 / 1.1, Get<double>(pos, "TotalPajak"), 6);
                 Assert.Equal(1900, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
-                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-            }
-            finally
-            {
-                pos.Dispose();
-            }
-        }
-
-        // An other cost is added to the total whether the tax is on top of the prices or inside them.
-        [Fact]
-        public void PosTotalAddsTheOtherCostWithTaxInsideThePrices()
-        {
-            LogIn();
-            Barang();
-            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
-            try
-            {
-                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
-                Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
-                Call(pos, "HitungTotalBaris", 0);
+                // An other cost is added to it as to a total with the tax on top.
                 Get<TextBox>(pos, "txtBiayaLain").Text = "50";
-                Get<TextBox>(pos, "txtDiskonNominal").Text = "100";
-                typeof(frmPOSRetail).GetField("isHargaJualIncTaxService", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
                 Call(pos, "HitungTotal");
                 Assert.Equal(1950, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
@@ -603,7 +582,7 @@ namespace Program.Tests
                 pos.Dispose();
             }
         }
-    
+
         [Fact]
         public void PosScanBoxTakesAShiftedKeyAfterAScanLeftItsPlaceholder()
         {
