@@ -138,6 +138,27 @@ namespace Program.Tests
             }
         }
 
+        // The sales page's filter offers the customers only.
+        [Fact]
+        public void SalesFilterOffersTheCustomersOnly()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into cards (noindex, kode, nama, tipe, isaktif) values ('FC" + Run + "', 'FPL" + Run + "', 'Pelanggan F" + Run + "', 0, 1); " +
+                    "insert into cards (noindex, kode, nama, tipe, isaktif) values ('FS" + Run + "', 'FSP" + Run + "', 'Pemasok F" + Run + "', 1, 1);");
+                List<string> nama = null;
+                TransactionTests.WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f =>
+                {
+                    var cards = (ComboBox)f.GetType().GetField("cbCards", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    nama = ((BindingSource)cards.DataSource).Cast<System.Data.DataRowView>().Select(r => r["NAMA"].ToString()).ToList();
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                page.FilterPenjualan(2, Get<DataGridView>(page, "dgvSales2"));
+                Assert.Contains("Pelanggan F" + Run, nama);
+                Assert.DoesNotContain("Pemasok F" + Run, nama);
+            }
+        }
+
         [Fact]
         public void InventoryPageListsTheActiveItems()
         {
@@ -148,6 +169,27 @@ namespace Program.Tests
                     "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan) values ('I" + Run + "', 'INV" + Run + "', 'Barang Persediaan', 'V" + Run + "', 'K" + Run + "', 1, 1);");
 
                 ChangePage(page, 3, Get<DataGridView>(page, "dgvInventory2"), "KODE", "INV" + Run);
+            }
+        }
+
+        // A user whose master data is limited to department 1 is not shown the items of department 2.
+        [Fact]
+        public void InventoryPageOfAUserLimitedToADepartmentLeavesOutTheOtherDepartmentsItems()
+        {
+            using (frmFrontData page = Open())
+            {
+                Sql("insert into uom (noindex, kode, nama) values ('W" + Run + "', 'BOX', 'Box'); " +
+                    "insert into inventory_group (noindex, kode, nama) values ('L" + Run + "', 'UMUM', 'Umum'); " +
+                    "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan, deptid) values ('D1" + Run + "', 'DPA" + Run + "', 'Barang Dept 1', 'W" + Run + "', 'L" + Run + "', 1, 1, 1); " +
+                    "insert into inventory (noindex, kode, nama, satuan, kelompok, isactive, ispersediaan, deptid) values ('D2" + Run + "', 'DPB" + Run + "', 'Barang Dept 2', 'W" + Run + "', 'L" + Run + "', 1, 1, 2);");
+                UserAkses.DataMaster_LimitDept = true;
+                UserAkses.LimitDept = "1";
+                try
+                {
+                    ChangePage(page, 3, Get<DataGridView>(page, "dgvInventory2"), "KODE", "DPA" + Run);
+                    Assert.DoesNotContain("DPB" + Run, Column(Get<DataGridView>(page, "dgvInventory2"), "KODE"));
+                }
+                finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
             }
         }
 

@@ -125,6 +125,81 @@ namespace Program.Tests
             Assert.Contains(U, Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["KODELOKASI"].Value));
         }
 
+        // Data Project, Edit: a project with a status and no person in charge is saved with both as stored; a new one
+        // with no status, with none.
+        [Fact]
+        public void ProjectEditedKeepsItsStatusAndNoPersonInCharge()
+        {
+            Sql("update or insert into job_status (noindex, status) values ('7', 7) matching (noindex); " +
+                "insert into job_desc (noindex, kode, nama, deptid, status, isselesai) values ('J" + U + "', 'J" + U + "', 'Proyek Lama', 1, 7, 0);");
+            frmProject f = new frmProject();
+            WhenShown(f, () => { Set(f, "txtNama", "Proyek Baru"); Click(f, "btnSimpan"); });
+            f.Run(true, "J" + U);
+            Assert.Equal("Proyek Baru 7", Field("select nama || ' ' || status as x from job_desc where noindex = 'J" + U + "'", "x"));
+            Assert.Equal("1", Field("select count(*) as jumlah from job_desc where noindex = 'J" + U + "' and penanggungjawab is null", "jumlah"));
+            // A new project with no status chosen is saved with none.
+            frmProject baru = new frmProject();
+            WhenShown(baru, () => { Set(baru, "txtKode", "P" + U); Set(baru, "txtNama", "Proyek Baru"); Get<ComboBox>(baru, "cbStatus").SelectedIndex = -1; Click(baru, "btnSimpan"); });
+            baru.Run(false, "-1");
+            Assert.Equal("1", Field("select count(*) as jumlah from job_desc where kode = 'P" + U + "' and status is null", "jumlah"));
+        }
+
+        // Data Service on a machine whose culture writes a decimal comma: a fractional percentage is saved.
+        [Fact]
+        public void ServiceWithAFractionalPercentIsSavedUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo was = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                frmDataService f = new frmDataService();
+                WhenShown(f, () =>
+                {
+                    Set(f, "txtKode", "S" + U);
+                    Set(f, "txtNama", "Service " + U);
+                    Set(f, "txtService", "2,5");
+                    Get<TextBox>(f, "txtAkunService").Tag = "101-0001-01";
+                    Set(f, "txtAkunService", "101-0001-01 - Kas");
+                    Click(f, "btnSimpan");
+                });
+                f.Run(false, "-1");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = was; }
+            Assert.Equal(2.5, Convert.ToDouble(Field("select persenservice from h_service where kode = 'S" + U + "'", "persenservice"), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        // Kelompok Persediaan, Edit: a group with no location opens with its own code and name.
+        [Fact]
+        public void KelompokPersediaanWithoutALocationOpensWithItsData()
+        {
+            Sql("insert into inventory_group (noindex, kode, nama, satuan, gudang, deptid, metodehpp, ispersediaan) values ('G" + U + "', 'G" + U + "', 'Kelompok " + U + "', '1', '1', 1, 3, 1);");
+            frmDataKelompokPersediaan f = new frmDataKelompokPersediaan();
+            string shown = null;
+            WhenShown(f, () => shown = Get<TextBox>(f, "txtKode").Text + " " + Get<TextBox>(f, "txtNama").Text);
+            f.Run(true, "G" + U);
+            Sql("delete from inventory_group where noindex = 'G" + U + "';");
+            Assert.Equal("G" + U + " Kelompok " + U, shown);
+        }
+
+        // A tax of 2,5 typed under Setup Program's decimal-comma number format is saved as 2.5.
+        [Fact]
+        public void PajakWithADecimalIsSavedUnderTheDecimalCommaFormat()
+        {
+            var budaya = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)budaya.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+            try
+            {
+                frmDataPajak f = new frmDataPajak();
+                WhenShown(f, () => { Set(f, "txtKode", U); Set(f, "txtNama", "PPN " + U); Set(f, "txtPajak", "2,5"); Click(f, "btnSimpan"); });
+                f.Run(false, "-1");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = budaya; }
+            Assert.Equal(2.5, MyConvert.ToDouble(Field("select pajak from pajak where kodepajak = '" + U + "'", "pajak")));
+        }
+
         [Fact]
         public void SerialMasukHandsBackOneSerialPerUnit()
         {
@@ -175,6 +250,21 @@ namespace Program.Tests
             Assert.Equal("B-01", f.dgvExDateMasuk["BATCHNO", 0].Value);
             WhenShown(f, () => Click(f, "btnSimpan"));
             Assert.Equal(DialogResult.OK, f.ShowDialog());
+        }
+
+        // Editing a sale: the batch already issued on the line (caller row as the sale loads it) is shown again.
+        [Fact]
+        public void ExDateKeluarOpensWithTheQuantityAlreadyIssuedOnTheLine()
+        {
+            Sql("insert into expiredate (noindex, kodebarang, gudang, nojurnal, masuk, keluar, exdate, batchno) values ('X" + U + "', 'X" + U + "', '1', 'J" + U + "', 10, 0, '2030-01-31', 'B-01');");
+            DataGridView caller = new DataGridView { AllowUserToAddRows = false };
+            foreach (string c in new[] { "INDEXEXDATE", "idbarangExDate", "itemindexexdate", "BATCHNO", "exdate", "QTYKELUAR" })
+                caller.Columns.Add(c, c);
+            caller.Rows.Add("M" + U, "X" + U, "L1", "B-01", new DateTime(2030, 1, 31), 4.0);
+            frmExDateOut f = new frmExDateOut();
+            f.RunExDateKeluar(true, caller, "S" + U, "X" + U, "1", 4, "L1");
+            Assert.Equal(4.0, MyConvert.ToDouble(f.dgvExDateKeluar["JUMLAHKELUAR", 0].Value));
+            Assert.Equal(14.0, MyConvert.ToDouble(f.dgvExDateKeluar["JUMLAHTERSEDIA", 0].Value));
         }
 
         [Fact]
@@ -350,6 +440,21 @@ namespace Program.Tests
             Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
         }
 
+        // A group account with one sub account is refused on delete, even when the user confirms.
+        [Fact]
+        public void DataAkunGroupWithOneSubAccountIsNotDeleted()
+        {
+            string kolom = "insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ";
+            Sql(kolom + "('1-H" + U + "', 'Grup H', 1, 3, 1, 1, 1, '1', '101-0000-01'); " + kolom + "('1-S" + U + "', 'Sub S', 1, 4, 0, 1, 1, '1', '1-H" + U + "');");
+            watch.Stop();
+            Timer yes = AnswerYes();
+            bool hapus = new frmDataAkun().HapusDataAkun("1-H" + U);
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.False(hapus);
+            Assert.Equal("Grup H", Field("select acc_name from acc where acc_code = '1-H" + U + "'", "acc_name"));
+        }
+
         // Saldo Awal Akun shows ACC.SALDOAWAL, as the opening-balance imports and "Buat Saldo Awal Akun Otomatis" write
         // it, on the account's own side; Simpan makes the grid the ledger's opening of the first period and ACC.SALDOAWAL.
         [Fact]
@@ -378,6 +483,61 @@ namespace Program.Tests
             {
                 varAcc.PeriodeBulanAwal = periode[0]; varAcc.PeriodeTahunAwal = periode[1]; varAcc.PeriodeBulanAcc = periode[2]; varAcc.PeriodeTahunAcc = periode[3];
             }
+        }
+
+        // Koreksi Jurnal of a ticked entry of a group it does not repost (Jurnal Umum) leaves its lines.
+        [Fact]
+        public void KoreksiJurnalKeepsTheLinesOfAJurnalUmum()
+        {
+            Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('K" + U + "', 1, 1, current_date, 'K" + U + "'); " +
+                "insert into jurnal (noindex, genjurid, acc_code, debit, kredit, deptid) values ('K" + U + "', 'K" + U + "', '101-0001-01', 500, 0, 1); " +
+                "insert into jurnal2 (indexjurnal, genjurid, acc_code, debit, kredit, deptid) values ('K" + U + "', 'K" + U + "', '101-0001-01', 500, 0, 1);");
+            frmKoreksiJurnal f = new frmKoreksiJurnal();
+            DataGridView dgv = Get<DataGridView>(f, "dataGridView1");
+            typeof(frmKoreksiJurnal).GetMethod("SetDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { dgv });
+            dgv.Rows.Add("K" + U, 1, 1, "", "K" + U, "Jurnal Umum", 500.0);
+            Get<CheckBox>(f, "ckHitungUlangSaldoAkun").Checked = false;
+            watch.Stop();
+            Timer yes = AnswerYes();
+            typeof(frmKoreksiJurnal).GetMethod("btnKoreksiJurnal_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            string jurnal = Field("select genjurid from jurnal where noindex = 'K" + U + "'", "genjurid");
+            string jurnal2 = Field("select acc_code from jurnal2 where indexjurnal = 'K" + U + "'", "acc_code");
+            // The unbalanced entry would show in other jobs' checks, so it is removed again.
+            Sql("delete from jurnal where noindex = 'K" + U + "'; delete from jurnal2 where indexjurnal = 'K" + U + "'; delete from genjur where noindex = 'K" + U + "';");
+            Assert.Equal("K" + U, jurnal);
+            Assert.Equal("101-0001-01", jurnal2);
+        }
+
+        // Template Hak Akses: saving one level keeps the warehouse limits stored for another level.
+        [Fact]
+        public void TemplateHakAksesSavedKeepsTheLimitsOfAnotherLevel()
+        {
+            Sql("insert into users_position (noindex, nama) values ('T" + U + "', 'Level " + U + "'); " +
+                "insert into limitgudang_position (noindex, iduserposition, idgudang) values ('L" + U + "', 'Q" + U + "', '1');");
+            frmTemplateHakAkses f = new frmTemplateHakAkses();
+            WhenShown(f, () =>
+            {
+                Get<ComboBox>(f, "cbLevelAkses").SelectedValue = "T" + U;
+                typeof(frmTemplateHakAkses).GetMethod("SaveTemplateHakAkses", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(f, null);
+            });
+            f.ShowDialog();
+            Assert.Equal("Q" + U, Field("select iduserposition from limitgudang_position where noindex = 'L" + U + "'", "iduserposition"));
+        }
+
+        // Setting Pengguna, Edit: a changed username is saved on the same user, with no second user made.
+        [Fact]
+        public void UserEditedWithANewUsernameStaysOneUser()
+        {
+            Sql("insert into cards (noindex, kode, nama, tipe, isaktif, deptid) values ('E" + U + "', 'E" + U + "', 'Kasir " + U + "', 2, 1, 1); " +
+                "insert into users (noindex, nama, username, userpwd, apipwd, jabatan) values ('U" + U + "', 'E" + U + "', 'u" + U + "', 'PyO/ktEXi8s=', 'admin', '1');");
+            frmInputPengguna f = new frmInputPengguna();
+            f.InputDataPengguna(true, "U" + U);
+            WhenShown(f, () => { Set(f, "txtUserName", "v" + U); Click(f, "btnSimpan"); });
+            f.ShowDialog();
+            Assert.Equal("v" + U, Field("select username from users where noindex = 'U" + U + "'", "username"));
+            Assert.Equal("1", Field("select count(*) as jumlah from users where nama = 'E" + U + "'", "jumlah"));
         }
 
         [Fact]

@@ -64,6 +64,10 @@ namespace Program.Tests
             var kode = FirebirdAccess.GetDataTable(sqlSaldoAwal.qryDaftarSaldoAwalPersediaan("1")).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["KODE"]));
             Assert.Contains(Barang("SA1"), kode);
             Assert.Contains(Barang("SA2"), kode);
+            // Their journals are Saldo Awal Persediaan entries on the last day of the first period, not of today.
+            DateTime akhir = new DateTime(Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), 1).AddMonths(1).AddDays(-1);
+            Assert.Equal(2.0, Number("select count(*) from genjur g join saldoawal_persediaan s on s.genjurid = g.noindex where s.idbarang starting with '" + Run +
+                "SA' and g.keltrans = 91 and g.tanggal = '" + akhir.ToString("yyyy-MM-dd") + "'"));
         }
 
         // The imported opening stock counts in the average cost with what moves after it: 4 at 1000 imported and
@@ -82,6 +86,24 @@ namespace Program.Tests
                 Barang("OP") + "', '" + Barang("OP") + "', '1', 'G" + Run + "O', 6, 0, 2000, 0); "));
 
             Assert.Equal(1600, Persediaan.GetHargaPokok(Barang("OP"), "1", 1, DateTime.Now.ToString("yyyy-M-d")));
+        }
+
+        // Transaksi > Import Stock Opname, layout with expiry date: a count of 15 for a part with 10 in the warehouse
+        // leaves 15 in the warehouse and in its batch.
+        [Fact]
+        public void ImportedOpnameWithExpiryDateLeavesTheCountedStock()
+        {
+            Stok("E");
+            var import = new BriviVan.Transaction.Import.frmImportStockOpname();
+            import.RunImportStockOpname();
+            TransactionTests.Get<ComboBox>(import, "cbFormatImport").SelectedIndex = 1;
+            TransactionTests.Get<DataGridView>(import, "dgv").Rows.Add(Barang("EA"), "Barang A", "PCS", "15", "UTAMA", "B" + Run, "31/12/2030");
+            using (MasterDataTests.AnswerYes())
+                TransactionTests.Call(import, "btnSimpan_Click", import, EventArgs.Empty);
+            TransactionTests.watch?.Start();
+
+            Assert.Equal(15.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("EA") + "'"));
+            Assert.Equal(15.0, Number("select sum(masuk) from expiredate where batchno = 'B" + Run + "'"));
         }
 
         [Fact]
@@ -114,6 +136,50 @@ namespace Program.Tests
             {
                 rakit.Dispose();
             }
+        }
+
+        // Penyesuaian Persediaan: scanning the barcode of an item's second unit (a box of 12) adds the line in that unit.
+        [Fact]
+        public void PenyesuaianTakesTheUnitOfAScannedUnitBarcode()
+        {
+            Stok("U");
+            Assert.True(FirebirdAccess.RunSQLScript("insert into uom_multi (noindex, idbarang, idsatuan, idsatuanpengali, barcode, qtysatuanpengali) values ('U" + Run + "', '" +
+                Barang("UA") + "', '2', '2', 'BC" + Run + "', 12);"));
+            using (var penyesuaian = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan())
+            {
+                penyesuaian.RunPenyesuaianPersediaan(5, false, "-1");
+                TransactionTests.Get<TextBox>(penyesuaian, "txtAkunPenyesuaian").Tag = "501-0001-01";
+                TransactionTests.Get<TextBox>(penyesuaian, "txtItemScan").Text = "BC" + Run;
+                TransactionTests.Call(penyesuaian, "txtItemScan_KeyDown", penyesuaian, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Call(penyesuaian, "txtQTY_KeyDown", penyesuaian, new KeyEventArgs(Keys.Return));
+
+                DataGridViewRow baris = TransactionTests.Get<DataGridView>(penyesuaian, "dgvPenyesuaian").Rows[0];
+                Assert.Equal(new[] { "BOX", "12" }, new[] { baris.Cells["SATUAN"].Value, baris.Cells["QTYSATUANPENGALI"].Value }.Select(Convert.ToString));
+            }
+        }
+
+        // Koreksi Persediaan: an item typed after a batch-tracked one is corrected in its own unit, and the other
+        // item's batches are not filed under it.
+        [Fact]
+        public void KoreksiPersediaanOfAnItemTypedAfterABatchItemKeepsItsUnitAndNoBatches()
+        {
+            Stok("Q");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("QA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E" + Run + "', 'B1', '" +
+                Barang("QA") + "', '1', 'G" + Run + "Q', 10, 0, 0, current_date);"));
+            using (var koreksi = new frmKoreksiPersediaan())
+            {
+                koreksi.Show();
+                foreach (string b in new[] { "QA", "QB" })
+                {
+                    TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang(b);
+                    TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Return));
+                }
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "8";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal("1", FirebirdAccess.GetFieldResult("select satuan from jurnal_persediaan where kodebarang = '" + Barang("QB") + "'", "satuan"));
+            Assert.Equal(0, Number("select count(*) from expiredate where kodebarang = '" + Barang("QB") + "'"));
         }
 
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,

@@ -252,6 +252,72 @@ namespace Program.Tests
             Assert.Equal(2200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PENJUALAN"]));
             Assert.Equal(200, Convert.ToDouble(penjualan.Rows[0]["TOTAL_PAJAK"]));
         }
+
+        // A box of 12 scanned by its barcode for a customer whose group prices at the selling price plus 10%: the
+        // line is priced for the 12 pieces the box holds, and the box is refused once that group may not buy it.
+        [Fact]
+        public void ScannedBoxIsPricedAndLimitedByTheCustomersGroup()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into golongan (noindex, kode_gol, nama_gol, deptid, hargajualberdasar, hargajual) values ('GB" + Run + "', 'GB" + Run + "', 'Grosir', 1, 3, 10); " +
+                "insert into cards (noindex, kode, nama, tipe, golongan, isaktif) values ('KB" + Run + "', 'GRS" + Run + "', 'Pelanggan Grosir', 0, 'GB" + Run + "', 1); " +
+                "insert into uom (noindex, kode, nama) values ('XB" + Run + "', 'BOX', 'Box'); " +
+                "insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('XB" + Run + "', 'B" + Run + "', 'XB" + Run + "', 'BOX" + Run + "', 'U" + Run + "', 12);");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "KB" + Run; p.DialogResult = DialogResult.OK; });
+                Call(jual, "btnSupplier_Click", jual, EventArgs.Empty);
+                Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
+                Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Call(jual, "txtQTY_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(13200, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["HARGA", 0].Value), 6);
+
+                // Once the customer's group may not buy the item's group, the box's barcode is refused as well.
+                Sql("insert into golongan_limit_invg (noindex, idgolongan, idinventory_group, izinkan) values ('LB" + Run + "', 'GB" + Run + "', '1', 0);");
+                MyFunction.BukaTabelConfig();
+                Get<TextBox>(jual, "txtItemScan").Text = "BOX" + Run;
+                Call(jual, "txtItemScan_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Call(jual, "txtQTY_KeyDown", jual, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1, Convert.ToDouble(Get<DataGridView>(jual, "dgvItemPenjualan")["QTY", 0].Value));
+                Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
+            }
+        }
+
+        // An item priced at its master price plus the percentage of its quantity tier: 3 pieces fall in the first of
+        // its two tiers and take that tier's 10%.
+        [Fact]
+        public void QuantityInTheFirstOfTwoTiersTakesThatTiersMarkup()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargamaster, ishargajualpersen, hargajualberdasar, isactive, ispersediaan, kelompok) " +
+                "values ('T" + Run + "', 'BRGT" + Run + "', 'Barang Tingkat', 'U" + Run + "', '1', 1, 1000, 1000, 1, 3, 1, 1, '1'); " +
+                "insert into hargajual (noindex, kodebarang, golongan, satuan, dari, hingga, persenhargajual, qtysatuanpengali) values ('T1" + Run + "', 'T" + Run + "', '-1', 'U" + Run + "', '1', '5', 10, 1); " +
+                "insert into hargajual (noindex, kodebarang, golongan, satuan, dari, hingga, persenhargajual, qtysatuanpengali) values ('T2" + Run + "', 'T" + Run + "', '-1', 'U" + Run + "', '6', '10', 20, 1);");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Assert.Equal(1100, jual.GetHargaJual("T" + Run, "-1", "", "U" + Run, 3, false), 6);
+            }
+        }
+
+        // A customer picked for the invoice whose record names no customer group still shows as the customer.
+        [Fact]
+        public void CustomerWithoutAGroupIsPickedForTheInvoice()
+        {
+            LogIn();
+            Sql("insert into cards (noindex, kode, nama, tipe, isaktif) values ('N" + Run + "', 'PLN" + Run + "', 'Pelanggan Lepas', 0, 1); " +
+                "update cards set golongan = null where noindex = 'N" + Run + "';");
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "N" + Run; p.DialogResult = DialogResult.OK; });
+                Call(jual, "btnSupplier_Click", jual, EventArgs.Empty);
+                Assert.Equal("Pelanggan Lepas", Get<Control>(jual, "txtPelanggan").Text);
+            }
+        }
     
         [Fact]
         public void PurchaseInvoiceIsSavedThroughItsForm()
@@ -271,6 +337,23 @@ namespace Program.Tests
             Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
             Accounting.PostingJurnalKhususPembelian(idGenjur);
             Seimbang(idGenjur, -2200);
+        }
+
+        // The purchase invoice's item filter opens on the invoice's supplier, and OK keeps it.
+        [Fact]
+        public void PurchaseItemFilterKeepsTheInvoicesSupplier()
+        {
+            LogIn();
+            Barang();
+            Sql("update or insert into cards (noindex, kode, nama, tipe, isaktif) values ('SA', 'SUPA', 'A Pemasok Pertama', 1, 1) matching (noindex);");
+            using (frmPembelian beli = frm.Pembelian = new frmPembelian())
+            {
+                beli.RunPembelian(3, false, "-1");
+                Get<Control>(beli, "txtSupplier").Tag = "S" + Run;
+                WhenOpen<BriviVan.Data_Filter.frmFilterPersediaan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
+                Call(beli, "btnFilterBarang_Click", beli, EventArgs.Empty);
+                Assert.Equal("S" + Run, BriviVan.Data_Filter.frmFilterPersediaan.IDSupplier);
+            }
         }
 
         // A purchase invoice of one line (2 x 1000, 10% tax) saved through the form as the front page opens it; given
@@ -355,6 +438,25 @@ namespace Program.Tests
             return Convert.ToDouble(r["S"]) + " " + Convert.ToDouble(r["T"]);
         }
 
+        // Pembayaran Hutang of a supplier with a credit invoice: its history lists that invoice with its balance.
+        [Fact]
+        public void SupplierPaymentListsTheSuppliersCreditInvoices()
+        {
+            LogIn();
+            Barang();
+            string idFaktur = Pembelian(true);
+            var noref = new List<string>();
+            WhenOpen<frmBayarHutangPiutang>(f =>
+            {
+                foreach (DataGridViewRow r in Get<DataGridView>(f, "dgvHistoryTransaksi").Rows) noref.Add(r.Cells["NOREF"].Value + " " + r.Cells["SISA_HUTANG"].Value);
+                f.Close();
+            });
+            using (frmBayarHutangPiutang bayar = new frmBayarHutangPiutang())
+                bayar.RunPembayaran(false, "S" + Run, "-1", true);
+
+            Assert.Contains(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idFaktur) + " 2200", noref);
+        }
+
         [Fact]
         public void CashReceiptIsSavedThroughItsForm()
         {
@@ -414,6 +516,37 @@ namespace Program.Tests
             }
         }
 
+        // An item of a group the customer's group may not buy is refused when scanned by its unit barcode as by its code.
+        [Fact]
+        public void PosScanOfAUnitBarcodeRefusesAnItemTheCustomersGroupMayNotBuy()
+        {
+            LogIn();
+            Barang();
+            BriviVan.Program.PilihEdisi();
+            Sql("update or insert into uom_multi (noindex, idbarang, idsatuan, barcode, idsatuanpengali, qtysatuanpengali) values ('M" + Run + "', 'B" + Run + "', 'U" + Run + "', 'BC" + Run + "', 'U" + Run + "', 1) matching (noindex);");
+            DataTable limit = PublicTableAdapter.dtGolonganLimitInvg;
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                // The customer's group may not buy the item's group (the seeded UMUM, 1).
+                PublicTableAdapter.dtGolonganLimitInvg = new DataTable();
+                foreach (string c in new[] { "IDGOLONGAN", "IDINVENTORY_GROUP", "IZINKAN" }) PublicTableAdapter.dtGolonganLimitInvg.Columns.Add(c);
+                PublicTableAdapter.dtGolonganLimitInvg.Rows.Add(Get<string>(pos, "golPelanggan"), "1", "0");
+                pos.txtItemScan.Text = "BC" + Run;
+                Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Call(pos, "txtQTY_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                Assert.Equal(0, Get<DataGridView>(pos, "dgvItemPenjualan").Rows.Count);
+                Assert.Contains(Messages, m => m.Contains("tidak di izinkan"));
+            }
+            finally
+            {
+                pos.Dispose();
+                PublicTableAdapter.dtGolonganLimitInvg = limit;
+            }
+        }
+
         [Fact]
         public void PosTotalTakesTheDiscountOffAndTaxOnTopOrInsideThePrices()
         {
@@ -438,6 +571,10 @@ namespace Program.Tests
                 Call(pos, "HitungTotal");
                 Assert.Equal(2000 - 2000 / 1.1, Get<double>(pos, "TotalPajak"), 6);
                 Assert.Equal(1900, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
+                // An other cost is added to it as to a total with the tax on top.
+                Get<TextBox>(pos, "txtBiayaLain").Text = "50";
+                Call(pos, "HitungTotal");
+                Assert.Equal(1950, MyConvert.ToDouble(Get<Label>(pos, "txtTotalPenjualan").Text));
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             }
             finally
@@ -445,7 +582,7 @@ namespace Program.Tests
                 pos.Dispose();
             }
         }
-    
+
         [Fact]
         public void PosScanBoxTakesAShiftedKeyAfterAScanLeftItsPlaceholder()
         {
@@ -472,6 +609,36 @@ namespace Program.Tests
         {
             LogIn();
             Barang();
+            string idGenjur = PosTunaiDanKartu(DateTime.Today);
+            DataTable bayarDengan = Query("select idpos_bayardengan, jumlah from penjualan_multi_bayar where nojurnal = '" + idGenjur + "' order by jumlah");
+            Assert.Equal(2, bayarDengan.Rows.Count);
+            Assert.Equal(1000, Convert.ToDouble(bayarDengan.Rows[0]["JUMLAH"]));
+            Assert.Equal(1200, Convert.ToDouble(bayarDengan.Rows[1]["JUMLAH"]));
+            Assert.Equal(1200, Convert.ToDouble(Query("select sum(debit) as d from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'").Rows[0]["D"]));
+        }
+
+        // The same sale dated in last month, the period then open: its card payment is booked in that month, not today's.
+        [Fact]
+        public void PosSaleOfLastMonthPaidByCardIsBookedInItsMonth()
+        {
+            LogIn();
+            Barang();
+            DateTime tanggal = DateTime.Today.AddMonths(-1);
+            int bulan = varAcc.PeriodeBulanAcc, tahun = varAcc.PeriodeTahunAcc;
+            varAcc.PeriodeBulanAcc = tanggal.Month; varAcc.PeriodeTahunAcc = tanggal.Year;
+            string idGenjur;
+            try { idGenjur = PosTunaiDanKartu(tanggal); }
+            finally { varAcc.PeriodeBulanAcc = bulan; varAcc.PeriodeTahunAcc = tahun; }
+            DataTable kartu = Query("select tahun, bulan, tahunbulan from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'");
+            Assert.Equal(1, kartu.Rows.Count);
+            Assert.Equal(tanggal.Year * 100 + tanggal.Month, Convert.ToInt32(kartu.Rows[0]["TAHUN"]) * 100 + Convert.ToInt32(kartu.Rows[0]["BULAN"]));
+            Assert.Equal(Accounting.GetTahunBulan(tanggal.Year, tanggal.Month), Convert.ToInt32(kartu.Rows[0]["TAHUNBULAN"]));
+        }
+
+        // A POS sale of the test item on the given date, saved without a message: 2200, 1000 in cash and the rest by
+        // card (Kartu Uji, on Bank 101-0002-01).
+        static string PosTunaiDanKartu(DateTime tanggal)
+        {
             Sql("update or insert into pos_bayardengan (noindex, nama, charge, iscard, akunpembayaran) values ('9" + Run + "', 'Kartu Uji', 0, 1, '101-0002-01') matching (noindex);");
             PublicTableAdapter.dtMultiPayment = Query("select noindex, nama, charge, akunpembayaran from pos_bayardengan pb where noindex = 1 or iscard = 1");
             frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
@@ -479,30 +646,24 @@ namespace Program.Tests
             {
                 pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
                 Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                Get<DateTimePicker>(pos, "dtTanggalTrans").Value = tanggal;
                 Baris(Get<DataGridView>(pos, "dgvItemPenjualan"));
                 Call(pos, "HitungTotalBaris", 0);
                 Call(pos, "HitungTotal");
                 string idGenjur = pos._idGenjur;
-                // 2200: 1000 in cash and the rest by card.
                 WhenOpen<frmPOS_Bayar>(bayar =>
                 {
                     Get<CheckBox>(bayar, "cbCetakStruk").Checked = false;
                     Get<CheckBox>(bayar, "cbMultiPayment").Checked = true;
-                    DataGridView multi = Get<DataGridView>(bayar, "dgvMultiPayment");
-                    foreach (DataGridViewRow row in multi.Rows)
+                    foreach (DataGridViewRow row in Get<DataGridView>(bayar, "dgvMultiPayment").Rows)
                         row.Cells["JUMLAH"].Value = row.Cells["NOINDEX"].Value.ToString() == "1" ? 1000 : 1200;
                     Call(bayar, "dgvMultiPayment_CellEndEdit", bayar, null);
                     Get<Button>(bayar, "btnSimpan").PerformClick();
                     if (bayar.DialogResult != DialogResult.OK) bayar.DialogResult = DialogResult.Cancel;
                 });
                 Call(pos, "btnSimpan_Click", pos, EventArgs.Empty);
-
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-                DataTable bayarDengan = Query("select idpos_bayardengan, jumlah from penjualan_multi_bayar where nojurnal = '" + idGenjur + "' order by jumlah");
-                Assert.Equal(2, bayarDengan.Rows.Count);
-                Assert.Equal(1000, Convert.ToDouble(bayarDengan.Rows[0]["JUMLAH"]));
-                Assert.Equal(1200, Convert.ToDouble(bayarDengan.Rows[1]["JUMLAH"]));
-                Assert.Equal(1200, Convert.ToDouble(Query("select sum(debit) as d from jurnal where genjurid = '" + idGenjur + "' and acc_code = '101-0002-01'").Rows[0]["D"]));
+                return idGenjur;
             }
             finally
             {
@@ -564,6 +725,35 @@ namespace Program.Tests
             }
         }
 
+        // Pembayaran Piutang of two credit invoices, the first paid with a discount, stored as the form's own save
+        // stores it (the discount an instalment row of its own), opened for edit: each line shows its own invoice.
+        [Fact]
+        public void CustomerPaymentWithADiscountOpensEachLineOnItsOwnInvoice()
+        {
+            LogIn();
+            Barang();
+            string a = Faktur(kredit: true), b = Faktur(kredit: true), id = "KM" + Run, hp = "insert into hutangpiutang (ishutang, indexjurnal, idcards, total, sisa, masterjurnal, cicilan) values (0, '" + id + "', 'C" + Run + "', 0, 0, ";
+            Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', " + KelTrans.PembayaranPiutang + ", 1, current_date, '" + id + "'); " +
+                "insert into kasmasuk (noindex, nojurnal, terimadari, jumlah, akunpenerima, isgiro) values ('" + id + "', '" + id + "', 'C" + Run + "', 1500, '101-0001-01', 0); " +
+                "insert into kasmasuk_detail (indexkasmasuk, kodeakun, jumlah, diskon, akundiskon) values ('" + id + "', '101-0003-01', 1000, 100, '401-0001-01'); " +
+                "insert into kasmasuk_detail (indexkasmasuk, kodeakun, jumlah, diskon) values ('" + id + "', '101-0003-01', 500, 0); " +
+                hp + "'" + b + "', 1000); " + hp + "'" + b + "', 100); " + hp + "'" + a + "', 500);");
+            Messages.Clear();
+            frmKasMasuk kas = frm.KasMasuk = new frmKasMasuk();
+            try
+            {
+                kas.RunPembayaranPiutang(true, "C" + Run, id);
+                DataGridView grid = Get<DataGridView>(kas, "dgvPembayaranPiutang");
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(b + " 1000", grid.Rows[0].Cells["NOINDEX"].Value + " " + grid.Rows[0].Cells["BAYAR"].Value);
+                Assert.Equal(a + " 500", grid.Rows[1].Cells["NOINDEX"].Value + " " + grid.Rows[1].Cells["BAYAR"].Value);
+            }
+            finally
+            {
+                kas.Dispose();
+            }
+        }
+
         [Fact]
         public void OtherTransactionFormsOpenAsTheFrontPageOpensThem()
         {
@@ -587,6 +777,37 @@ namespace Program.Tests
 
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             Assert.Equal(3, opened.Count);
+        }
+
+        // Transfer Kas of an amount with decimals where the number setting writes a comma for them: the transfer and its
+        // journal keep the amount.
+        [Fact]
+        public void CashTransferWithDecimalsIsSavedUnderACommaCulture()
+        {
+            LogIn();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            string idGenjur = null;
+            WhenOpen<frmTransferKas>(f =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                Get<Control>(f, "txtDari").Tag = "101-0001-01";
+                Get<Control>(f, "txtTujuan").Tag = "101-0002-01";
+                Get<Control>(f, "txtJumlah").Text = "1500,5";
+                idGenjur = Get<string>(f, "_idGenjur");
+                try { Call(f, "btnSimpan_Click", f, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                f.Close();
+            });
+            using (frmTransferKas transfer = frm.TransferKas = new frmTransferKas())
+                transfer.Run(false, "-1");
+
+            DataTable t = Query("select jumlah from transferkas where nojurnal = '" + idGenjur + "'");
+            Assert.True(t.Rows.Count == 1, string.Join(" | ", Messages));
+            Assert.Equal(1500.5, Convert.ToDouble(t.Rows[0]["JUMLAH"]), 6);
+            Assert.Equal(1500.5, Convert.ToDouble(Query("select sum(debit) from jurnal where genjurid = '" + idGenjur + "'").Rows[0][0]), 6);
         }
 
         #region Penjualan page settings and Garansi
@@ -664,6 +885,52 @@ namespace Program.Tests
             Seimbang(idGenjur, 3450);
         }
 
+        // With the stock check before saving on, an edit adds back what this invoice sold in its own unit, not in the
+        // unit of an older sale of the item (a box of 12), so the stock plus 20 pieces is refused.
+        [Fact]
+        public void SalesInvoiceEditAddsBackItsOwnQuantityToTheStockCheck()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, isactive, ispersediaan, kelompok, akunpersediaan, akunpendapatan, akunhpp, akunpembelian) " +
+                "values ('E" + Run + "', 'BRGE" + Run + "', 'Barang Edit', 'U" + Run + "', '1', 1, 1000, 600, 1, 1, '1', '101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01'); " +
+                "insert into stockpergudang (noindex, gudang, kodebarang, stock) values ('E" + Run + "', '1', 'E" + Run + "', 10); " +
+                "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, gudang, qty, idsatuanpengali, qtysatuanpengali) values ('ED" + Run + "', 'EP" + Run + "', 'E" + Run + "', '1', 1, 'U" + Run + "', 12);");
+            string idGenjur;
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                Baris(grid);
+                grid.Rows[0].Cells["IDBARANG"].Value = "E" + Run;
+                grid.Rows[0].Cells["KODEBARANG"].Value = "BRGE" + Run;
+                Call(jual, "HitungTotalBaris", 0);
+                idGenjur = Get<string>(jual, "_idGenjur");
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+            }
+            Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
+            PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            try
+            {
+                using (frmPenjualan edit = frm.Penjualan = new frmPenjualan())
+                {
+                    edit.RunPenjualan(2, true, idGenjur);
+                    DataGridView grid = Get<DataGridView>(edit, "dgvItemPenjualan");
+                    grid.Rows[0].Cells["QTY"].Value = 20d + MyConvert.ToDouble(grid.Rows[0].Cells["STOCK"].Value);
+                    Messages.Clear();
+                    Assert.False((bool)Call(edit, "CekSebelumSimpan"));
+                    Assert.Contains(Messages, m => m.Contains("tidak mencukupi"));
+                }
+            }
+            finally
+            {
+                Sql("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_CekStockSebelumSimpan';");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            }
+        }
+
         // Faktur from a sales order: the order's lines come with their service rate, so the invoice's total and
         // journal hold the service the posting credits.
         [Fact]
@@ -696,7 +963,16 @@ namespace Program.Tests
             Func<string> jurnal2 = () => string.Join(" | ", Query("select acc_code, debit, kredit from jurnal2 where genjurid = '" + idGenjur + "' order by acc_code")
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
             string saved = jurnal2();
-            // This month, as the filter opens; the question whether to re-post is answered Yes.
+            RepostingFakturPenjualan();
+            Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
+            Seimbang(idGenjur, 2300);
+            Assert.Equal(saved, jurnal2());
+        }
+
+        // Transaksi > Posting Transaksi > Reposting Faktur Penjualan for this month, as the filter opens; the question
+        // whether to re-post is answered Yes.
+        static void RepostingFakturPenjualan()
+        {
             WhenOpen<BriviVan.Data_Filter.frmFilterPenjualan>(f => { Call(f, "btnSimpan_Click", f, EventArgs.Empty); f.DialogResult = DialogResult.OK; });
             watch.Stop();
             var yes = new Timer { Interval = 50 };
@@ -709,9 +985,19 @@ namespace Program.Tests
             yes.Start();
             try { Call(frm.MainForm, "repostingFakturPenjualanToolStripMenuItem_Click", frm.MainForm, EventArgs.Empty); }
             finally { yes.Dispose(); watch.Start(); }
-            Assert.Equal(100, Convert.ToDouble(Query("select sum(kredit) from jurnal where genjurid = '" + idGenjur + "' and acc_code = '401-0006-01'").Rows[0][0]));
-            Seimbang(idGenjur, 2300);
-            Assert.Equal(saved, jurnal2());
+        }
+
+        // Reposting an invoice whose prices hold the tax (2 x 1000 with 10% inside): the tax is taken out of the
+        // revenue, so the rebuilt journal still balances on the invoice's total of 2000.
+        [Fact]
+        public void RepostingATaxInclusiveInvoiceTakesTheTaxOutOfTheRevenue()
+        {
+            LogIn();
+            Barang();
+            string idGenjur = Faktur();
+            Sql("update penjualan set ishargajualinctax = 1, total_penjualan = 2000 where nojurnal = '" + idGenjur + "'");
+            RepostingFakturPenjualan();
+            Seimbang(idGenjur, 2000);
         }
 
         // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
@@ -948,6 +1234,40 @@ namespace Program.Tests
                 }
                 Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Transaksi telah disimpan."), string.Join(" | ", Messages));
                 Assert.Equal(idGenjur, Query("select nojurnalout from serial_masuk where serial_masuk = '" + a + "'").Rows[0][0].ToString());
+            }
+        }
+
+        // Retur Pembelian, its warehouse's stock checked, of a service line and then of more units than the warehouse
+        // holds: the save is refused for the item line.
+        [Fact]
+        public void PurchaseReturnChecksTheStockOfTheLinesAfterAServiceLine()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, isactive, isjasa, kelompok) values ('J" + Run + "', 'JS" + Run + "', 'Jasa Uji', 'U" + Run + "', 1, 1, '1');");
+            using (frmPembelian retur = frm.Pembelian = new frmPembelian())
+            {
+                retur.RunPembelian(31, false, "-1");
+                Get<Control>(retur, "txtSupplier").Text = "Pemasok Uji";
+                Get<Control>(retur, "txtSupplier").Tag = "S" + Run;
+                DataGridView grid = Get<DataGridView>(retur, "dgvItemPembelian");
+                Baris(grid);
+                grid.Rows[0].Cells["IDBARANG"].Value = "J" + Run;
+                grid.Rows[0].Cells["KODEBARANG"].Value = "JS" + Run;
+                Baris(grid);
+                grid.Rows[1].Cells["QTY"].Value = 500d;
+                string idGenjur = Get<string>(retur, "_idGenjur");
+                Messages.Clear();
+                Sql("update or insert into setupprogram (keterangan, boolvalue) values ('Persediaan_CekStockSebelumSimpan', 1) matching (keterangan);");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                try { Call(retur, "btnSimpan_Click", retur, EventArgs.Empty); }
+                finally
+                {
+                    Sql("update setupprogram set boolvalue = 0 where keterangan = 'Persediaan_CekStockSebelumSimpan';");
+                    PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+                }
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Stock Barang 'BRG" + Run), string.Join(" | ", Messages));
+                Assert.Equal(0, Query("select noindex from pembelian where nojurnal = '" + idGenjur + "'").Rows.Count);
             }
         }
 

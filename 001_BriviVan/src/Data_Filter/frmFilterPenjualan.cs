@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -80,11 +81,12 @@ namespace BriviVan.Data_Filter
         private void LoadDataCards()
         {
             string strSQL = "SELECT noindex, nama, tipe FROM cards WHERE ISAKTIF = 1 order by nama asc";
-            // Clears any type filter, so a filter from RunFilterPenjualan only holds if set after
-            // this runs.
+            // Keeps any type filter set by RunFilterPenjualan before or after this runs.
+            string filterCards = bsCards.Filter;
             bsCards.Filter = "";
             bsCards.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(strSQL), dsCards);
             bsCards.DataMember = "Table1";
+            bsCards.Filter = filterCards;
             cbCards.DataSource = bsCards;
             cbCards.DisplayMember = "NAMA";
             cbCards.ValueMember = "NOINDEX";
@@ -96,7 +98,7 @@ namespace BriviVan.Data_Filter
 
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
 
-            foreach (Control item in ctrl.Controls)
+            foreach (Control item in ctrl.Controls.Cast<Control>().ToArray())
             {
                 // Ubah BackColor dari Label
                 if (item.GetType() == typeof(Label))

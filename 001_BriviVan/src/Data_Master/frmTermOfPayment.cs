@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -100,7 +101,7 @@ namespace BriviVan.Data_Master
         /// </summary>
         public void SetLayout(Control ctrl)
         {
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {
@@ -175,8 +176,8 @@ namespace BriviVan.Data_Master
                 sqx.Add("noindex, EARLYDISCOUNT, DISCOUNTDAYS, ");
                 sqx.Add("DUEDAYS, TERMOFPAYMENT, KETERANGAN");
                 sqx.Add(") values (");
-                sqx.Add("'" + (_idTOP ?? "").Replace("'", "''") + "', " + MyConvert.ToDouble(txtPersenDiskonHari.Text).ToString() + ", " + MyConvert.ToDouble(txtDiskonHari.Text).ToString() + ", ");
-                sqx.Add(MyConvert.ToDouble(txtJatuhTempo.Text).ToString() + ", '" + txtTOP.Text.Replace("'", "''") + "', '" + txtKeterangan.Text.Replace("'", "''") + "'");
+                sqx.Add("'" + (_idTOP ?? "").Replace("'", "''") + "', " + MyConvert.ToDouble(txtPersenDiskonHari.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonHari.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", ");
+                sqx.Add(MyConvert.ToDouble(txtJatuhTempo.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + txtTOP.Text.Replace("'", "''") + "', '" + txtKeterangan.Text.Replace("'", "''") + "'");
                 sqx.Add(") matching (noindex); ");
                 foreach (string ss in sqx)
                     strPerintah += ss;

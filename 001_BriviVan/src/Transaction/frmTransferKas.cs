@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,6 +15,7 @@ namespace BriviVan.Transaction
         private int _Nojurnal;
 
         private bool _isEdited = true;
+        private bool _unpostingBerhasil;
 
         public frmTransferKas()
         {
@@ -30,7 +33,7 @@ namespace BriviVan.Transaction
         {
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
 
-            foreach (Control childControl in ctrl.Controls)
+            foreach (Control childControl in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (childControl.GetType() == typeof(Label))
                 {
@@ -290,7 +293,7 @@ namespace BriviVan.Transaction
                 }
 
                 sqlTmp += "insert into transferkas ( noindex, nojurnal, dari, tujuan, jumlah, akunbankcharge, nominalbankcharge ) ";
-                sqlTmp += "values ('" + _NoIndex + "', '" + _idGenjur + "', '" + _Dari + "', '" + _Tujuan + "', " + _Jumlah.ToString() + ", " + _AkunCharge + ", " + _bankCharge.ToString() + " ); ";
+                sqlTmp += "values ('" + _NoIndex + "', '" + _idGenjur + "', '" + _Dari + "', '" + _Tujuan + "', " + _Jumlah.ToString(CultureInfo.InvariantCulture) + ", " + _AkunCharge + ", " + _bankCharge.ToString(CultureInfo.InvariantCulture) + " ); ";
 
                 #region -- Simpan Jurnal --
                 // Simpan Jurnal Kredit
@@ -298,7 +301,7 @@ namespace BriviVan.Transaction
                 lst.Add("INSERT INTO JURNAL (");
                 lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                 lst.Add(") VALUES (");
-                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlah.Text).ToString() + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlah.Text).ToString(CultureInfo.InvariantCulture) + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                 lst.Add("); ");
                 string _paramKredit = "";
                 foreach (var item in lst)
@@ -311,7 +314,7 @@ namespace BriviVan.Transaction
                 lst.Add("INSERT INTO JURNAL (");
                 lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                 lst.Add(") VALUES (");
-                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtTujuan.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlah.Text).ToString() + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtTujuan.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlah.Text).ToString(CultureInfo.InvariantCulture) + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                 lst.Add("); ");
                 string _paramDebit = "";
                 foreach (var item in lst)
@@ -326,7 +329,7 @@ namespace BriviVan.Transaction
                     lst.Add("INSERT INTO JURNAL (");
                     lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                     lst.Add(") VALUES (");
-                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtAkunCharge.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString() + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtAkunCharge.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString(CultureInfo.InvariantCulture) + ", 0, " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                     lst.Add("); ");
                     _paramKredit = "";
                     foreach (var item in lst)
@@ -339,7 +342,7 @@ namespace BriviVan.Transaction
                     lst.Add("INSERT INTO JURNAL (");
                     lst.Add("GENJURID, ACC_CODE, DEPTID, DEBIT, KREDIT, TAHUN, BULAN, TAHUNBULAN");
                     lst.Add(") VALUES (");
-                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString() + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
+                    lst.Add("'" + _idGenjur + "', '" + MyConvert.ToStr(txtDari.Tag) + "', " + MyConvert.ToStr(txtDept.Tag) + ", 0, " + MyConvert.ToDouble(txtJumlahCharge.Text).ToString(CultureInfo.InvariantCulture) + ", " + _Thn.ToString() + ", " + _Bln.ToString() + "," + _TahunBulan.ToString() + "");
                     lst.Add("); ");
                     _paramDebit = "";
                     foreach (var item in lst)
@@ -389,6 +392,7 @@ namespace BriviVan.Transaction
 
         private void UnpostingTransferKas(string GenjurID)
         {
+            _unpostingBerhasil = false;
             DateTime _tgl = new DateTime();
             int _bulan = 0;
             int _bln = 0;
@@ -426,7 +430,9 @@ namespace BriviVan.Transaction
 
 
 
-            FirebirdAccess.RunSQLScript(sqlTmp + xx);
+            _unpostingBerhasil = FirebirdAccess.RunSQLScript(sqlTmp + xx);
+            if (!_unpostingBerhasil)
+                MessageBox.Show("Gagal Unposting Transfer Kas", "Gagal Transaksi", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)
@@ -454,6 +460,16 @@ namespace BriviVan.Transaction
                 if (_isEdited)
                 {
                     UnpostingTransferKas(_idGenjur);
+                    if (!_unpostingBerhasil)
+                    {
+                        if (frm.Loading2 != null)
+                        {
+                            frm.Loading2.isClose = false;
+                            frm.Loading2.Close();
+                            frm.Loading2.Dispose();
+                        }
+                        return;
+                    }
                 }
                 if (!InsertTransferKas())
                     return;

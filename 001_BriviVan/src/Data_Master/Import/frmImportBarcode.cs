@@ -26,7 +26,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {
@@ -134,8 +134,13 @@ namespace BriviVan.Data_Master.Import
                             FirebirdAccess.RunQuery(strSql);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            this.strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                            this.strErrorImport.Add(Environment.NewLine);
+                        }
                     }
                 }
                 if (frm.Loading2 != null)

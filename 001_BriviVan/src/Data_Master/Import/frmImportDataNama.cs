@@ -22,7 +22,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + @"\DataPopup\garis-popUp.png");
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {
@@ -262,8 +262,13 @@ namespace BriviVan.Data_Master.Import
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (!dgv.Rows[i].IsNewRow)
+                        {
+                            strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                            strErrorImport.Add(Environment.NewLine);
+                        }
                     }
                 }
                 // Runs whatever is left after the loop. scriptCardsLoc gains a statement only

@@ -64,7 +64,7 @@ namespace BriviVan.Data_Master.Import
         public void SetLayout(Control ctrl)
         {
             panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
-            foreach (Control c in ctrl.Controls)
+            foreach (Control c in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (c.GetType() == typeof(Label))
                 {
@@ -430,7 +430,7 @@ namespace BriviVan.Data_Master.Import
                         r2.Add("INSERT INTO INVENTORY (");
                         r2.Add("NOINDEX, KODE, NAMA, KELOMPOK, SATUAN, GUDANG, DEPTID, METODEHPP, ISPERSEDIAAN, ISNONPERSEDIAAN, ISJASA, ISRAKITAN, ISKONSINYASI, ISSERIAL, HARGAJUAL, PAJAKPENJUALAN, PAJAKPEMBELIAN, MATAUANG, ISACTIVE, LOCATION, IDSATUANPENGALI, QTYSATUANPENGALI, hargabeli, QTYSATUAN1, keterangan, IDSERVICE, PERSEN_HJ" + "");
                         r2.Add(") VALUES (");
-                        r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString() + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString() + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', 0 ");
+                        r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', 0 ");
                         r2.Add("); ");
 
                         string strsql = "";
@@ -451,8 +451,13 @@ namespace BriviVan.Data_Master.Import
              
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                     continue;
                 }
                
@@ -664,7 +669,7 @@ namespace BriviVan.Data_Master.Import
                             r2.Add("INSERT INTO INVENTORY (");
                             r2.Add("NOINDEX, KODE, NAMA, KELOMPOK, SATUAN, GUDANG, DEPTID, METODEHPP, ISPERSEDIAAN, ISNONPERSEDIAAN, ISJASA, ISRAKITAN, ISKONSINYASI, ISSERIAL, HARGAJUAL, PAJAKPENJUALAN, PAJAKPEMBELIAN, MATAUANG, ISACTIVE, LOCATION, IDSATUANPENGALI, QTYSATUANPENGALI, hargabeli, QTYSATUAN1, keterangan, IDSERVICE, SUPPLIERUTAMA, IDSALESMAN_BELI, IDSALESMAN_JUAL" + "");
                             r2.Add(") VALUES (");
-                            r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString() + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString() + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', " + id_supplier2 + ", " + id_sal_beli2 + ", " + id_sal_jual2 + " ");
+                            r2.Add("'" + sIdInven + "', '" + sKodeBarang + "', '" + sNamaBarang + "', '" + sKelompok + "', '" + sSatuan + "', '" + sGudang + "', " + sDeptID.ToString() + ", 3, 1, 0, 0, 0, 0, 0, " + sHargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + idPajak + "', '" + idPajakPembelian + "', '" + sCurrencyID + "', 1, '" + idLokasi + "', '" + sSatuanPengali + "', " + QTYPengali.ToString() + ", " + HargaBeli.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + QTYKonvP1.ToString() + ", '" + sKeterangan + "', '" + idService + "', " + id_supplier2 + ", " + id_sal_beli2 + ", " + id_sal_jual2 + " ");
                             r2.Add("); ");
 
                             string strsql = "";
@@ -680,8 +685,13 @@ namespace BriviVan.Data_Master.Import
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                     continue;
                 }
 
@@ -771,8 +781,13 @@ namespace BriviVan.Data_Master.Import
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (!dgv.Rows[i].IsNewRow)
+                    {
+                        strErrorImport.Add("Tidak Dapat di Import Baris " + (i + 1).ToString() + ": " + ex.Message);
+                        strErrorImport.Add(Environment.NewLine);
+                    }
                 }
 
             }
@@ -886,6 +901,8 @@ namespace BriviVan.Data_Master.Import
         private void hapusBarisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int index = dgv.CurrentRow?.Index ?? 0;
+            if (dgv.Rows[index].IsNewRow)
+                return;
 
             if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgv.Rows[index].Cells["KODE"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {

@@ -453,10 +453,9 @@ namespace BriviVan.Transaction.POS
                     {
                         if (_KelompokTrans == 22)
                         {
-                            break;
+                            // Goods requests carry no serials, so this row skips the serial check.
                         }
-
-                        if (MFitur._MenggunakanSerial)
+                        else if (MFitur._MenggunakanSerial)
                         {
                             if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISSERIAL"].Value) == 1)
                             {
@@ -752,7 +751,7 @@ namespace BriviVan.Transaction.POS
                     txtPelanggan.Tag = Data_Master.frmDataPopUp.resultKey;
                     // The point value comes from the setting of the customer's own group, found
                     // through a subquery on the same key.
-                    DataTable dt = FirebirdAccess.GetDataTable("select nama, golongan, gol2, GOL.DISCOUNT, gol.hargajualberdasar, jumlahpoin, BATASKREDIT, (SELECT POIN_PENJUALAN FROM POS_SETTINGPOIN WHERE IDGOL=(select golongan from cards where noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "')) as poin_penjualan, ID_TERMOFPAYMENT, tp.termofpayment as jatuh_tempo from cards INNER JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX left outer join termofpaymen tp on ID_TERMOFPAYMENT = tp.noindex where CARDS.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'");
+                    DataTable dt = FirebirdAccess.GetDataTable("select nama, golongan, gol2, GOL.DISCOUNT, gol.hargajualberdasar, jumlahpoin, BATASKREDIT, (SELECT POIN_PENJUALAN FROM POS_SETTINGPOIN WHERE IDGOL=(select golongan from cards where noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "')) as poin_penjualan, ID_TERMOFPAYMENT, tp.termofpayment as jatuh_tempo from cards LEFT JOIN GOLONGAN GOL ON CARDS.GOLONGAN = GOL.NOINDEX left outer join termofpaymen tp on ID_TERMOFPAYMENT = tp.noindex where CARDS.noindex = '" + MyConvert.ToStr(Data_Master.frmDataPopUp.resultKey).Replace("'", "''") + "'");
                     foreach (DataRow dr in dt.Rows)
                     {
                         txtPelanggan.Text = dr["NAMA"].ToString();
