@@ -75,12 +75,16 @@ namespace BriviVan
             // MainWindowHandle stays IntPtr.Zero until the started process has created its main
             // window. WaitForInputIdle waits until the calculator is ready for input before its
             // handle is read; if the process has exited or has no window, nothing is moved.
-            Process proc = Process.Start("calc");
+            MasukkanJendela(Process.Start("calc"));
+        }
+
+        // SetParent moves the started program's window inside the main form's window, once the
+        // program is ready for input.
+        private void MasukkanJendela(Process proc)
+        {
             try
             {
                 proc.WaitForInputIdle();
-
-                // SetParent moves the calculator window inside the main form's window.
                 if (proc.MainWindowHandle != IntPtr.Zero)
                     SetParent(proc.MainWindowHandle, frm.MainForm.Handle);
             }

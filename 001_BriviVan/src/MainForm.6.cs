@@ -567,18 +567,7 @@ namespace BriviVan
 
         private void braviviaUpdateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process p = Process.Start(Variables.appPath + "\\BraviviaUpdate.exe");
-            // WaitForInputIdle waits until the updater is ready for input before its handle is
-            // read; if the process has exited or has no window, nothing is moved.
-            try
-            {
-                p.WaitForInputIdle();
-                if (p.MainWindowHandle != IntPtr.Zero)
-                    SetParent(p.MainWindowHandle, frm.MainForm.Handle);
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            MasukkanJendela(Process.Start(Variables.appPath + "\\BraviviaUpdate.exe"));
         }
 
         private void salesmanPembelianToolStripMenuItem_Click(object sender, EventArgs e)
