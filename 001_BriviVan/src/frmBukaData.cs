@@ -608,7 +608,8 @@ namespace BriviVan
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
             {
                 // Handled on KeyUp so that CurrentRow has already moved to the new row.
-                this.LoadDataServer(dataGridView1.CurrentRow.Index);
+                if (dataGridView1.CurrentRow != null)
+                    this.LoadDataServer(dataGridView1.CurrentRow.Index);
             }
         }
 
@@ -637,7 +638,8 @@ namespace BriviVan
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.LoadDataServer(dataGridView1.CurrentRow.Index);
+            if (dataGridView1.CurrentRow != null)
+                this.LoadDataServer(dataGridView1.CurrentRow.Index);
         }
 
         private void frmBukaData_Shown(object sender, EventArgs e)
