@@ -813,31 +813,20 @@ namespace BriviVan
         }
 
         /// <summary>
-        /// Reloads the lower grid using the department of the selected document, with group 0 as
-        /// the last argument. If there are no documents, it uses Variables.DefaultDept with card id
-        /// "-1". If both the current row and row 0 fail, the grid keeps its previous content.
+        /// Reloads the lower grid with the payments against the selected document, as opening the
+        /// form does.
         /// </summary>
         private void imBtnUpdatePiutang_Click(object sender, EventArgs e)
         {
-            if (dgvSales_RincianPiutang.Rows.Count > 0)
+            switch (KelHutPiutang)
             {
-                try
-                {
-                    frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["idcards"].Value.ToString(),
-                    MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[dgvSales_RincianPiutang.CurrentRow.Index].Cells["deptid"].Value), 0);
-                }
-                catch
-                {
-                    try
-                    {
-                        frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, dgvSales_RincianPiutang.Rows[0].Cells["IDCARDS"].Value.ToString(),
-                        MyConvert.ToInt32(dgvSales_RincianPiutang.Rows[0].Cells["deptid"].Value), 0);
-                    }
-                    catch { }
-                }
+                case 0:
+                    LoadCicilanPembayaranPiutang();
+                    break;
+                case 1:
+                    LoadCicilanPembayaranHutang();
+                    break;
             }
-            else frm.FrontData.RunDaftarHutang(dgvSales_DetailPembayaranPiutang, "-1", Variables.DefaultDept, 0);
-           
         }
         #endregion
     }
