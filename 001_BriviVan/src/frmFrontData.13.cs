@@ -168,6 +168,10 @@ namespace BriviVan
                 pnlStockOpnameTop.Visible = true;
                 pnlEditButtonPersediaan.Visible = false;
 
+                lbAkunPenyOpname.Visible = rbGunakanAkunLain.Checked;
+                txtAkunPenyOpname.Visible = rbGunakanAkunLain.Checked;
+                btnAkunPenyOpname.Visible = rbGunakanAkunLain.Checked;
+
                 rbGunakanAkunHPP.Visible = true;
                 rbGunakanAkunLain.Visible = true;
 
@@ -193,7 +197,7 @@ namespace BriviVan
                 this.bsGridFrontData.DataMember = "Table1";
                 dgv.DataSource = this.bsGridFrontData;
 
-                if (MizanEdition.MizanViaService) { if (dgv.Rows.Count == 0) { return; } }
+                if (MizanEdition.MizanViaService) { if (dgv.Rows.Count == 0) { RunOpname = false; if (frm.Loading2 != null) { frm.Loading2.isClose = false; frm.Loading2.Close(); frm.Loading2.Dispose(); } return; } }
 
                 // Unlike the transfer list, this sheet has no caller filter, so only the
                 // department limit can apply.
@@ -439,7 +443,7 @@ namespace BriviVan
                 string safeGenjurID = (GenjurID ?? "").Replace("'", "''");
                 // Accounts whose debit and credit totals cancel out are dropped by the HAVING
                 // clauses. The first branch takes accounts with debit, the second accounts with
-                // credit. Examples: debit 500 only gives Debit 500, Kredit 0. Credit 200 only
+                // credit and no debit. Examples: debit 500 only gives Debit 500, Kredit 0. Credit 200 only
                 // gives Debit 0, Kredit 200. Debit 500 with credit 200 gives the net, Debit 300,
                 // Kredit 0. Debit 200 with credit 500 gives Debit -300, Kredit 0.
                 string sqlJurnalDt = "" +
@@ -461,7 +465,7 @@ namespace BriviVan
                     "WHERE " +
                     "GENJURID='" + safeGenjurID + "' " +
                     "GROUP BY JURNAL2.ACC_CODE, ACC.ACC_NAME " +
-                    "HAVING ABS((SUM(JURNAL2.DEBIT) - SUM(JURNAL2.KREDIT))) > 0 AND ABS(SUM(JURNAL2.KREDIT)) > 0 " +
+                    "HAVING ABS((SUM(JURNAL2.DEBIT) - SUM(JURNAL2.KREDIT))) > 0 AND ABS(SUM(JURNAL2.KREDIT)) > 0 AND ABS(SUM(JURNAL2.DEBIT)) = 0 " +
                     "";
                 DataTable dtJurnalDt = FirebirdAccess.GetDataTable(sqlJurnalDt);
 
