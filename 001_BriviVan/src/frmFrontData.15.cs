@@ -96,6 +96,7 @@ namespace BriviVan
             }
             catch (Exception ex)
             {
+                LockWindowUpdate(IntPtr.Zero);
                 MessageBox.Show(ex.Message);
             }
 
