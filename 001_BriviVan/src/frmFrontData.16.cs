@@ -521,8 +521,13 @@ namespace BriviVan
 				this.InsertDataGridPersediaan(this.dgvInventory2, dt);
 				Debug.DebugTime("CariPersediaan 0.3");
 				this.HalamanDaftarInv = 1;
-				// num is still 0 on this path, so the last-page value shown is 0.
+				// The last-page value is computed from the loaded row count, as on the search path.
+				num = dt.Rows.Count;
 				this.HalamanDaftarInvLast = num / 500;
+				if (num - this.HalamanDaftarInvLast * 500 != 0)
+				{
+					this.HalamanDaftarInvLast++;
+				}
 				this.tsInvMoveLast.Enabled = true;
 				this.tsInvMoveNext.Enabled = true;
 				// A search always lands on page 1, so First and Prev start disabled and Next and
