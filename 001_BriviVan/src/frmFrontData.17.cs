@@ -761,6 +761,10 @@ namespace BriviVan
 		private void CMSDaftarServiceCetakPenerimaan_Click(object sender, EventArgs e)
 		{
 			int num = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
+			if (dgvSales2.RowCount <= 0)
+			{
+				return;
+			}
 			string value = dgvSales2.Rows[num].Cells[0].Value.ToString();
 			string text = "Laporan";
 			if (BraviviaEdition.BraviviaViaService)
