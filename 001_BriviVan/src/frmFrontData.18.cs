@@ -33,10 +33,11 @@ namespace BriviVan
             {
                 if (MessageBox.Show("Apakah Anda Yakin Merubah Harga Jual Persediaan Menggunakan Perhitungan Otomatis ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // The loop goes over every row in the grid. The ISSETHARGAJUAL flag is not
-                    // read here.
+                    // The loop goes over every row in the grid and skips rows whose
+                    // ISSETHARGAJUAL flag is not set.
                     for (int i = 0; i < dgvHargaJual.Rows.Count; i++)
                     {
+                        if (!Convert.ToBoolean(dgvHargaJual.Rows[i].Cells["ISSETHARGAJUAL"].Value)) continue;
                         // Every row needs non-null NOINDEX, hargajual, hargapokok, hargabeli and
                         // pajakpembelian cells. A null throws here, and rows before it keep their
                         // new prices.
@@ -633,8 +634,8 @@ namespace BriviVan
 
         /// <summary>
         /// Returns false only when the template file is missing or an exception reaches the outer
-        /// catch. Any failure inside the dot-matrix block is caught there, so the method still
-        /// returns true. In the preview path isCetak is not used.
+        /// catch. Any failure inside the dot-matrix block closes the loading form and is passed on
+        /// to the outer catch. In the preview path isCetak is not used.
         /// </summary>
         public Boolean CetakContinousForm(string GenjurID, string NamaLaporan, Boolean isCetak)
         {
@@ -719,9 +720,8 @@ namespace BriviVan
                         xport.Export(frm.Reports.report1, concatPath + "\\Mizan Accounting\\Laporan.docx");
 
                         VariableReport.ReportDoc = new Aspose.Words.Document(concatPath + "\\Mizan Accounting\\Laporan.docx");
-                        // ReportCount is taken from the document as exported, before the section
-                        // sizes below are applied. The page range set later uses this count.
-                        VariableReport.ReportCount = VariableReport.ReportDoc.PageCount;
+                        // ReportCount is taken only after the section sizes below are applied, so the
+                        // pages are counted on the configured paper. The page range set later uses it.
 
                         foreach (Aspose.Words.Section section in VariableReport.ReportDoc.Sections)
                         {
@@ -732,6 +732,7 @@ namespace BriviVan
                             section.PageSetup.PageWidth = VariableReport.ReportWidth;
 
                         }
+                        VariableReport.ReportCount = VariableReport.ReportDoc.PageCount;
                         System.Windows.Forms.PrintDialog pd = new System.Windows.Forms.PrintDialog();
                         pd.AllowSomePages = true;
                         pd.PrinterSettings.MinimumPage = 1;
@@ -786,14 +787,15 @@ namespace BriviVan
 
                     catch (Exception) {
 
-                        // The error is not shown and not rethrown. Only the loading form is
-                        // closed, and the method goes on to return true.
+                        // The loading form is closed, and the error is passed on to the outer
+                        // catch, which shows it and returns false.
                         if (frm.Loading2 != null)
                         {
                             frm.Loading2.isClose = false;
                             frm.Loading2.Close();
                             frm.Loading2.Dispose();
                         }
+                        throw;
                     }
 
                 }
