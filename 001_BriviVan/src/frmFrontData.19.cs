@@ -219,6 +219,7 @@ namespace BriviVan
                                 frm.Loading2.Close();
                                 frm.Loading2.Dispose();
                             }
+                            throw;
                         }
                     }
                 }
@@ -537,6 +538,7 @@ namespace BriviVan
                         // runs, so reposting starts from an empty set for this journal.
                         FirebirdAccess.HapusDataTable("Jurnal2", "genjurid", idJurnal);
                         Accounting.PostingJurnal2(idJurnal);
+                        Accounting.HitungUlangSaldoAkun(TahunNeraca, BulanNeraca);
 
                         // The cashed flag is set only after the postings; an exception in a
                         // posting call leaves the cheque listed as uncashed.
