@@ -361,8 +361,9 @@ namespace BriviVan
                     pnlEditButtonPenjualan.Visible = true;
                     pnlPengalihanService.Visible = false;
                     multiPanelSales.SelectedPage = pgSales_Daftar2;
-                    // Unlike ChangePage(1), this path leaves CariNama as it was. Only the
-                    // active-only filter is reset.
+                    // As in ChangePage(1), the name search and the active-only filter are
+                    // reset.
+                    CariNama = "";
                     ColumnFilter = "ISAKTIF = 1";
                     RunDataCards(2, dgvSales2);
 
@@ -384,6 +385,7 @@ namespace BriviVan
                     pnlEditButtonPenjualan.Visible = true;
                     pnlPengalihanService.Visible = false;
                     multiPanelSales.SelectedPage = pgSales_Daftar2;
+                    CariNama = "";
                     ColumnFilter = "ISAKTIF = 1";
                     RunDataCards(3, dgvSales2);
 
