@@ -575,16 +575,16 @@ namespace BriviVan {
                                     if (jumlahsatuan > 0)
                                     {
                                         strInsertJurnal = strInsertJurnal + "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpers) + "', " + iddept.ToString() + ", " + (Math.Abs(jumlahsatuan * harga)).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); " +
+                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpers) + "', " + iddept.ToString() + ", " + (Math.Abs(jumlahsatuan * harga)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); " +
                                             "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpenyesuaian) + "', " + iddept.ToString() + ", 0, " + (Math.Abs(jumlahsatuan * harga)).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpenyesuaian) + "', " + iddept.ToString() + ", 0, " + (Math.Abs(jumlahsatuan * harga)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                                     }
                                     else
                                     {
                                         strInsertJurnal = strInsertJurnal + "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpers) + "', " + iddept.ToString() + ", 0, " + (Math.Abs(jumlahsatuan * harga)).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); " +
+                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpers) + "', " + iddept.ToString() + ", 0, " + (Math.Abs(jumlahsatuan * harga)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); " +
                                             "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpenyesuaian) + "', " + iddept.ToString() + ", " + (Math.Abs(jumlahsatuan * harga)).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "values ('" + SqlEscape(genjurid) + "','" + SqlEscape(akunpenyesuaian) + "', " + iddept.ToString() + ", " + (Math.Abs(jumlahsatuan * harga)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                                     }
                                 }
                             }
@@ -602,8 +602,9 @@ namespace BriviVan {
                                     if (FirebirdAccess.RunSQLScript(Accounting.sqlUnpostingJurnal(genjurid) + strInsertJurnal))
                                     {
                                         Accounting.PostingJurnal2(genjurid);
+                                        MessageBox.Show("Reposting Jurnal " + no_ref + " telah selesai.");
                                     }
-                                    MessageBox.Show("Reposting Jurnal " + no_ref + " telah selesai.");
+                                    else MessageBox.Show("Reposting Jurnal " + no_ref + " gagal.");
                                 }
                                 catch (Exception ex)
                                 {
