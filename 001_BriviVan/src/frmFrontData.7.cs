@@ -175,6 +175,7 @@ namespace BriviVan
             }
             catch (Exception ex)
             {
+                LockWindowUpdate(IntPtr.Zero);
                 MessageBox.Show(ex.Message);
             }
         }
