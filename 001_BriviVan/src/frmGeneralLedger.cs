@@ -347,7 +347,7 @@ namespace BriviVan
                 return;
             }
 
-            if (TotalDebit != TotalKredit)
+            if (String.Format("{0:" + MyFunction.FormatCurr() + "}", TotalDebit) != String.Format("{0:" + MyFunction.FormatCurr() + "}", TotalKredit))
             {
                 MessageBox.Show("Total Debit Tidak Sama Dengan Total Kredit.\n\rPeriksa Kembali Transaksi Anda.", "Cek Saldo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -809,7 +809,7 @@ namespace BriviVan
                 return;
             }
 
-            if (TotalDebit != TotalKredit)
+            if (String.Format("{0:" + MyFunction.FormatCurr() + "}", TotalDebit) != String.Format("{0:" + MyFunction.FormatCurr() + "}", TotalKredit))
             {
                 MessageBox.Show("Total Debit Tidak Sama Dengan Total Kredit.\n\rPeriksa Kembali Transaksi Anda.", "Cek Saldo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -817,6 +817,8 @@ namespace BriviVan
 
             if (isEdited == true)
             {
+                DateTime tglLama = MyConvert.toDate(FirebirdAccess.MyLookup("tanggal", "genjur", "noindex", _idGenjur));
+                if (!MyFunction.CekTanggalTransaksi(tglLama)) return;
                 UnpostingJurnalUmum(_idGenjur);
                 FirebirdAccess.RunQuery("Update genjur set ISEDITED ='T', USEREDIT='" + Variables.AppUserID + "' where noindex='" + _idGenjur + "'");
             }
