@@ -104,6 +104,18 @@ namespace BriviVan
 
             txtOngkosKirimPenjualan.Text = "";
             txtOngkosKirimPenjualan.Tag = "";
+
+            txtApotekTuslah.Text = "";
+            txtApotekTuslah.Tag = "";
+
+            txtApotekEmbalase.Text = "";
+            txtApotekEmbalase.Tag = "";
+
+            txtAkunModal.Text = "";
+            txtAkunModal.Tag = "";
+
+            txtAkunPajak.Text = "";
+            txtAkunPajak.Tag = "";
         }
 
         /// <summary>
