@@ -121,9 +121,9 @@ namespace BriviVan
 
         private string ColorToDec(Color clr)
         {
-            string hexR = string.Format("{0:X}", clr.R);
-            string hexG = string.Format("{0:X}", clr.G);
-            string hexB = string.Format("{0:X}", clr.B);
+            string hexR = string.Format("{0:X2}", clr.R);
+            string hexG = string.Format("{0:X2}", clr.G);
+            string hexB = string.Format("{0:X2}", clr.B);
             return string.Format("{0}{1}{2}", hexR, hexG, hexB);
         }
 
