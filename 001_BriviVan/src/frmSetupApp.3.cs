@@ -30,7 +30,7 @@ namespace BriviVan
 			}
 			// Looks up the name by noindex in cards using whichever id the Tag ended up with.
 			this.txtPelangganUmum.Text = FirebirdAccess.MyLookup("nama", "cards", "noindex", MyConvert.ToStr(this.txtPelangganUmum.Tag));
-			POSVar.IDPelanggan = text;
+			POSVar.IDPelanggan = MyConvert.ToStr(this.txtPelangganUmum.Tag);
 			POSVar.NamaPelanggan = this.txtPelangganUmum.Text;
 			this.cbPenjualan_TampilkanDiskon.Checked = SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon");
 			this.cbPenjualan_TampilkanGudang.Checked = SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanGudang");
