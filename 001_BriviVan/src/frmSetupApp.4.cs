@@ -442,9 +442,9 @@ namespace BriviVan
 			}
 			if (this.rbPersediaan_OpnameGunakanAkunLainnya.Checked)
 			{
-				// Only an empty tag or "-1" counts as an unset account here.
-				string akunOpname = this.txtPersediaan_OpnameGunakanAkunLain.Tag as string;
-				if (akunOpname == "" || akunOpname == "-1")
+				// A missing or empty tag, or "-1", counts as an unset account here.
+				string akunOpname = MyConvert.ToStr(this.txtPersediaan_OpnameGunakanAkunLain.Tag);
+				if (string.IsNullOrEmpty(akunOpname) || akunOpname == "-1")
 				{
 					MessageBox.Show("Akun Opname Belum di Tentukan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					this.multiPanel1.SelectedPage = this.pgPersediaan;

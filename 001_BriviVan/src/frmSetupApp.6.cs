@@ -256,6 +256,9 @@ namespace BriviVan
         {
             if (MessageBox.Show("Simpan Perubahan ?","Konfirmasi",MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.Yes)
             {
+                // The stock page is checked before anything is written, so a refused opname
+                // account or serial length saves nothing.
+                if (!this.SavePersediaan()) return;
                 String sSQL =   this.sqlSaveInfoPerusahaan() +
                                 this.sqlSavePrefix() +
                                 this.sqlSaveSetupUmum() +
