@@ -99,7 +99,7 @@ namespace BriviVan
                         foreach (DataGridViewCell cell in row.Cells)
                         {
                             if (cell.Value == null)
-                                dr[cell.ColumnIndex] = null;
+                                dr[cell.ColumnIndex] = DBNull.Value;
                             else
                             {
                                 // EXDATE cells are stored as year-month-day text instead of the
