@@ -588,7 +588,7 @@ namespace BriviVan
                                 "SELECT FIRST 20 SKIP " + pagination.ToString() + " INV.NOINDEX, INV.KODE, INV.NAMA, INVG.NAMA AS KELOMPOK, UOM.KODE AS SATUAN, INV.HARGAJUAL, COALESCE(SUM(STOCKPERGUDANG.STOCK), NULL, 0) AS STOK " +
                                 "FROM INVENTORY INV INNER JOIN INVENTORY_GROUP INVG ON INV.KELOMPOK=INVG.NOINDEX INNER JOIN UOM ON INV.SATUAN = UOM.NOINDEX INNER JOIN STOCKPERGUDANG ON STOCKPERGUDANG.kodebarang = INV.noindex " +
                                 "WHERE INV.ISACTIVE = 1 AND (UPPER(INV.KODE) LIKE UPPER('%" + Cari + "%') OR UPPER(INV.NAMA) LIKE UPPER('%" + Cari + "%') OR UPPER(INVG.NAMA) LIKE UPPER('%" + Cari + "%')) " +
-                                "AND (UPPER(INV.KODE) NOT LIKE UPPER('" + Cari + "%') OR UPPER(INV.NAMA) NOT LIKE UPPER('" + Cari + "%') OR UPPER(INVG.NAMA) NOT LIKE UPPER('" + Cari + "%')) " +
+                                "AND (UPPER(INV.KODE) NOT LIKE UPPER('" + Cari + "%') AND UPPER(INV.NAMA) NOT LIKE UPPER('" + Cari + "%') AND UPPER(INVG.NAMA) NOT LIKE UPPER('" + Cari + "%')) " +
                                 "GROUP BY INV.NOINDEX, INV.KODE, INV.NAMA, INVG.NAMA, UOM.KODE, INV.HARGAJUAL ";
             return results;
         }
