@@ -57,7 +57,7 @@ namespace BriviVan
             List<string> stringsData = new List<string>();
             stringsData.Add("SELECT ACC.ACC_CODE, ACC.ACC_NAME, ACC_1.ACC_NAME AS SUBACC, ACC.ISPARENT, ACC.ACC_CLASS, ");
             stringsData.Add("(SELECT SUM((neraca.debit + neraca.debita) - (neraca.kredit + neraca.kredita)) FROM neraca WHERE neraca.tahunbulan = " + tahunbulan.ToString() + " AND neraca.acc_code = acc.acc_code) AS SALDOAKUN, ");
-            stringsData.Add("(select sum((debit + debita) - (kredit + kredita)) as SALDO from neraca where acc_code in (select acc_code from acc where PARENTACCOUNT = acc.parentaccount) and tahunbulan = " + tahunbulan.ToString() + ") as saldosubakun ");
+            stringsData.Add("(select sum((debit + debita) - (kredit + kredita)) as SALDO from neraca where acc_code in (select ACC_SUB.acc_code from acc ACC_SUB where ACC_SUB.PARENTACCOUNT = acc.parentaccount) and tahunbulan = " + tahunbulan.ToString() + ") as saldosubakun ");
             stringsData.Add("FROM ACC INNER JOIN ");
             stringsData.Add("ACC ACC_1 ON ACC.PARENTACCOUNT = ACC_1.ACC_CODE ");
             stringsData.Add("WHERE        (ACC.ISACTIVE = 1) ");
