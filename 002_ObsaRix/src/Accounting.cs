@@ -126,7 +126,7 @@ namespace ObsaRix
                                                                                 tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                                 '" + SqlText(AkunPendapatan) + @"',
                                                                                 0,
-                                                                                " + Diskon + @",
+                                                                                " + Diskon.ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                                 " + Tahun + @",
                                                                                 " + Bulan + @",
                                                                                 " + TahunBulan + @")";
@@ -157,7 +157,7 @@ namespace ObsaRix
                                                                 bulan,
                                                                 tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                 '" + SqlText(R["AKUNSPK"].ToString()) + @"',
-                                                                " + TotalPerItem + @",
+                                                                " + TotalPerItem.ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                 0,
                                                                 " + Tahun + @",
                                                                 " + Bulan + @",
@@ -173,7 +173,7 @@ namespace ObsaRix
                                                                 tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                 '" + SqlText(AkunPajak) + @"',
                                                                 0,
-                                                                " + TotalPerItem + @",
+                                                                " + TotalPerItem.ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                 " + Tahun + @",
                                                                 " + Bulan + @",
                                                                 " + TahunBulan + @")";
