@@ -30,7 +30,7 @@ namespace ObsaRix
                     break;
             }
 
-            // The journal date's period picks which Neraca rows are reset further down.
+            // The journal date's period picks which Neraca rows are adjusted further down.
             int jbulan = MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select extract(month from tanggal) as bulan from genjur where noindex='" + GenjurIDSql + "'", "bulan"));
             int jtahun = MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select extract(year from tanggal) as tahun from genjur where noindex='" + GenjurIDSql + "'", "tahun"));
             int TahunBulan = Accounting.GetTahunBulan(jtahun, jbulan);
@@ -86,12 +86,12 @@ namespace ObsaRix
             FirebirdAccess.RunQuery("update jurnal set genjurid=null, acc_code = null, debit=null, kredit=null where genjurid= '" + GenjurIDSql + "'");
 
             DataTable dtacc = FirebirdAccess.GetDataTable("select * from jurnal2 where genjurid='" + GenjurIDSql + "'");
-            // For each account in this journal, the period's Neraca debit and kredit are set to 0.
+            // For each account in this journal, its debit and kredit are taken off the period's Neraca.
             foreach (DataRow rw in dtacc.Rows)
             {
                 // Benerin Neraca & LR
 
-                FirebirdAccess.RunQuery("Update Neraca set Debit=0, kredit=0 where acc_code = '" + Persediaan.SqlText(rw["acc_code"].ToString()) + "' and tahunbulan = " + TahunBulan + "");
+                FirebirdAccess.RunQuery("Update Neraca set Debit=Debit-" + MyConvert.ToDouble(rw["debit"].ToString()) + ", kredit=kredit-" + MyConvert.ToDouble(rw["kredit"].ToString()) + " where acc_code = '" + Persediaan.SqlText(rw["acc_code"].ToString()) + "' and tahunbulan = " + TahunBulan + "");
             }
             // jurnal2 is blanked only after the loop, which still needs its acc_code values.
             FirebirdAccess.RunQuery("update jurnal2 set genjurid=null, acc_code = null, debit=null, kredit=null where genjurid= '" + GenjurIDSql + "'");
