@@ -129,6 +129,8 @@ namespace ObsaRix.Data_Master
             try
             {
                 this.Validate();
+                if (cARDSBindingSource.Count > 0)
+                    ((DataRowView)cARDSBindingSource.Current)["KODE"] = txtKode.Text;
                 cARDSBindingSource.EndEdit();
                 // CARDS is written first, so the CARDS_LOCATION rows that refer to it through
                 // CARDSID go in after their parent.
