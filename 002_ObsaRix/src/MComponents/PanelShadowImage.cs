@@ -24,10 +24,11 @@ namespace MComponents
             }
             set
             {
-                // A null image throws here after the box is already cleared, since its width is
-                // read. Only the top-left height sets the top strip height, so corners in one row
+                // A null image clears the box and leaves its size as it was. Only the top-left
+                // height sets the top strip height, so corners in one row
                 // should match.
                 pbTL.BackgroundImage = value;
+                if (value == null) return;
                 pbTL.Width = pbTL.BackgroundImage.Width;
                 panel4.Height = pbTL.BackgroundImage.Height;
             }
@@ -43,6 +44,7 @@ namespace MComponents
                 // Docked Fill, so the width set below is replaced by layout; background images
                 // tile by default, so this image repeats across the top.
                 pbTC.BackgroundImage = value;
+                if (value == null) return;
                 pbTC.Width = pbTC.BackgroundImage.Width;
             }
         }
@@ -56,6 +58,7 @@ namespace MComponents
             set
             {
                 pbTR.BackgroundImage = value;
+                if (value == null) return;
                 pbTR.Width = pbTR.BackgroundImage.Width;
             }
         }
@@ -69,6 +72,7 @@ namespace MComponents
             set
             {
                 pbCL.BackgroundImage = value;
+                if (value == null) return;
                 pbCL.Width = pbCL.BackgroundImage.Width;
             }
         }
@@ -82,6 +86,7 @@ namespace MComponents
             set
             {
                 pbCC.BackgroundImage = value;
+                if (value == null) return;
                 pbCC.Width = pbCC.BackgroundImage.Width;
             }
         }
@@ -95,6 +100,7 @@ namespace MComponents
             set
             {
                 pbCR.BackgroundImage = value;
+                if (value == null) return;
                 pbCR.Width = pbCR.BackgroundImage.Width;
             }
         }
@@ -108,6 +114,7 @@ namespace MComponents
             {
                 // Only the bottom-left height sets the bottom strip height.
                 pbBL.BackgroundImage = value;
+                if (value == null) return;
                 pbBL.Width = pbBL.BackgroundImage.Width;
                 panel2.Height = pbBL.BackgroundImage.Height;
             }
@@ -122,6 +129,7 @@ namespace MComponents
             set
             {
                 pbBC.BackgroundImage = value;
+                if (value == null) return;
                 pbBC.Width = pbBC.BackgroundImage.Width;
             }
         }
@@ -135,6 +143,7 @@ namespace MComponents
             set
             {
                 pbBR.BackgroundImage = value;
+                if (value == null) return;
                 pbBR.Width = pbBR.BackgroundImage.Width;
             }
         }
