@@ -168,7 +168,7 @@ namespace ObsaRix
             }
             catch
             {
-                NomorRef = 1;
+                throw;
             }
             return NomorRef;
         }
@@ -376,6 +376,7 @@ namespace ObsaRix
                         }
                         catch
                         {
+                            throw;
                             
                         }
                         
