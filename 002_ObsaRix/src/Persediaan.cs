@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 namespace ObsaRix
 {
@@ -179,6 +180,8 @@ namespace ObsaRix
                         SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu - TerJualLu) + "," + dr["hargapokok"].ToString() + " )");
 
                     PakaiRincian = true;
+                    if (Sisa == 0)
+                        break;
                 }
                 else
                 {
@@ -189,7 +192,7 @@ namespace ObsaRix
                     {
                         FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                             SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + ", '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa) + "," + dr["hargapokok"].ToString() + " )");
+                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa - TerJualLu) + "," + dr["hargapokok"].ToString() + " )");
                     }
                     else
                     {
@@ -238,7 +241,7 @@ namespace ObsaRix
             if (hargabeli == 0)
                 hargabeli = MyConvert.ToDouble(FirebirdAccess.MyLookup("hargabeli", "inventory", "noindex", KodeBarang));
             FirebirdAccess.RunQuery("update inventory set qtyonhand = " +
-                        qtyonhand + ", hargabeli = " + hargabeli + ", hargapokok = " + hargapokok + " where noindex = '" + SqlText(KodeBarang) + "'");
+                        qtyonhand.ToString(CultureInfo.InvariantCulture) + ", hargabeli = " + hargabeli.ToString(CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(CultureInfo.InvariantCulture) + " where noindex = '" + SqlText(KodeBarang) + "'");
         }
         /// <summary>
         /// Net stock as sum(masuk) - sum(keluar); Gudang "-1" sums across all warehouses.
