@@ -2,6 +2,7 @@ namespace ObsaRix
 {
     using System;
     using System.Data;
+    using System.Globalization;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
 
@@ -154,11 +155,11 @@ namespace ObsaRix
                 noindex = Variables.DefaultDept + "-" + idx;
 
                 FirebirdAccess.RunQuery("Insert Into SETUPPROGRAM(NOINDEX,indextable,KETERANGAN,CURRVALUE) VALUES('" + noindex + "', " + idx
-                                 + ", '" + EscapeSql(ket) + "', " + value + ")");
+                                 + ", '" + EscapeSql(ket) + "', " + value.ToString(CultureInfo.InvariantCulture) + ")");
             }
             else
             {
-                FirebirdAccess.RunQuery("Update SETUPPROGRAM Set CURRVALUE = " + value + " where Upper(KETERANGAN) = Upper('" + EscapeSql(ket) + "')");
+                FirebirdAccess.RunQuery("Update SETUPPROGRAM Set CURRVALUE = " + value.ToString(CultureInfo.InvariantCulture) + " where Upper(KETERANGAN) = Upper('" + EscapeSql(ket) + "')");
             }
         }
 
