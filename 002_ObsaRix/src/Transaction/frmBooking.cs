@@ -309,20 +309,20 @@ namespace ObsaRix.Transaction
                     }
                 #endregion
 
+                // Order matters. Rooms still listed under this booking are set back to status 1
+                // and their detail rows are deleted at the start of the same script. The rest of
+                // the script then sets the current rooms to 0. Running this after the inserts
+                // would flip the newly booked rooms back to 1, because the subselect would see
+                // the new detail rows.
+                listQuery.Insert(0, "UPDATE H_ROOMDATA SET ROOMSTATUS=1 WHERE NOINDEX IN "
+                                    + "(SELECT IDROOM FROM H_BOOKING_DETAIL WHERE IDBOOKING='"+SqlText(_idBooking)+"');");
+                listQuery.Insert(1, "delete from H_BOOKING_DETAIL where IDBOOKING='" + SqlText(_idBooking) + "';");
+
                 string result = "";
                 foreach (string query in listQuery)
                 {
                     result += query;
                 }
-
-                // Order matters. Rooms still listed under this booking are set back to status 1
-                // and their detail rows are deleted before the new script runs. The new script
-                // then sets the current rooms to 0. Running this after the batch would flip the
-                // newly booked rooms back to 1, because the subselect would see the new detail
-                // rows.
-                FirebirdAccess.RunQuery("UPDATE H_ROOMDATA SET ROOMSTATUS=1 WHERE NOINDEX IN "
-                                    + "(SELECT IDROOM FROM H_BOOKING_DETAIL WHERE IDBOOKING='"+SqlText(_idBooking)+"')");
-                FirebirdAccess.RunQuery("delete from H_BOOKING_DETAIL where IDBOOKING='" + SqlText(_idBooking) + "'");
 
                 if (result != "")
                 {
@@ -352,8 +352,9 @@ namespace ObsaRix.Transaction
                         }
                         catch (FbException error)
                         {
-                            // A batch error is shown, but the form still closes afterwards.
+                            // A batch error is shown and the form stays open.
                             MessageBox.Show(error.Message);
+                            return;
                         }
                     }
                 }
