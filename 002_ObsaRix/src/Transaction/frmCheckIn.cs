@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using ObsaRix.Data_Source;
 using ObsaRix.Data_Source.DS_HotelTransactionTableAdapters;
@@ -485,6 +486,10 @@ namespace ObsaRix.Transaction
                 FirebirdAccess.RunQuery("update H_BOOKING set IDBOOKINGSTATUS=2 where kode=" + apAddText(txtKode.Text));
 
                 List<string> strListInsert = new List<string>();
+                // The rooms of the saved detail rows are freed and those rows deleted at the start
+                // of the same script, so a failing insert takes the delete back with it.
+                strListInsert.Add("UPDATE H_ROOMDATA SET ROOMSTATUS=1 WHERE NOINDEX IN (SELECT IDROOM FROM H_CHECKIN_DETAIL WHERE IDCHECKIN=" + apAddText(_idCheckin) + ");");
+                strListInsert.Add("delete from H_CHECKIN_DETAIL where IDCHECKIN=" + apAddText(_idCheckin) + ";");
                 // Count - 1 leaves out the new-row placeholder. Rows without IDCHECKIN were never
                 // filled from a room, so they are skipped.
                 for (int i = 0; i < dgvDetailRoom.Rows.Count - 1; i++)
@@ -514,8 +519,8 @@ namespace ObsaRix.Transaction
 
                     strListInsert.Add("insert into H_CHECKIN_DETAIL(noindex, indextable, IDCHECKIN, IDROOM, JUMLAH_TAMU, TOTALDAY, TOTALEXTRABED, HARGA, DISKON, DISKON_NOMINAL, HARGA_EXTRABED, IDPAJAK, IDSERVICE, DEPOSIT) " +
                                      "values (" + apAddText(index) + ", " + indextable + ", " + apAddText(_idCheckin) + ", " + apAddText(IDRoom) + ", " + Pax +
-                                     ", " + TotalDay + ", " + QtyExtraBed + ", " + Tarif + ", " + Disc_Persen + ", " + Disc_Nominal + ", " + HARGAEXTRABED +
-                                     ", " + apAddText(IDPajak) + ", " + apAddText(IDService) + ", " + Deposit + ");");
+                                     ", " + TotalDay + ", " + QtyExtraBed + ", " + Tarif.ToString(CultureInfo.InvariantCulture) + ", " + Disc_Persen.ToString(CultureInfo.InvariantCulture) + ", " + Disc_Nominal.ToString(CultureInfo.InvariantCulture) + ", " + HARGAEXTRABED.ToString(CultureInfo.InvariantCulture) +
+                                     ", " + apAddText(IDPajak) + ", " + apAddText(IDService) + ", " + Deposit.ToString(CultureInfo.InvariantCulture) + ");");
 
 
                     // Marks each saved room as taken (status 0).
@@ -530,11 +535,6 @@ namespace ObsaRix.Transaction
                     SQLInsert = SQLInsert + stString;
                 }
 
-                //jalankan sql delete
-                FirebirdAccess.RunQuery("UPDATE H_ROOMDATA SET ROOMSTATUS=1 WHERE NOINDEX IN (SELECT IDROOM FROM H_CHECKIN_DETAIL WHERE IDCHECKIN=" + apAddText(_idCheckin) + ")");
-                FirebirdAccess.RunQuery("delete from H_CHECKIN_DETAIL where IDCHECKIN=" + apAddText(_idCheckin));
-
- 
                 if (SQLInsert != "")
                 {
                     // FbScript splits the joined text back into single statements at the ";"
@@ -556,6 +556,7 @@ namespace ObsaRix.Transaction
                         catch (FirebirdSql.Data.FirebirdClient.FbException ex)
                         {
                             System.Windows.Forms.MessageBox.Show(ex.Message);
+                            return false;
                         }
                     }
                 }
@@ -637,7 +638,7 @@ namespace ObsaRix.Transaction
             {
                 if (!CekSebelumSimpan()) return;
 
-                SaveVariable();
+                if (!SaveVariable()) return;
             }
             try
             {
@@ -767,7 +768,12 @@ namespace ObsaRix.Transaction
                     LoadDefaultCheckin();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                this.Close();
+                return;
+            }
          
                 SetDefaultValue();
           
@@ -1159,13 +1165,14 @@ namespace ObsaRix.Transaction
                     int TotalDay = Convert.ToInt32((txtTglCheckout.Value.Date - txtTglCheckin.Value.Date).TotalDays);
                     if (TotalDay == 0) TotalDay = 1;
 
-                    // Row total is (rate + extra-bed rate x extra beds - nominal discount) x
-                    // nights. For example, (500000 + 150000 x 1 - 50000) x 3 = 1800000. Nights
-                    // come from the date pickers, not from the TOTALDAY cell. DISKON_PERSEN
-                    // triggers this recompute but does not enter the formula. TOTAL is not a
+                    // Row total is ((rate + extra-bed rate x extra beds) x (1 - percent discount
+                    // / 100) - nominal discount) x nights. For example, with no percent discount,
+                    // (500000 + 150000 x 1 - 50000) x 3 = 1800000. Nights come from the date
+                    // pickers, not from the TOTALDAY cell. TOTAL is not a
                     // watched column, so writing it does not re-enter this handler.
-                    dgvDetailRoom["TOTAL", e.RowIndex].Value = (Convert.ToDouble(dgvDetailRoom["HARGA", e.RowIndex].Value)
-                        + Convert.ToDouble(dgvDetailRoom["HARGAEXTRABED", e.RowIndex].Value) * Convert.ToDouble(dgvDetailRoom["TOTALEXTRABED", e.RowIndex].Value)
+                    dgvDetailRoom["TOTAL", e.RowIndex].Value = ((Convert.ToDouble(dgvDetailRoom["HARGA", e.RowIndex].Value)
+                        + Convert.ToDouble(dgvDetailRoom["HARGAEXTRABED", e.RowIndex].Value) * Convert.ToDouble(dgvDetailRoom["TOTALEXTRABED", e.RowIndex].Value))
+                        * (1 - Convert.ToDouble(dgvDetailRoom["DISKON_PERSEN", e.RowIndex].Value) / 100)
                         - Convert.ToDouble(dgvDetailRoom["DISKON_NOMINAL", e.RowIndex].Value)) * TotalDay;
 
 
