@@ -138,6 +138,10 @@ namespace ObsaRix.Transaction
                     lbPemilikKartu.Visible = true;
                     txtPemilikKartu.Visible = true;
                     pnlBayar.Height = 95;
+                    // Sisa starts again from tagihan minus deposit, and kembali follows it, so no
+                    // earlier card surcharge stays.
+                    this.txtTotalSisa.Text = MyFunction.FormatCurr(MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text), 0);
+                    txtBayar_TextChanged(txtBayar, EventArgs.Empty);
 
                     // Voucher and charge-to-room methods only reveal the card fields. The lookup
                     // matches the displayed NAMA, while saving matches NOINDEX.
@@ -155,7 +159,7 @@ namespace ObsaRix.Transaction
                         // CHARGE is a percentage. Example: sisa 1,000,000 at 3 shows 1,030,000 as
                         // both sisa and bayar.
                         double charge = MyConvert.ToDouble(FirebirdAccess.MyLookup("CHARGE", "POS_BAYARDENGAN", "nama", cbBayarDengan.Text));
-                        double t = MyConvert.ToDouble(txtTotalSisa.Text);
+                        double t = MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text);
                         if (charge > 0)
                         {
                             this.txtTotalSisa.Text = MyFunction.FormatCurr(t + (t * charge / 100), 0);
@@ -265,6 +269,7 @@ namespace ObsaRix.Transaction
             int isCharge = 0;
             int isCard = 0; int isDebitCard = 0; int isCreditCard = 0;
             double charge = 0;
+            double surcharge = 0;
             string akunCredit="", akunCharge = "";
             int bulan = dtTanggal.Value.Month;
             int tahun = dtTanggal.Value.Year;
@@ -299,6 +304,9 @@ namespace ObsaRix.Transaction
                 }
                 else if (isCard == 1)
                 {
+                    // The surcharge is what the card added to sisa. CHARGE is not tested here: it
+                    // was read as a whole number above, so 2.5 would give 0.
+                    surcharge = Math.Max(0, MyConvert.ToDouble(txtTotalSisa.Text) - (MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text)));
                 }
             }
             else
@@ -353,7 +361,7 @@ namespace ObsaRix.Transaction
             az.Add("noindex, indextable, IDCHECKIN, ishutang, indexjurnal,masterjurnal, total, cicilan, sisa, POS_JUMLAHBAYAR, POS_BAYARDENGAN, POS_NOMORKARTU, POS_PEMILIKKARTU");
             az.Add(") VALUES (");
             az.Add("'" + _noindex1 + "'," + _indextable1 + ", '" + SqlText(IdChekin) + "', 0 , '" + GenjurID + "', '"+ SqlText(MasterJurnal) +"', 0, "
-                + jumlahBayar + ", 0, " + MyConvert.ToDouble(txtBayar.Text) + ", " + cbBayarDengan.SelectedValue + ", '"
+                + (jumlahBayar - surcharge) + ", 0, " + MyConvert.ToDouble(txtBayar.Text) + ", " + cbBayarDengan.SelectedValue + ", '"
                 + SqlText(txtNomorKartu.Text) + "', '" + SqlText(txtPemilikKartu.Text) + "'");
 
             az.Add(")"); string query_az = "";
@@ -369,8 +377,9 @@ namespace ObsaRix.Transaction
             string drkr = akunCredit;
             double debitcredit = jumlahBayar;
 
-            // Both lines always carry the same amount, so the journal balances. A positive amount
-            // debits the payment account and credits the check-in receivable. A negative amount
+            // Debits and credits always carry the same total, so the journal balances. A positive
+            // amount debits the payment account and credits the check-in receivable, with any card
+            // surcharge credited to the charge account. A negative amount
             // swaps the sides: sisa -200,000 paid with 0 shows kembali 200,000 and gives
             // jumlahBayar -200,000.
             if (debitcredit > 0)
@@ -385,9 +394,19 @@ namespace ObsaRix.Transaction
                 int _indextable_pc = FirebirdAccess.GetTableIDProc("JURNAL");
                 string _kode_pc = Variables.DefaultDept + "-" + _indextable_pc;
                 string pc = "Insert Into Jurnal(noindex, indextable, genjurid, acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + _kode_pc + "', "
-                        + _indextable_pc + ", '" + GenjurID + "','" + akunPiutangCheckIn + "', 0, " + Math.Abs(debitcredit) + ", " + tahun + ", "
+                        + _indextable_pc + ", '" + GenjurID + "','" + akunPiutangCheckIn + "', 0, " + (Math.Abs(debitcredit) - surcharge) + ", " + tahun + ", "
                         + bulan + ", " + tahunbulan + ")";
                 FirebirdAccess.RunQuery(pc);
+
+                if (surcharge > 0)
+                {
+                    int _indextable_ch = FirebirdAccess.GetTableIDProc("JURNAL");
+                    string _kode_ch = Variables.DefaultDept + "-" + _indextable_ch;
+                    string ch = "Insert Into Jurnal(noindex, indextable, genjurid, acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + _kode_ch + "', "
+                            + _indextable_ch + ", '" + GenjurID + "','" + akunCharge + "', 0, " + surcharge + ", " + tahun + ", "
+                            + bulan + ", " + tahunbulan + ")";
+                    FirebirdAccess.RunQuery(ch);
+                }
             }
             else
             {
