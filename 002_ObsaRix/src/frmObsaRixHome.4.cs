@@ -57,10 +57,10 @@ namespace ObsaRix
                     
                     int dayIn = dtCheckIn.Day;
                     int dayOut = dtCheckOut.Day;
-                    // The span is cut down to whole days. Booking times are not cast to dates in
-                    // this query, so 14:00 on the 5th to 12:00 on the 8th is 2.9 days. That gives
-                    // 2, and only days 5 to 7 are painted.
-                    int totalDay = (int)(dtCheckOut - dtCheckIn).TotalDays;
+                    // The span is counted in calendar days. Booking times are not cast to dates in
+                    // this query, so the time of day is dropped here. 14:00 on the 5th to 12:00 on
+                    // the 8th gives 3, and days 5 to 8 are painted.
+                    int totalDay = (int)(dtCheckOut.Date - dtCheckIn.Date).TotalDays;
 
                     for (int i = 0; i < dgv.Rows.Count; i++)
                     {
