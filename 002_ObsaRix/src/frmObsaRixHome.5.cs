@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using MComponents;
 using MyComponents;
@@ -84,7 +85,7 @@ namespace ObsaRix
                     string noindexAfiliasi = Variables.DefaultDept + "-" + tableID.ToString();
                     FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,indextable,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" +
                     noindexAfiliasi + "'," + tableID + ", '" + BarangID + "', '" + GudangID + "', '" + GenjurID + "', " +
-                    0 + ", " + qtyPersediaan + ", " + hargaPokok + ", " + 0 + ", " + hargaSatuanDasar + ")");
+                    0 + ", " + qtyPersediaan.ToString(CultureInfo.InvariantCulture) + ", " + hargaPokok.ToString(CultureInfo.InvariantCulture) + ", " + 0 + ", " + hargaSatuanDasar.ToString(CultureInfo.InvariantCulture) + ")");
 
                     //Update Terjual Mutasi Persediaan
                     Persediaan.UpdateTerjualMutasiPersediaan(GenjurID, BarangID, GudangID, qtyPersediaan);
