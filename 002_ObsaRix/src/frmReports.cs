@@ -53,6 +53,9 @@ namespace ObsaRix
             IniFile DataIni = new IniFile(Variables.AppThemes + "\\Configure.ini");           
             IniFile iniFile = new IniFile(Variables.appPath + "\\Config.ini");  
             InitializeComponent();
+            // Shown as a dialog, it owns the error message box of the Dot Matrix button; closed,
+            // it lets that go, as frmStandar does.
+            FormClosed += BriviVan.frmStandar.LepasFormMilik;
 
             // The single-value Padding sets all four sides to ContentPadding; top and bottom are
             // then replaced by OtherPadding. For example, ContentPadding 8 and OtherPadding 4 give
@@ -139,8 +142,9 @@ namespace ObsaRix
                 // The preview is modal and owned by the home form held in frm.ObsaRixHome.
                 dlg.ShowDialog(frm.ObsaRixHome);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
