@@ -87,14 +87,14 @@ namespace Bravivia
                             //update stock per gudang
                             Persediaan.UpdateStokPerGudang(rw["idbarang"].ToString(), rTemp["GUDANG"].ToString(), StockSpNamaRacik);
 
-                            double hargaBeliRacik = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("Select HargaBeli From Inventory Where Noindex='" + MyFunction.EscapeSql(rTemp["KODEBARANG"].ToString()) + "'", "HargaBeli"));
+                            double hargaBeliRacik = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("Select HargaBeli From Inventory Where Noindex='" + MyFunction.EscapeSql(rw["idbarang"].ToString()) + "'", "HargaBeli"));
 
                             Persediaan.UpdateInventory(rw["idbarang"].ToString(), Persediaan.GetStockPersediaan(rw["idbarang"].ToString(), "-1"), hargaBeliRacik, Persediaan.GetHargaPokok(rw["idbarang"].ToString(), FirebirdAccess.MyLookup("gudang", "inventory", "noindex", rw["idbarang"].ToString()), 1));
 
                         }
 
                         //kembaliin stok
-                        string qracik = FirebirdAccess.MyLookup("noindex", "APOTEK_RACIKAN", "nojurnal", Nojurnal);
+                        string qracik = FirebirdAccess.MyLookup("noindex", "APOTEK_RACIKAN", "nojurnal || '|' || idbarang", Nojurnal + "|" + rTemp["KODEBARANG"].ToString());
 
                         string QracikD = "UPDATE APOTEK_RACIKANDETAIL SET IDRACIKAN=NULL, IDBARANG=NULL, IDSATUAN=NULL, JUMLAH=NULL, HARGA=NULL, IDSATUANPENGALI=NULL, QTYSATUANPENGALI=NULL where IDRACIKAN = '" + MyFunction.EscapeSql(qracik) + "'";
                         FirebirdAccess.RunQuery(QracikD);
