@@ -227,7 +227,7 @@ namespace Bravivia
         /// <summary>
         /// Returns the next journal number for a transaction group. A staged NOJURNAL2 value wins
         /// and is used once. Otherwise the stored NOJURNAL counter is returned and then advanced.
-        /// Otherwise the number is seeded from GENJUR. Any exception returns 1.
+        /// Otherwise the number is seeded from GENJUR. Any exception is passed on to the caller.
         /// </summary>
         internal static int GetNomorRef(int KelTrans)
         {
@@ -274,7 +274,7 @@ namespace Bravivia
             }
             catch
             {
-                Nomor = 1;
+                throw;
             }
 
             return Nomor;
@@ -331,7 +331,10 @@ namespace Bravivia
             for (int i = 0; i < JumlahKoma; i++)
                 x += "0";
 
-            retval = string.Format("{0:#" + Variables.GroupSeparator + "0" + Variables.DecimalSeparator + x + "}", str);
+            System.Globalization.NumberFormatInfo nfi = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.CurrentCulture.NumberFormat.Clone();
+            nfi.NumberGroupSeparator = "" + Variables.GroupSeparator;
+            nfi.NumberDecimalSeparator = "" + Variables.DecimalSeparator;
+            retval = string.Format(nfi, "{0:#,0." + x + "}", str);
 
             if (retval == "") retval = "0";
 
