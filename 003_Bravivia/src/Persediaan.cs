@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 using BriviVan;
@@ -526,9 +527,9 @@ namespace Bravivia
         public static void UpdateMutasiPersediaan(string GenJurID, string KodeBarang, string Gudang, double Masuk, double Keluar, double hargapokok, double terjual, double HargaJual)
         {
             if (Bravivia.MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from mutasipersediaan where nojurnal = '" + Esc(GenJurID) + "' and kodebarang = '" + Esc(KodeBarang) + "' and gudang = '" + Esc(Gudang) + "'", "jumlah")) == 0)
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + Esc(KodeBarang) + "', '" + Esc(Gudang) + "', '" + Esc(GenJurID) + "', " + Masuk + ", " + Keluar + ", " + hargapokok + ", " + terjual + ", " + HargaJual + ")");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + Esc(KodeBarang) + "', '" + Esc(Gudang) + "', '" + Esc(GenJurID) + "', " + Masuk.ToString(CultureInfo.InvariantCulture) + ", " + Keluar.ToString(CultureInfo.InvariantCulture) + ", " + hargapokok.ToString(CultureInfo.InvariantCulture) + ", " + terjual.ToString(CultureInfo.InvariantCulture) + ", " + HargaJual.ToString(CultureInfo.InvariantCulture) + ")");
             else
-                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk + ", Keluar = " + Keluar + ", hargapokok = " + hargapokok + ", terjual = " + terjual + ", hargajual = " + HargaJual + " WHERE nojurnal = '" + Esc(GenJurID) + "' and kodebarang = '" + Esc(KodeBarang) + "' and gudang = '" + Esc(Gudang) + "'");
+                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk.ToString(CultureInfo.InvariantCulture) + ", Keluar = " + Keluar.ToString(CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(CultureInfo.InvariantCulture) + ", terjual = " + terjual.ToString(CultureInfo.InvariantCulture) + ", hargajual = " + HargaJual.ToString(CultureInfo.InvariantCulture) + " WHERE nojurnal = '" + Esc(GenJurID) + "' and kodebarang = '" + Esc(KodeBarang) + "' and gudang = '" + Esc(Gudang) + "'");
         }
         /// <summary>
         /// Allocates a sold quantity against open stock lots of one item in one warehouse. It
@@ -556,7 +557,7 @@ namespace Bravivia
 
             System.Text.StringBuilder _sql = new System.Text.StringBuilder();
 
-            string query3 = "select noindex, masuk, terjual, hargapokok from mutasipersediaan where masuk <> terjual and masuk <> 0 and kodebarang = '" + Esc(IDBarang) + "' and gudang = '" + Esc(IDGudang) + "'";
+            string query3 = "select noindex, masuk, terjual, hargapokok from mutasipersediaan where masuk <> terjual and masuk <> 0 and kodebarang = '" + Esc(IDBarang) + "' and gudang = '" + Esc(IDGudang) + "' ORDER BY INDEXTABLE " + (Bravivia.MyConvert.ToInt32(Bravivia.FirebirdAccess.MyLookup("METODEHPP", "INVENTORY", "NOINDEX", IDBarang)) == 2 ? "DESC" : "ASC");
             DataTable tb3 = FirebirdAccess.GetDataTable(query3);
             if (tb3.Rows.Count > 0)
             {
