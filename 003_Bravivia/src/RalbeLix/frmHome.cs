@@ -206,9 +206,11 @@ namespace RalbeLix
             try
             {
                 permission = new SocketPermission(NetworkAccess.Accept, TransportType.Tcp, "", SocketPermission.AllPorts);
-                sListener = null;
                 permission.Demand();
                 ipEndPoint = new IPEndPoint(IPAddress.Parse(txtIPSmartPosting.Text), 4051);
+                // The listener of an earlier Connect stays open and still takes the messages.
+                if (sListener != null && sListener.IsBound && sListener.LocalEndPoint.Equals(ipEndPoint))
+                    return;
 
                 sListener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 sListener.Bind(ipEndPoint);
@@ -217,8 +219,9 @@ namespace RalbeLix
                 AsyncCallback callback = new AsyncCallback(AcceptCallback);
                 sListener.BeginAccept(callback, sListener);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -849,17 +852,15 @@ namespace RalbeLix
                         Persediaan.UpdateTerjualMutasiPersediaan(item["nojurnal"].ToString(), kodebarang, gudang, qty);
 
                         #region Update Stockpergudang
-                        if (isjasa == 1)
+                        if (isjasa != 1)
                         {
-                            continue;
-                        }
-
                         string sql_persediaan1 = "select sum(masuk - keluar) as Stock from mutasipersediaan where kodebarang = '" + kodebarang + "' and gudang = '" + gudang + "'";
                         double stock = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sql_persediaan1, "stock"));
                         FirebirdAccess.RunQuery("update or Insert Into STOCKPERGUDANG(kodebarang,gudang,stock) VALUES('" + kodebarang + "', '" + gudang + "', " + stock + ") MATCHING (kodebarang, gudang)");
 
                         //update stock opname_inventory
                         Persediaan.UpdateInventory(kodebarang, stock, hargabeli, hargajual);
+                        }
                         #endregion
                         #endregion
 
@@ -872,6 +873,8 @@ namespace RalbeLix
 
                             StringBuilder jurnal = new StringBuilder();
                             #region JURNAL BARANG NON JASA
+                            if (isjasa != 1)
+                            {
                             if (qty > 0)
                             {
                                 string j1 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + item["nojurnal"].ToString() + "','" + _AkunPersediaan + "', " + Deptid + ",0, " + Math.Abs(hargajual * qty) + ", " + Tahun + ", " + Bulan + ", " + TaBln + "); ";
@@ -887,6 +890,7 @@ namespace RalbeLix
                                 string j2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + item["nojurnal"].ToString() + "','" + _AkunHPP + "', " + Deptid + ", 0, " + Math.Abs(hargajual * qty) + ", " + Tahun + ", " + Bulan + ", " + TaBln + "); ";
                                 jurnal.Append(j2);
                                 FirebirdAccess.RunSQLScript(jurnal.ToString());
+                            }
                             }
                             #endregion
 
@@ -1074,7 +1078,8 @@ namespace RalbeLix
                 catch (Exception ex)
                 {
                     this.panel1.Enabled = false;
-                    return;
+                    Debug.DebugTime("Penjualan POS - Error " + item["nojurnal"].ToString() + " : " + ex.ToString());
+                    continue;
                 }
 
                 FirebirdAccess.RunQuery("update genjur set isposted=1 where noindex = '" + item["nojurnal"].ToString() + "'");
