@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 
 namespace Bravivia
 {
@@ -88,10 +89,10 @@ namespace Bravivia
         {
             if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from SETUPPROGRAM where KETERANGAN = '" + EscapeSql(ket) + "'", "jumlah")) == 0)
             {
-                FirebirdAccess.RunQuery("Insert Into SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + EscapeSql(ket) + "', " + value + ")");
+                FirebirdAccess.RunQuery("Insert Into SETUPPROGRAM(KETERANGAN,CURRVALUE) VALUES('" + EscapeSql(ket) + "', " + value.ToString(CultureInfo.InvariantCulture) + ")");
             }
             else
-              FirebirdAccess.RunQuery("Update SETUPPROGRAM Set CURRVALUE = " + value + " where Upper(KETERANGAN) = Upper('" + EscapeSql(ket) + "')");
+              FirebirdAccess.RunQuery("Update SETUPPROGRAM Set CURRVALUE = " + value.ToString(CultureInfo.InvariantCulture) + " where Upper(KETERANGAN) = Upper('" + EscapeSql(ket) + "')");
            
         }
 
