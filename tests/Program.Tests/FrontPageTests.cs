@@ -257,5 +257,24 @@ namespace Program.Tests
                 frm.Reports.Dispose();
             }
         }
+
+        // Lihat Jurnal: an account with both a debit and a credit in the journal is listed once, with its net.
+        [Fact]
+        public void JournalViewListsAnAccountWithADebitAndACreditOnce()
+        {
+            using (frmFrontData page = Open())
+            {
+                string id = "LJ" + Run;
+                Sql("insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '101-0001-01', 1, 500, 0); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '101-0001-01', 1, 0, 200); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '501-0001-01', 1, 0, 300);");
+                DataGridView grid = Get<DataGridView>(page, "dgvAkuntansi_LihatJurnal");
+
+                page.LihatJurnal(grid, id);
+
+                Assert.Equal(new[] { "101-0001-01", "501-0001-01" }, Column(grid, "acc_code").OrderBy(c => c));
+                Assert.Equal(300, Convert.ToDouble(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["acc_code"].Value).Trim() == "101-0001-01").Cells["debit"].Value));
+            }
+        }
     }
 }
