@@ -276,5 +276,43 @@ namespace Program.Tests
                 Assert.Equal(300, Convert.ToDouble(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["acc_code"].Value).Trim() == "101-0001-01").Cells["debit"].Value));
             }
         }
+
+        // Reposting Jurnal of a stock count whose amount has decimals, where the number setting writes a comma for
+        // them: the journal is written again with the amount.
+        [Fact]
+        public void StockCountJournalWithDecimalsIsRepostedUnderACommaCulture()
+        {
+            // The page is not shown, so no watch but AnswerYes answers its confirmation.
+            MainWindowTests.Connect();
+            using (MainForm main = new MainForm())
+            using (frmFrontData page = frm.FrontData = new frmFrontData())
+            {
+                string id = "RP" + Run;
+                Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + id + "', 51, 1, current_date, '" + id + "', 1); " +
+                    "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive, ispersediaan, akunpersediaan, akunhpp) values ('" + id + "', '" + id + "', 'Barang Opname', '1', '1', 1, 1, 1, '101-0005-01', '501-0001-01'); " +
+                    "insert into jurnal_persediaan (noindex, genjurid, kodebarang, gudang, akun, jumlah, qtysatuanpengali, harga) values ('" + id + "', '" + id + "', '" + id + "', '1', '501-0001-01', 3, 1, 2500.5);");
+                DataGridView grid = Get<DataGridView>(page, "dgvInventory2");
+                grid.DataSource = null;
+                grid.Columns.Clear();
+                grid.Columns.Add("NOINDEX", "NOINDEX");
+                grid.Rows.Add(id);
+                typeof(frmFrontData).GetField("NamaGrid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "DaftarStockOpname");
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+                koma.NumberFormat.NumberDecimalSeparator = ",";
+                koma.NumberFormat.NumberGroupSeparator = ".";
+
+                using (MasterDataTests.AnswerYes())
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                    try { typeof(frmFrontData).GetMethod("repostingJurnalToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { page, EventArgs.Empty }); }
+                    finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                }
+
+                System.Data.DataTable jurnal = FirebirdAccess.GetDataTable("select sum(debit) as debit, sum(kredit) as kredit from jurnal where genjurid = '" + id + "'");
+                Assert.Equal(7501.5, Convert.ToDouble(jurnal.Rows[0]["debit"]));
+                Assert.Equal(7501.5, Convert.ToDouble(jurnal.Rows[0]["kredit"]));
+            }
+        }
     }
 }
