@@ -660,9 +660,8 @@ namespace BriviVan.Transaction.POS
         }
 
         /// <summary>
-        /// Returns false only when the report file is missing or an outer exception occurs. A
-        /// failure inside the dot-matrix step is swallowed after the loading form closes, and the
-        /// method still returns true.
+        /// Returns false when the report file is missing or an exception occurs. A failure inside
+        /// the dot-matrix step closes the loading form and is passed on to the outer catch.
         /// </summary>
         public bool CetakFaktur(string GenjurID, string NamaLaporan)
         {
@@ -787,6 +786,7 @@ namespace BriviVan.Transaction.POS
                             frm.Loading2.Close();
                             frm.Loading2.Dispose();
                         }
+                        throw;
                     }
                 }
 
