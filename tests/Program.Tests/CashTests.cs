@@ -89,5 +89,37 @@ namespace Program.Tests
                 BraviviaEdition.BraviviaViaService = viaService;
             }
         }
+
+        // Cairkan on the incoming cheque list: the balance sheet of the receipt's month is counted again, so the
+        // receipt's income is held there once.
+        [Fact]
+        public void CashedIncomingChequeKeepsTheReceiptOnceInTheBalanceSheet()
+        {
+            TransactionTests.LogIn();
+            string id = "GM" + Run, akun = "4G" + Run;
+            string periode = DateTime.Today.Year + ", " + DateTime.Today.Month + ", " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid) values ('" + akun + "', 'Pendapatan Giro', 4, 2, 0, 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + id + "', 4, 1, current_date, '" + id + "', 1); " +
+                "insert into kasmasuk (noindex, nojurnal, jumlah, akunpenerima, isgiro, isgirocair, nogiro, tglgirojthtempo) values ('" + id + "', '" + id + "', 1000, '101-0001-01', 1, 0, '" + id + "', current_date); " +
+                "insert into jurnal (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + id + "', '" + AkunPenting.AkunPiutangGiro + "', 1, 1000, 0, " + periode + "); " +
+                "insert into jurnal (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + id + "', '" + akun + "', 1, 0, 1000, " + periode + ");"));
+            Assert.True(Accounting.PostingJurnal2(id));
+
+            // The page is not shown, so no watch but AnswerYes answers its confirmation.
+            using (MainForm main = new MainForm())
+            using (frmFrontData page = frm.FrontData = new frmFrontData())
+            {
+                DataGridView list = TransactionTests.Get<DataGridView>(page, "dgvKasBank2");
+                list.Columns.Clear();
+                foreach (string kolom in new[] { "NOINDEX", "NOJURNAL", "NOGIRO", "TGLGIROJTHTEMPO" }) list.Columns.Add(kolom, kolom);
+                list.Rows.Add(id, id, id, DateTime.Today);
+                typeof(frmFrontData).GetField("NamaGrid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "DaftarGiroMasuk");
+
+                using (MasterDataTests.AnswerYes()) TransactionTests.Call(page, "toolStripMenuItem12_Click", page, EventArgs.Empty);
+            }
+
+            Assert.Equal(1000, Convert.ToDouble(FirebirdAccess.GetFieldResult("select sum(kredit) as kredit from neraca where acc_code = '" + akun + "' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month), "kredit")));
+        }
     }
 }
