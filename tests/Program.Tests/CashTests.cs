@@ -117,6 +117,7 @@ namespace Program.Tests
                 typeof(frmFrontData).GetField("NamaGrid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "DaftarGiroMasuk");
 
                 using (MasterDataTests.AnswerYes()) TransactionTests.Call(page, "toolStripMenuItem12_Click", page, EventArgs.Empty);
+                TransactionTests.watch?.Start();
             }
 
             Assert.Equal(1000, Convert.ToDouble(FirebirdAccess.GetFieldResult("select sum(kredit) as kredit from neraca where acc_code = '" + akun + "' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month), "kredit")));

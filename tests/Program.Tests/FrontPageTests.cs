@@ -308,6 +308,7 @@ namespace Program.Tests
                     try { typeof(frmFrontData).GetMethod("repostingJurnalToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { page, EventArgs.Empty }); }
                     finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 }
+                TransactionTests.watch?.Start();
 
                 System.Data.DataTable jurnal = FirebirdAccess.GetDataTable("select sum(debit) as debit, sum(kredit) as kredit from jurnal where genjurid = '" + id + "'");
                 Assert.Equal(7501.5, Convert.ToDouble(jurnal.Rows[0]["debit"]));
