@@ -73,8 +73,8 @@ namespace BriviVan
 
                         //-- SQL untuk update saldo neraca
                         sql_detil += "update neraca set debit = ((select coalesce(debit, null, 0) as debit from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() +
-                            " and acc_code = '" + id_akun + "' and deptid = " + deptid.ToString() + ") - " + debit.ToString() +
-                            "), kredit = ((select coalesce(kredit, null, 0) as kredit from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + id_akun + "' and deptid = " + deptid.ToString() + ") - " + kredit.ToString() +
+                            " and acc_code = '" + id_akun + "' and deptid = " + deptid.ToString() + ") - " + debit.ToString(CultureInfo.InvariantCulture) +
+                            "), kredit = ((select coalesce(kredit, null, 0) as kredit from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + id_akun + "' and deptid = " + deptid.ToString() + ") - " + kredit.ToString(CultureInfo.InvariantCulture) +
                             ") where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + id_akun + "' and deptid = " + deptid.ToString() + "; ";
 
                         //==================================
@@ -94,14 +94,14 @@ namespace BriviVan
                     {
                         sqlUpdateLabaRugi = "execute procedure upsert_neraca('" + AkunPenting.AkunLRTahunBerjalan + "', (select coalesce(debit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() +
                             " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), " +
-                            "((select coalesce(kredit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + ") - " + Math.Abs(net_PP_LR).ToString() +
+                            "((select coalesce(kredit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + ") - " + Math.Abs(net_PP_LR).ToString(CultureInfo.InvariantCulture) +
                             "), " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ";
                         sqlUpdateNeraca += sqlUpdateLabaRugi;
                     }
                     else
                     {
                         sqlUpdateLabaRugi = "execute procedure upsert_neraca('" + AkunPenting.AkunLRTahunBerjalan + "', " +
-                            "((select coalesce(debit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + ") - " + Math.Abs(net_PP_LR).ToString() +
+                            "((select coalesce(debit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() + " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + ") - " + Math.Abs(net_PP_LR).ToString(CultureInfo.InvariantCulture) +
                             "), (select coalesce(kredit, null, 0) from neraca where tahun = " + tahun.ToString() + " and bulan = " + bulan.ToString() +
                             " and acc_code = '" + AkunPenting.AkunLRTahunBerjalan + "' and deptid = " + deptid.ToString() + "), " +
                             "" + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ", " + deptid.ToString() + "); ";
