@@ -277,8 +277,8 @@ namespace Program.Tests
             }
         }
 
-        // Reposting Jurnal of a stock count whose amount has decimals, where the number setting writes a comma for
-        // them: the journal is written again with the amount.
+        // Reposting Jurnal of a posted stock count whose amount has decimals, where the number setting writes a comma
+        // for them: the journal is unposted and written again with the amount.
         [Fact]
         public void StockCountJournalWithDecimalsIsRepostedUnderACommaCulture()
         {
@@ -290,7 +290,8 @@ namespace Program.Tests
                 string id = "RP" + Run;
                 Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + id + "', 51, 1, current_date, '" + id + "', 1); " +
                     "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive, ispersediaan, akunpersediaan, akunhpp) values ('" + id + "', '" + id + "', 'Barang Opname', '1', '1', 1, 1, 1, '101-0005-01', '501-0001-01'); " +
-                    "insert into jurnal_persediaan (noindex, genjurid, kodebarang, gudang, akun, jumlah, qtysatuanpengali, harga) values ('" + id + "', '" + id + "', '" + id + "', '1', '501-0001-01', 3, 1, 2500.5);");
+                    "insert into jurnal_persediaan (noindex, genjurid, kodebarang, gudang, akun, jumlah, qtysatuanpengali, harga) values ('" + id + "', '" + id + "', '" + id + "', '1', '501-0001-01', 3, 1, 2500.5); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + id + "', '101-0005-01', 1, 7501.5, 0, " + DateTime.Today.Year + ", " + DateTime.Today.Month + ", " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month) + ");");
                 DataGridView grid = Get<DataGridView>(page, "dgvInventory2");
                 grid.DataSource = null;
                 grid.Columns.Clear();
