@@ -317,7 +317,7 @@ namespace BriviVan
                         DataRow dataRow = dt.NewRow();
                         foreach (DataGridViewCell cell in row.Cells)
                         {
-                            if (cell.Value == null) dataRow[cell.ColumnIndex] = null;
+                            if (cell.Value == null) dataRow[cell.ColumnIndex] = DBNull.Value;
                             else
                             {
                                 if (cell.OwningColumn.Name == "EXDATE")

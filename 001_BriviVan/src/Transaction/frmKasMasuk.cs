@@ -1003,7 +1003,7 @@ where kd.indexkasmasuk = '" + IndexKasMasuk + @"'; ";
                     foreach (DataGridViewCell cell in row.Cells)
                     {
                         if (cell.Value == null)
-                            newTableRow[cell.ColumnIndex] = null; // add Data
+                            newTableRow[cell.ColumnIndex] = DBNull.Value; // add Data
                         else
                         {
                             if (cell.OwningColumn.Name == "EXDATE")

@@ -204,7 +204,7 @@ namespace BriviVan.Transaction
                         {
                             if (cell.Value == null)
                             {
-                                dataRow[cell.ColumnIndex] = null;
+                                dataRow[cell.ColumnIndex] = DBNull.Value;
                             }
                             else if (cell.OwningColumn.Name == "EXDATE")
                             {
