@@ -290,5 +290,82 @@ namespace Program.Tests
             // The neraca key of a month: 2024 and 3 give 202403.
             Assert.Equal(tahun * 100 + bulan, Accounting("GetTahunBulan", tahun, bulan));
         }
+
+        // Buka Data: a click on the list's header or an arrow key while no company is listed does nothing.
+        [Fact]
+        public void BukaDataTakesAClickOnTheHeaderOfAnEmptyList()
+        {
+            Connect();
+            using (frmBukaData buka = new frmBukaData())
+            {
+                DataGridView list = Field<DataGridView>(buka, "dataGridView1");
+                list.Rows.Clear();
+                TransactionTests.Call(buka, "dataGridView1_CellClick", list, new DataGridViewCellEventArgs(0, -1));
+                TransactionTests.Call(buka, "dataGridView1_KeyUp", list, new KeyEventArgs(Keys.Down));
+            }
+        }
+
+        // Simpan Periodik takes a balanced journal whose lines add up a hair apart as doubles (0.1 + 0.2 against 0.3).
+        [Fact]
+        public void JurnalUmumPeriodikOfFractionalAmountsIsSaved()
+        {
+            TransactionTests.LogIn();
+            string id;
+            using (frmGeneralLedger jurnal = new frmGeneralLedger())
+            {
+                jurnal.JurnalUmum(false, "-1");
+                jurnal.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(jurnal, "dgvJurnal");
+                string[] akun = { "601-0002-01", "601-0002-01", "101-0001-01" };
+                for (int i = 0; i < 3; i++)
+                {
+                    grid.Rows.Add();
+                    grid.Rows[i].Cells["ACC_CODE"].Value = akun[i];
+                    grid.Rows[i].Cells[i < 2 ? "DEBIT" : "KREDIT"].Value = new[] { 0.1, 0.2, 0.3 }[i];
+                }
+                id = Field<string>(jurnal, "_idGenjur");
+                TransactionTests.Call(jurnal, "btnSimpanPeriodik_Click", null, EventArgs.Empty);
+            }
+            string baris = FirebirdAccess.GetFieldResult("select count(*) as n from jurnal where genjurid = '" + id + "'", "n");
+            Assert.True(FirebirdAccess.RunSQLScript("delete from jurnal where genjurid = '" + id + "'; delete from genjur where noindex = '" + id + "';"));
+            Assert.Equal("3", baris);
+        }
+
+        // Simpan Periodik of an edited journal dated before the accounting period stops whole: its lines are not written again.
+        [Fact]
+        public void JurnalUmumPeriodikEditedBeforeThePeriodKeepsItsLines()
+        {
+            TransactionTests.LogIn();
+            string id = "MW-P" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 1, 1, '2000-01-15', '" + id + "'); " +
+                "insert into jurnal (noindex, genjurid, acc_code, debit, kredit, deptid) values ('" + id + "-1', '" + id + "', '601-0002-01', 500, 0, 1); " +
+                "insert into jurnal (noindex, genjurid, acc_code, debit, kredit, deptid) values ('" + id + "-2', '" + id + "', '101-0001-01', 0, 500, 1);"));
+            using (frmGeneralLedger jurnal = new frmGeneralLedger())
+            {
+                jurnal.JurnalUmum(true, id);
+                jurnal.Show();
+                Application.DoEvents();
+                TransactionTests.Call(jurnal, "btnSimpanPeriodik_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("2", FirebirdAccess.GetFieldResult("select count(*) as n from jurnal where genjurid = '" + id + "'", "n"));
+        }
+
+        // Setup Akun Penting: a department without a pharmacy account shows none, not the one of the department shown before.
+        [Fact]
+        public void SetupAkunPentingShowsNoPharmacyAccountOfTheDepartmentShownBefore()
+        {
+            Connect();
+            Assert.True(FirebirdAccess.RunSQLScript("update or insert into acc_config (keterangan, acc_code, deptid, currencyid) values ('" + AkunPenting.KetApotekTuslah + "', '601-0002-01', 97, '1') matching (keterangan, currencyid, deptid);"));
+            using (MainForm main = new MainForm())
+            using (frmSetupAkunPenting setup = new frmSetupAkunPenting())
+            {
+                TransactionTests.Call(setup, "LoadAkunPenting", 97, "IDR");
+                Assert.Equal("601-0002-01", Field<TextBox>(setup, "txtApotekTuslah").Tag);
+                TransactionTests.Call(setup, "LoadAkunPenting", 98, "IDR");
+                Assert.Equal("", Field<TextBox>(setup, "txtApotekTuslah").Text);
+            }
+        }
     }
 }
