@@ -195,7 +195,7 @@ namespace ObsaRix
                                                         tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                         '" + SqlText(R["AKUNBIAYA"].ToString()) + @"',
                                                         0,
-                                                        " + MyConvert.ToDouble(R["TOTAL_BIAYALAIN"].ToString()) + @",
+                                                        " + MyConvert.ToDouble(R["TOTAL_BIAYALAIN"].ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                         " + Tahun + @",
                                                         " + Bulan + @",
                                                         " + TahunBulan + @")";
@@ -214,7 +214,7 @@ namespace ObsaRix
                                                         bulan,
                                                         tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                         '" + SqlText(R["AKUNDISKON"].ToString()) + @"',
-                                                        " + MyConvert.ToDouble(R["DISKON_NOMINAL"].ToString()) + @",
+                                                        " + MyConvert.ToDouble(R["DISKON_NOMINAL"].ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                         0,
                                                         " + Tahun + @",
                                                         " + Bulan + @",
@@ -231,7 +231,7 @@ namespace ObsaRix
                                                                     bulan,
                                                                     tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                     '" + SqlText(R["AKUNSPK"].ToString()) + @"',
-                                                                    " + MyConvert.ToDouble(R["TOTAL_SPK"].ToString()) + @",
+                                                                    " + MyConvert.ToDouble(R["TOTAL_SPK"].ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                     0,
                                                                     " + Tahun + @",
                                                                     " + Bulan + @",
@@ -279,7 +279,7 @@ namespace ObsaRix
                                                                 bulan,
                                                                 tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                 '" + SqlText(acc) + @"',
-                                                                " + Math.Abs(dc) + @",
+                                                                " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                 0,
                                                                 " + R["tahun"].ToString() + @",
                                                                 " + R["bulan"].ToString() + @",
@@ -297,7 +297,7 @@ namespace ObsaRix
                                                                 tahunbulan) values ('" + SqlText(GenJurID) + @"',
                                                                 '" + SqlText(acc) + @"',
                                                                 0,
-                                                                " + Math.Abs(dc) + @",
+                                                                " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
                                                                 " + R["tahun"].ToString() + @",
                                                                 " + R["bulan"].ToString() + @",
                                                                 " + R["tahunbulan"].ToString() + @")";
@@ -342,12 +342,12 @@ namespace ObsaRix
                         // An existing row is overwritten, not added to, so reposting a month
                         // replaces its balance rather than doubling it.
                         SQL = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                                "values ('" + SqlText(acc) + "', " + Math.Abs(dc) + ", 0, " + tahun + ", " + bulan + ", " + TahunBulan + ")";
+                                "values ('" + SqlText(acc) + "', " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + TahunBulan + ")";
                         FirebirdAccess.RunQuery(SQL);
                     }
                     else
                     {
-                        SQL = "Update neraca set debit = " + Math.Abs(dc) + ", kredit = 0 where acc_code = '" + SqlText(acc) + "' and tahunbulan = " + TahunBulan + "";
+                        SQL = "Update neraca set debit = " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", kredit = 0 where acc_code = '" + SqlText(acc) + "' and tahunbulan = " + TahunBulan + "";
                         FirebirdAccess.RunQuery(SQL);
                     }
                 else
@@ -355,12 +355,12 @@ namespace ObsaRix
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + SqlText(acc) + "' and tahunbulan = " + TahunBulan + "", "jumlah")) == 0)
                     {
                         SQL = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                                "values ('" + SqlText(acc) + "', 0 , " + Math.Abs(dc) + ", " + tahun + ", " + bulan + ", " + TahunBulan + ")";
+                                "values ('" + SqlText(acc) + "', 0 , " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + TahunBulan + ")";
                         FirebirdAccess.RunQuery(SQL);
                     }
                     else
                     {
-                        SQL = "Update neraca set debit = 0, kredit = " + Math.Abs(dc) + " where acc_code = '" + SqlText(acc) + "' and tahunbulan = " + TahunBulan + "";
+                        SQL = "Update neraca set debit = 0, kredit = " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where acc_code = '" + SqlText(acc) + "' and tahunbulan = " + TahunBulan + "";
                         FirebirdAccess.RunQuery(SQL);
                     }
             }
@@ -421,12 +421,12 @@ namespace ObsaRix
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "", "jumlah")) == 0)
                     {
                         String SQL = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                                     "values ('" + SqlText(tacc) + "', " + Math.Abs(dc) + ", 0, " + tahun + ", " + bulan + ", " + tahunbulan + ")";
+                                     "values ('" + SqlText(tacc) + "', " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + tahunbulan + ")";
                         FirebirdAccess.RunQuery(SQL);
                     }
                     else
                     {
-                        String SQL = "Update neraca set debit = " + Math.Abs(dc) + ", kredit = 0 where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "";
+                        String SQL = "Update neraca set debit = " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", kredit = 0 where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "";
                         FirebirdAccess.RunQuery(SQL);
                     }
                 }
@@ -435,12 +435,12 @@ namespace ObsaRix
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "", "jumlah")) == 0)
                     {
                         String SQL = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                                     "values ('" + SqlText(tacc) + "', 0, " + Math.Abs(dc) + ", " + tahun + ", " + bulan + ", " + tahunbulan + ")";
+                                     "values ('" + SqlText(tacc) + "', 0, " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + tahunbulan + ")";
                         FirebirdAccess.RunQuery(SQL);
                     }
                     else
                     {
-                        String SQL = "Update neraca set debit = 0, kredit = " + Math.Abs(dc) + " where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "";
+                        String SQL = "Update neraca set debit = 0, kredit = " + Math.Abs(dc).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where acc_code = '" + SqlText(tacc) + "' and tahunbulan = " + tahunbulan + "";
                         FirebirdAccess.RunQuery(SQL);
                     }
                 }
