@@ -177,7 +177,7 @@ namespace ObsaRix
 
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                         SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + " , '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                        SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu - TerJualLu) + "," + dr["hargapokok"].ToString() + " )");
+                        SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu - TerJualLu) + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
 
                     PakaiRincian = true;
                     if (Sisa == 0)
@@ -192,14 +192,14 @@ namespace ObsaRix
                     {
                         FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                             SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + ", '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa - TerJualLu) + "," + dr["hargapokok"].ToString() + " )");
+                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa - TerJualLu) + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
                     }
                     else
                     {
                         // This lot covers the whole request, so the detail quantity is Keluar.
                         FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                             SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + ", '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + Keluar + "," + dr["hargapokok"].ToString() + " )");
+                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + Keluar + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
                     }
                     break;
 
