@@ -609,6 +609,8 @@ namespace BriviVan
                     FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {
@@ -659,6 +661,8 @@ namespace BriviVan
                     FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'");
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + " )");
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {
@@ -711,6 +715,8 @@ namespace BriviVan
                         + "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok,indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + IndexMutasiKeluar + "'); ";
 
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {
