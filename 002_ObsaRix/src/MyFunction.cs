@@ -451,9 +451,9 @@ namespace ObsaRix
                     fcetak.CetakFaktur(Variables.appDataPath + "\\Bravivia Accounting\\faktur.rtf");
                     fcetak.ShowDialog();
                 }
-                catch
+                catch (Exception e)
                 {
-                    
+                    System.Windows.Forms.MessageBox.Show(e.Message);
                 }
             }
         }
