@@ -1003,7 +1003,7 @@ namespace BriviVan
             }
             catch
             {
-                hasil = 1;
+                throw;
             }
             return hasil;
         }
