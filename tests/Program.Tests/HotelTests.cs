@@ -212,5 +212,33 @@ namespace Program.Tests
             Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from H_BOOKING_DETAIL where idbooking='" + again + "'", "n"));
             Assert.Equal("1", status(room1));
         }
+
+        // A sale is spread over two lots that each still hold 7 of 10: the allocation rows add up to
+        // what was sold, whether the first lot covers it exactly (7) or the second gives the rest (9).
+        [Theory]
+        [InlineData(7)]
+        [InlineData(9)]
+        public void ASalesAllocationRowsAddUpToTheQuantitySold(double jumlah)
+        {
+            string barang = NewId(), jual = NewId();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into mutasipersediaan (noindex, kodebarang, gudang, masuk, keluar, terjual, hargapokok) values ('" + barang + "-1', '" + barang + "', 'G', 10, 0, 3, 1000);" +
+                "insert into mutasipersediaan (noindex, kodebarang, gudang, masuk, keluar, terjual, hargapokok) values ('" + barang + "-2', '" + barang + "', 'G', 10, 0, 3, 1000);"));
+            Persediaan.UpdateTerjualMutasiPersediaan(jual, barang, "G", jumlah);
+            Assert.Equal(jumlah, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select sum(jumlah) as n from penjualan_detail_rincian where nojurnal = '" + jual + "'", "n")));
+        }
+
+        // Unposting a workshop order takes its own amounts off the month's Neraca and leaves the other journals' there.
+        [Fact]
+        public void UnpostingAnOrderTakesOnlyItsOwnAmountOffTheNeraca()
+        {
+            string genjur = NewId(), akun = NewId();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, tanggal, noref) values ('" + genjur + "', 7, '2024-05-10', 'SPK-UJI');" +
+                "insert into jurnal2 (genjurid, acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + genjur + "', '" + akun + "', 100, 0, 2024, 5, 202405);" +
+                "insert into neraca (acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "', 250, 0, 2024, 5, 202405);"));
+            Bengkel.UnpostingSPK(7, genjur);
+            Assert.Equal(150.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + akun + "'", "debit")));
+        }
     }
 }
