@@ -367,5 +367,20 @@ namespace Program.Tests
                 Assert.Equal("", Field<TextBox>(setup, "txtApotekTuslah").Text);
             }
         }
+
+        [Fact]
+        public void ASaleThatUsesUpALotExactlyWritesNoRowForTheNextLot()
+        {
+            Connect();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "update or insert into genjur (noindex, noref, keltrans, tanggal) values ('MW-LOT2', 'MW-LOT2', 3, '2024-01-01') matching (noindex); " +
+                "update or insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('MW-LOT2A', 'MW-BRG2', 'MW-GDG', 'MW-LOT2', 10, 0, 3, 1000) matching (noindex); " +
+                "update or insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('MW-LOT2B', 'MW-BRG2', 'MW-GDG', 'MW-LOT2', 10, 0, 3, 1000) matching (noindex); " +
+                "delete from penjualan_detail_rincian where nojurnal = 'MW-JUAL2';"));
+
+            Persediaan.UpdateTerjualMutasiPersediaan("MW-JUAL2", "MW-BRG2", "MW-GDG", 7, 1);
+
+            Assert.Equal(1.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select count(*) as n from penjualan_detail_rincian where nojurnal = 'MW-JUAL2'", "n")));
+        }
     }
 }
