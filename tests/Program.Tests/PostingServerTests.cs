@@ -205,5 +205,22 @@ namespace Program.Tests
                 ini.IniWriteValue("SMARTPOSTING", "POSTINGNERACA", oldNeraca);
             }
         }
+
+        [Fact]
+        public void PosSaleOfAServiceIsJournaledWithItsRevenue()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "J-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Sale(id, true);
+                FirebirdAccess.RunQuery("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
+                    "values ('JS1', 'JASA1', 'Jasa Satu', '401-0001-01', '101-0005-01', '501-0001-01', 1, 1, 0, 5000) matching (noindex)");
+                FirebirdAccess.RunQuery("update penjualan_detail set kodebarang = 'JS1' where noindex = '" + id + "'");
+                Call(home, "PostingTransaksi", "Ready Posting");
+
+                Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
+                AssertBalanced(id, 15000);
+            }
+        }
     }
 }
