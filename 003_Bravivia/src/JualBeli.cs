@@ -38,7 +38,7 @@ namespace Bravivia
                 double mterjual = MyConvert.ToDouble(FirebirdAccess.MyLookup("terjual", "mutasipersediaan", "noindex", pdr["indexmutasi"].ToString()));
                 // Gives the sold quantity back to the movement row it came from. Example: terjual
                 // 10 minus jumlah 3 leaves 7.
-                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (mterjual - MyConvert.ToDouble(pdr["jumlah"].ToString())) + " where noindex = '" + MyFunction.EscapeSql(pdr["indexmutasi"].ToString()) + "'");
+                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (mterjual - MyConvert.ToDouble(pdr["jumlah"].ToString())).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + MyFunction.EscapeSql(pdr["indexmutasi"].ToString()) + "'");
             }
 
             //kembalikan akun dan stok persediaan
@@ -128,7 +128,7 @@ namespace Bravivia
 
             FirebirdAccess.RunQuery("update hutangpiutang set idcards = null, ishutang=null, indexjurnal=null, masterjurnal=null, total=null, cicilan = null, sisa = null where indexjurnal = '" + safeNojurnal + "'");
             // Restores the master balance. Example: sisa 400 plus cicilan 600 gives 1000.
-            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (sisaHP + cicilan) + " where indexjurnal = '" + MyFunction.EscapeSql(HPID) + "'");
+            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (sisaHP + cicilan).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where indexjurnal = '" + MyFunction.EscapeSql(HPID) + "'");
 
 
             //kembalikan jurnal

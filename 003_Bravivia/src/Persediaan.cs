@@ -42,7 +42,7 @@ namespace Bravivia
                 double terjual = Bravivia.MyConvert.ToDouble(FirebirdAccess.MyLookup("terjual", "mutasipersediaan", "noindex", dr["indexmutasi"].ToString()));
                 // Takes the quantity this journal sold back off the lot it was drawn from. A lot
                 // terjual of 7 less a detail jumlah of 5 gives 2.
-                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (terjual - Bravivia.MyConvert.ToDouble(dr["jumlah"].ToString())) + " where noindex = '" + Esc(dr["indexmutasi"].ToString()) + "'");
+                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (terjual - Bravivia.MyConvert.ToDouble(dr["jumlah"].ToString())).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(dr["indexmutasi"].ToString()) + "'");
             }
 
             if (Kelompok == 91)
@@ -87,7 +87,7 @@ namespace Bravivia
             {
                 FirebirdAccess.RunQuery("update penjualan_detail_rincian set NOJURNAL = null, kodebarang=null, gudang=null, indexmutasi=null, jumlah=null, hargapokok=null where noindex='" + Esc(dr["noindex"].ToString()) + "'");
                 double terjual = Bravivia.MyConvert.ToDouble(FirebirdAccess.MyLookup("terjual", "mutasipersediaan", "noindex", dr["indexmutasi"].ToString()));
-                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (terjual - Bravivia.MyConvert.ToDouble(dr["jumlah"].ToString())) + " where noindex = '" + Esc(dr["indexmutasi"].ToString()) + "'");
+                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (terjual - Bravivia.MyConvert.ToDouble(dr["jumlah"].ToString())).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(dr["indexmutasi"].ToString()) + "'");
             }
 
             if (Kelompok == 91)
@@ -143,7 +143,7 @@ namespace Bravivia
                                     // Gives the lot's sold count back before this journal's expiry
                                     // rows are blanked. Swapping these two steps would lose keluar
                                     // and indexmutasi.
-                                    FirebirdAccess.RunQuery("update expiredate set terjual=" + Bravivia.MyConvert.ToDouble((terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString()) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
+                                    FirebirdAccess.RunQuery("update expiredate set terjual=" + (terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
                                 }
                                 FirebirdAccess.RunQuery("update expiredate set kodebarang=null, gudang=null, nojurnal=null, masuk=null, keluar=null, terjual=null, exdate=null, indexmutasi=null where nojurnal = '" + Esc(Nojurnal) + "'");
                             }
@@ -160,7 +160,7 @@ namespace Bravivia
                                 {
                                     double terjual_ED = Bravivia.MyConvert.ToDouble(Bravivia.FirebirdAccess.GetFieldResult("select terjual from expiredate where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'", "terjual"));
 
-                                    FirebirdAccess.RunQuery("update expiredate set terjual=" + Bravivia.MyConvert.ToDouble((terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString()) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
+                                    FirebirdAccess.RunQuery("update expiredate set terjual=" + (terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
                                 }
                                 FirebirdAccess.RunQuery("update expiredate set kodebarang=null, gudang=null, nojurnal=null, masuk=null, keluar=null, terjual=null, exdate=null, indexmutasi=null where nojurnal = '" + Esc(Nojurnal) + "'");
                             }
@@ -196,7 +196,7 @@ namespace Bravivia
                             foreach (DataRow drED in tbED.Rows)
                             {
                                 double terjual_ED = Bravivia.MyConvert.ToDouble(Bravivia.FirebirdAccess.MyLookup("terjual", "expiredate", "noindex", drED["indexmutasi"].ToString()));
-                                FirebirdAccess.RunQuery("update expiredate set terjual=" + Bravivia.MyConvert.ToDouble((terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString()) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
+                                FirebirdAccess.RunQuery("update expiredate set terjual=" + (terjual_ED - Bravivia.MyConvert.ToDouble(drED["keluar"].ToString())).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(drED["indexmutasi"].ToString()) + "'");
                             }
                             FirebirdAccess.RunQuery("update expiredate set kodebarang=null, gudang=null, nojurnal=null, masuk=null, keluar=null, terjual=null, exdate=null, indexmutasi=null where nojurnal = '" + Esc(Nojurnal) + "'");
 
@@ -578,8 +578,8 @@ namespace Bravivia
                     // detail row records the lot's whole open quantity.
                     if (ifmasuk >= 0)
                     {
-                        _sql.Append("update mutasipersediaan set terjual = " + Ifmasuk + " where noindex = '" + Esc(dr["noindex"].ToString()) + "'; ");
-                        _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + (Ifmasuk - Ifkeluar) + "," + Esc(dr["hargapokok"].ToString()) + " ); ");
+                        _sql.Append("update mutasipersediaan set terjual = " + Ifmasuk.ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(dr["noindex"].ToString()) + "'; ");
+                        _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + (Ifmasuk - Ifkeluar).ToString(CultureInfo.InvariantCulture) + "," + Esc(Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture)) + " ); ");
                         SudahKeluarInsert = true;
 
                     }
@@ -589,15 +589,15 @@ namespace Bravivia
                         // Masuk plus the negative remainder equals the old terjual plus what is
                         // still needed. With a lot of masuk 10, terjual 2 and 5 still needed,
                         // terjual becomes 7.
-                        _sql.Append("update mutasipersediaan set terjual = " + (Ifmasuk + ifmasuk) + " where noindex = '" + Esc(dr["noindex"].ToString()) + "'; ");
+                        _sql.Append("update mutasipersediaan set terjual = " + (Ifmasuk + ifmasuk).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(dr["noindex"].ToString()) + "'; ");
 
                         // SudahKeluarInsert is true once an earlier lot was used up. Otherwise
                         // this lot covers the whole sale, so the full Keluar is recorded against
                         // it.
                         if (SudahKeluarInsert)
-                            _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + (Ifmasuk + ifmasuk - Ifkeluar) + "," + Esc(dr["hargapokok"].ToString()) + " ); ");
+                            _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + (Ifmasuk + ifmasuk - Ifkeluar).ToString(CultureInfo.InvariantCulture) + "," + Esc(Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture)) + " ); ");
                         else
-                            _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + Keluar + "," + Esc(dr["hargapokok"].ToString()) + " ); ");
+                            _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + Keluar.ToString(CultureInfo.InvariantCulture) + "," + Esc(Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture)) + " ); ");
 
                         break;
                     }
@@ -608,11 +608,11 @@ namespace Bravivia
             {
                 // With no open lots, the sale is linked to this journal's own movement row of the
                 // same quantity, and no terjual is changed.
-                string query2 = "select noindex, masuk, terjual, hargapokok from mutasipersediaan where kodebarang = '" + Esc(IDBarang) + "' and gudang = '" + Esc(IDGudang) + "' and nojurnal = '" + Esc(GenJurID) + "' and keluar = '" + Keluar + "'";
+                string query2 = "select noindex, masuk, terjual, hargapokok from mutasipersediaan where kodebarang = '" + Esc(IDBarang) + "' and gudang = '" + Esc(IDGudang) + "' and nojurnal = '" + Esc(GenJurID) + "' and keluar = '" + Keluar.ToString(CultureInfo.InvariantCulture) + "'";
                 DataTable tb2 = FirebirdAccess.GetDataTable(query2);
                 foreach (DataRow dr in tb2.Rows)
                 {
-                    _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + Keluar + "," + Esc(dr["hargapokok"].ToString()) + " ); ");
+                    _sql.Append("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + Esc(GenJurID) + "', '" + Esc(IDBarang) + "','" + Esc(IDGudang) + "','" + Esc(dr["noindex"].ToString()) + "'," + Keluar.ToString(CultureInfo.InvariantCulture) + "," + Esc(Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture)) + " ); ");
                 }
 
             }
@@ -631,12 +631,12 @@ namespace Bravivia
         /// </summary>
         public static void UpdateStokPerGudang(string KodeBarang, string Gudang, double Stock)
         {            
-            FirebirdAccess.RunQuery("UPDATE OR Insert Into STOCKPERGUDANG(kodebarang,gudang,stock) VALUES('" + Esc(KodeBarang) + "', '" + Esc(Gudang) + "', " + Stock + ") MATCHING (kodebarang,gudang); ");
+            FirebirdAccess.RunQuery("UPDATE OR Insert Into STOCKPERGUDANG(kodebarang,gudang,stock) VALUES('" + Esc(KodeBarang) + "', '" + Esc(Gudang) + "', " + Stock.ToString(CultureInfo.InvariantCulture) + ") MATCHING (kodebarang,gudang); ");
         }
 
         public static void UpdateInventory(string KodeBarang, double qtyonhand, double hargabeli, double hargapokok)
         {
-            FirebirdAccess.RunQuery("update inventory set qtyonhand = " + qtyonhand + ", hargapokok = " + hargapokok + " where noindex = '" + Esc(KodeBarang) + "'");
+            FirebirdAccess.RunQuery("update inventory set qtyonhand = " + qtyonhand.ToString(CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(CultureInfo.InvariantCulture) + " where noindex = '" + Esc(KodeBarang) + "'");
         }
 
         /// <summary>
