@@ -222,5 +222,21 @@ namespace Program.Tests
                 AssertBalanced(id, 15000);
             }
         }
+
+        [Fact]
+        public void ASaleOfAFractionTakesItFromTheOpenLotUnderACommaCulture()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "K-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Assert.True(FirebirdAccess.RunQuery("insert into mutasipersediaan (kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('" + id + "', '1', '" + id + "', 10, 0, 0, 1000)"));
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+                try { using (MasterDataTests.AnswerYes()) Persediaan.UpdateTerjualMutasiPersediaan("J" + id, id, "1", 2.5); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+                Assert.Equal(2.5, MyConvert.ToDouble(Value("select terjual from mutasipersediaan where nojurnal = '" + id + "'", "terjual")));
+            }
+        }
     }
 }
