@@ -584,9 +584,9 @@ namespace BriviVan
         {
             string noindex = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
             if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from mutasipersediaan where nojurnal = '" + GenJurID + "' and kodebarang = '" + KodeBarang + "' and gudang = '" + Gudang + "'", "jumlah")) == 0)
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex, kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + noindex + "', '" + KodeBarang + "', '" + Gudang + "', '" + GenJurID + "', " + Masuk.ToString() + ", " + Keluar.ToString() + ", " + hargapokok.ToString() + ", " + terjual.ToString() + ", " + HargaJual.ToString() + ")");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex, kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + noindex + "', '" + KodeBarang + "', '" + Gudang + "', '" + GenJurID + "', " + Masuk.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + hargapokok.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + terjual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + HargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
             else
-                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk.ToString() + ", Keluar = " + Keluar.ToString() + ", hargapokok = " + hargapokok.ToString() + ", terjual = " + terjual.ToString() + ", hargajual = " + HargaJual.ToString() + " WHERE nojurnal = '" + GenJurID + "'");
+                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", Keluar = " + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", terjual = " + terjual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargajual = " + HargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE nojurnal = '" + GenJurID + "'");
         }
         public static void UpdateTerjualMutasiPersediaanX(string GenJurID, string KodeBarang, string Gudang, double Keluar)
         {
