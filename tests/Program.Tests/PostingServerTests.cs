@@ -238,5 +238,29 @@ namespace Program.Tests
                 Assert.Equal(2.5, MyConvert.ToDouble(Value("select terjual from mutasipersediaan where nojurnal = '" + id + "'", "terjual")));
             }
         }
+
+        [Fact]
+        public void UnpostingASaleOfTwoCompoundItemsGivesEachItsPartsStockBack()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "R-" + Guid.NewGuid().ToString("N").Substring(0, 10), script = "";
+                Sale(id, true);
+                // Two compound items, each made of 2 of its own part, which has 10 in stock.
+                foreach (string r in new[] { "A", "B" })
+                    script += "insert into mutasipersediaan (kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('" + id + "P" + r + "', '1', 'S" + id + "', 10, 0, 0, 100); " +
+                        "insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) values ('" + id + r + "', '" + id + r + "', 'Racikan " + r + "', '401-0001-01', '101-0005-01', '501-0001-01', 1, 0, 0, 5000); " +
+                        "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, qty, harga1, qtysatuanpengali, gudang, diskon, diskon_currency, apotek_isracik) values ('" + id + r + "', '" + id + "', '" + id + r + "', 1, 5000, 1, '1', 0, 0, '1'); " +
+                        "insert into apotek_racikan (noindex, idbarang, nojurnal) values ('" + id + r + "', '" + id + r + "', '" + id + "'); " +
+                        "insert into apotek_racikandetail (idracikan, idbarang, jumlah, qtysatuanpengali, harga) values ('" + id + r + "', '" + id + "P" + r + "', 2, 1, 0); ";
+                Assert.True(FirebirdAccess.RunSQLScript(script));
+                Call(home, "PostingTransaksi", "Ready Posting");
+                Assert.Equal(8d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PB' and gudang = '1'", "stock")));
+
+                JualBeli.UnpostingPembelian(id, false);
+                Assert.Equal(10d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PA' and gudang = '1'", "stock")));
+                Assert.Equal(10d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PB' and gudang = '1'", "stock")));
+            }
+        }
     }
 }
