@@ -138,9 +138,9 @@ namespace ObsaRix
             return HargaRata;
         }
         /// <summary>
-        /// Spreads Keluar over incoming rows with unsold stock, in the order the query returns
-        /// them. It raises TERJUAL and writes a PENJUALAN_DETAIL_RINCIAN row per lot, tied to
-        /// GenJurID and the lot's noindex.
+        /// Spreads Keluar over incoming rows with unsold stock, oldest first (newest first for
+        /// METODEHPP 2), as GetHargaPokok costs them. It raises TERJUAL and writes a
+        /// PENJUALAN_DETAIL_RINCIAN row per lot, tied to GenJurID and the lot's noindex.
         /// </summary>
         public static void UpdateTerjualMutasiPersediaan(string GenJurID, string KodeBarang, string Gudang, double Keluar)
         {
@@ -154,7 +154,7 @@ namespace ObsaRix
             double Terjualbaru = Keluar;
             // masuk <> terjual keeps rows with stock left; masuk <> 0 drops purely outgoing rows.
             string SQLMasuk = "select * from mutasipersediaan where masuk <> terjual and masuk <> 0 and kodebarang = '" + SqlText(KodeBarang) +
-                    "' and gudang = '" + SqlText(Gudang) + "'";
+                    "' and gudang = '" + SqlText(Gudang) + "' ORDER BY INDEXTABLE " + (MyConvert.ToInt32(FirebirdAccess.MyLookup("METODEHPP", "INVENTORY", "NOINDEX", KodeBarang)) == 2 ? "DESC" : "ASC");
             DataTable dtMasuk = FirebirdAccess.GetDataTable(SQLMasuk);
             foreach (DataRow dr in dtMasuk.Rows)
             {
