@@ -240,5 +240,57 @@ namespace Program.Tests
             Bengkel.UnpostingSPK(7, genjur);
             Assert.Equal(150.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + akun + "'", "debit")));
         }
+
+        // A percent discount typed in the check-in's Disc. (%) column takes its share off the row total.
+        [Fact]
+        public void APercentDiscountOnACheckInRoomLowersTheRowTotal()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            var form = new ObsaRix.Transaction.frmCheckIn();
+            form.RunCheckin(false, "-1");
+            form.Show();
+            Application.DoEvents();
+            DataGridView grid = TransactionTests.Get<DataGridView>(form, "dgvDetailRoom");
+            int i = grid.Rows.Add();
+            foreach (var c in new[] { "TOTALEXTRABED", "HARGAEXTRABED", "DISKON_NOMINAL", "DISKON_PERSEN" }) grid[c, i].Value = 0;
+            grid["HARGA", i].Value = 500000d;
+            grid["DISKON_PERSEN", i].Value = 10d;
+            Assert.Equal(450000d, MyConvert.ToDouble(grid["TOTAL", i].Value));
+            form.Close();
+        }
+
+        // A check-out payment by a card with a 3% charge: the guest's receivable takes the bill, the charge
+        // account the surcharge, and the guest's balance ends at zero.
+        [Fact]
+        public void ACardSurchargeGoesToTheChargeAccountAndLeavesTheGuestBalanceAtZero()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            string checkin = NewId(), genjur = NewId(), card = (100 + DateTime.Now.Ticks % 100000).ToString();
+            Assert.True(FirebirdAccess.RunQuery("insert into POS_BAYARDENGAN(noindex, nama, charge, iscard, akunpembayaran, akuncharge) values ('" + card + "', 'Kartu " + card + "', 3, 1, '101-0002-01', '401-0005-01')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + genjur + "', 100, current_timestamp, 'CI-UJI')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN(noindex, genjurid, kodebooking, namatamu, checkin, checkout, total_checkin, ischeckout, akuncheckin) " +
+                "values ('" + checkin + "', '" + genjur + "', 'KB', 'Tamu', current_timestamp, current_timestamp, 1000000, 0, '101-0003-01')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
+                "values ('" + NewId() + "', '" + checkin + "', '" + genjur + "', '" + genjur + "', 1000000, 0, 1000000)"));
+
+            var bayar = new ObsaRix.Transaction.frmPembayaranCheckOut();
+            bayar.Run(checkin, genjur);
+            bayar.Show();
+            Application.DoEvents();
+            TransactionTests.Get<ComboBox>(bayar, "cbBayarDengan").SelectedValue = int.Parse(card);
+            Assert.Equal(1030000d, MyConvert.ToDouble(TransactionTests.Get<TextBox>(bayar, "txtBayar").Text));
+            string payment = TransactionTests.Get<string>(bayar, "GenjurID");
+            TransactionTests.Call(bayar, "btnSimpan_Click", bayar, EventArgs.Empty);
+            // The card goes again, so that the POS tests' card list stays theirs.
+            Assert.True(FirebirdAccess.RunQuery("delete from POS_BAYARDENGAN where noindex='" + card + "'"));
+
+            Func<string, string, double> sum = (col, acc) => MyConvert.ToDouble(FirebirdAccess.GetFieldResult(
+                "select sum(" + col + ") as n from jurnal where genjurid='" + payment + "'" + (acc == null ? "" : " and acc_code='" + acc + "'"), "n"));
+            Assert.Equal(1030000d, sum("debit", "101-0002-01"));
+            Assert.Equal(1000000d, sum("kredit", "101-0003-01"));
+            Assert.Equal(30000d, sum("kredit", "401-0005-01"));
+            Assert.Equal(sum("debit", null), sum("kredit", null));
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select sisa from H_HUTANGPIUTANG where indexjurnal='" + genjur + "'", "sisa"));
+        }
     }
 }
