@@ -292,5 +292,20 @@ namespace Program.Tests
             Assert.Equal(sum("debit", null), sum("kredit", null));
             Assert.Equal("0", FirebirdAccess.GetFieldResult("select sisa from H_HUTANGPIUTANG where indexjurnal='" + genjur + "'", "sisa"));
         }
+        // A customer's code changed on Data Pelanggan is the code saved.
+        [Fact]
+        public void ACustomerCodeTypedOnDataPelangganIsTheCodeSaved()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            string id = NewId(), kode = "PLG-" + id;
+            Assert.True(FirebirdAccess.RunQuery("insert into CARDS(noindex, kode, nama, tipe, deptid) values ('" + id + "', 'C-" + id + "', 'Pelanggan Uji', 0, 1)"));
+            var form = new ObsaRix.Data_Master.frmDataPelanggan();
+            typeof(ObsaRix.Data_Master.frmDataPelanggan).GetField("_idDataPelanggan", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, id);
+            form.Show();
+            Application.DoEvents();
+            TransactionTests.Get<TextBox>(form, "txtKode").Text = kode;
+            TransactionTests.Call(form, "btnSimpan_Click", form, EventArgs.Empty);
+            Assert.Equal(kode, FirebirdAccess.GetFieldResult("select kode from cards where noindex='" + id + "'", "kode"));
+        }
     }
 }
