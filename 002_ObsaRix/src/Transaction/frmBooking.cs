@@ -394,7 +394,12 @@ namespace ObsaRix.Transaction
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                this.Close();
+                return;
+            }
 
             SetDefaultValue();
         }
