@@ -1237,9 +1237,11 @@ namespace RalbeLix
 
                             int jumlahHari = MyConvert.ToInt32(item2["TOTALDAY"].ToString());
                             int jumlahTambahanDewasa = MyConvert.ToInt32(item2["TOTALEXTRABED"].ToString());
-                            double hargaExtrabed = (MyConvert.ToDouble(item2["HARGA_EXTRABED"].ToString()) * jumlahTambahanDewasa) * jumlahHari;
+                            // DISKON is the row's percent discount; it comes off the rate and the extra bed, as on the check-in.
+                            double sisaPersen = 1 - MyConvert.ToDouble(item2["DISKON"].ToString()) / 100;
+                            double hargaExtrabed = (MyConvert.ToDouble(item2["HARGA_EXTRABED"].ToString()) * jumlahTambahanDewasa) * sisaPersen * jumlahHari;
 
-                            double hargaRoomdata = (MyConvert.ToDouble(item2["HARGA"].ToString()) - MyConvert.ToDouble(item2["DISKON_NOMINAL"].ToString())) * jumlahHari;
+                            double hargaRoomdata = (MyConvert.ToDouble(item2["HARGA"].ToString()) * sisaPersen - MyConvert.ToDouble(item2["DISKON_NOMINAL"].ToString())) * jumlahHari;
                             
                             totalDeposit += MyConvert.ToDouble(item2["deposit"].ToString());
 
