@@ -151,8 +151,11 @@ namespace Program.Tests
             }
         }
 
-        [Fact]
-        public void HotelCheckinIsPostedWithRoomTaxAndServiceIntoJournalAndLedger()
+        // The second case has a 10% room discount, which comes off the rate before tax and service.
+        [Theory]
+        [InlineData(0, 230000, 20000)]
+        [InlineData(10, 207000, 18000)]
+        public void HotelCheckinIsPostedWithRoomTaxAndServiceIntoJournalAndLedger(double diskon, double total, double pajak)
         {
             using (frmHome home = Connect())
             {
@@ -162,15 +165,15 @@ namespace Program.Tests
                 FirebirdAccess.RunQuery("update or insert into h_roomdata (noindex, kode, akuntarif, akunextrabed, roomstatus) values ('RM1', '101', '4-1000', '4-1000', 0) matching (noindex)");
                 // What frmCheckIn saves for one room, two nights at 100000: 200000 + 10% tax + 5% service.
                 Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 100, '" + id + "', current_date)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', 230000, 0, 0, 0)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon_nominal, idpajak, idservice, deposit) " +
-                    "values ('" + id + "', '" + id + "', 'RM1', 2, 0, 100000, 0, 0, 'PJ1', 'SV1', 0)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', " + total + ", 0, 0, 0)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon, diskon_nominal, idpajak, idservice, deposit) " +
+                    "values ('" + id + "', '" + id + "', 'RM1', 2, 0, 100000, 0, " + diskon + ", 0, 'PJ1', 'SV1', 0)"));
                 Call(home, "PostingTransaksi", "Ready Posting");
 
                 Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
-                AssertBalanced(id, 230000);
-                Assert.Equal(20000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
-                Assert.Equal(230000d, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
+                AssertBalanced(id, total);
+                Assert.Equal(pajak, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
+                Assert.Equal(total, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
                 // It reaches NERACA too, which the balance sheet and profit and loss read: the month's balance is the journal's.
                 string bulan = " where acc_code = '2-1300' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
                 Assert.Equal(Value("select sum(kredit) as k from jurnal" + bulan, "k"), Value("select sum(kredit) as k from neraca" + bulan, "k"));
