@@ -112,7 +112,7 @@ namespace ObsaRix.Data_Source
                 this.Columns.Add("DEPTID", typeof(int));
                 this.Columns.Add("ISACTIVE", typeof(string));
                 this.Columns.Add("JABATAN", typeof(string));
-                this.Columns.Add("KLASIFIKASI", typeof(int));
+                this.Columns.Add("KLASIFIKASI", typeof(string));
                 this.Columns.Add("BATASKREDIT", typeof(double));
                 this.Columns.Add("GAMBAR", typeof(byte[]));
                 this.Columns.Add("KOMISI", typeof(double));
