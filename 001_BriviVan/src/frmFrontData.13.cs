@@ -664,6 +664,7 @@ namespace BriviVan
 
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             // Only active records are listed.
+            this.CariNama = "";
             this.ColumnFilter = "ISAKTIF = 1";
             RunDataCards(2, dgvPurchase2);
             this.lbTrans_DaftarDanGrafikPembelian.SetText = this.linkLabel14.Text;
@@ -747,6 +748,7 @@ namespace BriviVan
             pnlPengalihanService.Visible = false;
 
             multiPanelSales.SelectedPage = pgSales_Daftar2;
+            this.CariNama = "";
             this.ColumnFilter = "ISAKTIF = 1";
             RunDataCards(2, dgvSales2);
             this.lbTrans_DaftarDanGrafikSales.SetText = "Daftar - Karyawan";
