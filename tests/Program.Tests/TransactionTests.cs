@@ -36,7 +36,8 @@ namespace Program.Tests
             MyFunction.BukaTabelConfig();
             Messages.Clear();
             if (frm.MainForm == null || frm.MainForm.IsDisposed) frm.MainForm = new MainForm();
-            if (watch != null) return;
+            // AnswerYes stops the watch; a new login starts it again.
+            if (watch != null) { watch.Start(); return; }
             // A message box a form opens is closed and kept, so a failing job can't hang the run.
             watch = new Timer { Interval = 200 };
             watch.Tick += (s, e) =>
