@@ -584,9 +584,9 @@ namespace BriviVan
         {
             string noindex = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
             if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from mutasipersediaan where nojurnal = '" + GenJurID + "' and kodebarang = '" + KodeBarang + "' and gudang = '" + Gudang + "'", "jumlah")) == 0)
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex, kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + noindex + "', '" + KodeBarang + "', '" + Gudang + "', '" + GenJurID + "', " + Masuk.ToString() + ", " + Keluar.ToString() + ", " + hargapokok.ToString() + ", " + terjual.ToString() + ", " + HargaJual.ToString() + ")");
+                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex, kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + noindex + "', '" + KodeBarang + "', '" + Gudang + "', '" + GenJurID + "', " + Masuk.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + hargapokok.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + terjual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + HargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
             else
-                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk.ToString() + ", Keluar = " + Keluar.ToString() + ", hargapokok = " + hargapokok.ToString() + ", terjual = " + terjual.ToString() + ", hargajual = " + HargaJual.ToString() + " WHERE nojurnal = '" + GenJurID + "'");
+                FirebirdAccess.RunQuery("Update mutasipersediaan Set Masuk = " + Masuk.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", Keluar = " + Keluar.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", terjual = " + terjual.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", hargajual = " + HargaJual.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE nojurnal = '" + GenJurID + "'");
         }
         public static void UpdateTerjualMutasiPersediaanX(string GenJurID, string KodeBarang, string Gudang, double Keluar)
         {
@@ -609,6 +609,8 @@ namespace BriviVan
                     FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString() + " where noindex = '" + rs["noindex"].ToString() + "'");
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString() + "," + rs["hargapokok"].ToString() + " )");
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {
@@ -659,6 +661,8 @@ namespace BriviVan
                     FirebirdAccess.RunQuery("update mutasipersediaan set terjual = " + JumlahTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + rs["noindex"].ToString() + "'");
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + " )");
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {
@@ -711,6 +715,8 @@ namespace BriviVan
                         + "insert into PENJUALAN_DETAIL_RINCIAN(nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok,indexmutasikeluar) values ('" + GenJurID + "', '" + KodeBarang + "','" + Gudang + "','" + rs["noindex"].ToString() + "'," + (JumlahTemp - TerjualTemp).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(rs["hargapokok"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + IndexMutasiKeluar + "'); ";
 
                     NotFirst = true;
+                    if (SisaKeluar == 0)
+                        break;
                 }
                 else
                 {

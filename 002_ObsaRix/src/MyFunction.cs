@@ -168,7 +168,7 @@ namespace ObsaRix
             }
             catch
             {
-                NomorRef = 1;
+                throw;
             }
             return NomorRef;
         }
@@ -376,6 +376,7 @@ namespace ObsaRix
                         }
                         catch
                         {
+                            throw;
                             
                         }
                         
@@ -450,9 +451,9 @@ namespace ObsaRix
                     fcetak.CetakFaktur(Variables.appDataPath + "\\Bravivia Accounting\\faktur.rtf");
                     fcetak.ShowDialog();
                 }
-                catch
+                catch (Exception e)
                 {
-                    
+                    System.Windows.Forms.MessageBox.Show(e.Message);
                 }
             }
         }

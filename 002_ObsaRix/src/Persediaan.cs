@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 namespace ObsaRix
 {
@@ -137,9 +138,9 @@ namespace ObsaRix
             return HargaRata;
         }
         /// <summary>
-        /// Spreads Keluar over incoming rows with unsold stock, in the order the query returns
-        /// them. It raises TERJUAL and writes a PENJUALAN_DETAIL_RINCIAN row per lot, tied to
-        /// GenJurID and the lot's noindex.
+        /// Spreads Keluar over incoming rows with unsold stock, oldest first (newest first for
+        /// METODEHPP 2), as GetHargaPokok costs them. It raises TERJUAL and writes a
+        /// PENJUALAN_DETAIL_RINCIAN row per lot, tied to GenJurID and the lot's noindex.
         /// </summary>
         public static void UpdateTerjualMutasiPersediaan(string GenJurID, string KodeBarang, string Gudang, double Keluar)
         {
@@ -153,7 +154,7 @@ namespace ObsaRix
             double Terjualbaru = Keluar;
             // masuk <> terjual keeps rows with stock left; masuk <> 0 drops purely outgoing rows.
             string SQLMasuk = "select * from mutasipersediaan where masuk <> terjual and masuk <> 0 and kodebarang = '" + SqlText(KodeBarang) +
-                    "' and gudang = '" + SqlText(Gudang) + "'";
+                    "' and gudang = '" + SqlText(Gudang) + "' ORDER BY INDEXTABLE " + (MyConvert.ToInt32(FirebirdAccess.MyLookup("METODEHPP", "INVENTORY", "NOINDEX", KodeBarang)) == 2 ? "DESC" : "ASC");
             DataTable dtMasuk = FirebirdAccess.GetDataTable(SQLMasuk);
             foreach (DataRow dr in dtMasuk.Rows)
             {
@@ -176,9 +177,11 @@ namespace ObsaRix
 
                     FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                         SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + " , '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                        SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu - TerJualLu) + "," + dr["hargapokok"].ToString() + " )");
+                        SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu - TerJualLu) + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
 
                     PakaiRincian = true;
+                    if (Sisa == 0)
+                        break;
                 }
                 else
                 {
@@ -189,14 +192,14 @@ namespace ObsaRix
                     {
                         FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                             SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + ", '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa) + "," + dr["hargapokok"].ToString() + " )");
+                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + (MasukLu + Sisa - TerJualLu) + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
                     }
                     else
                     {
                         // This lot covers the whole request, so the detail quantity is Keluar.
                         FirebirdAccess.RunQuery("insert into PENJUALAN_DETAIL_RINCIAN(noindex,indextable,nojurnal,kodebarang,gudang,indexmutasi,jumlah,hargapokok) values ('" +
                             SqlText(NoindexRincian) + "', " + Indexpenjualanrincian + ", '" + SqlText(GenJurID) + "', '" + SqlText(KodeBarang) + "','" +
-                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + Keluar + "," + dr["hargapokok"].ToString() + " )");
+                            SqlText(Gudang) + "','" + SqlText(dr["noindex"].ToString()) + "'," + Keluar + "," + Convert.ToString(dr["hargapokok"], CultureInfo.InvariantCulture) + " )");
                     }
                     break;
 
@@ -238,7 +241,7 @@ namespace ObsaRix
             if (hargabeli == 0)
                 hargabeli = MyConvert.ToDouble(FirebirdAccess.MyLookup("hargabeli", "inventory", "noindex", KodeBarang));
             FirebirdAccess.RunQuery("update inventory set qtyonhand = " +
-                        qtyonhand + ", hargabeli = " + hargabeli + ", hargapokok = " + hargapokok + " where noindex = '" + SqlText(KodeBarang) + "'");
+                        qtyonhand.ToString(CultureInfo.InvariantCulture) + ", hargabeli = " + hargabeli.ToString(CultureInfo.InvariantCulture) + ", hargapokok = " + hargapokok.ToString(CultureInfo.InvariantCulture) + " where noindex = '" + SqlText(KodeBarang) + "'");
         }
         /// <summary>
         /// Net stock as sum(masuk) - sum(keluar); Gudang "-1" sums across all warehouses.

@@ -38,7 +38,7 @@ namespace Bravivia
                 double mterjual = MyConvert.ToDouble(FirebirdAccess.MyLookup("terjual", "mutasipersediaan", "noindex", pdr["indexmutasi"].ToString()));
                 // Gives the sold quantity back to the movement row it came from. Example: terjual
                 // 10 minus jumlah 3 leaves 7.
-                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (mterjual - MyConvert.ToDouble(pdr["jumlah"].ToString())) + " where noindex = '" + MyFunction.EscapeSql(pdr["indexmutasi"].ToString()) + "'");
+                FirebirdAccess.RunQuery("update mutasipersediaan set terjual=" + (mterjual - MyConvert.ToDouble(pdr["jumlah"].ToString())).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex = '" + MyFunction.EscapeSql(pdr["indexmutasi"].ToString()) + "'");
             }
 
             //kembalikan akun dan stok persediaan
@@ -87,14 +87,14 @@ namespace Bravivia
                             //update stock per gudang
                             Persediaan.UpdateStokPerGudang(rw["idbarang"].ToString(), rTemp["GUDANG"].ToString(), StockSpNamaRacik);
 
-                            double hargaBeliRacik = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("Select HargaBeli From Inventory Where Noindex='" + MyFunction.EscapeSql(rTemp["KODEBARANG"].ToString()) + "'", "HargaBeli"));
+                            double hargaBeliRacik = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("Select HargaBeli From Inventory Where Noindex='" + MyFunction.EscapeSql(rw["idbarang"].ToString()) + "'", "HargaBeli"));
 
                             Persediaan.UpdateInventory(rw["idbarang"].ToString(), Persediaan.GetStockPersediaan(rw["idbarang"].ToString(), "-1"), hargaBeliRacik, Persediaan.GetHargaPokok(rw["idbarang"].ToString(), FirebirdAccess.MyLookup("gudang", "inventory", "noindex", rw["idbarang"].ToString()), 1));
 
                         }
 
                         //kembaliin stok
-                        string qracik = FirebirdAccess.MyLookup("noindex", "APOTEK_RACIKAN", "nojurnal", Nojurnal);
+                        string qracik = FirebirdAccess.MyLookup("noindex", "APOTEK_RACIKAN", "nojurnal || '|' || idbarang", Nojurnal + "|" + rTemp["KODEBARANG"].ToString());
 
                         string QracikD = "UPDATE APOTEK_RACIKANDETAIL SET IDRACIKAN=NULL, IDBARANG=NULL, IDSATUAN=NULL, JUMLAH=NULL, HARGA=NULL, IDSATUANPENGALI=NULL, QTYSATUANPENGALI=NULL where IDRACIKAN = '" + MyFunction.EscapeSql(qracik) + "'";
                         FirebirdAccess.RunQuery(QracikD);
@@ -128,7 +128,7 @@ namespace Bravivia
 
             FirebirdAccess.RunQuery("update hutangpiutang set idcards = null, ishutang=null, indexjurnal=null, masterjurnal=null, total=null, cicilan = null, sisa = null where indexjurnal = '" + safeNojurnal + "'");
             // Restores the master balance. Example: sisa 400 plus cicilan 600 gives 1000.
-            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (sisaHP + cicilan) + " where indexjurnal = '" + MyFunction.EscapeSql(HPID) + "'");
+            FirebirdAccess.RunQuery("update hutangpiutang set SISA = " + (sisaHP + cicilan).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where indexjurnal = '" + MyFunction.EscapeSql(HPID) + "'");
 
 
             //kembalikan jurnal

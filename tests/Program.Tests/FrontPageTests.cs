@@ -257,5 +257,64 @@ namespace Program.Tests
                 frm.Reports.Dispose();
             }
         }
+
+        // Lihat Jurnal: an account with both a debit and a credit in the journal is listed once, with its net.
+        [Fact]
+        public void JournalViewListsAnAccountWithADebitAndACreditOnce()
+        {
+            using (frmFrontData page = Open())
+            {
+                string id = "LJ" + Run;
+                Sql("insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '101-0001-01', 1, 500, 0); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '101-0001-01', 1, 0, 200); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit) values ('" + id + "', '501-0001-01', 1, 0, 300);");
+                DataGridView grid = Get<DataGridView>(page, "dgvAkuntansi_LihatJurnal");
+
+                page.LihatJurnal(grid, id);
+
+                Assert.Equal(new[] { "101-0001-01", "501-0001-01" }, Column(grid, "acc_code").OrderBy(c => c));
+                Assert.Equal(300, Convert.ToDouble(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["acc_code"].Value).Trim() == "101-0001-01").Cells["debit"].Value));
+            }
+        }
+
+        // Reposting Jurnal of a posted stock count whose amount has decimals, where the number setting writes a comma
+        // for them: the journal is unposted and written again with the amount.
+        [Fact]
+        public void StockCountJournalWithDecimalsIsRepostedUnderACommaCulture()
+        {
+            // The page is not shown, so no watch but AnswerYes answers its confirmation.
+            MainWindowTests.Connect();
+            using (MainForm main = new MainForm())
+            using (frmFrontData page = frm.FrontData = new frmFrontData())
+            {
+                string id = "RP" + Run;
+                Sql("insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + id + "', 51, 1, current_date, '" + id + "', 1); " +
+                    "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive, ispersediaan, akunpersediaan, akunhpp) values ('" + id + "', '" + id + "', 'Barang Opname', '1', '1', 1, 1, 1, '101-0005-01', '501-0001-01'); " +
+                    "insert into jurnal_persediaan (noindex, genjurid, kodebarang, gudang, akun, jumlah, qtysatuanpengali, harga) values ('" + id + "', '" + id + "', '" + id + "', '1', '501-0001-01', 3, 1, 2500.5); " +
+                    "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + id + "', '101-0005-01', 1, 7501.5, 0, " + DateTime.Today.Year + ", " + DateTime.Today.Month + ", " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month) + ");");
+                DataGridView grid = Get<DataGridView>(page, "dgvInventory2");
+                grid.DataSource = null;
+                grid.Columns.Clear();
+                grid.Columns.Add("NOINDEX", "NOINDEX");
+                grid.Rows.Add(id);
+                typeof(frmFrontData).GetField("NamaGrid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "DaftarStockOpname");
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+                koma.NumberFormat.NumberDecimalSeparator = ",";
+                koma.NumberFormat.NumberGroupSeparator = ".";
+
+                using (MasterDataTests.AnswerYes())
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                    try { typeof(frmFrontData).GetMethod("repostingJurnalToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { page, EventArgs.Empty }); }
+                    finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                }
+                TransactionTests.watch?.Start();
+
+                System.Data.DataTable jurnal = FirebirdAccess.GetDataTable("select sum(debit) as debit, sum(kredit) as kredit from jurnal where genjurid = '" + id + "'");
+                Assert.Equal(7501.5, Convert.ToDouble(jurnal.Rows[0]["debit"]));
+                Assert.Equal(7501.5, Convert.ToDouble(jurnal.Rows[0]["kredit"]));
+            }
+        }
     }
 }

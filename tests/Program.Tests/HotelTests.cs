@@ -212,5 +212,100 @@ namespace Program.Tests
             Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from H_BOOKING_DETAIL where idbooking='" + again + "'", "n"));
             Assert.Equal("1", status(room1));
         }
+
+        // A sale is spread over two lots that each still hold 7 of 10: the allocation rows add up to
+        // what was sold, whether the first lot covers it exactly (7) or the second gives the rest (9).
+        [Theory]
+        [InlineData(7)]
+        [InlineData(9)]
+        public void ASalesAllocationRowsAddUpToTheQuantitySold(double jumlah)
+        {
+            string barang = NewId(), jual = NewId();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into mutasipersediaan (noindex, kodebarang, gudang, masuk, keluar, terjual, hargapokok) values ('" + barang + "-1', '" + barang + "', 'G', 10, 0, 3, 1000);" +
+                "insert into mutasipersediaan (noindex, kodebarang, gudang, masuk, keluar, terjual, hargapokok) values ('" + barang + "-2', '" + barang + "', 'G', 10, 0, 3, 1000);"));
+            Persediaan.UpdateTerjualMutasiPersediaan(jual, barang, "G", jumlah);
+            Assert.Equal(jumlah, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select sum(jumlah) as n from penjualan_detail_rincian where nojurnal = '" + jual + "'", "n")));
+        }
+
+        // Unposting a workshop order takes its own amounts off the month's Neraca and leaves the other journals' there.
+        [Fact]
+        public void UnpostingAnOrderTakesOnlyItsOwnAmountOffTheNeraca()
+        {
+            string genjur = NewId(), akun = NewId();
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, tanggal, noref) values ('" + genjur + "', 7, '2024-05-10', 'SPK-UJI');" +
+                "insert into jurnal2 (genjurid, acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + genjur + "', '" + akun + "', 100, 0, 2024, 5, 202405);" +
+                "insert into neraca (acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "', 250, 0, 2024, 5, 202405);"));
+            Bengkel.UnpostingSPK(7, genjur);
+            Assert.Equal(150.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + akun + "'", "debit")));
+        }
+
+        // A percent discount typed in the check-in's Disc. (%) column takes its share off the row total.
+        [Fact]
+        public void APercentDiscountOnACheckInRoomLowersTheRowTotal()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            var form = new ObsaRix.Transaction.frmCheckIn();
+            form.RunCheckin(false, "-1");
+            form.Show();
+            Application.DoEvents();
+            DataGridView grid = TransactionTests.Get<DataGridView>(form, "dgvDetailRoom");
+            int i = grid.Rows.Add();
+            foreach (var c in new[] { "TOTALEXTRABED", "HARGAEXTRABED", "DISKON_NOMINAL", "DISKON_PERSEN" }) grid[c, i].Value = 0;
+            grid["HARGA", i].Value = 500000d;
+            grid["DISKON_PERSEN", i].Value = 10d;
+            Assert.Equal(450000d, MyConvert.ToDouble(grid["TOTAL", i].Value));
+            form.Close();
+        }
+
+        // A check-out payment by a card with a 3% charge: the guest's receivable takes the bill, the charge
+        // account the surcharge, and the guest's balance ends at zero.
+        [Fact]
+        public void ACardSurchargeGoesToTheChargeAccountAndLeavesTheGuestBalanceAtZero()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            string checkin = NewId(), genjur = NewId(), card = (100 + DateTime.Now.Ticks % 100000).ToString();
+            Assert.True(FirebirdAccess.RunQuery("insert into POS_BAYARDENGAN(noindex, nama, charge, iscard, akunpembayaran, akuncharge) values ('" + card + "', 'Kartu " + card + "', 3, 1, '101-0002-01', '401-0005-01')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into GENJUR(noindex, keltrans, tanggal, noref) values ('" + genjur + "', 100, current_timestamp, 'CI-UJI')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_CHECKIN(noindex, genjurid, kodebooking, namatamu, checkin, checkout, total_checkin, ischeckout, akuncheckin) " +
+                "values ('" + checkin + "', '" + genjur + "', 'KB', 'Tamu', current_timestamp, current_timestamp, 1000000, 0, '101-0003-01')"));
+            Assert.True(FirebirdAccess.RunQuery("insert into H_HUTANGPIUTANG(noindex, idcheckin, indexjurnal, masterjurnal, total, cicilan, sisa) " +
+                "values ('" + NewId() + "', '" + checkin + "', '" + genjur + "', '" + genjur + "', 1000000, 0, 1000000)"));
+
+            var bayar = new ObsaRix.Transaction.frmPembayaranCheckOut();
+            bayar.Run(checkin, genjur);
+            bayar.Show();
+            Application.DoEvents();
+            TransactionTests.Get<ComboBox>(bayar, "cbBayarDengan").SelectedValue = int.Parse(card);
+            Assert.Equal(1030000d, MyConvert.ToDouble(TransactionTests.Get<TextBox>(bayar, "txtBayar").Text));
+            string payment = TransactionTests.Get<string>(bayar, "GenjurID");
+            TransactionTests.Call(bayar, "btnSimpan_Click", bayar, EventArgs.Empty);
+            // The card goes again, so that the POS tests' card list stays theirs.
+            Assert.True(FirebirdAccess.RunQuery("delete from POS_BAYARDENGAN where noindex='" + card + "'"));
+
+            Func<string, string, double> sum = (col, acc) => MyConvert.ToDouble(FirebirdAccess.GetFieldResult(
+                "select sum(" + col + ") as n from jurnal where genjurid='" + payment + "'" + (acc == null ? "" : " and acc_code='" + acc + "'"), "n"));
+            Assert.Equal(1030000d, sum("debit", "101-0002-01"));
+            Assert.Equal(1000000d, sum("kredit", "101-0003-01"));
+            Assert.Equal(30000d, sum("kredit", "401-0005-01"));
+            Assert.Equal(sum("debit", null), sum("kredit", null));
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select sisa from H_HUTANGPIUTANG where indexjurnal='" + genjur + "'", "sisa"));
+        }
+        // A customer's code changed on Data Pelanggan is the code saved.
+        [Fact]
+        public void ACustomerCodeTypedOnDataPelangganIsTheCodeSaved()
+        {
+            ObsaRix.Properties.Settings.Default["ConnectionString"] = ObsaRix.Properties.Settings.Default["CONSTR"] = MyDB.ConStr;
+            string id = NewId(), kode = "PLG-" + id;
+            Assert.True(FirebirdAccess.RunQuery("insert into CARDS(noindex, kode, nama, tipe, deptid) values ('" + id + "', 'C-" + id + "', 'Pelanggan Uji', 0, 1)"));
+            var form = new ObsaRix.Data_Master.frmDataPelanggan();
+            typeof(ObsaRix.Data_Master.frmDataPelanggan).GetField("_idDataPelanggan", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, id);
+            form.Show();
+            Application.DoEvents();
+            TransactionTests.Get<TextBox>(form, "txtKode").Text = kode;
+            TransactionTests.Call(form, "btnSimpan_Click", form, EventArgs.Empty);
+            Assert.Equal(kode, FirebirdAccess.GetFieldResult("select kode from cards where noindex='" + id + "'", "kode"));
+        }
     }
 }

@@ -151,8 +151,11 @@ namespace Program.Tests
             }
         }
 
-        [Fact]
-        public void HotelCheckinIsPostedWithRoomTaxAndServiceIntoJournalAndLedger()
+        // The second case has a 10% room discount, which comes off the rate before tax and service.
+        [Theory]
+        [InlineData(0, 230000, 20000)]
+        [InlineData(10, 207000, 18000)]
+        public void HotelCheckinIsPostedWithRoomTaxAndServiceIntoJournalAndLedger(double diskon, double total, double pajak)
         {
             using (frmHome home = Connect())
             {
@@ -162,15 +165,15 @@ namespace Program.Tests
                 FirebirdAccess.RunQuery("update or insert into h_roomdata (noindex, kode, akuntarif, akunextrabed, roomstatus) values ('RM1', '101', '4-1000', '4-1000', 0) matching (noindex)");
                 // What frmCheckIn saves for one room, two nights at 100000: 200000 + 10% tax + 5% service.
                 Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 100, '" + id + "', current_date)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', 230000, 0, 0, 0)"));
-                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon_nominal, idpajak, idservice, deposit) " +
-                    "values ('" + id + "', '" + id + "', 'RM1', 2, 0, 100000, 0, 0, 'PJ1', 'SV1', 0)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin (noindex, genjurid, akuncheckin, total_checkin, total_biaya, diskon_nominal, deposit) values ('" + id + "', '" + id + "', '1-1100', " + total + ", 0, 0, 0)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into h_checkin_detail (noindex, idcheckin, idroom, totalday, totalextrabed, harga, harga_extrabed, diskon, diskon_nominal, idpajak, idservice, deposit) " +
+                    "values ('" + id + "', '" + id + "', 'RM1', 2, 0, 100000, 0, " + diskon + ", 0, 'PJ1', 'SV1', 0)"));
                 Call(home, "PostingTransaksi", "Ready Posting");
 
                 Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
-                AssertBalanced(id, 230000);
-                Assert.Equal(20000d, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
-                Assert.Equal(230000d, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
+                AssertBalanced(id, total);
+                Assert.Equal(pajak, MyConvert.ToDouble(Value("select kredit from jurnal where genjurid = '" + id + "' and acc_code = '2-1300'", "kredit")));
+                Assert.Equal(total, MyConvert.ToDouble(Value("select debit from jurnal2 where genjurid = '" + id + "' and acc_code = '1-1100'", "debit")));
                 // It reaches NERACA too, which the balance sheet and profit and loss read: the month's balance is the journal's.
                 string bulan = " where acc_code = '2-1300' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
                 Assert.Equal(Value("select sum(kredit) as k from jurnal" + bulan, "k"), Value("select sum(kredit) as k from neraca" + bulan, "k"));
@@ -203,6 +206,63 @@ namespace Program.Tests
             {
                 ini.IniWriteValue("SMARTPOSTING", "AUTOCONNECT", oldAuto);
                 ini.IniWriteValue("SMARTPOSTING", "POSTINGNERACA", oldNeraca);
+            }
+        }
+
+        [Fact]
+        public void PosSaleOfAServiceIsJournaledWithItsRevenue()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "J-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Sale(id, true);
+                FirebirdAccess.RunQuery("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
+                    "values ('JS1', 'JASA1', 'Jasa Satu', '401-0001-01', '101-0005-01', '501-0001-01', 1, 1, 0, 5000) matching (noindex)");
+                FirebirdAccess.RunQuery("update penjualan_detail set kodebarang = 'JS1' where noindex = '" + id + "'");
+                Call(home, "PostingTransaksi", "Ready Posting");
+
+                Assert.Equal("1", Value("select isposted from genjur where noindex = '" + id + "'", "isposted"));
+                AssertBalanced(id, 15000);
+            }
+        }
+
+        [Fact]
+        public void ASaleOfAFractionTakesItFromTheOpenLotUnderACommaCulture()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "K-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Assert.True(FirebirdAccess.RunQuery("insert into mutasipersediaan (kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('" + id + "', '1', '" + id + "', 10, 0, 0, 1000)"));
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+                try { using (MasterDataTests.AnswerYes()) Persediaan.UpdateTerjualMutasiPersediaan("J" + id, id, "1", 2.5); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+                Assert.Equal(2.5, MyConvert.ToDouble(Value("select terjual from mutasipersediaan where nojurnal = '" + id + "'", "terjual")));
+            }
+        }
+
+        [Fact]
+        public void UnpostingASaleOfTwoCompoundItemsGivesEachItsPartsStockBack()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "R-" + Guid.NewGuid().ToString("N").Substring(0, 10), script = "";
+                Sale(id, true);
+                // Two compound items, each made of 2 of its own part, which has 10 in stock.
+                foreach (string r in new[] { "A", "B" })
+                    script += "insert into mutasipersediaan (kodebarang, gudang, nojurnal, masuk, keluar, terjual, hargapokok) values ('" + id + "P" + r + "', '1', 'S" + id + "', 10, 0, 0, 100); " +
+                        "insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) values ('" + id + r + "', '" + id + r + "', 'Racikan " + r + "', '401-0001-01', '101-0005-01', '501-0001-01', 1, 0, 0, 5000); " +
+                        "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, qty, harga1, qtysatuanpengali, gudang, diskon, diskon_currency, apotek_isracik) values ('" + id + r + "', '" + id + "', '" + id + r + "', 1, 5000, 1, '1', 0, 0, '1'); " +
+                        "insert into apotek_racikan (noindex, idbarang, nojurnal) values ('" + id + r + "', '" + id + r + "', '" + id + "'); " +
+                        "insert into apotek_racikandetail (idracikan, idbarang, jumlah, qtysatuanpengali, harga) values ('" + id + r + "', '" + id + "P" + r + "', 2, 1, 0); ";
+                Assert.True(FirebirdAccess.RunSQLScript(script));
+                Call(home, "PostingTransaksi", "Ready Posting");
+                Assert.Equal(8d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PB' and gudang = '1'", "stock")));
+
+                JualBeli.UnpostingPembelian(id, false);
+                Assert.Equal(10d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PA' and gudang = '1'", "stock")));
+                Assert.Equal(10d, MyConvert.ToDouble(Value("select stock from stockpergudang where kodebarang = '" + id + "PB' and gudang = '1'", "stock")));
             }
         }
     }
