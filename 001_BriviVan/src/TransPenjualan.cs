@@ -22,6 +22,31 @@ namespace BriviVan
         }
 
         /// <summary>
+        /// False, after a message, when the item's group is listed for this customer group with
+        /// IZINKAN 0. Groups not listed are allowed.
+        /// </summary>
+        internal static bool DiizinkanGolongan(string golPelanggan, string idKelompok, string namaBarang)
+        {
+            if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
+            {
+                DataTable dtGolonganLimitInvgFilter = PublicTableAdapter.dtGolonganLimitInvg.Copy();
+                DataRow[] drgll = dtGolonganLimitInvgFilter.Select("IDGOLONGAN= '" + golPelanggan + "'");
+
+                foreach (DataRow row in drgll)
+                {
+                    string golongan = row["IDINVENTORY_GROUP"].ToString();
+                    int izinkan = MyConvert.ToInt32(row["IZINKAN"]);
+                    if (idKelompok == golongan && izinkan == 0)
+                    {
+                        MessageBox.Show("Item '" + namaBarang + "' tidak di izinkan di jual di golongan pelanggan ini.");
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Resolves the price in stages, and the first stage that yields a non-zero price returns.
         /// The stages are: category discount, customer-group markup, date and quantity tier,
         /// percentage tier, then fixed tier for Golongan, or for Golongan2 when Golongan has no

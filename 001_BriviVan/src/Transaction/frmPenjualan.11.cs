@@ -153,22 +153,7 @@ namespace BriviVan.Transaction
                         }
                     }
                 }
-                if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
-                {
-                    DataTable dtGolonganLimitInvgFilter = PublicTableAdapter.dtGolonganLimitInvg.Copy();
-                    DataRow[] drgll = dtGolonganLimitInvgFilter.Select("IDGOLONGAN= '" + golPelanggan + "'");
-
-                    foreach (DataRow row in drgll)
-                    {
-                        string golongan = row["IDINVENTORY_GROUP"].ToString();
-                        int izinkan = MyConvert.ToInt32(row["IZINKAN"]);
-                        if (idKelompok == golongan && izinkan == 0)
-                        {
-                            MessageBox.Show("Item '" + namaBarang + "' tidak di izinkan di jual di golongan pelanggan ini.");
-                            return;
-                        }
-                    }
-                }
+                if (!TransPenjualan.DiizinkanGolongan(golPelanggan, idKelompok, namaBarang)) return;
 
                 if (idBarang.Equals(""))
                 {

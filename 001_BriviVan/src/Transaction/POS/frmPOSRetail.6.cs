@@ -433,22 +433,7 @@ namespace BriviVan.Transaction.POS
                                 }
 
                                 #region management limit golongan
-                                if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
-                                {
-                                    DataTable temp = PublicTableAdapter.dtGolonganLimitInvg.Copy();
-                                    DataRow[] foundData = temp.Select("IDGOLONGAN= '" + golPelanggan + "'");
-                                    foreach (DataRow result in foundData)
-                                    {
-                                        string IDINVENTORY_GROUP = result["IDINVENTORY_GROUP"].ToString();
-                                        int IZINKAN = MyConvert.ToInt32(result["IZINKAN"]);
-
-                                        if (IDKELOMPOK == IDINVENTORY_GROUP && IZINKAN == 0)
-                                        {
-                                            MessageBox.Show("Item '" + nama + "' tidak di izinkan di jual di golongan pelanggan ini.");
-                                            return;
-                                        }
-                                    }
-                                }
+                                if (!TransPenjualan.DiizinkanGolongan(golPelanggan, IDKELOMPOK, nama)) return;
                                 #endregion
 
                                 // When POS_BuatBarisBaru is on, every scan adds a new line and no

@@ -235,25 +235,7 @@ namespace BriviVan.Transaction.POS
                     }
 
                     // Blocks an item whose group is listed for this customer group with IZINKAN 0.
-                    // Groups not listed are allowed.
-                    if (PublicTableAdapter.dtGolonganLimitInvg.Rows.Count > 0)
-                    {
-                        DataTable dtGol = PublicTableAdapter.dtGolonganLimitInvg.Copy();
-                        DataRow[] foundRows = dtGol.Select("IDGOLONGAN= '" + golPelanggan + "'");
-                        foreach (DataRow dtGoll in foundRows)
-                        {
-                            string idinvgrp = dtGoll["IDINVENTORY_GROUP"].ToString();
-                            int izinKan = MyConvert.ToInt32(dtGoll["IZINKAN"]);
-                            if (klpInvent == idinvgrp)
-                            {
-                                if (izinKan == 0)
-                                {
-                                    MessageBox.Show("Item '" + namaInvent + "' tidak di izinkan di jual di golongan pelanggan ini.");
-                                    return;
-                                }
-                            }
-                        }
-                    }
+                    if (!TransPenjualan.DiizinkanGolongan(golPelanggan, klpInvent, namaInvent)) return;
 
                     // Nothing matched either an item code or a multi-unit barcode.
                     if (inventId.Equals(""))
