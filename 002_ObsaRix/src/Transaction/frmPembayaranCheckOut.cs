@@ -125,6 +125,14 @@ namespace ObsaRix.Transaction
             dgv.Columns["SISA"].DefaultCellStyle.Format = "N0";
         }
 
+        /// <summary>
+        /// The bill less the deposit: sisa before any card surcharge.
+        /// </summary>
+        private double SisaTanpaCharge()
+        {
+            return MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text);
+        }
+
         private void cbBayarDengan_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
@@ -140,7 +148,7 @@ namespace ObsaRix.Transaction
                     pnlBayar.Height = 95;
                     // Sisa starts again from tagihan minus deposit, and kembali follows it, so no
                     // earlier card surcharge stays.
-                    this.txtTotalSisa.Text = MyFunction.FormatCurr(MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text), 0);
+                    this.txtTotalSisa.Text = MyFunction.FormatCurr(SisaTanpaCharge(), 0);
                     txtBayar_TextChanged(txtBayar, EventArgs.Empty);
 
                     // Voucher and charge-to-room methods only reveal the card fields. The lookup
@@ -159,13 +167,13 @@ namespace ObsaRix.Transaction
                         // CHARGE is a percentage. Example: sisa 1,000,000 at 3 shows 1,030,000 as
                         // both sisa and bayar.
                         double charge = MyConvert.ToDouble(FirebirdAccess.MyLookup("CHARGE", "POS_BAYARDENGAN", "nama", cbBayarDengan.Text));
-                        double t = MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text);
+                        double t = SisaTanpaCharge();
                         if (charge > 0)
                         {
                             this.txtTotalSisa.Text = MyFunction.FormatCurr(t + (t * charge / 100), 0);
                         }
                         else
-                            this.txtTotalSisa.Text = MyFunction.FormatCurr(MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text), 0);
+                            this.txtTotalSisa.Text = MyFunction.FormatCurr(SisaTanpaCharge(), 0);
 
                         this.txtBayar.Text = MyFunction.FormatCurr(t + (t * charge / 100), 0);
                     }
@@ -180,7 +188,7 @@ namespace ObsaRix.Transaction
                     pnlBayar.Height = 50;
                     // Choosing cash drops any surcharge, because sisa is recomputed as tagihan
                     // minus deposit.
-                    this.txtTotalSisa.Text = MyFunction.FormatCurr(MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text), 0);
+                    this.txtTotalSisa.Text = MyFunction.FormatCurr(SisaTanpaCharge(), 0);
                     this.txtBayar.Text = "0";
                 }
             }
@@ -306,7 +314,7 @@ namespace ObsaRix.Transaction
                 {
                     // The surcharge is what the card added to sisa. CHARGE is not tested here: it
                     // was read as a whole number above, so 2.5 would give 0.
-                    surcharge = Math.Max(0, MyConvert.ToDouble(txtTotalSisa.Text) - (MyConvert.ToDouble(txtTotalTagihan.Text) - MyConvert.ToDouble(txtTotalDeposit.Text)));
+                    surcharge = Math.Max(0, MyConvert.ToDouble(txtTotalSisa.Text) - SisaTanpaCharge());
                 }
             }
             else
