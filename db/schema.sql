@@ -1,4 +1,4 @@
--- Schema of the company database shared by 001_BriviVan (through the service), 002_ObsaRix and 003_Bravivia.
+-- Schema of the company database shared by BriviVan (through the service), ObsaRix and Bravivia.
 -- Every table, column, generator and procedure the SQL of the three parts uses, typed from how the code uses it.
 -- NOINDEX is text ("<dept>-<digits>" from FirebirdAccess.GetTableNoindex); a row inserted without it gets the
 -- next value of GEN_<table>_ID1 (the generator names MainForm.ResetIndexTable uses), as does INDEXTABLE.
@@ -2414,7 +2414,7 @@ BEGIN
   DO SUSPEND;
 END^
 
--- FirebirdAccess.GetTableNoindex (003) / frmDiscPerKelompok: a fresh NOINDEX for a new row.
+-- FirebirdAccess.GetTableNoindex (Bravivia) / frmDiscPerKelompok: a fresh NOINDEX for a new row.
 CREATE PROCEDURE GET_NOINDEX_JURNAL
 RETURNS (NOINDEX VARCHAR(40))
 AS
@@ -2431,7 +2431,7 @@ BEGIN
 END^
 SET TERM ; ^
 
--- 002's FirebirdAccess.GetTableIDProc: SP_GEN_<table>_ID1 hands out the next ID of the table's GEN_<table>_ID1
+-- ObsaRix's FirebirdAccess.GetTableIDProc: SP_GEN_<table>_ID1 hands out the next ID of the table's GEN_<table>_ID1
 -- (PENJUALAN_DETAIL_RINCIAN: SP_GEN_PENJUALAN_DETAIL_RIN_ID1), one procedure per generator.
 COMMIT;
 SET TERM ^ ;

@@ -2,7 +2,7 @@
 # Everything here is done by the scripts; nothing is set up by hand.
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 FB_SYSDBA_PASSWORD="${FB_SYSDBA_PASSWORD:-masterkey}"
-# The database user and password the program connects with (MyDB.DBUSER / MyDB.DBPASSWORD in 002_ObsaRix/src/DBClass.cs).
+# The database user and password the program connects with (MyDB.DBUSER / MyDB.DBPASSWORD in src/ObsaRix/DBClass.cs).
 DB_USER=MYDB
 DB_PASSWORD=DB_PASSWORD_PLACEHOLDER
 FB_DATA=/var/lib/firebird/3.0/data

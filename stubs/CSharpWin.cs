@@ -1,4 +1,4 @@
-// Stand-in for the CSharpWin window-skin library (SkinFormColorTable and the Skin*RenderEventArgs named by 001/src/CSharpWin/ControlHelper.cs).
+// Stand-in for the CSharpWin window-skin library (SkinFormColorTable and the Skin*RenderEventArgs named by src/CSharpWin/ControlHelper.cs).
 using System;
 using System.Drawing;
 

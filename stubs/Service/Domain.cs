@@ -1,6 +1,6 @@
 // The service stand-in's domain endpoints (mizanfunction, postingtransaksi, barang, datanama, jurnalumum,
-// kasmasuk, piutang, pembelian, penyesuaian_persediaan, logo): each stores what its caller in 001 sends and
-// posts it the way the project posts: journals, ledger and cost prices through 003_Bravivia's own posting
+// kasmasuk, piutang, pembelian, penyesuaian_persediaan, logo): each stores what its caller in BriviVan sends and
+// posts it the way the project posts: journals, ledger and cost prices through Bravivia's own posting
 // classes (Bravivia.Accounting, Bravivia.Persediaan, Bravivia.MyFunction, found by name in the Program
 // assembly); an unposted sale goes back into TEMP_POSTINGLIST, the list the RalbeLix posting server works off.
 using System;
@@ -93,8 +93,8 @@ namespace BriviVan.Service
                 }
         }
 
-        // 003's posting writes NERACA per account and month without a department (MATCHING acc_code,
-        // tahunbulan), where 001 writes and reads it per department. In the given months each account's rows
+        // Bravivia's posting writes NERACA per account and month without a department (MATCHING acc_code,
+        // tahunbulan), where BriviVan writes and reads it per department. In the given months each account's rows
         // without a department join the row of the department its journals name (the company's default
         // department where none does), so each account, department and month keeps one row.
         static void NeracaPerDept(FbConnection con, FbTransaction tx, IEnumerable<int> bulan)

@@ -1,4 +1,4 @@
-// The service stand-in's data endpoints for the forms of 001 (see Domain.cs for the posting side).
+// The service stand-in's data endpoints for the forms of BriviVan (see Domain.cs for the posting side).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,7 +1,7 @@
-// Stand-in for the maker's HTTP service (the server behind MyDB.ServiceUrl + "/api/..." that 001_BriviVan
+// Stand-in for the maker's HTTP service (the server behind MyDB.ServiceUrl + "/api/..." that BriviVan
 // talks to for all its data). It listens on 127.0.0.1, runs the posted SQL on the Firebird database of the
 // tenant named by the "company-code" header and answers {status, message, data} the way the callers in
-// 001 (FirebirdAccess, ServiceFunction, MyFunction, the forms) read it. Settings: Service.ini beside the
+// BriviVan (FirebirdAccess, ServiceFunction, MyFunction, the forms) read it. Settings: Service.ini beside the
 // exe or named as the first argument ([SERVICE] PORT, [TENANT] <company-code>=<server>:<path>,
 // [DATABASE] USER, PASSWORD).
 using System;
@@ -198,7 +198,7 @@ namespace BriviVan.Service
         static Reply Login(Request req)
         {
             string user = (string)req.Json["username"] ?? "", password = (string)req.Json["password"] ?? "";
-            // USERPWD as 001's own screens write and check it (frmInputPengguna, frmGantiPassword).
+            // USERPWD as BriviVan's own screens write and check it (frmInputPengguna, frmGantiPassword).
             var rows = Query(req.ConStr, "select noindex, username, nama from users where username = @p0 and userpwd = @p1",
                 user, BriviVan.Crypto.EncryptString(password));
             if (rows.Count == 0)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 001 reaches its data only through the service (MyDB.ServiceUrl + "/api/..."), here the stand-in that
+    // BriviVan reaches its data only through the service (MyDB.ServiceUrl + "/api/..."), here the stand-in that
     // scripts/test starts on the fresh test database (seeded user admin / admin, tenant DEMO).
     public class DataServiceTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The hotel front office (002) reads and writes the Firebird database named by Config.ini
+    // The hotel front office (ObsaRix) reads and writes the Firebird database named by Config.ini
     // [DATABASE] SERVER/PATH beside the program, through its TableAdapters and FirebirdAccess.
     [Collection("ObsaRix.MyDB")]
     public class HotelTests

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The master-data forms of 001 (Data_Master, Data_Filter) on the test database, through the
+    // The master-data forms of BriviVan (Data_Master, Data_Filter) on the test database, through the
     // service stand-in that scripts/test starts (BRAVIVIA_SERVICEURL, BRAVIVIA_TENANT).
     public class MasterDataTests : IDisposable
     {

@@ -11,10 +11,10 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // RalbeLix (003), the posting server: Connect opens the database named by MyDB.ConStr and listens
+    // RalbeLix, the posting server: Connect opens the database named by MyDB.ConStr and listens
     // on IPSMARTPOSTING:4051; every message there runs PostingTransaksi, which posts the unposted
     // transactions of the accounting month (journal, ledger, stock, receivables).
-    // 003 reads ObsaRix.MyDB, as the hotel tests do: one collection keeps them apart. The sweep posts
+    // Bravivia reads ObsaRix.MyDB, as the hotel tests do: one collection keeps them apart. The sweep posts
     // everything pending, so it runs on a company database of its own, made by frmBuatDataBaru.
     [Collection("ObsaRix.MyDB")]
     public class PostingServerTests : IClassFixture<PostingServerTests.CompanyDb>

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The transaction forms of 001 (sale, purchase, cash receipt, POS till), opened as the front page
+    // The transaction forms of BriviVan (sale, purchase, cash receipt, POS till), opened as the front page
     // opens them and saved through their own code, against the service stand-in and test database that
     // scripts/test starts.
     public class TransactionTests
@@ -332,8 +332,8 @@ namespace Program.Tests
             Assert.Equal(1, pembelian.Rows.Count);
             Assert.Equal("S" + Run, pembelian.Rows[0]["IDSUPPLIER"].ToString());
             Assert.Equal(2200, Convert.ToDouble(pembelian.Rows[0]["TOTAL_PEMBELIAN"]));
-            // The taxed line's journal balances and owes the total with its tax, as posted by 003 and again by
-            // 001's Posting Jurnal Transaksi.
+            // The taxed line's journal balances and owes the total with its tax, as posted by Bravivia and again by
+            // BriviVan's Posting Jurnal Transaksi.
             Seimbang(idGenjur, -2200);
             Sql("update jurnal set genjurid = null, acc_code = null, debit = null, kredit = null where genjurid = '" + idGenjur + "'");
             Accounting.PostingJurnalKhususPembelian(idGenjur);
@@ -379,7 +379,7 @@ namespace Program.Tests
         }
 
         // Retur Pembelian of one of the two units bought: the returned tax is credited, so the journal balances and
-        // the supplier gives back the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
+        // the supplier gives back the return's total, as Bravivia posts it and BriviVan's Posting Jurnal Transaksi again.
         [Fact]
         public void PurchaseReturnWithTaxPostsABalancedJournal()
         {
@@ -952,7 +952,7 @@ namespace Program.Tests
             }
         }
 
-        // Transaksi > Posting Transaksi > Reposting Faktur Penjualan rebuilds the invoice's journal in 001: the line's
+        // Transaksi > Posting Transaksi > Reposting Faktur Penjualan rebuilds the invoice's journal in BriviVan: the line's
         // service is credited again, so the rebuilt journal still balances, and each account holds what the save posted.
         [Fact]
         public void RepostingASalesInvoiceKeepsItsService()
@@ -1002,7 +1002,7 @@ namespace Program.Tests
         }
 
         // Retur Penjualan of one of the two units sold: the returned tax is debited, so the journal balances and
-        // the receivable is credited with the return's total, as 003 posts it and 001's Posting Jurnal Transaksi again.
+        // the receivable is credited with the return's total, as Bravivia posts it and BriviVan's Posting Jurnal Transaksi again.
         [Fact]
         public void SalesReturnWithTaxPostsABalancedJournal()
         {
