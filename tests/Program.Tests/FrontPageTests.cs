@@ -19,7 +19,7 @@ namespace Program.Tests
 
         internal static frmFrontData Open()
         {
-            // A message box the page opens is closed and kept, so a failing job can't hang the run.
+            // A message box the page opens is closed and kept, so a failing test can't hang the run.
             var watch = new Timer { Interval = 200 };
             watch.Tick += (s, e) =>
             {

@@ -17,7 +17,7 @@ namespace Program.Tests
     // service stand-in that scripts/test starts (BRAVIVIA_SERVICEURL, BRAVIVIA_TENANT).
     public class MasterDataTests : IDisposable
     {
-        // A message box a form opens is closed, so a failing job can't hang the run.
+        // A message box a form opens is closed, so a failing test can't hang the run.
         readonly Timer watch = new Timer { Interval = 200 };
 
         public MasterDataTests()

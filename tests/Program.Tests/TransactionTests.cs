@@ -38,7 +38,7 @@ namespace Program.Tests
             if (frm.MainForm == null || frm.MainForm.IsDisposed) frm.MainForm = new MainForm();
             // AnswerYes stops the watch; a new login starts it again.
             if (watch != null) { watch.Start(); return; }
-            // A message box a form opens is closed and kept, so a failing job can't hang the run.
+            // A message box a form opens is closed and kept, so a failing test can't hang the run.
             watch = new Timer { Interval = 200 };
             watch.Tick += (s, e) =>
             {
@@ -92,7 +92,7 @@ namespace Program.Tests
             return "BRG" + Run;
         }
 
-        // Answers the first open form of type T (a modal dialog the job opens) once, on the message loop.
+        // Answers the first open form of type T (a modal dialog the form opens) once, on the message loop.
         internal static void WhenOpen<T>(Action<T> answer) where T : Form
         {
             var t = new Timer { Interval = 100 };
