@@ -96,10 +96,10 @@ namespace BriviVan.Data_Master
             try
             {
                 this.txtKode.Text = FirebirdAccess.MyLookup("kode", "inventory", "noindex", (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString());
-                this.txtKode.Tag = (object)(this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString();
+                this.txtKode.Tag = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString();
                 this.txtNama.Text = FirebirdAccess.MyLookup("nama", "inventory", "noindex", MyConvert.ToStr(this.txtKode.Tag));
                 this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "NOINDEX", (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idsatuan"].ToString());
-                this.txtSatuan.Tag = (object)(this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idsatuan"].ToString();
+                this.txtSatuan.Tag = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idsatuan"].ToString();
             }
             catch
             {
@@ -114,14 +114,14 @@ namespace BriviVan.Data_Master
         {
             try
             {
-                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"] = (object)MyConvert.ToStr(this.txtKode.Tag);
-                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idsatuan"] = (object)MyConvert.ToStr(this.txtSatuan.Tag);
-                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idgudang"] = (object)this._idGudang;
+                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"] = MyConvert.ToStr(this.txtKode.Tag);
+                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idsatuan"] = MyConvert.ToStr(this.txtSatuan.Tag);
+                (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idgudang"] = this._idGudang;
                 return true;
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -132,7 +132,7 @@ namespace BriviVan.Data_Master
             {
                 if (this.txtKode.Text == "")
                 {
-                    int num1 = (int)MessageBox.Show("Kode Tidak Boleh Kosong");
+                    MessageBox.Show("Kode Tidak Boleh Kosong");
                     this.txtKode.Focus();
                     return false;
                 }
@@ -140,13 +140,13 @@ namespace BriviVan.Data_Master
                 // and may be zero.
                 if (MyConvert.ToDouble(this.txtSaldoAwal.Text) <= 0.0)
                 {
-                    int num2 = (int)MessageBox.Show("Saldo Awal tidak bolah kurang dari atau sama dengan Nol");
+                    MessageBox.Show("Saldo Awal tidak bolah kurang dari atau sama dengan Nol");
                     this.txtSaldoAwal.Focus();
                     return false;
                 }
                 if (MyConvert.ToDouble(this.txtHargaPokok.Text) <= 0.0)
                 {
-                    int num3 = (int)MessageBox.Show("Harga Pokok Persediaan tidak boleh kurang dari atau sama dengan Nol");
+                    MessageBox.Show("Harga Pokok Persediaan tidak boleh kurang dari atau sama dengan Nol");
                     this.txtHargaPokok.Focus();
                     return false;
                 }
@@ -158,14 +158,14 @@ namespace BriviVan.Data_Master
                 {
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(query, "Jumlah")) > 1)
                     {
-                        int num4 = (int)MessageBox.Show("Anda tidak dapat memasukkan saldo awal persediaan karena barang '" + this.txtKode.Text + "'telah ada digunakan oleh transaksi.\n\rUntuk Memasukkan Saldo Awal Persediaan, anda harus menghapus transaksi atas barang tersebut.\n\rSolusi Lain : Anda juga dapat memasukkan saldo barang melalui modul Persediaan > Penyesuaian Persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Anda tidak dapat memasukkan saldo awal persediaan karena barang '" + this.txtKode.Text + "'telah ada digunakan oleh transaksi.\n\rUntuk Memasukkan Saldo Awal Persediaan, anda harus menghapus transaksi atas barang tersebut.\n\rSolusi Lain : Anda juga dapat memasukkan saldo barang melalui modul Persediaan > Penyesuaian Persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.txtKode.Focus();
                         return false;
                     }
                 }
                 else if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(query, "Jumlah")) > 0)
                 {
-                    int num5 = (int)MessageBox.Show("Anda tidak dapat memasukkan saldo awal persediaan karena telah ada mutasi atas barang '" + this.txtKode.Text + "',\n\rUntuk Memasukkan Saldo Awal Persediaan, anda harus menghapus transaksi atas barang tersebut.\n\rSolusi Lain : Anda juga dapat memasukkan saldo barang melalui modul Persediaan > Penyesuaian Persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Anda tidak dapat memasukkan saldo awal persediaan karena telah ada mutasi atas barang '" + this.txtKode.Text + "',\n\rUntuk Memasukkan Saldo Awal Persediaan, anda harus menghapus transaksi atas barang tersebut.\n\rSolusi Lain : Anda juga dapat memasukkan saldo barang melalui modul Persediaan > Penyesuaian Persediaan.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     this.txtKode.Focus();
                     return false;
                 }
@@ -176,23 +176,23 @@ namespace BriviVan.Data_Master
                     {
                         // The quantity is taken as a whole number so it can be compared with the
                         // count of serial rows.
-                        int num = MyConvert.ToInt32((object)MyConvert.ToDouble(this.txtSaldoAwal.Text));
+                        int qtySaldoAwal = MyConvert.ToInt32(MyConvert.ToDouble(this.txtSaldoAwal.Text));
                         if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isserial", "inventory", "noindex", this._idBarang)) == 1)
                         {
-                            int num6 = 0;
+                            int jumlahSerial = 0;
                             for (int index = 0; index < this.dgvSerial.Rows.Count; ++index)
                             {
                                 // The grid can hold serials of other items, so only rows for
                                 // _idBarang are counted and checked.
                                 if (this.dgvSerial.Rows[index].Cells["idbarang"].Value.ToString() == this._idBarang)
                                 {
-                                    ++num6;
+                                    ++jumlahSerial;
                                     // In edit mode, a serial already posted under this journal and
                                     // marked sold (isterjual=1) cannot be kept. This is because a
                                     // later transaction has used it.
                                     if (this._isEdited && MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + SqlText(this._idBarang) + "' and serial_MASUK='" + SqlText(this.dgvSerial.Rows[index].Cells["serial"].Value.ToString()) + "' and nojurnalin in ('" + SqlText(this.dgvSerial.Rows[index].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=1", "Jumlah")) > 0)
                                     {
-                                        int num4 = (int)MessageBox.Show("Serial '" + this.dgvSerial.Rows[index].Cells["serial"].Value.ToString() + "' untuk Barang '" + this.txtKode.Text + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                        MessageBox.Show("Serial '" + this.dgvSerial.Rows[index].Cells["serial"].Value.ToString() + "' untuk Barang '" + this.txtKode.Text + "' Telah digunakan oleh transaksi lain.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                         return false;
                                     }
                                     // Any unsold serial of this item recorded under a different
@@ -201,7 +201,7 @@ namespace BriviVan.Data_Master
                                     // own serials.
                                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as JUMLAH from serial_MASUK where kodebarang='" + SqlText(this._idBarang) + "' and serial_MASUK='" + SqlText(this.dgvSerial.Rows[index].Cells["serial"].Value.ToString()) + "' and nojurnalin not in ('" + SqlText(this.dgvSerial.Rows[index].Cells["NOJURNAL"].Value.ToString()) + "') and isterjual=0", "Jumlah")) > 0)
                                     {
-                                        int num5 = (int)MessageBox.Show("Serial '" + this.dgvSerial.Rows[index].Cells["serial"].Value.ToString() + "' untuk Barang '" + this.txtKode.Text + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
+                                        MessageBox.Show("Serial '" + this.dgvSerial.Rows[index].Cells["serial"].Value.ToString() + "' untuk Barang '" + this.txtKode.Text + "' Telah Ada di Database.\n\rPeriksa Kembali Serial Yang Anda Masukkan");
                                         return false;
                                     }
                                 }
@@ -209,7 +209,7 @@ namespace BriviVan.Data_Master
                             // When the quantity and the serial count differ, this always returns
                             // false, even after the serial dialog closes with OK. The user must
                             // press save again, so the checks above run on the new serials.
-                            if (num != num6)
+                            if (qtySaldoAwal != jumlahSerial)
                             {
                                 if (MessageBox.Show("Jumlah QTY dengan Serial Barang '" + this.txtKode.Text + "' Berbeda.\n\rApakah anda ingin menginputkan serial atas barang '" + this.txtKode.Text + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
@@ -220,15 +220,15 @@ namespace BriviVan.Data_Master
                                             stringList.Add(this.dgvSerial.Rows[index].Cells["serial"].Value.ToString());
                                     }
                                     frm.SerialMasuk = new frmSerialMasuk();
-                                    frm.SerialMasuk.RunSerialMasuk(stringList, this._idBarang, num);
+                                    frm.SerialMasuk.RunSerialMasuk(stringList, this._idBarang, qtySaldoAwal);
                                     frm.SerialMasuk.ShowDialog();
                                     if (frm.SerialMasuk.DialogResult == DialogResult.OK)
                                     {
-                                        int num4 = this.dgvSerial.Rows.Count;
+                                        int jumlahBaris = this.dgvSerial.Rows.Count;
                                         // Rows are walked from the end, so each RemoveAt does not
                                         // shift rows that are still to be visited. Errors on
                                         // single rows are swallowed.
-                                        for (int index = num4; index >= 0; --index)
+                                        for (int index = jumlahBaris; index >= 0; --index)
                                         {
                                             try
                                             {
@@ -246,10 +246,10 @@ namespace BriviVan.Data_Master
                                         for (int index = 0; index < frmSerialMasuk.SerialMasuk.Count; ++index)
                                         {
                                             this.dgvSerial.Rows.Add();
-                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (object)this._idBarang;
-                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["serial"].Value = (object)frmSerialMasuk.SerialMasuk[index].ToString();
-                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = (object)(this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["noindex"].ToString();
-                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)this._GenjurID;
+                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = this._idBarang;
+                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["serial"].Value = frmSerialMasuk.SerialMasuk[index].ToString();
+                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["noindex"].ToString();
+                                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = this._GenjurID;
                                         }
                                     }
                                 }
@@ -259,14 +259,14 @@ namespace BriviVan.Data_Master
                     }
                     catch (Exception ex)
                     {
-                        int num4 = (int)MessageBox.Show(ex.Message);
+                        MessageBox.Show(ex.Message);
                         return false;
                     }
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 return false;
             }
             return true;
@@ -297,7 +297,7 @@ namespace BriviVan.Data_Master
                 // the delete.
                 if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult(query, "Jumlah")) > 1)
                 {
-                    int num1 = (int)MessageBox.Show("Anda tidak dapat menghapus saldo awal persediaan karena barang '" + FirebirdAccess.MyLookup("nama", "inventory", "noindex", IDBarang) + "' telah digunakan oleh transaksi.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Anda tidak dapat menghapus saldo awal persediaan karena barang '" + FirebirdAccess.MyLookup("nama", "inventory", "noindex", IDBarang) + "' telah digunakan oleh transaksi.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 else
                 {
@@ -305,7 +305,7 @@ namespace BriviVan.Data_Master
                         return;
                     // The stock postings of this journal are reversed before its serial and
                     // history rows are blanked. All steps filter on the same GenjurID.
-                    Persediaan.UnpostingPersediaan(GenjurID, 91);
+                    Persediaan.UnpostingPersediaan(GenjurID, KelTrans.SaldoAwalPersediaan);
                     // Serial rows are blanked rather than deleted. The filter on item, warehouse
                     // and nojurnalin keeps serials from other journals as they are.
                     FirebirdAccess.RunQuery("Update Serial_Masuk set nojurnalin=null, indexitemin=null, kodebarang=null, serial_masuk=null, gudang=null, isterjual=null, nojurnalout=null, indexitemout=null where kodebarang='" + SqlText(IDBarang) + "' and gudang='" + SqlText(IDGudang) + "' and nojurnalin='" + SqlText(GenjurID) + "'");
@@ -318,7 +318,7 @@ namespace BriviVan.Data_Master
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -347,17 +347,17 @@ namespace BriviVan.Data_Master
                 string idgudang = this._idGudang;
                 // The quantity is stored in the base unit. For example, 5 entered in a unit whose
                 // QTYSATUANPENGALI is 12 gives 60.
-                double num1 = MyConvert.ToDouble(this.txtSaldoAwal.Text) * MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString());
-                double hargaSatuanDasar = Persediaan.GetHargaSatuanDasar(MyConvert.ToStr(this.txtKode.Tag), MyConvert.ToStr(this.txtSatuan.Tag), MyConvert.ToDouble((object)MyConvert.ToDouble(this.txtHargaJual.Text)), MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString()));
-                double num2 = Persediaan.GetHargaSatuanDasar(MyConvert.ToStr(this.txtKode.Tag), MyConvert.ToStr(this.txtSatuan.Tag), MyConvert.ToDouble((object)MyConvert.ToDouble(this.txtHargaPokok.Text)), MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString()));
+                double qtySatuanDasar = MyConvert.ToDouble(this.txtSaldoAwal.Text) * MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString());
+                double hargaSatuanDasar = Persediaan.GetHargaSatuanDasar(MyConvert.ToStr(this.txtKode.Tag), MyConvert.ToStr(this.txtSatuan.Tag), MyConvert.ToDouble(MyConvert.ToDouble(this.txtHargaJual.Text)), MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString()));
+                double hppSatuanDasar = Persediaan.GetHargaSatuanDasar(MyConvert.ToStr(this.txtKode.Tag), MyConvert.ToStr(this.txtSatuan.Tag), MyConvert.ToDouble(MyConvert.ToDouble(this.txtHargaPokok.Text)), MyConvert.ToDouble((this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"].ToString()));
                 // Math.Abs keeps the incoming quantity non-negative, whatever the sign of the
                 // entered value or the multiplier.
-                Persediaan.UpdateMutasiPersediaan(this._GenjurID, idbarang, idgudang, Math.Abs(num1), 0.0, num2, 0.0, 0.0);
+                Persediaan.UpdateMutasiPersediaan(this._GenjurID, idbarang, idgudang, Math.Abs(qtySatuanDasar), 0.0, hppSatuanDasar, 0.0, 0.0);
                 // Stock is recomputed from all movements after this journal's posting. It must run
                 // after UpdateMutasiPersediaan, or it will miss the new quantity.
                 double stok = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select (sum(masuk)  - sum(keluar)) as Stock from mutasipersediaan where kodebarang = '" + SqlText(idbarang) + "' and gudang = '" + SqlText(idgudang) + "'", "stock"));
                 Persediaan.UpdateStokPerGudang(idbarang, idgudang, stok);
-                Persediaan.UpdateInventory(idbarang, Persediaan.GetStockPersediaan(idbarang, "-1"), num2, num2);
+                Persediaan.UpdateInventory(idbarang, Persediaan.GetStockPersediaan(idbarang, "-1"), hppSatuanDasar, hppSatuanDasar);
                 // A selling price of zero leaves INVENTORY.HARGAJUAL unchanged, so only a nonzero
                 // price overwrites it.
                 if (MyConvert.ToDouble(this.txtHargaJual.Text) != 0.0)
@@ -366,7 +366,7 @@ namespace BriviVan.Data_Master
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message, MethodBase.GetCurrentMethod().Name);
+                MessageBox.Show(ex.Message, MethodBase.GetCurrentMethod().Name);
                 return false;
             }
         }
@@ -383,13 +383,13 @@ namespace BriviVan.Data_Master
             frm.PopUpPersediaan.ShowDialog();
             if (frm.PopUpPersediaan.DialogResult != DialogResult.OK)
                 return;
-            this.txtKode.Tag = (object)frmPopUpPersediaan.noindex.ToString();
+            this.txtKode.Tag = frmPopUpPersediaan.noindex.ToString();
             this.txtKode.Text = FirebirdAccess.MyLookup("kode", "inventory", "noindex", frmPopUpPersediaan.noindex.ToString());
             this.txtNama.Text = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex.ToString());
-            this.txtSatuan.Tag = (object)FirebirdAccess.MyLookup("satuan", "inventory", "noindex", frmPopUpPersediaan.noindex.ToString());
+            this.txtSatuan.Tag = FirebirdAccess.MyLookup("satuan", "inventory", "noindex", frmPopUpPersediaan.noindex.ToString());
             this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
             this._idBarang = frmPopUpPersediaan.noindex.ToString();
-            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (object)1;
+            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = 1;
         }
 
         /// <summary>
@@ -415,19 +415,19 @@ namespace BriviVan.Data_Master
                         // with btnKode.
                         if (this._idBarang != "-1")
                         {
-                            this.txtKode.Tag = (object)this._idBarang;
+                            this.txtKode.Tag = this._idBarang;
                             this.txtKode.Text = FirebirdAccess.MyLookup("kode", "inventory", "noindex", this._idBarang);
                             this.txtNama.Text = FirebirdAccess.MyLookup("nama", "inventory", "noindex", this._idBarang);
-                            this.txtSatuan.Tag = (object)FirebirdAccess.MyLookup("satuan", "inventory", "noindex", this._idBarang);
+                            this.txtSatuan.Tag = FirebirdAccess.MyLookup("satuan", "inventory", "noindex", this._idBarang);
                             (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUAN"] = this.txtSatuan.Tag;
                             this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
-                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (object)1;
+                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = 1;
                             this.txtSaldoAwal.Focus();
                         }
                     }
                     catch (Exception ex)
                     {
-                        int num = (int)MessageBox.Show(ex.Message);
+                        MessageBox.Show(ex.Message);
                     }
                 }
                 else
@@ -435,7 +435,7 @@ namespace BriviVan.Data_Master
                     // Edit mode shows only this warehouse's balances and then moves to the row for
                     // the item. Find returns -1 when the item has no row there.
                     this.sALDOAWAL_PERSEDIAANBindingSource.Filter = "IDGUDANG = '" + this._idGudang + "'";
-                    this.sALDOAWAL_PERSEDIAANBindingSource.Position = this.sALDOAWAL_PERSEDIAANBindingSource.Find("IDBARANG", (object)this._idBarang);
+                    this.sALDOAWAL_PERSEDIAANBindingSource.Position = this.sALDOAWAL_PERSEDIAANBindingSource.Find("IDBARANG", this._idBarang);
                     if (this._isEdited)
                     {
                         // In edit mode, the serials already stored under this journal are loaded
@@ -443,17 +443,17 @@ namespace BriviVan.Data_Master
                         foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("Select * from serial_MASUK where kodebarang='" + SqlText(this._idBarang) + "' and gudang='" + SqlText(this._idGudang) + "' and NOJURNALIN='" + SqlText(this._GenjurID) + "'").Rows)
                         {
                             this.dgvSerial.Rows.Add();
-                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (object)(this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString();
+                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString();
                             this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["serial"].Value = row["Serial_Masuk"];
-                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = (object)(this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["noindex"].ToString();
-                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)this._GenjurID;
+                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["itemindex"].Value = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["noindex"].ToString();
+                            this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = this._GenjurID;
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
             // This runs in both modes, after the current row is chosen, to fill the display texts
             // from that row's ids.
@@ -468,9 +468,9 @@ namespace BriviVan.Data_Master
         {
             DataView dataView = this.sALDOAWAL_PERSEDIAANBindingSource.List as DataView;
             DataRowView dataRowView = dataView.AddNew();
-            dataRowView["Noindex"] = (object)FirebirdAccess.GetTableNoindex("SALDOAWAL_PERSEDIAAN");
-            dataRowView["genjurid"] = (object)this._GenjurID;
-            e.NewObject = (object)dataRowView;
+            dataRowView["Noindex"] = FirebirdAccess.GetTableNoindex("SALDOAWAL_PERSEDIAAN");
+            dataRowView["genjurid"] = this._GenjurID;
+            e.NewObject = dataRowView;
             this.sALDOAWAL_PERSEDIAANBindingSource.MoveLast();
         }
 
@@ -479,36 +479,35 @@ namespace BriviVan.Data_Master
             // A unit can only be chosen after an item, because the unit list depends on the item.
             if (this.txtKode.Tag == null)
             {
-                int num1 = (int)MessageBox.Show("Kode Barang belum di tentukan.");
+                MessageBox.Show("Kode Barang belum di tentukan.");
                 this.txtKode.Focus();
             }
             else
             {
-                string str1 = FirebirdAccess.MyLookup("SATUAN", "INVENTORY", "NOINDEX", MyConvert.ToStr(this.txtKode.Tag));
-                string str2 = "";
+                string satuanDasar = FirebirdAccess.MyLookup("SATUAN", "INVENTORY", "NOINDEX", MyConvert.ToStr(this.txtKode.Tag));
+                string filterSatuan = "";
                 // Without multi-unit support, only the item's own base unit is offered.
                 if (Fitur.UseMultiSatuan)
                 {
                     foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(MyConvert.ToStr(this.txtKode.Tag)) + "'").Rows)
                     {
-                        if (row["idsatuan"].ToString() != str1)
-                            str2 = str2 + " or noindex='" + row["idsatuan"].ToString() + "'";
+                        if (row["idsatuan"].ToString() != satuanDasar)
+                            filterSatuan = filterSatuan + " or noindex='" + row["idsatuan"].ToString() + "'";
                     }
-                    if (str2 != "")
+                    if (filterSatuan != "")
                     {
                         // Remove(0, 4) strips the leading " or " from the first term. For example,
                         // units A and B with base unit C give "noindex='A' or noindex='B' OR
                         // NOINDEX='C'".
-                        string str3 = str2.Remove(0, 4);
-                        str2 = str3 + " OR NOINDEX='" + str1 + "'";
+                        filterSatuan = filterSatuan.Remove(0, 4) + " OR NOINDEX='" + satuanDasar + "'";
                     }
                     else
-                        str2 = "NOINDEX='" + str1 + "'";
+                        filterSatuan = "NOINDEX='" + satuanDasar + "'";
                 }
                 else
-                    str2 = "NOINDEX='" + str1 + "'";
+                    filterSatuan = "NOINDEX='" + satuanDasar + "'";
                 frm.DataPopUp = new frmDataPopUp();
-                frm.DataPopUp.RunDataSatuan(str2);
+                frm.DataPopUp.RunDataSatuan(filterSatuan);
                 frm.DataPopUp.ShowDialog();
                 if (frm.DataPopUp.DialogResult != DialogResult.OK)
                     return;
@@ -521,26 +520,26 @@ namespace BriviVan.Data_Master
                     {
                         foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
                         {
-                            this.txtSatuan.Tag = (object)frmDataPopUp.resultKey.ToString();
+                            this.txtSatuan.Tag = frmDataPopUp.resultKey.ToString();
                             this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
-                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = (object)row["IDSATUANPENGALI"].ToString();
-                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (object)MyConvert.ToInt32(row["QTYSATUANPENGALI"].ToString());
+                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = row["IDSATUANPENGALI"].ToString();
+                            (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = MyConvert.ToInt32(row["QTYSATUANPENGALI"].ToString());
                         }
                     }
                     else
                     {
-                        this.txtSatuan.Tag = (object)frmDataPopUp.resultKey.ToString();
+                        this.txtSatuan.Tag = frmDataPopUp.resultKey.ToString();
                         this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
-                        (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = (object)frmDataPopUp.resultKey.ToString();
-                        (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (object)1;
+                        (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = frmDataPopUp.resultKey.ToString();
+                        (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = 1;
                     }
                 }
                 else
                 {
-                    this.txtSatuan.Tag = (object)frmDataPopUp.resultKey.ToString();
+                    this.txtSatuan.Tag = frmDataPopUp.resultKey.ToString();
                     this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
-                    (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = (object)frmDataPopUp.resultKey.ToString();
-                    (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = (object)1;
+                    (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["IDSATUANPENGALI"] = frmDataPopUp.resultKey.ToString();
+                    (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["QTYSATUANPENGALI"] = 1;
                 }
             }
         }
@@ -556,14 +555,14 @@ namespace BriviVan.Data_Master
             this._GenjurID = FirebirdAccess.GetTableNoindex("GenJur");
             DataView dataView = this.gENJURBindingSource.List as DataView;
             DataRowView dataRowView = dataView.AddNew();
-            dataRowView["noindex"] = (object)this._GenjurID;
-            dataRowView["NOREF"] = (object)MyFunction.GetNomorTransaksi(KelTrans.SaldoAwalPersediaan, Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), this._Nojurnal);
-            dataRowView["DEPTID"] = (object)Variables.DefaultDept;
-            dataRowView["TANGGAL"] = (object)DateTime.Now;
-            dataRowView["ISEDITED"] = (object)"F";
-            dataRowView["KELTRANS"] = (object)KelTrans.SaldoAwalPersediaan;
-            dataRowView["USERINPUT"] = (object)Variables.AppUserID;
-            e.NewObject = (object)dataRowView;
+            dataRowView["noindex"] = this._GenjurID;
+            dataRowView["NOREF"] = MyFunction.GetNomorTransaksi(KelTrans.SaldoAwalPersediaan, Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), this._Nojurnal);
+            dataRowView["DEPTID"] = Variables.DefaultDept;
+            dataRowView["TANGGAL"] = DateTime.Now;
+            dataRowView["ISEDITED"] = "F";
+            dataRowView["KELTRANS"] = KelTrans.SaldoAwalPersediaan;
+            dataRowView["USERINPUT"] = Variables.AppUserID;
+            e.NewObject = dataRowView;
             this.gENJURBindingSource.MoveLast();
             if (this.dgvSerial.Rows.Count <= 0)
                 return;
@@ -574,7 +573,7 @@ namespace BriviVan.Data_Master
         {
             // This runs on every close, including cancel, with whatever _Nojurnal holds. That
             // value stays 0 when no journal row was added in this session.
-            MyFunction.InsertNoJurgal(91, this._Nojurnal, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
+            MyFunction.InsertNoJurgal(KelTrans.SaldoAwalPersediaan, this._Nojurnal, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
         }
 
         private void txtSaldoAwal_Enter(object sender, EventArgs e)
@@ -694,7 +693,7 @@ namespace BriviVan.Data_Master
             this.sALDOAWAL_PERSEDIAANBindingSource.DataMember = "SALDOAWAL_PERSEDIAAN";
             this.sALDOAWAL_PERSEDIAANBindingSource.AddingNew += new AddingNewEventHandler(this.sALDOAWAL_PERSEDIAANBindingSource_AddingNew);
             this.txtKode.BackColor = SystemColors.Window;
-            this.txtKode.DataBindings.Add(new Binding("Tag", (object)this.sALDOAWAL_PERSEDIAANBindingSource, "IDBARANG", true));
+            this.txtKode.DataBindings.Add(new Binding("Tag", this.sALDOAWAL_PERSEDIAANBindingSource, "IDBARANG", true));
             this.txtKode.Location = new Point(96, 80);
             this.txtKode.Name = "txtKode";
             this.txtKode.ReadOnly = true;
@@ -703,7 +702,7 @@ namespace BriviVan.Data_Master
             this.bsPersediaan.DataMember = "qryPersediaan";
             this.bsPersediaan.Filter = "";
             this.txtSatuan.BackColor = SystemColors.Window;
-            this.txtSatuan.DataBindings.Add(new Binding("Tag", (object)this.sALDOAWAL_PERSEDIAANBindingSource, "IDSATUAN", true));
+            this.txtSatuan.DataBindings.Add(new Binding("Tag", this.sALDOAWAL_PERSEDIAANBindingSource, "IDSATUAN", true));
             this.txtSatuan.Location = new Point(96, 130);
             this.txtSatuan.Name = "txtSatuan";
             this.txtSatuan.ReadOnly = true;
@@ -717,21 +716,21 @@ namespace BriviVan.Data_Master
             this.txtNama.ReadOnly = true;
             this.txtNama.Size = new Size(187, 22);
             this.txtNama.TabIndex = 98;
-            this.txtSaldoAwal.DataBindings.Add(new Binding("Text", (object)this.sALDOAWAL_PERSEDIAANBindingSource, "SALDOAWAL", true, DataSourceUpdateMode.OnValidation, (object)MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
+            this.txtSaldoAwal.DataBindings.Add(new Binding("Text", this.sALDOAWAL_PERSEDIAANBindingSource, "SALDOAWAL", true, DataSourceUpdateMode.OnValidation, MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
             this.txtSaldoAwal.Location = new Point(96, 154);
             this.txtSaldoAwal.Name = "txtSaldoAwal";
             this.txtSaldoAwal.Size = new Size(95, 22);
             this.txtSaldoAwal.TabIndex = 4;
             this.txtSaldoAwal.TextAlign = HorizontalAlignment.Right;
             this.txtSaldoAwal.Enter += new EventHandler(this.txtSaldoAwal_Enter);
-            this.txtHargaPokok.DataBindings.Add(new Binding("Text", (object)this.sALDOAWAL_PERSEDIAANBindingSource, "HPP", true, DataSourceUpdateMode.OnValidation, (object)MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
+            this.txtHargaPokok.DataBindings.Add(new Binding("Text", this.sALDOAWAL_PERSEDIAANBindingSource, "HPP", true, DataSourceUpdateMode.OnValidation, MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
             this.txtHargaPokok.Location = new Point(96, 179);
             this.txtHargaPokok.Name = "txtHargaPokok";
             this.txtHargaPokok.Size = new Size(95, 22);
             this.txtHargaPokok.TabIndex = 5;
             this.txtHargaPokok.TextAlign = HorizontalAlignment.Right;
             this.txtHargaPokok.Enter += new EventHandler(this.txtSaldoAwal_Enter);
-            this.txtHargaJual.DataBindings.Add(new Binding("Text", (object)this.sALDOAWAL_PERSEDIAANBindingSource, "HARGAJUAL", true, DataSourceUpdateMode.OnValidation, (object)MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
+            this.txtHargaJual.DataBindings.Add(new Binding("Text", this.sALDOAWAL_PERSEDIAANBindingSource, "HARGAJUAL", true, DataSourceUpdateMode.OnValidation, MyFunction.FormatCurr(0.0), MyFunction.GetFormatCurr()));
             this.txtHargaJual.Location = new Point(96, 204);
             this.txtHargaJual.Name = "txtHargaJual";
             this.txtHargaJual.Size = new Size(95, 22);
@@ -774,7 +773,7 @@ namespace BriviVan.Data_Master
             this.btnKode.Size = new Size(22, 22);
             this.btnKode.TabIndex = 124;
             this.btnKode.TabStop = false;
-            this.btnKode.Tag = (object)"600";
+            this.btnKode.Tag = "600";
             this.btnKode.Text = "Cari";
             this.btnKode.Click += new EventHandler(this.btnKode_Click);
             this.btnSatuan.Cursor = Cursors.Hand;
@@ -788,7 +787,7 @@ namespace BriviVan.Data_Master
             this.btnSatuan.Size = new Size(22, 22);
             this.btnSatuan.TabIndex = 125;
             this.btnSatuan.TabStop = false;
-            this.btnSatuan.Tag = (object)"600";
+            this.btnSatuan.Tag = "600";
             this.btnSatuan.Text = "Cari";
             this.btnSatuan.Click += new EventHandler(this.btnSatuan_Click);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
