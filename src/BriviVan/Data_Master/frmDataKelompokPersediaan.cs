@@ -599,46 +599,46 @@ namespace BriviVan.Data_Master
                 }
                 // Stays -1 only if no costing method is checked. The designer checks AVERAGE,
                 // which gives 3.
-                int num = -1;
+                int metodeHpp = -1;
                 if (this.rbFIFO.Checked)
                 {
-                    num = 1;
+                    metodeHpp = 1;
                 }
                 else
                 {
                     if (this.rbLIFO.Checked)
                     {
-                        num = 2;
+                        metodeHpp = 2;
                     }
                     else
                     {
                         if (this.rbAverage.Checked)
                         {
-                            num = 3;
+                            metodeHpp = 3;
                         }
                     }
                 }
-                int num2 = 0;
+                int isPersediaan = 0;
                 if (this.rbPersediaan.Checked)
                 {
-                    num2 = 1;
+                    isPersediaan = 1;
                 }
-                int num3 = 0;
+                int isJasa = 0;
                 if (this.rbJasa.Checked)
                 {
-                    num3 = 1;
+                    isJasa = 1;
                 }
-                int num4 = 0;
+                int isRakitan = 0;
                 if (this.cbRakitan.Checked)
                 {
-                    num4 = 1;
+                    isRakitan = 1;
                 }
                 // Non Poin flag written to ISNONPOIN: 1 when checked, else 0. A hidden checkbox
                 // keeps whatever state the load left.
-                var WAR = 0;
+                var isNonPoin = 0;
                 if (this.cbIsNonPoin.Checked)
                 {
-                    WAR = 1;
+                    isNonPoin = 1;
                 }
 
                 // Concatenated into the statement as returned, with no EscapeSql and no added
@@ -655,19 +655,19 @@ namespace BriviVan.Data_Master
                 // The column order in the values below must match the column list above item for
                 // item; a shift writes data into the wrong columns without error.
                 list.Add("'" + EscapeSql(this._idKelompokPersediaan) + "', '" + EscapeSql(this.txtKode.Text) + "', '" + EscapeSql(this.txtNama.Text) + "', '" + EscapeSql(MyConvert.ToStr(this.txtSatuan.Tag)) + "', ");
-                list.Add("'" + EscapeSql(MyConvert.ToStr(this.txtGudang.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtLokasi.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtDept.Tag)) + "', " + num.ToString() + ", ");
-                list.Add(num2.ToString() + ", " + num3.ToString() + ", " + num4.ToString() + ", "+WAR+"," );
+                list.Add("'" + EscapeSql(MyConvert.ToStr(this.txtGudang.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtLokasi.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtDept.Tag)) + "', " + metodeHpp.ToString() + ", ");
+                list.Add(isPersediaan.ToString() + ", " + isJasa.ToString() + ", " + isRakitan.ToString() + ", "+isNonPoin+"," );
                 list.Add("'" + EscapeSql(MyConvert.ToStr(this.txtPersediaan.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtPendapatan.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtHargaPokok.Tag)) + "', ");
                 // idsatuanpengali is always set to the group's own unit, and QTYSATUANPENGALI is
                 // always 1.
                 list.Add("'" + EscapeSql(MyConvert.ToStr(this.txtAkunPembelian.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtReturPembelian.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtReturPenjualan.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(this.txtSatuan.Tag)) + "', 1, "+kelompok+" ");
                 list.Add(") matching (noindex); ");
-                string text = "";
-                foreach (string text2 in list)
+                string script = "";
+                foreach (string bagian in list)
                 {
-                    text += text2;
+                    script += bagian;
                 }
-                FirebirdAccess.RunSQLScript(text);
+                FirebirdAccess.RunSQLScript(script);
                 string sqlSelect = "select invg.*, uom.kode as kodesatuan, g.namagudang, d.deptname, accPersediaan.acc_name as namaakunpersediaan, accPendapatan.acc_name as namaakunpendapatan, accHPP.acc_name as namaakunhpp, accPembelian.acc_name as namaakunpembelian, accReturPembelian.acc_name as namaakunreturpembelian, accReturPenjualan.acc_name as namaakunreturpenjualan, accBeban.acc_name as namaakunbeban, accBeban.acc_name as namaakunkonsinyasi from inventory_group invg inner join uom on invg.satuan = uom.noindex inner join gudang g on invg.gudang = g.noindex inner join department d on invg.deptid = d.deptid left outer join acc accPersediaan on invg.akunPersediaan = accPersediaan.acc_code left outer join acc accPendapatan on invg.akunpendapatan = accPendapatan.acc_code left outer join acc accHPP on invg.akunhpp = accHPP.acc_code left outer join acc accPembelian on invg.akunpembelian = accPembelian.acc_code left outer join acc accReturPembelian on invg.akunreturpembelian = accReturPembelian.acc_code left outer join acc accReturPenjualan on invg.akunreturpenjualan = accReturPenjualan.acc_code left outer join acc accBeban on invg.akunbeban = accBeban.acc_code left outer join acc accKonsi on invg.akunkonsinyasi = accKonsi.acc_code ";
                 // Reloads every group into the shared PublicTableAdapter.dtInvg, so screens
                 // reading it see the change without their own query.
