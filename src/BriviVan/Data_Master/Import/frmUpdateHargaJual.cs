@@ -58,7 +58,7 @@ namespace BriviVan.Data_Master.Import
         private void SetDataGrid(DataGridView dgv)
         {
             dgv.ReadOnly = false;
-            dgv.DataSource = (object)null;
+            dgv.DataSource = null;
             dgv.Columns.Clear();
             dgv.Columns.Add("GOL", "Golongan");
             dgv.Columns.Add("KODE", "Kode");
@@ -105,7 +105,7 @@ namespace BriviVan.Data_Master.Import
         {
             if (!File.Exists(Variables.appPath + "\\CSV\\Import\\Data Master\\Update Harga Jual.csv"))
             {
-                int num = (int)MessageBox.Show("File Contoh CSV Tidak ditemukan");
+                MessageBox.Show("File Contoh CSV Tidak ditemukan");
             }
             else
                 Application.DoEvents();
@@ -144,17 +144,17 @@ namespace BriviVan.Data_Master.Import
                         string result = FirebirdAccess.GetFieldResult("select noindex from inventory where kode = '" + SqlText(this.dgv.Rows[index].Cells[1].Value.ToString().Replace("\r", "")) + "'", "noindex");
                         string sNoindexSatuan = FirebirdAccess.MyLookup("NOINDEX", "UOM", "KODE", this.dgv.Rows[index].Cells[3].Value.ToString().Replace("\r", ""));
                         string sNoindex = FirebirdAccess.MyLookup("noindex", "golongan", "kode_gol", this.dgv.Rows[index].Cells[0].Value.ToString().Replace("\r", ""));
-                        double myValue1 = MyConvert.ToDouble(this.dgv.Rows[index].Cells[6].Value.ToString().Replace("\r", ""));
-                        double myValue2 = MyConvert.ToDouble(this.dgv.Rows[index].Cells[4].Value.ToString().Replace("\r", ""));
-                        double num1 = MyConvert.ToDouble(this.dgv.Rows[index].Cells[5].Value.ToString().Replace("\r", ""));
+                        double hargaJual = MyConvert.ToDouble(this.dgv.Rows[index].Cells[6].Value.ToString().Replace("\r", ""));
+                        double dari = MyConvert.ToDouble(this.dgv.Rows[index].Cells[4].Value.ToString().Replace("\r", ""));
+                        double hingga = MyConvert.ToDouble(this.dgv.Rows[index].Cells[5].Value.ToString().Replace("\r", ""));
                         // An empty IDSATUANPENGALI means this unit has no multiplier row for the
                         // item. The check below rejects the row on that basis.
                         string fieldResult = FirebirdAccess.GetFieldResult("select IDSATUANPENGALI FROM UOM_MULTI WHERE IDBARANG = '" + SqlText(result) + "' AND IDSATUAN = '" + SqlText(sNoindexSatuan) + "'", "IDSATUANPENGALI");
                         double qty1 = MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select QTYSATUANPENGALI FROM UOM_MULTI WHERE IDBARANG = '" + SqlText(result) + "' AND IDSATUAN = '" + SqlText(sNoindexSatuan) + "'", "QTYSATUANPENGALI"));
                         // An upper limit of zero or blank is stored as 9999. The lookup below uses
                         // the same value, so re-importing the row matches the record it created.
-                        if (num1 == 0.0)
-                            num1 = 9999.0;
+                        if (hingga == 0.0)
+                            hingga = 9999.0;
                         // Checks run in this order: item, unit multiplier, price. Only the first
                         // failure is reported for a row. Each message is followed by a newline
                         // entry, so the joined report shows one message per line.
@@ -168,7 +168,7 @@ namespace BriviVan.Data_Master.Import
                             this.strErrorImport.Add("Tidak Dapat di Import Karena Satuan Pengali Untuk Barang '" + this.dgv.Rows[index].Cells[1].Value.ToString().Replace("\r", "") + "' Tidak di temukan.");
                             this.strErrorImport.Add(Environment.NewLine);
                         }
-                        else if (myValue1 <= 0.0)
+                        else if (hargaJual <= 0.0)
                         {
                             this.strErrorImport.Add("Tidak Dapat di Import Karena Harga Jual Untuk Barang '" + this.dgv.Rows[index].Cells[1].Value.ToString().Replace("\r", "") + "' Kurang Atau Sama Dengan Nol.");
                             this.strErrorImport.Add(Environment.NewLine);
@@ -179,9 +179,9 @@ namespace BriviVan.Data_Master.Import
                             // update writes the same from and to back, so only the price changes.
                             // A row with a different range adds a new tier and leaves the old one
                             // in place.
-                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from hargajual where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + " and hingga=" + num1.ToString(CultureInfo.InvariantCulture), "Jumlah")) > 0)
+                            if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count(*) as jumlah from hargajual where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + dari.ToString(CultureInfo.InvariantCulture) + " and hingga=" + hingga.ToString(CultureInfo.InvariantCulture), "Jumlah")) > 0)
                             {
-                                string query = "Update hargajual set dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + ", hingga=" + num1.ToString(CultureInfo.InvariantCulture) + ", hargajual=" + myValue1.ToString(CultureInfo.InvariantCulture) + " where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + myValue2.ToString(CultureInfo.InvariantCulture) + " and hingga=" + num1.ToString(CultureInfo.InvariantCulture);
+                                string query = "Update hargajual set dari=" + dari.ToString(CultureInfo.InvariantCulture) + ", hingga=" + hingga.ToString(CultureInfo.InvariantCulture) + ", hargajual=" + hargaJual.ToString(CultureInfo.InvariantCulture) + " where kodebarang='" + SqlText(result) + "' and satuan='" + SqlText(sNoindexSatuan) + "' and golongan='" + SqlText(sNoindex) + "' and dari=" + dari.ToString(CultureInfo.InvariantCulture) + " and hingga=" + hingga.ToString(CultureInfo.InvariantCulture);
                                 FirebirdAccess.RunQuery(query);
                             }
                             else
@@ -193,7 +193,7 @@ namespace BriviVan.Data_Master.Import
                   "INSERT INTO HARGAJUAL (",
                   "GOLONGAN, DARI, HINGGA, SATUAN, HARGAJUAL, KODEBARANG, IDSATUANPENGALI, QTYSATUANPENGALI",
                   ") VALUES (",
-                  "'" + SqlText(sNoindex) + "', " + myValue2.ToString(CultureInfo.InvariantCulture) + ", " + num1.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(sNoindexSatuan) + "', " + myValue1.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(result) + "', '" + SqlText(fieldResult) + "'," + qty1.ToString(CultureInfo.InvariantCulture),
+                  "'" + SqlText(sNoindex) + "', " + dari.ToString(CultureInfo.InvariantCulture) + ", " + hingga.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(sNoindexSatuan) + "', " + hargaJual.ToString(CultureInfo.InvariantCulture) + ", '" + SqlText(result) + "', '" + SqlText(fieldResult) + "'," + qty1.ToString(CultureInfo.InvariantCulture),
                   ")"
                 };
                                 string query = "";
@@ -219,19 +219,19 @@ namespace BriviVan.Data_Master.Import
                 frm.Loading2.Close();
                 frm.Loading2.Dispose();
             }
-            string text = "";
+            string pesanError = "";
             foreach (string str in this.strErrorImport)
-                text += str;
+                pesanError += str;
             // The success message appears only when no row was rejected.
-            if (text != "")
+            if (pesanError != "")
             {
                 FrmError frmError = new FrmError();
-                frmError.RunError("Error Import Saldo Awal Persediaan", text);
-                int num = (int)frmError.ShowDialog();
+                frmError.RunError("Error Import Saldo Awal Persediaan", pesanError);
+                frmError.ShowDialog();
             }
             else
             {
-                int num = (int)MessageBox.Show("Import Telah Selesai.");
+                MessageBox.Show("Import Telah Selesai.");
             }
         }
 
