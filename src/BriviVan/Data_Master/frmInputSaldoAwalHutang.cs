@@ -252,7 +252,7 @@ namespace BriviVan.Data_Master
         {
             // Runs on every close, including Batal, and uses the same 92 that the duplicate check
             // uses for keltrans.
-            MyFunction.InsertNoJurgal(92,
+            MyFunction.InsertNoJurgal(KelTrans.SaldoAwalHutang,
                 this._Nojurnal,
                 Accounting.GetPeriodeAwalTahun(),
                 Accounting.GetPeriodeAwalBulan(),

@@ -291,7 +291,7 @@ namespace BriviVan.Data_Master
         {
             // Transaction group 93 is the same literal used in the duplicate invoice-number
             // queries.
-            MyFunction.InsertNoJurgal(93, _Nojurnal, Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), Variables.DefaultDept);
+            MyFunction.InsertNoJurgal(KelTrans.SaldoAwalPiutang, _Nojurnal, Accounting.GetPeriodeAwalTahun(), Accounting.GetPeriodeAwalBulan(), Variables.DefaultDept);
         }
 
         private void txtKode_SelectedValueChanged(object sender, EventArgs e)
