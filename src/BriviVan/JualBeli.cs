@@ -159,9 +159,9 @@ namespace BriviVan
                 };
                 string JsonData=Newtonsoft.Json.JsonConvert.SerializeObject(DataObj);
                 string res=ServiceFunction.callServicePost(JsonData,"pembelian/delete");
-                Newtonsoft.Json.Linq.JObject obj=Newtonsoft.Json.Linq.JObject.Parse(res);
-                if(MyConvert.ToInt32(obj["status"])!=0){
-                    MessageBox.Show(obj["message"].ToString(),"Error",MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                Newtonsoft.Json.Linq.JObject hasil=Newtonsoft.Json.Linq.JObject.Parse(res);
+                if(MyConvert.ToInt32(hasil["status"])!=0){
+                    MessageBox.Show(hasil["message"].ToString(),"Error",MessageBoxButtons.OK,MessageBoxIcon.Hand);
                 }
             }
         }
