@@ -240,14 +240,14 @@ namespace RalbeLix
                 handler.NoDelay = false;
                 // The state object holds the client ("working") socket and
                 // the receive buffer.
-                object[] obj = new Object[2];
-                obj[0] = buffer;
-                obj[1] = handler;
+                object[] state = new Object[2];
+                state[0] = buffer;
+                state[1] = handler;
 
                 // Use the client socket to asynchronously receive any bytes
                 // the client has sent.
                 handler.BeginReceive(buffer, 0, buffer.Length,
-                        SocketFlags.None, new AsyncCallback(ReceiveCallback), obj);
+                        SocketFlags.None, new AsyncCallback(ReceiveCallback), state);
 
                 // Use the listener to again begin accepting clients, and point to the 
                 // same callback function.
@@ -265,11 +265,10 @@ namespace RalbeLix
         {
             try
             {
-                object[] obj = new object[2];
-                obj = (object[])ar.AsyncState;
-                byte[] buffer = (byte[])obj[0];
+                object[] state = (object[])ar.AsyncState;
+                byte[] buffer = (byte[])state[0];
 
-                handler = (Socket)obj[1];
+                handler = (Socket)state[1];
                 String content = String.Empty;
                 // Read data from the client socket. 
                 int bytesRead = handler.EndReceive(ar);
@@ -291,11 +290,11 @@ namespace RalbeLix
                     {
                         // Not all data received. Get more.
                         byte[] buffer1 = new Byte[1024];
-                        obj[0] = buffer1;
-                        obj[1] = handler;
+                        state[0] = buffer1;
+                        state[1] = handler;
                         handler.BeginReceive(buffer1, 0, buffer1.Length,
                           SocketFlags.None,
-                          new AsyncCallback(ReceiveCallback), obj);
+                          new AsyncCallback(ReceiveCallback), state);
 
                     }
 
