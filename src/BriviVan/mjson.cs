@@ -20,12 +20,12 @@ namespace BriviVan
 
             try
             {
-                JArray o = JArray.Parse(json);
+                JArray rows = JArray.Parse(json);
 
                 // An empty array returns a table with no columns.
-                if (o.Count == 0) return dt;
+                if (rows.Count == 0) return dt;
 
-                JObject first = o.First as JObject;
+                JObject first = rows.First as JObject;
                 if (first == null)
                     throw new Exception("JSON harus array of object");
 
@@ -47,7 +47,7 @@ namespace BriviVan
                 // Three cases throw and end the loop: a later object with a property the first one
                 // lacks, a value that can't convert to the type taken from the first object, and
                 // an element that is not an object.
-                foreach (JObject row in o)
+                foreach (JObject row in rows)
                 {
                     DataRow dr = dt.NewRow();
                     foreach (JProperty p in row.Properties())
@@ -94,7 +94,6 @@ namespace BriviVan
                     }
                     else
                     {
-                        string header = "";
                         DataRow dr = dt.NewRow();
                         foreach (DataGridViewCell cell in row.Cells)
                         {
