@@ -29,23 +29,23 @@ namespace Bravivia
 
             // The native call writes into this padded string. The text before the first NUL is the
             // value.
-            string stringBuilder = new string(' ', 1024);
-            GetPrivateProfileString(category, key, "", stringBuilder, 1024, iniFile);
+            string buffer = new string(' ', 1024);
+            GetPrivateProfileString(category, key, "", buffer, 1024, iniFile);
 
-            return stringBuilder.Split('\0')[0];
+            return buffer.Split('\0')[0];
         }
 
         // Get key names of a category from INI File
         public List<string> GetKeys(string category)
         {
             string iniFile = path;
-            string stringBuilder = new string(' ', 32768);
+            string buffer = new string(' ', 32768);
             // A null key returns all key names as NUL-separated text ending in a double NUL.
             // Example: "a\0b\0\0" plus padding splits into a, b, "", padding, and dropping the
             // last two leaves a, b.
-            GetPrivateProfileString(category, null, null, stringBuilder, 32768, iniFile);
+            GetPrivateProfileString(category, null, null, buffer, 32768, iniFile);
 
-            List<string> expectedList = new List<string>(stringBuilder.Split('\0'));
+            List<string> expectedList = new List<string>(buffer.Split('\0'));
             expectedList.RemoveRange(expectedList.Count - 2, 2);
             return expectedList;
         }
@@ -55,12 +55,12 @@ namespace Bravivia
         {
             string iniFile = path;
 
-            string stringBuilder1 = new string(' ', 65536);
+            string buffer = new string(' ', 65536);
             // A null section lists the section names in the same NUL-separated form, trimmed the
             // same way.
-            GetPrivateProfileString(null, null, null, stringBuilder1, 65536, iniFile);
+            GetPrivateProfileString(null, null, null, buffer, 65536, iniFile);
                
-            List<string> expectedList = new List<string>(stringBuilder1.Split('\0'));
+            List<string> expectedList = new List<string>(buffer.Split('\0'));
             expectedList.RemoveRange(expectedList.Count - 2, 2);
             return expectedList;
         }
