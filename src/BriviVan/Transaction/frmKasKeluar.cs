@@ -357,10 +357,10 @@ namespace BriviVan.Transaction
             dgvItemKasKeluar.Columns["NILAI"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvItemKasKeluar.Columns["NILAI"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            dgvItemKasKeluar.Columns["ACC_CODE"].Width = (int)100;
-            dgvItemKasKeluar.Columns["ACC_NAME"].Width = (int)200;
-            dgvItemKasKeluar.Columns["KETERANGAN"].Width = (int)200;
-            dgvItemKasKeluar.Columns["NILAI"].Width = (int)100;
+            dgvItemKasKeluar.Columns["ACC_CODE"].Width = 100;
+            dgvItemKasKeluar.Columns["ACC_NAME"].Width = 200;
+            dgvItemKasKeluar.Columns["KETERANGAN"].Width = 200;
+            dgvItemKasKeluar.Columns["NILAI"].Width = 100;
 
             for (int i = 0; i < dgvItemKasKeluar.ColumnCount - 1; i++)
                 dgvItemKasKeluar.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -397,12 +397,12 @@ namespace BriviVan.Transaction
             dgvPembayaranHutang.Columns["BAYAR"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvPembayaranHutang.Columns["BAYAR"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            dgvPembayaranHutang.Columns["NOREF"].Width = (int)150;
-            dgvPembayaranHutang.Columns["TANGGAL"].Width = (int)100;
-            dgvPembayaranHutang.Columns["TOTAL_HUTANG"].Width = (int)75;
-            dgvPembayaranHutang.Columns["SISA_HUTANG"].Width = (int)75;
-            dgvPembayaranHutang.Columns["DISKON"].Width = (int)75;
-            dgvPembayaranHutang.Columns["BAYAR"].Width = (int)100;
+            dgvPembayaranHutang.Columns["NOREF"].Width = 150;
+            dgvPembayaranHutang.Columns["TANGGAL"].Width = 100;
+            dgvPembayaranHutang.Columns["TOTAL_HUTANG"].Width = 75;
+            dgvPembayaranHutang.Columns["SISA_HUTANG"].Width = 75;
+            dgvPembayaranHutang.Columns["DISKON"].Width = 75;
+            dgvPembayaranHutang.Columns["BAYAR"].Width = 100;
 
             dgvPembayaranHutang.Columns["TOTAL_HUTANG"].ReadOnly = true;
             dgvPembayaranHutang.Columns["SISA_HUTANG"].ReadOnly = true;
