@@ -548,7 +548,7 @@ namespace BriviVan
         public static string GetTableNoindex(string TableName)
         {
             DateTime _dateNow = DateTime.Now;
-            string str = _dateNow.Year.ToString()[2].ToString() + _dateNow.Year.ToString()[3].ToString();
+            string _year = _dateNow.Year.ToString()[2].ToString() + _dateNow.Year.ToString()[3].ToString();
             string _month = MyFunction.GetNoJurnal(_dateNow.Month, "00");
             string _day = MyFunction.GetNoJurnal(_dateNow.Day, "00");
             string _hour = MyFunction.GetNoJurnal(_dateNow.Hour, "00");
@@ -559,7 +559,7 @@ namespace BriviVan
             string _inc = MyFunction.GetNoJurnal(_random.Next(10000, 99999), "00000");
 
          
-            string _noindex = Variables.DefaultDept.ToString() + "-" + str + _month + _day + _hour + _minute + _second + _millisecond + _inc;
+            string _noindex = Variables.DefaultDept.ToString() + "-" + _year + _month + _day + _hour + _minute + _second + _millisecond + _inc;
 
             System.Threading.Thread.Sleep(10);
 
