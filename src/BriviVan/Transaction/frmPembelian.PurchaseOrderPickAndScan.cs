@@ -48,15 +48,15 @@ namespace BriviVan.Transaction
                 DataTable dt = FirebirdAccess.GetDataTable(sql);
                 // If the query returns no row, the header fields keep their previous values. If it
                 // returns several, the last one wins.
-                foreach (DataRow dataRow in dt.Rows)
+                foreach (DataRow dr in dt.Rows)
                 {
                     // txtNomorPO.Tag holds the journal key and is used below as pembelian.nojurnal
                     // to load the lines.
                     txtNomorPO.Tag = Data_Master.frmDataPopUp.resultKey;
-                    txtNomorPO.Text = dataRow["NOREF"].ToString();
-                    txtSubSupplier.Tag = dataRow["IDSALESMAN_BELI"];
-                    txtSubSupplier.Text = dataRow["NAMA_SALESMANBELI"].ToString();
-                    txtKeterangan.Text = dataRow["KETERANGAN"].ToString();
+                    txtNomorPO.Text = dr["NOREF"].ToString();
+                    txtSubSupplier.Tag = dr["IDSALESMAN_BELI"];
+                    txtSubSupplier.Text = dr["NAMA_SALESMANBELI"].ToString();
+                    txtKeterangan.Text = dr["KETERANGAN"].ToString();
                 }
                 // When ReturTanpaLoadData.dll is present in the application folder, a return only
                 // takes the header fields. The item grid is neither cleared nor reloaded.
@@ -68,8 +68,8 @@ namespace BriviVan.Transaction
                 if (_KelompokTrans == 3 || _KelompokTrans == 31)
                 {
                     dgvItemPembelian.Rows.Clear();
-                    DataTable dataTable = FirebirdAccess.GetDataTable("select * from pembelian where nojurnal = '" + txtNomorPO.Tag.MyToStr().Replace("'", "''") + "'");
-                    foreach (DataRow dataRow2 in dataTable.Rows)
+                    DataTable dtPembelian = FirebirdAccess.GetDataTable("select * from pembelian where nojurnal = '" + txtNomorPO.Tag.MyToStr().Replace("'", "''") + "'");
+                    foreach (DataRow drPembelian in dtPembelian.Rows)
                     {
                         // Cash (index 0) posts to the cash purchase account, anything else to
                         // trade payables. The other default accounts are set the same way for
@@ -93,52 +93,52 @@ namespace BriviVan.Transaction
                         // Only detail lines that have an item and QTYORDER > 0 are loaded.
                         // "stoked" sums masuk - keluar over expirydate rows with the same item,
                         // warehouse, batch and expiry date, giving the stock left in that batch.
-                        string sqlCommand = "select pd.*, inv.kode as item_kode, inv.nama as item_nama, inv.hargajual as item_harga, inv.isexdate as item_isexdate, invg.kelompok2 as idkategori, inv.metodehpp, uom.kode as uom_kode, pj.pajak as persenpajak, pj.kodepajak as pajak_kode, g.kodegudang as gudang_kode, (select sum(ed.masuk - ed.keluar) from expiredate ed where ed.kodebarang = pd.kodebarang and ed.gudang = pd.gudang and ed.batchno = pd.batchno and ed.exdate = pd.exdate) as stoked from pembelian_detail pd inner join inventory inv on pd.kodebarang = inv.noindex inner join inventory_group invg on inv.kelompok = invg.noindex inner join uom on pd.satuan = uom.noindex left outer join pajak pj on pd.idpajak = pj.noindex left outer join gudang g on pd.gudang = g.noindex where indexpembelian = '" + dataRow2["noindex"]?.ToString().Replace("'", "''") + "' and kodebarang is not null AND PD.QTYORDER > 0 ";
-                        DataTable dataTable2 = FirebirdAccess.GetDataTable(sqlCommand);
-                        int num = -1;
-                        foreach (DataRow dataRow3 in dataTable2.Rows)
+                        string sqlCommand = "select pd.*, inv.kode as item_kode, inv.nama as item_nama, inv.hargajual as item_harga, inv.isexdate as item_isexdate, invg.kelompok2 as idkategori, inv.metodehpp, uom.kode as uom_kode, pj.pajak as persenpajak, pj.kodepajak as pajak_kode, g.kodegudang as gudang_kode, (select sum(ed.masuk - ed.keluar) from expiredate ed where ed.kodebarang = pd.kodebarang and ed.gudang = pd.gudang and ed.batchno = pd.batchno and ed.exdate = pd.exdate) as stoked from pembelian_detail pd inner join inventory inv on pd.kodebarang = inv.noindex inner join inventory_group invg on inv.kelompok = invg.noindex inner join uom on pd.satuan = uom.noindex left outer join pajak pj on pd.idpajak = pj.noindex left outer join gudang g on pd.gudang = g.noindex where indexpembelian = '" + drPembelian["noindex"]?.ToString().Replace("'", "''") + "' and kodebarang is not null AND PD.QTYORDER > 0 ";
+                        DataTable dtDetail = FirebirdAccess.GetDataTable(sqlCommand);
+                        int baris = -1;
+                        foreach (DataRow drDetail in dtDetail.Rows)
                         {
                             dgvItemPembelian.Rows.Add();
-                            num++;
-                            dgvItemPembelian.Rows[num].Cells["NOINDEX"].Value = dataRow3["NOINDEX"];
-                            dgvItemPembelian.Rows[num].Cells["IDBARANG"].Value = dataRow3["KODEBARANG"];
-                            dgvItemPembelian.Rows[num].Cells["IDSATUAN"].Value = dataRow3["SATUAN"];
-                            dgvItemPembelian.Rows[num].Cells["IDPAJAK"].Value = dataRow3["IDPAJAK"];
-                            dgvItemPembelian.Rows[num].Cells["PERSENPAJAK"].Value = dataRow3["PERSENPAJAK"];
-                            dgvItemPembelian.Rows[num].Cells["IDGUDANG"].Value = dataRow3["GUDANG"];
-                            dgvItemPembelian.Rows[num].Cells["IDSATUANPENGALI"].Value = dataRow3["IDSATUANPENGALI"];
-                            dgvItemPembelian.Rows[num].Cells["KODEBARANG"].Value = dataRow3["item_kode"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["NAMABARANG"].Value = dataRow3["item_nama"].ToString();
+                            baris++;
+                            dgvItemPembelian.Rows[baris].Cells["NOINDEX"].Value = drDetail["NOINDEX"];
+                            dgvItemPembelian.Rows[baris].Cells["IDBARANG"].Value = drDetail["KODEBARANG"];
+                            dgvItemPembelian.Rows[baris].Cells["IDSATUAN"].Value = drDetail["SATUAN"];
+                            dgvItemPembelian.Rows[baris].Cells["IDPAJAK"].Value = drDetail["IDPAJAK"];
+                            dgvItemPembelian.Rows[baris].Cells["PERSENPAJAK"].Value = drDetail["PERSENPAJAK"];
+                            dgvItemPembelian.Rows[baris].Cells["IDGUDANG"].Value = drDetail["GUDANG"];
+                            dgvItemPembelian.Rows[baris].Cells["IDSATUANPENGALI"].Value = drDetail["IDSATUANPENGALI"];
+                            dgvItemPembelian.Rows[baris].Cells["KODEBARANG"].Value = drDetail["item_kode"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["NAMABARANG"].Value = drDetail["item_nama"].ToString();
                             // On a receipt against an order (3), QTY is prefilled with the full
                             // ordered quantity. On a return (31), QTYORDER holds the purchased
                             // quantity and QTY starts at 0, so every loaded line totals 0 until
                             // the user enters a quantity to return.
                             if (_KelompokTrans == 3)
                             {
-                                dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value = dataRow3["QTYORDER"].ToString();
-                                dgvItemPembelian.Rows[num].Cells["QTY"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value;
+                                dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value = drDetail["QTYORDER"].ToString();
+                                dgvItemPembelian.Rows[baris].Cells["QTY"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value;
                             }
                             else
                             {
-                                dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value = dataRow3["qty"].ToString();
-                                dgvItemPembelian.Rows[num].Cells["QTY"].Value = 0;
+                                dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value = drDetail["qty"].ToString();
+                                dgvItemPembelian.Rows[baris].Cells["QTY"].Value = 0;
                             }
-                            dgvItemPembelian.Rows[num].Cells["SATUAN"].Value = dataRow3["uom_kode"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["ISEXDATE"].Value = dataRow3["item_isexdate"].MyToInt32();
-                            dgvItemPembelian.Rows[num].Cells["IDKATEGORI"].Value = dataRow3["IDKATEGORI"].MyToStr();
-                            dgvItemPembelian.Rows[num].Cells["METODEHPP"].Value = dataRow3["METODEHPP"].MyToInt32();
+                            dgvItemPembelian.Rows[baris].Cells["SATUAN"].Value = drDetail["uom_kode"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["ISEXDATE"].Value = drDetail["item_isexdate"].MyToInt32();
+                            dgvItemPembelian.Rows[baris].Cells["IDKATEGORI"].Value = drDetail["IDKATEGORI"].MyToStr();
+                            dgvItemPembelian.Rows[baris].Cells["METODEHPP"].Value = drDetail["METODEHPP"].MyToInt32();
                             // HARGA comes from the document's HARGA1. HARGAJUAL is the item's
                             // current selling price from inventory.
-                            dgvItemPembelian.Rows[num].Cells["HARGA"].Value = dataRow3["HARGA1"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["HARGAJUAL"].Value = dataRow3["item_harga"].MyToDouble();
-                            dgvItemPembelian.Rows[num].Cells["DISKON"].Value = dataRow3["DISKON"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["DISKON_CURRENCY"].Value = dataRow3["DISKON_CURRENCY"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["PAJAK"].Value = dataRow3["pajak_kode"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["GUDANG"].Value = dataRow3["gudang_kode"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["QTYSATUANPENGALI"].Value = dataRow3["QTYSATUANPENGALI"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["EXDATE"].Value = dataRow3["EXDATE"].MyToDate();
-                            dgvItemPembelian.Rows[num].Cells["BATCHNO"].Value = dataRow3["BATCHNO"].ToString();
-                            dgvItemPembelian.Rows[num].Cells["STOCKED"].Value = dataRow3["stoked"].MyToDouble();
+                            dgvItemPembelian.Rows[baris].Cells["HARGA"].Value = drDetail["HARGA1"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["HARGAJUAL"].Value = drDetail["item_harga"].MyToDouble();
+                            dgvItemPembelian.Rows[baris].Cells["DISKON"].Value = drDetail["DISKON"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["DISKON_CURRENCY"].Value = drDetail["DISKON_CURRENCY"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["PAJAK"].Value = drDetail["pajak_kode"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["GUDANG"].Value = drDetail["gudang_kode"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["QTYSATUANPENGALI"].Value = drDetail["QTYSATUANPENGALI"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["EXDATE"].Value = drDetail["EXDATE"].MyToDate();
+                            dgvItemPembelian.Rows[baris].Cells["BATCHNO"].Value = drDetail["BATCHNO"].ToString();
+                            dgvItemPembelian.Rows[baris].Cells["STOCKED"].Value = drDetail["stoked"].MyToDouble();
                             // Line total depends on three settings. With Pembelian_TampilkanDiskon
                             // off the discount is ignored and TOTAL = QTY * HARGA. With
                             // Pembelian_DiskonDalam 0, DISKON is a percentage: QTY 4, HARGA 2500,
@@ -153,25 +153,25 @@ namespace BriviVan.Transaction
                                     {
                                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonPer") == 0)
                                         {
-                                            dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble());
+                                            dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble());
                                         }
                                         else
                                         {
-                                            dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble());
+                                            dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble());
                                         }
                                     }
                                     else if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonPer") == 0)
                                     {
-                                        dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON_CURRENCY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble();
+                                        dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON_CURRENCY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble();
                                     }
                                     else
                                     {
-                                        dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON_CURRENCY"].Value.MyToDouble();
+                                        dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON_CURRENCY"].Value.MyToDouble();
                                     }
                                 }
                                 else
                                 {
-                                    dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble();
+                                    dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble();
                                 }
                             }
                             if (_KelompokTrans == 32)
@@ -182,25 +182,25 @@ namespace BriviVan.Transaction
                                     {
                                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonPer") == 0)
                                         {
-                                            dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble());
+                                            dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble());
                                         }
                                         else
                                         {
-                                            dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble());
+                                            dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON"].Value.MyToDouble() / 100.0 * (dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble());
                                         }
                                     }
                                     else if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonPer") == 0)
                                     {
-                                        dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON_CURRENCY"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble();
+                                        dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON_CURRENCY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble();
                                     }
                                     else
                                     {
-                                        dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[num].Cells["DISKON_CURRENCY"].Value.MyToDouble();
+                                        dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble() - dgvItemPembelian.Rows[baris].Cells["DISKON_CURRENCY"].Value.MyToDouble();
                                     }
                                 }
                                 else
                                 {
-                                    dgvItemPembelian.Rows[num].Cells["TOTAL"].Value = dgvItemPembelian.Rows[num].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[num].Cells["HARGA"].Value.MyToDouble();
+                                    dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble();
                                 }
                             }
                         }
@@ -287,13 +287,13 @@ namespace BriviVan.Transaction
                     {
                         // Runs from the end so that RemoveAt does not shift rows that are still to
                         // be checked.
-                        for (int num = dgvSerial.Rows.Count; num >= 0; num--)
+                        for (int j = dgvSerial.Rows.Count; j >= 0; j--)
                         {
                             try
                             {
-                                if (dgvSerial.Rows[num].Cells["IDBARANG"].Value.ToString() == idBarang)
+                                if (dgvSerial.Rows[j].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
-                                    dgvSerial.Rows.RemoveAt(num);
+                                    dgvSerial.Rows.RemoveAt(j);
                                 }
                             }
                             catch { }
