@@ -276,8 +276,8 @@ namespace BriviVan.Transaction
                     // the result is "noindex='U2' or noindex='U3' OR NOINDEX='U1'".
                     if (Fitur.UseMultiSatuan == true)
                     {
-                        System.Data.DataTable dat = FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(noIndexSatuanIni) + "'");
-                        foreach (System.Data.DataRow dr in dat.Rows)
+                        System.Data.DataTable dtUomMulti = FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(noIndexSatuanIni) + "'");
+                        foreach (System.Data.DataRow dr in dtUomMulti.Rows)
                         {
                             if (dr["idsatuan"].ToString() != satuanIni)
                                 whereSatuan += " or noindex='" + SqlText(dr["idsatuan"]) + "'";

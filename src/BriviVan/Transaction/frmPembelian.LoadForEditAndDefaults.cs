@@ -173,7 +173,7 @@ namespace BriviVan.Transaction
                     // clearing it. Both branches advance i once per detail row.
                     var i = 0;
                     var tbbarang = FirebirdAccess.GetDataTable(sql);
-                    foreach (DataRow dataRow in tbbarang.Rows)
+                    foreach (DataRow drDetail in tbbarang.Rows)
                     {
 
                         // The header's isjasa decides the layout of every line; it is not a
@@ -183,18 +183,18 @@ namespace BriviVan.Transaction
                         if (MyConvert.ToInt32(r["isjasa"]) == 1)
                         {
                             dgvItemPembelian.Rows.Add();
-                            dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value = dataRow["NOINDEX"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value = dataRow["kodeakun"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDPAJAK"].Value = dataRow["IDPAJAK"];
-                            dgvItemPembelian.Rows[i].Cells["PERSENPAJAK"].Value = dataRow["PERSENPAJAK"];
-                            dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value = dataRow["kodeakun"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value = dataRow["namaakun"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["HARGA"].Value = MyConvert.ToDouble(dataRow["HARGA1"]);
-                            dgvItemPembelian.Rows[i].Cells["QTY"].Value = MyConvert.ToDouble(dataRow["QTY"]);
-                            dgvItemPembelian.Rows[i].Cells["DISKON"].Value = MyConvert.ToDouble(dataRow["DISKON"]);
-                            dgvItemPembelian.Rows[i].Cells["DISKON_CURRENCY"].Value = MyConvert.ToDouble(dataRow["DISKON_CURRENCY"]);
-                            dgvItemPembelian.Rows[i].Cells["PAJAK"].Value = dataRow["kodepajak"];
-                            dgvItemPembelian.Rows[i].Cells["KETERANGAN"].Value = dataRow["KETERANGAN"];
+                            dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value = drDetail["NOINDEX"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value = drDetail["kodeakun"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDPAJAK"].Value = drDetail["IDPAJAK"];
+                            dgvItemPembelian.Rows[i].Cells["PERSENPAJAK"].Value = drDetail["PERSENPAJAK"];
+                            dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value = drDetail["kodeakun"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value = drDetail["namaakun"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["HARGA"].Value = MyConvert.ToDouble(drDetail["HARGA1"]);
+                            dgvItemPembelian.Rows[i].Cells["QTY"].Value = MyConvert.ToDouble(drDetail["QTY"]);
+                            dgvItemPembelian.Rows[i].Cells["DISKON"].Value = MyConvert.ToDouble(drDetail["DISKON"]);
+                            dgvItemPembelian.Rows[i].Cells["DISKON_CURRENCY"].Value = MyConvert.ToDouble(drDetail["DISKON_CURRENCY"]);
+                            dgvItemPembelian.Rows[i].Cells["PAJAK"].Value = drDetail["kodepajak"];
+                            dgvItemPembelian.Rows[i].Cells["KETERANGAN"].Value = drDetail["KETERANGAN"];
                             // For service lines the discount mode comes from the
                             // Pembelian_DiskonDalam setup, not from cbDiskonDalam. Setup 0 means
                             // percentage: QTY 10, HARGA 5000 and DISKON 10 give 50000 - 0.1 *
@@ -256,39 +256,39 @@ namespace BriviVan.Transaction
                         else
                         {
                             dgvItemPembelian.Rows.Add();
-                            dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value = dataRow["NOINDEX"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value = dataRow["IDBARANG"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDPAJAK"].Value = dataRow["IDPAJAK"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["PERSENPAJAK"].Value = MyConvert.ToDouble(dataRow["PERSENPAJAK"]);
-                            dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value = dataRow["idgudang"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDSATUAN"].Value = dataRow["idsatuan"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value = dataRow["kodebarang"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value = dataRow["namabarang"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["QTYORDER"].Value = dataRow["QTYORDER"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["QTY"].Value = MyConvert.ToDouble(dataRow["QTY"]);
-                            dgvItemPembelian.Rows[i].Cells["STOCK"].Value = dataRow["STOCK"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["SATUAN"].Value = dataRow["kodesatuan"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["HARGA"].Value = dataRow["HARGA1"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["HARGAJUAL"].Value = MyConvert.ToDouble(dataRow["hargajual"]);
-                            dgvItemPembelian.Rows[i].Cells["DISKON"].Value = MyConvert.ToDouble(dataRow["DISKON"]);
-                            dgvItemPembelian.Rows[i].Cells["DISKON_CURRENCY"].Value = MyConvert.ToDouble(dataRow["DISKON_CURRENCY"]);
-                            dgvItemPembelian.Rows[i].Cells["PAJAK"].Value = dataRow["KODEPAJAK"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["GUDANG"].Value = dataRow["KODEGUDANG"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["IDSATUANPENGALI"].Value = dataRow["IDSATUANPENGALI"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["QTYSATUANPENGALI"].Value = dataRow["QTYSATUANPENGALI"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["KETERANGAN"].Value = dataRow["KETERANGAN"].ToString();
-                            dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value = MyConvert.ToInt32(dataRow["ISEXDATE"]);
-                            dgvItemPembelian.Rows[i].Cells["IDKATEGORI"].Value = MyConvert.ToStr(dataRow["IDKATEGORI"]);
-                            dgvItemPembelian.Rows[i].Cells["METODEHPP"].Value = MyConvert.ToInt32(dataRow["METODEHPP"]);
+                            dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value = drDetail["NOINDEX"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value = drDetail["IDBARANG"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDPAJAK"].Value = drDetail["IDPAJAK"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["PERSENPAJAK"].Value = MyConvert.ToDouble(drDetail["PERSENPAJAK"]);
+                            dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value = drDetail["idgudang"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDSATUAN"].Value = drDetail["idsatuan"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value = drDetail["kodebarang"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["NAMABARANG"].Value = drDetail["namabarang"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["QTYORDER"].Value = drDetail["QTYORDER"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["QTY"].Value = MyConvert.ToDouble(drDetail["QTY"]);
+                            dgvItemPembelian.Rows[i].Cells["STOCK"].Value = drDetail["STOCK"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["SATUAN"].Value = drDetail["kodesatuan"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["HARGA"].Value = drDetail["HARGA1"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["HARGAJUAL"].Value = MyConvert.ToDouble(drDetail["hargajual"]);
+                            dgvItemPembelian.Rows[i].Cells["DISKON"].Value = MyConvert.ToDouble(drDetail["DISKON"]);
+                            dgvItemPembelian.Rows[i].Cells["DISKON_CURRENCY"].Value = MyConvert.ToDouble(drDetail["DISKON_CURRENCY"]);
+                            dgvItemPembelian.Rows[i].Cells["PAJAK"].Value = drDetail["KODEPAJAK"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["GUDANG"].Value = drDetail["KODEGUDANG"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["IDSATUANPENGALI"].Value = drDetail["IDSATUANPENGALI"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["QTYSATUANPENGALI"].Value = drDetail["QTYSATUANPENGALI"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["KETERANGAN"].Value = drDetail["KETERANGAN"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value = MyConvert.ToInt32(drDetail["ISEXDATE"]);
+                            dgvItemPembelian.Rows[i].Cells["IDKATEGORI"].Value = MyConvert.ToStr(drDetail["IDKATEGORI"]);
+                            dgvItemPembelian.Rows[i].Cells["METODEHPP"].Value = MyConvert.ToInt32(drDetail["METODEHPP"]);
                             // STOCKED keeps the quantity as it was loaded, alongside QTY.
-                            dgvItemPembelian.Rows[i].Cells["STOCKED"].Value = MyConvert.ToDouble(dataRow["QTY"]);
-                            dgvItemPembelian.Rows[i].Cells["KODESCAN"].Value = MyConvert.ToStr(dataRow["KODESCAN"]);
-                            dgvItemPembelian.Rows[i].Cells["BATCHNO"].Value = dataRow["BATCHNO"].ToString();
+                            dgvItemPembelian.Rows[i].Cells["STOCKED"].Value = MyConvert.ToDouble(drDetail["QTY"]);
+                            dgvItemPembelian.Rows[i].Cells["KODESCAN"].Value = MyConvert.ToStr(drDetail["KODESCAN"]);
+                            dgvItemPembelian.Rows[i].Cells["BATCHNO"].Value = drDetail["BATCHNO"].ToString();
                             // EXDATE is filled only when the stored value converts to something
                             // different from an empty input. Lines without an expiry date keep an
                             // empty cell.
-                            if (MyConvert.ToDate(dataRow["EXDATE"]) != MyConvert.ToDate(""))
-                                dgvItemPembelian.Rows[i].Cells["EXDATE"].Value = MyConvert.ToDate(dataRow["EXDATE"]);
+                            if (MyConvert.ToDate(drDetail["EXDATE"]) != MyConvert.ToDate(""))
+                                dgvItemPembelian.Rows[i].Cells["EXDATE"].Value = MyConvert.ToDate(drDetail["EXDATE"]);
                             // For group 3 item lines the mode follows cbDiskonDalam, which was set
                             // from the saved diskon_dalam above, so that step must stay ahead of
                             // this loop. Checked means a percentage from DISKON. Unchecked means

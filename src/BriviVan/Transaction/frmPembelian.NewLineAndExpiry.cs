@@ -497,13 +497,13 @@ namespace BriviVan.Transaction
                         frm.ExDateIN.ShowDialog(this);
                         if (frm.ExDateIN.DialogResult == DialogResult.OK)
                         {
-                            int aa = dgvExpireDate.Rows.Count;
+                            int jumlahBaris = dgvExpireDate.Rows.Count;
                             // The loop starts at Count, one past the last row. The inner catch
                             // swallows that first out-of-range index. Walking downwards means
                             // RemoveAt never shifts a row that has not been visited yet. Only
                             // idbarangExDate is matched, so this removes every expiry row of this
                             // item, whatever purchase line it belongs to.
-                            for (int i = aa; i >= 0; i--)
+                            for (int i = jumlahBaris; i >= 0; i--)
                             {
                                 try
                                 {
@@ -550,10 +550,10 @@ namespace BriviVan.Transaction
                         frm.ExDateOut.ShowDialog(this);
                         if (frm.ExDateOut.DialogResult == DialogResult.OK)
                         {
-                            int aa = dgvExpireDate.Rows.Count;
+                            int jumlahBaris = dgvExpireDate.Rows.Count;
                             // Same reverse removal as the incoming case: it starts one past the
                             // end and removes every expiry row with this item id.
-                            for (int i = aa; i >= 0; i--)
+                            for (int i = jumlahBaris; i >= 0; i--)
                             {
                                 try
                                 {

@@ -199,12 +199,12 @@ namespace BriviVan.Transaction
                                 continue;
                             }
                         }
-                        DataRow dataRow = table.NewRow();
+                        DataRow tableRow = table.NewRow();
                         foreach (DataGridViewCell cell in row.Cells)
                         {
                             if (cell.Value == null)
                             {
-                                dataRow[cell.ColumnIndex] = DBNull.Value;
+                                tableRow[cell.ColumnIndex] = DBNull.Value;
                             }
                             else if (cell.OwningColumn.Name == "EXDATE")
                             {
@@ -212,14 +212,14 @@ namespace BriviVan.Transaction
                                 // EXDATE goes through GetNoJurnal with a "00" pattern for month
                                 // and day, unlike the unpadded form in getSqlPembelianDetail.
                                 string tanggal = exDate.Year.ToString() + "-" + MyFunction.GetNoJurnal(exDate.Month, "00") + "-" + MyFunction.GetNoJurnal(exDate.Day, "00");
-                                dataRow[cell.ColumnIndex] = tanggal;
+                                tableRow[cell.ColumnIndex] = tanggal;
                             }
                             else
                             {
-                                dataRow[cell.ColumnIndex] = cell.Value;
+                                tableRow[cell.ColumnIndex] = cell.Value;
                             }
                         }
-                        table.Rows.Add(dataRow);
+                        table.Rows.Add(tableRow);
                     }
                 }
             }

@@ -205,10 +205,10 @@ namespace BriviVan.Transaction
         /// </summary>
         private static string EscapeSql(object value)
         {
-            string text = Convert.ToString(value);
-            if (text == null)
+            string teks = Convert.ToString(value);
+            if (teks == null)
                 return null;
-            return text.Replace("'", "''");
+            return teks.Replace("'", "''");
         }
 
         private void btnSupplier_Click(object sender, EventArgs e)
