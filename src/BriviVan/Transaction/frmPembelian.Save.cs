@@ -184,7 +184,7 @@ namespace BriviVan.Transaction
                     // matching table column.
                     table.Columns.Add(column.Name);
                 }
-                foreach (DataGridViewRow row in (IEnumerable)dgv.Rows)
+                foreach (DataGridViewRow row in dgv.Rows)
                 {
                     // Rows with an empty first cell are left out, including the grid's new-entry
                     // row.

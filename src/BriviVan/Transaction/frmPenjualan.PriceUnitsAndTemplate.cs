@@ -608,10 +608,10 @@ namespace BriviVan.Transaction
                         "from HARGAJUALBYTANGGAL hj where kodebarang  in (" + idbarangs + ") ")
                 );
             JObject jresp = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(query), "getmultiquery"));
-            dtPenjualanInv = mjson.toDataTable(((object)jresp["data"]["sql" + "inv"]).ToString());
-            dtPenjualanUomMulti = mjson.toDataTable(((object)jresp["data"]["sql" + "uommulti"]).ToString());
-            dtPenjualanHargaJual = mjson.toDataTable(((object)jresp["data"]["sql" + "hargajual"]).ToString());
-            dtPenjualanHargaJualByTanggal = mjson.toDataTable(((object)jresp["data"]["sql" + "hargajualbytanggal"]).ToString());
+            dtPenjualanInv = mjson.toDataTable(jresp["data"]["sql" + "inv"].ToString());
+            dtPenjualanUomMulti = mjson.toDataTable(jresp["data"]["sql" + "uommulti"].ToString());
+            dtPenjualanHargaJual = mjson.toDataTable(jresp["data"]["sql" + "hargajual"].ToString());
+            dtPenjualanHargaJualByTanggal = mjson.toDataTable(jresp["data"]["sql" + "hargajualbytanggal"].ToString());
 
 
         }
