@@ -322,8 +322,8 @@ namespace BriviVan.Transaction
             Debug.DebugTime("Start Cek Barang Telah Digunakan");
             // Refuses the save when stock that came in under this journal already shows a sold
             // quantity, meaning another transaction has used it.
-            DataTable data3 = FirebirdAccess.GetDataTable("Select * from MUTASIPERSEDIAAN where NOJURNAL = '" + _idGenjur + "'");
-            foreach (DataRow rs in data3.Rows)
+            DataTable dtMutasi = FirebirdAccess.GetDataTable("Select * from MUTASIPERSEDIAAN where NOJURNAL = '" + _idGenjur + "'");
+            foreach (DataRow rs in dtMutasi.Rows)
             {
                 if (MyConvert.ToDouble(rs["masuk"].ToString()) > 0)
                 {
@@ -343,8 +343,8 @@ namespace BriviVan.Transaction
                 // recorded against it, and such a transaction cannot be edited until that payment
                 // is removed.
                 string sql = "select total, sisa from hutangpiutang where indexjurnal = '" + _idGenjur + "' and masterjurnal = '" + _idGenjur + "'";
-                DataTable data2 = FirebirdAccess.GetDataTable(sql);
-                foreach (DataRow row in data2.Rows)
+                DataTable dtHutangPiutang = FirebirdAccess.GetDataTable(sql);
+                foreach (DataRow row in dtHutangPiutang.Rows)
                 {
                     if (MyConvert.ToDouble(row["total"].ToString()) != MyConvert.ToDouble(row["sisa"].ToString()))
                     {
@@ -449,11 +449,11 @@ namespace BriviVan.Transaction
                                 if (cekisexdate == 1)
                                     if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISEXDATE"].Value) == 1)
                                     {
-                                        DateTime tahun_1800 = new DateTime(1899, 12, 31);
+                                        DateTime tanggalKosong = new DateTime(1899, 12, 31);
                                         // In group 21, an item tracked by expiry date needs a real
                                         // date. Both 1899-12-31 and the DateTime minimum value
                                         // count as an empty date here.
-                                        if (MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == tahun_1800.ToShortDateString() ||
+                                        if (MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == tanggalKosong.ToShortDateString() ||
                                             MyConvert.toDate(dgvItemPenjualan.Rows[i].Cells["EXDATE"].Value).ToShortDateString() == "01/01/0001")
                                         {
                                             MessageBox.Show("Barang '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' Expire Date Kosong.\n\rPeriksa Kembali Qty dan Expire Date.");

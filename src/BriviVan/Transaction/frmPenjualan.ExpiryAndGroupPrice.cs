@@ -166,18 +166,18 @@ namespace BriviVan.Transaction
                                                    " from golongan G where noindex='" + EscapeSql(Golongan) + "'");
 
 
-            foreach (DataRow DataRow in dtHJ.Rows)
+            foreach (DataRow drGolongan in dtHJ.Rows)
             {
                 double percent = 0;
                 double HGRESEP = 0;
                 var baseHJ = 0;
-                var HPOKOK = MyConvert.ToDouble(DataRow["GHARGAPOKOK"]);
-                var HBELI = MyConvert.ToDouble(DataRow["GHARGABELI"]);
-                var HJUAL = MyConvert.ToDouble(DataRow["GHARGAJUAL"]);
-                disc = MyConvert.ToDouble(DataRow["discount"].ToString());
-                percent = MyConvert.ToDouble(DataRow["HARGAJUAL"].ToString());
-                HGRESEP = MyConvert.ToDouble(DataRow["HARGAJUALRESEP"].ToString());
-                baseHJ = MyConvert.ToInt32(DataRow["HARGAJUALBERDASAR"].ToString());
+                var HPOKOK = MyConvert.ToDouble(drGolongan["GHARGAPOKOK"]);
+                var HBELI = MyConvert.ToDouble(drGolongan["GHARGABELI"]);
+                var HJUAL = MyConvert.ToDouble(drGolongan["GHARGAJUAL"]);
+                disc = MyConvert.ToDouble(drGolongan["discount"].ToString());
+                percent = MyConvert.ToDouble(drGolongan["HARGAJUAL"].ToString());
+                HGRESEP = MyConvert.ToDouble(drGolongan["HARGAJUALRESEP"].ToString());
+                baseHJ = MyConvert.ToInt32(drGolongan["HARGAJUALBERDASAR"].ToString());
 
                 // HARGAJUALBERDASAR picks the base the markup is added to: 1 uses hargapokok, 2
                 // uses hargabeli and 3 uses HARGAJUAL from inventory. Example: a base of 10,000
@@ -232,16 +232,16 @@ namespace BriviVan.Transaction
             if (dtPenjualanHargaJualByTanggal.Rows.Count > 0)
             {
                 DataTable dtHJ4 = dtPenjualanHargaJualByTanggal.Copy();
-                DataRow[] dataRow4 = dtHJ4.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
-                foreach (DataRow DataRow in dataRow4)
+                DataRow[] drHargaTanggal = dtHJ4.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
+                foreach (DataRow drHarga in drHargaTanggal)
                 {
-                    DateTime s_tgl_dari = MyConvert.toDate(DataRow["TGL_DARI"]);
-                    DateTime s_tgl_hinggga = MyConvert.toDate(DataRow["TGL_HINGGA"]);
+                    DateTime s_tgl_dari = MyConvert.toDate(drHarga["TGL_DARI"]);
+                    DateTime s_tgl_hinggga = MyConvert.toDate(drHarga["TGL_HINGGA"]);
                     if ((date.Date >= s_tgl_dari) && (date.Date <= s_tgl_hinggga))
                     {
-                        if ((Jumlah >= MyConvert.ToDouble(DataRow["DARI"])) && (Jumlah <= MyConvert.ToDouble(DataRow["HINGGA"])))
+                        if ((Jumlah >= MyConvert.ToDouble(drHarga["DARI"])) && (Jumlah <= MyConvert.ToDouble(drHarga["HINGGA"])))
                         {
-                            totaHG = MyConvert.ToDouble(DataRow["HARGA_JUAL"]);
+                            totaHG = MyConvert.ToDouble(drHarga["HARGA_JUAL"]);
                             return totaHG;
                         }
                         totaHG = 0;
@@ -259,16 +259,16 @@ namespace BriviVan.Transaction
                 double percent = 0;
                 double multipler = 1;
                 var dtHJPER = dtPenjualanHargaJual.Copy();
-                DataRow[] dataRow3 = dtHJPER.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
+                DataRow[] drHargaPersen = dtHJPER.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
                 // Rows are checked in table order, and a non-matching row resets percent to 0. A
                 // match therefore only counts when no non-matching row follows it, while multipler
                 // keeps the value from the last matching row.
-                foreach (DataRow DataRow in dataRow3)
+                foreach (DataRow drHarga in drHargaPersen)
                 {
-                    if ((Jumlah >= MyConvert.ToDouble(DataRow["DARI"])) && (Jumlah <= MyConvert.ToDouble(DataRow["HINGGA"])))
+                    if ((Jumlah >= MyConvert.ToDouble(drHarga["DARI"])) && (Jumlah <= MyConvert.ToDouble(drHarga["HINGGA"])))
                     {
-                        percent = MyConvert.ToDouble(DataRow["PERSEN_HARGA_JUAL"]);
-                        multipler = MyConvert.ToDouble(DataRow["QTYSATUANPENGALI"]);
+                        percent = MyConvert.ToDouble(drHarga["PERSEN_HARGA_JUAL"]);
+                        multipler = MyConvert.ToDouble(drHarga["QTYSATUANPENGALI"]);
                     }
                     else
                         percent = 0;
@@ -333,16 +333,16 @@ namespace BriviVan.Transaction
             if (dtPenjualanHargaJual.Rows.Count > 0)
             {
                 DataTable dtHJ3A = dtPenjualanHargaJual.Copy();
-                DataRow[] dataRow3A = dtHJ3A.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
+                DataRow[] drHargaGolongan = dtHJ3A.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan + "' and IDSATUAN = '" + satuan + "'");
                 // Golongan2 is tried only when Golongan has no rows at all for this item and unit.
                 // If Golongan has rows but no tier fits the quantity, Golongan2 is not consulted.
-                if (dataRow3A.Length > 0)
+                if (drHargaGolongan.Length > 0)
                 {
-                    foreach (DataRow DataRow in dataRow3A)
+                    foreach (DataRow drHarga in drHargaGolongan)
                     {
-                        if ((Jumlah >= MyConvert.ToDouble(DataRow["DARI"])) && (Jumlah <= MyConvert.ToDouble(DataRow["HINGGA"])))
+                        if ((Jumlah >= MyConvert.ToDouble(drHarga["DARI"])) && (Jumlah <= MyConvert.ToDouble(drHarga["HINGGA"])))
                         {
-                            totaHG = MyConvert.ToDouble(DataRow["HARGA_JUAL"]);
+                            totaHG = MyConvert.ToDouble(drHarga["HARGA_JUAL"]);
                             if (disc > 0)
                                 totaHG = totaHG - ((totaHG * disc) / 100); // mengurangi harga jual dengan diskon yg di berikan
                             return totaHG;
@@ -353,14 +353,14 @@ namespace BriviVan.Transaction
                 }
                 else
                 {
-                    DataRow[] dataRow4A = dtHJ3A.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan2 + "' and IDSATUAN = '" + satuan + "'");
-                    if (dataRow4A.Length > 0)
+                    DataRow[] drHargaGolongan2 = dtHJ3A.Select("IDBARANG = '" + idProduk + "' and IDGOLONGAN = '" + Golongan2 + "' and IDSATUAN = '" + satuan + "'");
+                    if (drHargaGolongan2.Length > 0)
                     {
-                        foreach (DataRow DataRow in dataRow4A)
+                        foreach (DataRow drHarga in drHargaGolongan2)
                         {
-                            if ((Jumlah >= MyConvert.ToDouble(DataRow["DARI"])) && (Jumlah <= MyConvert.ToDouble(DataRow["HINGGA"])))
+                            if ((Jumlah >= MyConvert.ToDouble(drHarga["DARI"])) && (Jumlah <= MyConvert.ToDouble(drHarga["HINGGA"])))
                             {
-                                totaHG = MyConvert.ToDouble(DataRow["HARGA_JUAL"]);
+                                totaHG = MyConvert.ToDouble(drHarga["HARGA_JUAL"]);
                                 if (disc > 0)
                                     totaHG = totaHG - ((totaHG * disc) / 100); // mengurangi harga jual dengan diskon yg di berikan
                                 return totaHG;
@@ -383,10 +383,10 @@ namespace BriviVan.Transaction
                     if (dtPenjualanUomMulti.Rows.Count > 0)
                     {
                         DataTable dtUomMultiB = dtPenjualanUomMulti.Copy();
-                        DataRow[] dataRowB = dtUomMultiB.Select("IDBARANG = '" + idProduk + "'");
-                        if (dataRowB.Length > 0)
+                        DataRow[] drUomMulti = dtUomMultiB.Select("IDBARANG = '" + idProduk + "'");
+                        if (drUomMulti.Length > 0)
                         {
-                            foreach (DataRow x in dataRowB)
+                            foreach (DataRow x in drUomMulti)
                             {
                                 if (satuan == x["IDSATUAN"].ToString())
                                     totaHG = hargaJual * MyConvert.ToDouble(x["QTYSATUANPENGALI"]);
@@ -797,7 +797,7 @@ namespace BriviVan.Transaction
         /// </summary>
         private bool isItemScanBarcodeMulti(string idBarang, string itemScan, ref string idSatuan, ref string kodeSatuanBarcode, ref double qtyPengali)
         {
-            var x = false;
+            var ditemukan = false;
             try
             {
                 DataTable dt = dtPenjualanUomMulti.DefaultView.ToTable(false, "IDBARANG", "BARCODE", "IDSATUAN", "KODE_SATUAN", "QTYSATUANPENGALI");
@@ -807,16 +807,16 @@ namespace BriviVan.Transaction
                     kodeSatuanBarcode = MyConvert.ToStr(dr[0]["KODE_SATUAN"]);
                     idSatuan = MyConvert.ToStr(dr[0]["IDSATUAN"]);
                     qtyPengali = MyConvert.ToDouble(dr[0]["QTYSATUANPENGALI"]);
-                    x = true;
+                    ditemukan = true;
                 }
                 else
-                    x = false;
+                    ditemukan = false;
             }
             catch
             {
-                x = false;
+                ditemukan = false;
             }
-            return x;
+            return ditemukan;
         }
     }
 }

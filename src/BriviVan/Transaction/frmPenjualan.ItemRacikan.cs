@@ -67,9 +67,9 @@ namespace BriviVan.Transaction
             }
             else
             {
-                int _hisis = MyConvert.ToInt32(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["ISJASA"].Value);
-                int _hisir = MyConvert.ToInt32(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["ISRAKITAN"].Value);
-                if (_hisis != 1 && _hisir != 1)
+                int _isJasa = MyConvert.ToInt32(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["ISJASA"].Value);
+                int _isRakitan = MyConvert.ToInt32(dgvItemPenjualan.Rows[dgvItemPenjualan.CurrentRow.Index].Cells["ISRAKITAN"].Value);
+                if (_isJasa != 1 && _isRakitan != 1)
                 {
                     MessageBox.Show("Sifat Persediaan Untuk Racikan Harus 'Rakitan + Jasa'.\n\rCek Sifat Persediaan dengan mengedit item barang.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

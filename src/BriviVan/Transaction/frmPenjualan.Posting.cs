@@ -164,21 +164,21 @@ namespace BriviVan.Transaction
 														double terjual = 0.0;
 														double sisaKeluar = qtyKeluar;
 														string sqlExpire = "select * from ExpireDate where masuk <> terjual and masuk <> 0 and kodebarang = '" + idBarang + "' and gudang = '" + idgudang + "' and exdate='" + expDate.Year.ToString() + "-" + expDate.Month.ToString() + "-" + expDate.Day.ToString() + "'";
-														DataTable dataTable = FirebirdAccess.GetDataTable(sqlExpire);
-														foreach (DataRow dataRow in dataTable.Rows)
+														DataTable dtBatch = FirebirdAccess.GetDataTable(sqlExpire);
+														foreach (DataRow drBatch in dtBatch.Rows)
 														{
-															masuk = MyConvert.ToDouble(dataRow["masuk"].ToString());
-															terjual = MyConvert.ToDouble(dataRow["terjual"].ToString());
+															masuk = MyConvert.ToDouble(drBatch["masuk"].ToString());
+															terjual = MyConvert.ToDouble(drBatch["terjual"].ToString());
 															sisaKeluar -= masuk - terjual;
 															if (sisaKeluar >= 0.0)
 															{
-																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(masuk.ToString()).ToString() + " where noindex = '" + dataRow["noindex"].ToString() + "'");
-																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + dataRow["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(masuk.ToString()).ToString() + " where noindex = '" + drBatch["noindex"].ToString() + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + drBatch["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
 															}
 															else
 															{
-																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((masuk + sisaKeluar).ToString()).ToString() + " where noindex = '" + dataRow["noindex"].ToString() + "'");
-																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + dataRow["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((masuk + sisaKeluar).ToString()).ToString() + " where noindex = '" + drBatch["noindex"].ToString() + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + drBatch["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
 																break;
 															}
 														}
