@@ -222,7 +222,6 @@ namespace BriviVan.Transaction
                         double qty = 0;
                         string idBarang = FirebirdAccess.MyLookup("NOINDEX", "INVENTORY", "KODE", dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString());
                         string idGudang = dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value.ToString();
-                        double stokBarang = 0;
                         if (MyConvert.ToInt32(FirebirdAccess.MyLookup("isjasa", "inventory", "noindex", idBarang)) == 1)
                         {
                             continue;

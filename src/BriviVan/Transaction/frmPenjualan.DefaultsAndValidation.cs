@@ -479,7 +479,6 @@ namespace BriviVan.Transaction
                         {
                             if (_KelompokTrans == 2)
                             {
-                                var notin = "";
                                 string cekidbarang = dgvItemPenjualan.Rows[i].Cells["IDBARANG"].Value.ToString();
                                 string cekidgudang = dgvItemPenjualan.Rows[i].Cells["IDGUDANG"].Value.ToString();
                                 double cekstockpake = 0;
