@@ -248,14 +248,14 @@ namespace BriviVan.Transaction
                     }
                 }
             }
-            // The product must be present in dtPenjualanInv, otherwise tes2[0] throws and no price
+            // The product must be present in dtPenjualanInv, otherwise drInv[0] throws and no price
             // is returned.
-            var tes = dtPenjualanInv.Copy();
-            var tes2 = tes.Select("NOINDEX = '" + idProduk + "'");
-            var dtIsPersen = MyConvert.ToInt32(tes2[0]["ISHARGAJUALPERSEN"]);
+            var dtInv = dtPenjualanInv.Copy();
+            var drInv = dtInv.Select("NOINDEX = '" + idProduk + "'");
+            var dtIsPersen = MyConvert.ToInt32(drInv[0]["ISHARGAJUALPERSEN"]);
             if (dtIsPersen > 0 & dtPenjualanHargaJual.Rows.Count > 0)
             {
-                var dtHJB = MyConvert.ToInt32(tes2[0]["HARGA_JUAL_BERDASAR"]);
+                var dtHJB = MyConvert.ToInt32(drInv[0]["HARGA_JUAL_BERDASAR"]);
                 double percent = 0;
                 double multipler = 1;
                 var dtHJPER = dtPenjualanHargaJual.Copy();
@@ -277,19 +277,19 @@ namespace BriviVan.Transaction
                 {
                     if (dtHJB == 1)
                     {
-                        var hitung1 = MyConvert.ToDouble(tes2[0]["HARGA_POKOK"]);
+                        var hitung1 = MyConvert.ToDouble(drInv[0]["HARGA_POKOK"]);
                         // Example: HARGA_POKOK 10,000 with 25 percent and a multiplier of 6 gives
                         // (10,000 + 2,500) × 6 = 75,000.
                         totaHG = (hitung1 + ((hitung1 * percent) / 100)) * multipler;
                     }
                     else if (dtHJB == 2)
                     {
-                        var hitung2 = MyConvert.ToDouble(tes2[0]["HARGA_BELI"]);
+                        var hitung2 = MyConvert.ToDouble(drInv[0]["HARGA_BELI"]);
                         totaHG = (hitung2 + ((hitung2 * percent) / 100)) * multipler;
                     }
                     else if (dtHJB == 3)
                     {
-                        var hitung3 = MyConvert.ToDouble(tes2[0]["HARGA_MASTER"]);
+                        var hitung3 = MyConvert.ToDouble(drInv[0]["HARGA_MASTER"]);
                         totaHG = (hitung3 + ((hitung3 * percent) / 100)) * multipler;
                     }
 
@@ -376,7 +376,7 @@ namespace BriviVan.Transaction
             // 0, the plain HARGA_JUAL is used.
             if (totaHG == 0)
             {
-                var hargaJual = MyConvert.ToDouble(tes2[0]["HARGA_JUAL"]);
+                var hargaJual = MyConvert.ToDouble(drInv[0]["HARGA_JUAL"]);
 
                 if (Fitur.UseMultiSatuan)
                 {
