@@ -463,36 +463,36 @@ public partial class frmFrontData : Form
                     // ColumnFilter already holds.
                     if (frm.FilterDataNama.DialogResult == DialogResult.OK)
                     {
-                        string text2 = "";
+                        string CariFilter = "";
                         // "-1" is the value the filter dialog leaves when no classification is
                         // chosen. In that case no KLASIFIKASI condition is added.
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas != "-1")
                         {
-                            text2 = text2 + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
+                            CariFilter = CariFilter + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
                         }
                         // isAktive 1 keeps only active names and 2 only inactive ones. Any other
                         // value adds no condition.
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 1)
                         {
-                            text2 += " AND ISAKTIF = 1";
+                            CariFilter += " AND ISAKTIF = 1";
                         }
                         else if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 2)
                         {
-                            text2 += " AND ISAKTIF = 0";
+                            CariFilter += " AND ISAKTIF = 0";
                         }
-                        if (text2 != "")
+                        if (CariFilter != "")
                         {
                             // Every condition is appended with a leading " AND ", which is exactly
                             // five characters. Removing them leaves a clause that starts with the
                             // first condition, so " AND ISAKTIF = 1" becomes "ISAKTIF = 1".
-                            text2 = text2.Remove(0, 5);
+                            CariFilter = CariFilter.Remove(0, 5);
                         }
-                        if (text2 != "")
+                        if (CariFilter != "")
                         {
                             // ColumnFilter is only replaced when at least one condition was
                             // chosen. Choosing no classification and no active state leaves the
                             // filter from the earlier run in place.
-                            ColumnFilter = text2;
+                            ColumnFilter = CariFilter;
                         }
                     }
                     RunDataCards(0, dgv);
@@ -504,26 +504,26 @@ public partial class frmFrontData : Form
                     frm.FilterDataNama.ShowDialog();
                     if (frm.FilterDataNama.DialogResult == DialogResult.OK)
                     {
-                        string text3 = "";
+                        string CariFilter = "";
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas != "-1")
                         {
-                            text3 = text3 + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
+                            CariFilter = CariFilter + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
                         }
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 1)
                         {
-                            text3 += " AND ISAKTIF = 1";
+                            CariFilter += " AND ISAKTIF = 1";
                         }
                         else if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 2)
                         {
-                            text3 += " AND ISAKTIF = 0";
+                            CariFilter += " AND ISAKTIF = 0";
                         }
-                        if (text3 != "")
+                        if (CariFilter != "")
                         {
-                            text3 = text3.Remove(0, 5);
+                            CariFilter = CariFilter.Remove(0, 5);
                         }
-                        if (text3 != "")
+                        if (CariFilter != "")
                         {
-                            ColumnFilter = text3;
+                            ColumnFilter = CariFilter;
                         }
                     }
                     RunDataCards(1, dgv);
@@ -535,26 +535,26 @@ public partial class frmFrontData : Form
                     frm.FilterDataNama.ShowDialog();
                     if (frm.FilterDataNama.DialogResult == DialogResult.OK)
                     {
-                        string text4 = "";
+                        string CariFilter = "";
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas != "-1")
                         {
-                            text4 = text4 + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
+                            CariFilter = CariFilter + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
                         }
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 1)
                         {
-                            text4 += " AND ISAKTIF = 1";
+                            CariFilter += " AND ISAKTIF = 1";
                         }
                         else if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 2)
                         {
-                            text4 += " AND ISAKTIF = 0";
+                            CariFilter += " AND ISAKTIF = 0";
                         }
-                        if (text4 != "")
+                        if (CariFilter != "")
                         {
-                            text4 = text4.Remove(0, 5);
+                            CariFilter = CariFilter.Remove(0, 5);
                         }
-                        if (text4 != "")
+                        if (CariFilter != "")
                         {
-                            ColumnFilter = text4;
+                            ColumnFilter = CariFilter;
                         }
                     }
                     RunDataCards(2, dgv);
@@ -566,26 +566,26 @@ public partial class frmFrontData : Form
                     frm.FilterDataNama.ShowDialog();
                     if (frm.FilterDataNama.DialogResult == DialogResult.OK)
                     {
-                        string text = "";
+                        string CariFilter = "";
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas != "-1")
                         {
-                            text = text + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
+                            CariFilter = CariFilter + " AND KLASIFIKASI = '" + EscapeQuote(BriviVan.Data_Master.Data_Filter.frmFilterDataNama.IDKlas) + "'";
                         }
                         if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 1)
                         {
-                            text += " AND ISAKTIF = 1";
+                            CariFilter += " AND ISAKTIF = 1";
                         }
                         else if (BriviVan.Data_Master.Data_Filter.frmFilterDataNama.isAktive == 2)
                         {
-                            text += " AND ISAKTIF = 0";
+                            CariFilter += " AND ISAKTIF = 0";
                         }
-                        if (text != "")
+                        if (CariFilter != "")
                         {
-                            text = text.Remove(0, 5);
+                            CariFilter = CariFilter.Remove(0, 5);
                         }
-                        if (text != "")
+                        if (CariFilter != "")
                         {
-                            ColumnFilter = text;
+                            ColumnFilter = CariFilter;
                         }
                     }
                     RunDataCards(3, dgv);
@@ -602,10 +602,10 @@ public partial class frmFrontData : Form
                     frm.FilterPersediaan.ShowDialog();
                     if (frm.FilterPersediaan.DialogResult == DialogResult.OK)
                     {
-                        string text5 = "";
+                        string CariFilter = "";
                         if (BriviVan.Data_Filter.frmFilterPersediaan.IDKelompok != "-1")
                         {
-                            text5 = text5 + " AND INVENTORY.KELOMPOK = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDKelompok) + "'";
+                            CariFilter = CariFilter + " AND INVENTORY.KELOMPOK = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDKelompok) + "'";
                         }
                         // This block must run before the stock limit block. When no warehouse is
                         // chosen, Variables.DefaultGudang is read here from SetupApp.ini, and the
@@ -613,57 +613,57 @@ public partial class frmFrontData : Form
                         if (BriviVan.Data_Filter.frmFilterPersediaan.IDGudang == "-1")
                         {
                             IniFile iniFile = new IniFile(Variables.appPath + "\\SetupApp.ini");
-                            text5 = text5 ?? "";
+                            CariFilter = CariFilter ?? "";
                             Variables.DefaultGudang = iniFile.IniReadValue("SETUPUMUM", "Setting_GudangDefault");
                         }
                         else
                         {
-                            text5 = text5 + " AND STOCKPERGUDANG.GUDANG = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDGudang) + "'";
+                            CariFilter = CariFilter + " AND STOCKPERGUDANG.GUDANG = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDGudang) + "'";
                         }
                         if (BriviVan.Data_Filter.frmFilterPersediaan.IDSupplier != "-1")
                         {
-                            text5 = text5 + " AND INVENTORY.SUPPLIERUTAMA = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDSupplier) + "' ";
+                            CariFilter = CariFilter + " AND INVENTORY.SUPPLIERUTAMA = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDSupplier) + "' ";
                         }
                         if (BriviVan.Data_Filter.frmFilterPersediaan.StokLimit == 1)
                         {
                             // Keeps items whose minimum stock, with null read as 0, is at or above
                             // the summed stock in Variables.DefaultGudang. This subquery always
                             // uses that warehouse, whatever warehouse condition was added above.
-                            text5 = text5 + " AND COALESCE(INVENTORY.STOCKMINIMUM, 0) >= (SELECT SUM(STOCK) FROM STOCKPERGUDANG WHERE KODEBARANG = INVENTORY.NOINDEX AND GUDANG = '" + EscapeQuote(Variables.DefaultGudang) + "') ";
+                            CariFilter = CariFilter + " AND COALESCE(INVENTORY.STOCKMINIMUM, 0) >= (SELECT SUM(STOCK) FROM STOCKPERGUDANG WHERE KODEBARANG = INVENTORY.NOINDEX AND GUDANG = '" + EscapeQuote(Variables.DefaultGudang) + "') ";
                         }
                         if (BriviVan.Data_Filter.frmFilterPersediaan.IDMerek != "-1")
                         {
-                            text5 = text5 + " AND INVENTORY.IDMEREK = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDMerek) + "' ";
+                            CariFilter = CariFilter + " AND INVENTORY.IDMEREK = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDMerek) + "' ";
                         }
                         if (BriviVan.Data_Filter.frmFilterPersediaan.IDLokasi != "-1")
                         {
-                            text5 = text5 + " AND INVENTORY.LOCATION = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDLokasi) + "'";
+                            CariFilter = CariFilter + " AND INVENTORY.LOCATION = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPersediaan.IDLokasi) + "'";
                         }
                         if (BriviVan.Data_Filter.frmFilterPersediaan.isAktive == 1)
                         {
-                            text5 += " AND INVENTORY.ISACTIVE = 1";
+                            CariFilter += " AND INVENTORY.ISACTIVE = 1";
                         }
                         else if (BriviVan.Data_Filter.frmFilterPersediaan.isAktive == 2)
                         {
-                            text5 += " AND INVENTORY.ISACTIVE = 0";
+                            CariFilter += " AND INVENTORY.ISACTIVE = 0";
                         }
                         // Tipe 1 limits the list to stock items and 2 to services. Other values
                         // add no condition.
                         if (BriviVan.Data_Filter.frmFilterPersediaan.Tipe == 1)
                         {
-                            text5 += " AND INVENTORY.ISPERSEDIAAN = 1";
+                            CariFilter += " AND INVENTORY.ISPERSEDIAAN = 1";
                         }
                         else if (BriviVan.Data_Filter.frmFilterPersediaan.Tipe == 2)
                         {
-                            text5 += " AND INVENTORY.ISJASA = 1";
+                            CariFilter += " AND INVENTORY.ISJASA = 1";
                         }
-                        if (text5 != "")
+                        if (CariFilter != "")
                         {
-                            text5 = text5.Remove(0, 5);
+                            CariFilter = CariFilter.Remove(0, 5);
                         }
-                        if (text5 != "")
+                        if (CariFilter != "")
                         {
-                            ColumnFilter = text5;
+                            ColumnFilter = CariFilter;
                         }
                     }
                     // DaftarHargaJual shares this filter dialog with the stock list, but its grid
@@ -778,20 +778,20 @@ public partial class frmFrontData : Form
         frm.FilterPenjualan.ShowDialog();
         if (frm.FilterPenjualan.DialogResult == DialogResult.OK)
         {
-            string text = "";
+            string CariFilter = "";
             if (BriviVan.Data_Filter.frmFilterPenjualan.IDCards != "-1")
             {
-                text = text + " AND IDSUPPLIER = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPenjualan.IDCards) + "'";
+                CariFilter = CariFilter + " AND IDSUPPLIER = '" + EscapeQuote(BriviVan.Data_Filter.frmFilterPenjualan.IDCards) + "'";
             }
             // The time parts of both bounds are dropped, so the range is passed as whole days.
-            DateTime date = BriviVan.Data_Filter.frmFilterPenjualan.tglDari.Date;
-            DateTime date2 = BriviVan.Data_Filter.frmFilterPenjualan.tglHingga.Date;
-            if (text != "")
+            DateTime tglDari = BriviVan.Data_Filter.frmFilterPenjualan.tglDari.Date;
+            DateTime tglHingga = BriviVan.Data_Filter.frmFilterPenjualan.tglHingga.Date;
+            if (CariFilter != "")
             {
-                text = text.Remove(0, 5);
+                CariFilter = CariFilter.Remove(0, 5);
             }
             // With no supplier chosen the condition is empty, but the date range is still applied.
-            RunDaftarPembelian(PurchaseType, dgv, text, date, date2);
+            RunDaftarPembelian(PurchaseType, dgv, CariFilter, tglDari, tglHingga);
         }
     }
 
@@ -806,20 +806,20 @@ public partial class frmFrontData : Form
         frm.FilterHutangPiutang.ShowDialog();
         if (frm.FilterHutangPiutang.DialogResult == DialogResult.OK)
         {
-            string text = "";
+            string CariFilter = "";
             // TampilkanHutPi 1 keeps rows whose Sisa_Hutang is 0, and 2 keeps rows with a balance
             // left. Other values add no condition.
             if (BriviVan.Data_Filter.frmFilterHutangPiutang.TampilkanHutPi == 1)
             {
-                text += " AND Sisa_Hutang = 0";
+                CariFilter += " AND Sisa_Hutang = 0";
             }
             else if (BriviVan.Data_Filter.frmFilterHutangPiutang.TampilkanHutPi == 2)
             {
-                text += " AND Sisa_Hutang <> 0";
+                CariFilter += " AND Sisa_Hutang <> 0";
             }
-            if (text != "")
+            if (CariFilter != "")
             {
-                text = text.Remove(0, 5);
+                CariFilter = CariFilter.Remove(0, 5);
             }
             // KelHutPi 1 reloads the purchase grid with flag 1, and 2 reloads the sales grid with
             // flag 0. The values 11 and 21 are accepted but reload nothing, and any other value
@@ -827,10 +827,10 @@ public partial class frmFrontData : Form
             switch (KelHutPi)
             {
                 case 1:
-                    RunDaftarHutang(dgvPurchase2, 1, text);
+                    RunDaftarHutang(dgvPurchase2, 1, CariFilter);
                     break;
                 case 2:
-                    RunDaftarHutang(dgvSales2, 0, text);
+                    RunDaftarHutang(dgvSales2, 0, CariFilter);
                     break;
                 case 11:
                 case 21:
