@@ -230,18 +230,18 @@ namespace BriviVan
 		/// </summary>
 		private void imBtnLihatJurnal_Sales_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
+			int indexrow = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
 			if (dgvSales2.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgvSales2.Rows[num].Cells[0].Value.ToString();
+			string idJurnal = dgvSales2.Rows[indexrow].Cells[0].Value.ToString();
 			LockWindowUpdate(frm.MainForm.Handle);
 			if (isTransaction)
 			{
-				lbTrans_DaftarDanGrafikSales.SetText = "Jurnal Transaksi '" + dgvSales2.Rows[num].Cells["NOREF"].Value.ToString() + "'";
+				lbTrans_DaftarDanGrafikSales.SetText = "Jurnal Transaksi '" + dgvSales2.Rows[indexrow].Cells["NOREF"].Value.ToString() + "'";
 				multiPanelSales.SelectedPage = pgSales_LihatJurnal;
-				LihatJurnal(dgvSales_LihatJurnal, text);
+				LihatJurnal(dgvSales_LihatJurnal, idJurnal);
 			}
 			Refresh();
 			LockWindowUpdate(IntPtr.Zero);
@@ -254,19 +254,19 @@ namespace BriviVan
 
 		private void imBtnJurnal_Purchase_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvPurchase2.CurrentRow == null) ? 0 : dgvPurchase2.CurrentRow.Index);
+			int indexrow = ((dgvPurchase2.CurrentRow == null) ? 0 : dgvPurchase2.CurrentRow.Index);
 			if (dgvPurchase2.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgvPurchase2.Rows[num].Cells[0].Value.ToString();
+			string idJurnal = dgvPurchase2.Rows[indexrow].Cells[0].Value.ToString();
 			LockWindowUpdate(frm.MainForm.Handle);
 			if (isTransaction)
 			{
-				lbTrans_DaftarDanGrafikPembelian.SetText = "Jurnal Transaksi '" + dgvPurchase2.Rows[num].Cells["NOREF"].Value.ToString() + "'";
+				lbTrans_DaftarDanGrafikPembelian.SetText = "Jurnal Transaksi '" + dgvPurchase2.Rows[indexrow].Cells["NOREF"].Value.ToString() + "'";
 				multiPanelPembelian.SelectedPage = pgPurchase_LihatJurnal;
 				pnlCekHargaBeliBarang.Visible = false;
-				LihatJurnal(dgvPurchase_LihatJurnal, text);
+				LihatJurnal(dgvPurchase_LihatJurnal, idJurnal);
 			}
 			Refresh();
 			LockWindowUpdate(IntPtr.Zero);
@@ -274,18 +274,18 @@ namespace BriviVan
 
 		private void imBtnJurnal_Persediaan_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvInventory2.CurrentRow == null) ? 0 : dgvInventory2.CurrentRow.Index);
+			int indexrow = ((dgvInventory2.CurrentRow == null) ? 0 : dgvInventory2.CurrentRow.Index);
 			if (dgvInventory2.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgvInventory2.Rows[num].Cells[0].Value.ToString();
+			string idJurnal = dgvInventory2.Rows[indexrow].Cells[0].Value.ToString();
 			LockWindowUpdate(frm.MainForm.Handle);
 			if (isTransaction)
 			{
-				lbTrans_DaftarDanGrafikPersediaan.SetText = "Jurnal Transaksi '" + dgvInventory2.Rows[num].Cells["NOREF"].Value.ToString() + "'";
+				lbTrans_DaftarDanGrafikPersediaan.SetText = "Jurnal Transaksi '" + dgvInventory2.Rows[indexrow].Cells["NOREF"].Value.ToString() + "'";
 				multiPanel_Inventory.SelectedPage = pgInventory_LihatJurnal;
-				LihatJurnal(dgvInventory_LihatJurnal, text);
+				LihatJurnal(dgvInventory_LihatJurnal, idJurnal);
 			}
 			Refresh();
 			LockWindowUpdate(IntPtr.Zero);
@@ -298,18 +298,18 @@ namespace BriviVan
 
 		private void imBtnJurnal_KasBank_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvKasBank2.CurrentRow == null) ? 0 : dgvKasBank2.CurrentRow.Index);
+			int indexrow = ((dgvKasBank2.CurrentRow == null) ? 0 : dgvKasBank2.CurrentRow.Index);
 			if (dgvKasBank2.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgvKasBank2.Rows[num].Cells[0].Value.ToString();
+			string idJurnal = dgvKasBank2.Rows[indexrow].Cells[0].Value.ToString();
 			LockWindowUpdate(frm.MainForm.Handle);
 			if (isTransaction)
 			{
-				lbTrans_DaftarDanGrafikKasBank.SetText = "Jurnal Transaksi '" + dgvKasBank2.Rows[num].Cells["NOREF"].Value.ToString() + "'";
+				lbTrans_DaftarDanGrafikKasBank.SetText = "Jurnal Transaksi '" + dgvKasBank2.Rows[indexrow].Cells["NOREF"].Value.ToString() + "'";
 				multiPanel_KasBank.SelectedPage = pgKasBank_LihatJurnal;
-				LihatJurnal(dgvKasBank_LihatJurnal, text);
+				LihatJurnal(dgvKasBank_LihatJurnal, idJurnal);
 			}
 			LockWindowUpdate(IntPtr.Zero);
 		}
@@ -321,18 +321,18 @@ namespace BriviVan
 
 		private void imBtnJurnal_Akun_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvAkuntansi2.CurrentRow == null) ? 0 : dgvAkuntansi2.CurrentRow.Index);
+			int indexrow = ((dgvAkuntansi2.CurrentRow == null) ? 0 : dgvAkuntansi2.CurrentRow.Index);
 			if (dgvAkuntansi2.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgvAkuntansi2.Rows[num].Cells[0].Value.ToString();
+			string idJurnal = dgvAkuntansi2.Rows[indexrow].Cells[0].Value.ToString();
 			LockWindowUpdate(frm.MainForm.Handle);
 			if (isTransaction)
 			{
-				lbTrans_DaftarDanGrafikAkuntansi.SetText = "Jurnal Transaksi '" + dgvAkuntansi2.Rows[num].Cells["NOREF"].Value.ToString() + "'";
+				lbTrans_DaftarDanGrafikAkuntansi.SetText = "Jurnal Transaksi '" + dgvAkuntansi2.Rows[indexrow].Cells["NOREF"].Value.ToString() + "'";
 				multiPanel_Akuntansi.SelectedPage = pgAkuntansi_LihatJurnal;
-				LihatJurnal(dgvAkuntansi_LihatJurnal, text);
+				LihatJurnal(dgvAkuntansi_LihatJurnal, idJurnal);
 			}
 			Refresh();
 			LockWindowUpdate(IntPtr.Zero);
@@ -498,16 +498,16 @@ namespace BriviVan
 			}
 			if (e.KeyCode == Keys.Return && txtItemScan.Text != defaulStrScanBarang)
 			{
-				string text = "";
-				string text2 = "";
-				text = FirebirdAccess.MyLookup("noindex", "inventory", "kode", txtItemScan.Text).ToString();
-				text2 = FirebirdAccess.MyLookup("noindex", "inventory", "Barcode", txtItemScan.Text).ToString();
+				string idByKode = "";
+				string idByBarcode = "";
+				idByKode = FirebirdAccess.MyLookup("noindex", "inventory", "kode", txtItemScan.Text).ToString();
+				idByBarcode = FirebirdAccess.MyLookup("noindex", "inventory", "Barcode", txtItemScan.Text).ToString();
 				// A match on KODE wins over a match on Barcode when both exist.
-				string text3 = (text != "") ? text : text2;
+				string idBarang = (idByKode != "") ? idByKode : idByBarcode;
 				// A barcode match only yields NOINDEX, but the grid is searched on its KODE
 				// column, so the key is turned back into a code.
-				string b = FirebirdAccess.MyLookup("kode", "inventory", "noindex", text3);
-				if (text == "" && text2 == "")
+				string kodeBarang = FirebirdAccess.MyLookup("kode", "inventory", "noindex", idBarang);
+				if (idByKode == "" && idByBarcode == "")
 				{
 					MessageBox.Show("Barang tidak ditemukan !!");
 				}
@@ -516,7 +516,7 @@ namespace BriviVan
 					for (int i = 0; i < dgvInventory2.Rows.Count; i++)
 					{
 						// Only the first row with that code is selected.
-						if (b == dgvInventory2.Rows[i].Cells["KODE"].Value.ToString())
+						if (kodeBarang == dgvInventory2.Rows[i].Cells["KODE"].Value.ToString())
 						{
 							dgvInventory2.Rows[i].Cells["nama"].Selected = true;
 							break;
@@ -662,11 +662,11 @@ namespace BriviVan
 				{
 					return;
 				}
-				int num = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
-				string text = dgvSales2.Rows[num].Cells[0].Value.ToString();
-				string index = FirebirdAccess.MyLookup("IDSUPPLIER", "SERVICE", "NOINDEX", text);
-				DataTable dataTable = FirebirdAccess.GetDataTable("select service.*, inv.nama as namabarang, service_status.namastatus from service, service_status, inventory inv where service.statusservice=service_status.noindex and service.idbarang=inv.noindex and service.noindex = '" + text.Replace("'", "''") + "'");
-				foreach (DataRow row in dataTable.Rows)
+				int indexrow = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
+				string idService = dgvSales2.Rows[indexrow].Cells[0].Value.ToString();
+				string idSupplier = FirebirdAccess.MyLookup("IDSUPPLIER", "SERVICE", "NOINDEX", idService);
+				DataTable dtService = FirebirdAccess.GetDataTable("select service.*, inv.nama as namabarang, service_status.namastatus from service, service_status, inventory inv where service.statusservice=service_status.noindex and service.idbarang=inv.noindex and service.noindex = '" + idService.Replace("'", "''") + "'");
+				foreach (DataRow row in dtService.Rows)
 				{
 					txtRinSerKelengkapan.Text = row["KELENGKAPAN"].ToString();
 					txtRinSerKeluhan.Text = row["KELUHAN"].ToString();
@@ -714,31 +714,31 @@ namespace BriviVan
 						txtPengalihanTglTerima.Visible = true;
 					}
 				}
-				txtPengalihanKode.Text = FirebirdAccess.MyLookup("kode", "CARDS", "noindex", index);
-				txtPengalihanNama.Text = FirebirdAccess.MyLookup("nama", "CARDS", "noindex", index);
-				if (FirebirdAccess.MyLookup("TGLKIRIM", "SERVICE", "NOINDEX", text) != "")
+				txtPengalihanKode.Text = FirebirdAccess.MyLookup("kode", "CARDS", "noindex", idSupplier);
+				txtPengalihanNama.Text = FirebirdAccess.MyLookup("nama", "CARDS", "noindex", idSupplier);
+				if (FirebirdAccess.MyLookup("TGLKIRIM", "SERVICE", "NOINDEX", idService) != "")
 				{
-					DateTime dateTime = MyConvert.ToDate(FirebirdAccess.MyLookup("TGLKIRIM", "SERVICE", "NOINDEX", text));
+					DateTime tglKirim = MyConvert.ToDate(FirebirdAccess.MyLookup("TGLKIRIM", "SERVICE", "NOINDEX", idService));
 					// A date shows as day, long month name and year, for example 5, the name of
 					// month 3, and 2024. It is left empty when the column has no value.
-					txtPengalihanTglKirim.Text = dateTime.Day.ToString() + " " + Accounting.GetNamaBulanPanjang(dateTime.Month) + " " + dateTime.Year;
+					txtPengalihanTglKirim.Text = tglKirim.Day.ToString() + " " + Accounting.GetNamaBulanPanjang(tglKirim.Month) + " " + tglKirim.Year;
 				}
 				else
 				{
 					txtPengalihanTglKirim.Text = "";
 				}
-				if (FirebirdAccess.MyLookup("TGLTERIMA", "SERVICE", "NOINDEX", text) != "")
+				if (FirebirdAccess.MyLookup("TGLTERIMA", "SERVICE", "NOINDEX", idService) != "")
 				{
-					DateTime dateTime2 = MyConvert.ToDate(FirebirdAccess.MyLookup("TGLTERIMA", "SERVICE", "NOINDEX", text));
-					txtPengalihanTglTerima.Text = dateTime2.Day.ToString() + " " + Accounting.GetNamaBulanPanjang(dateTime2.Month) + " " + dateTime2.Year;
+					DateTime tglTerima = MyConvert.ToDate(FirebirdAccess.MyLookup("TGLTERIMA", "SERVICE", "NOINDEX", idService));
+					txtPengalihanTglTerima.Text = tglTerima.Day.ToString() + " " + Accounting.GetNamaBulanPanjang(tglTerima.Month) + " " + tglTerima.Year;
 				}
 				else
 				{
 					txtPengalihanTglTerima.Text = "";
 				}
-				txtPengalihanEstimasi.Text = FirebirdAccess.MyLookup("ESTIMASIPENGALIHAN", "SERVICE", "NOINDEX", text);
-				txtPengalihanKetPengalihan.Text = FirebirdAccess.MyLookup("KETPENGALIHAN", "SERVICE", "NOINDEX", text);
-				txtPengalihanKetPenerimaan.Text = FirebirdAccess.MyLookup("KETPENERIMAAN", "SERVICE", "NOINDEX", text);
+				txtPengalihanEstimasi.Text = FirebirdAccess.MyLookup("ESTIMASIPENGALIHAN", "SERVICE", "NOINDEX", idService);
+				txtPengalihanKetPengalihan.Text = FirebirdAccess.MyLookup("KETPENGALIHAN", "SERVICE", "NOINDEX", idService);
+				txtPengalihanKetPenerimaan.Text = FirebirdAccess.MyLookup("KETPENERIMAAN", "SERVICE", "NOINDEX", idService);
 			}
 			catch
 			{
@@ -760,22 +760,22 @@ namespace BriviVan
 		/// </summary>
 		private void CMSDaftarServiceCetakPenerimaan_Click(object sender, EventArgs e)
 		{
-			int num = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
+			int indexrow = ((dgvSales2.CurrentRow == null) ? 0 : dgvSales2.CurrentRow.Index);
 			if (dgvSales2.RowCount <= 0)
 			{
 				return;
 			}
-			string value = dgvSales2.Rows[num].Cells[0].Value.ToString();
-			string text = "Laporan";
+			string idService = dgvSales2.Rows[indexrow].Cells[0].Value.ToString();
+			string folderLaporan = "Laporan";
 			if (BraviviaEdition.BraviviaViaService)
 			{
-				text += "_json";
+				folderLaporan += "_json";
 			}
 			frm.Reports = new ObsaRix.frmReports();
 			frm.Reports.MdiParent = frm.MainForm;
 			frm.Reports.WindowState = FormWindowState.Maximized;
-			frm.Reports.report1.Load(Variables.appPath + "\\" + text + "\\Penjualan\\Service - Penerimaan Service.frx");
-			frm.Reports.report1.SetParameterValue("INDEXSERVICE", value);
+			frm.Reports.report1.Load(Variables.appPath + "\\" + folderLaporan + "\\Penjualan\\Service - Penerimaan Service.frx");
+			frm.Reports.report1.SetParameterValue("INDEXSERVICE", idService);
 			frm.Reports.environmentSettings1.ReportSettings.ShowProgress = true;
 			// Printing from the preview goes straight to the printer with no print dialog.
 			frm.Reports.report1.PrintSettings.ShowDialog = false;
@@ -917,8 +917,8 @@ namespace BriviVan
 				{
 					continue;
 				}
-				string text = dgvHargaJual.Rows[i].Cells["NOINDEX"].Value.ToString();
-				double num = MyConvert.ToDouble(dgvHargaJual.Rows[i].Cells["HARGAJUAL"].Value.ToString());
+				string noindex = dgvHargaJual.Rows[i].Cells["NOINDEX"].Value.ToString();
+				double hargaJual = MyConvert.ToDouble(dgvHargaJual.Rows[i].Cells["HARGAJUAL"].Value.ToString());
 				if (frm.Loading2 != null)
 				{
 					// The progress counter runs over all rows. If rows 2 and 5 of 10 are ticked,
@@ -932,7 +932,7 @@ namespace BriviVan
 				// The price is written with InvariantCulture so the SQL always gets '.' as the
 				// decimal separator, whatever the user's locale. For example, 12500.5 goes out as
 				// "12500.5", not "12500,5".
-				FirebirdAccess.RunQuery("Update Inventory Set HargaJual=" + num.ToString(CultureInfo.InvariantCulture) + " where noindex='" + text.Replace("'", "''") + "'");
+				FirebirdAccess.RunQuery("Update Inventory Set HargaJual=" + hargaJual.ToString(CultureInfo.InvariantCulture) + " where noindex='" + noindex.Replace("'", "''") + "'");
 			}
 			if (frm.Loading2 != null)
 			{
