@@ -11,7 +11,7 @@ namespace BriviVan
 	{
 		private void CariDataGrid(DataGridView dgv, string TextCari)
 		{
-			string text = "";
+			string CariFilter = "";
 			// Only single quotes are doubled, so the typed text cannot end the quoted literal in
 			// the RowFilter expression. An input of O'Brien becomes O''Brien.
 			string escapedCari = TextCari == null ? "" : TextCari.Replace("'", "''");
@@ -44,27 +44,27 @@ namespace BriviVan
 								// Builds one LIKE test per visible string column, each prefixed
 								// with " OR ". Two such columns give " OR KODE like '*ab*' OR NAMA
 								// like '*ab*'". The * wildcards make this a contains-match.
-								text = text + " OR " + dgv.Columns[i].Name + " like '*" + escapedCari + "*'";
+								CariFilter = CariFilter + " OR " + dgv.Columns[i].Name + " like '*" + escapedCari + "*'";
 							}
 						}
 						// Strips the leading " OR " (four characters) from the first term. This
 						// needs at least one visible string column, or the string is empty and
 						// Remove throws.
-						text = text.Remove(0, 4);
+						CariFilter = CariFilter.Remove(0, 4);
 					}
 					else
 					{
-						text = dgv.Columns[0].Name + "='" + escapedCari + "'";
+						CariFilter = dgv.Columns[0].Name + "='" + escapedCari + "'";
 					}
 					if (this.ColumnFilter != "")
 					{
 						// Both parts are wrapped in parentheses so the OR chain stays inside the
 						// AND. Without them, any one column match would bypass ColumnFilter.
-						this.bsGridFrontData.Filter = "(" + this.ColumnFilter + ") AND (" + text + ")";
+						this.bsGridFrontData.Filter = "(" + this.ColumnFilter + ") AND (" + CariFilter + ")";
 					}
 					else
 					{
-						this.bsGridFrontData.Filter = text;
+						this.bsGridFrontData.Filter = CariFilter;
 					}
 					break;
 				}
@@ -511,7 +511,7 @@ namespace BriviVan
 		private void CariPersediaan()
 		{
 			Debug.DebugTime("CariPersediaan 0");
-			int num = 0;
+			int jumlahData = 0;
 			this.dgvInventory2.Rows.Clear();
 			if (this.txtCariPersediaan.Text == this.defaulStr)
 			{
@@ -522,9 +522,9 @@ namespace BriviVan
 				Debug.DebugTime("CariPersediaan 0.3");
 				this.HalamanDaftarInv = 1;
 				// The last-page value is computed from the loaded row count, as on the search path.
-				num = dt.Rows.Count;
-				this.HalamanDaftarInvLast = num / 500;
-				if (num - this.HalamanDaftarInvLast * 500 != 0)
+				jumlahData = dt.Rows.Count;
+				this.HalamanDaftarInvLast = jumlahData / 500;
+				if (jumlahData - this.HalamanDaftarInvLast * 500 != 0)
 				{
 					this.HalamanDaftarInvLast++;
 				}
@@ -541,17 +541,17 @@ namespace BriviVan
 			else
 			{
 				Debug.DebugTime("CariPersediaan 1.1");
-				DataTable dataTable = CariData.Persediaan(Variables.DefaultGudang, 0, this.txtCariPersediaan.Text, this.ColumnFilter);
+				DataTable dt = CariData.Persediaan(Variables.DefaultGudang, 0, this.txtCariPersediaan.Text, this.ColumnFilter);
 				Debug.DebugTime("CariPersediaan 1.2");
-				this.InsertDataGridPersediaan(this.dgvInventory2, dataTable);
+				this.InsertDataGridPersediaan(this.dgvInventory2, dt);
 				Debug.DebugTime("CariPersediaan 1.3");
 				// The page count is a ceiling division by 500. For example, 1201 rows give
 				// 1201/500 = 2, the remainder 201 is non-zero, so 3 pages. 1000 rows give exactly
 				// 2, and 0 rows give 0.
-				num = dataTable.Rows.Count;
+				jumlahData = dt.Rows.Count;
 				this.HalamanDaftarInv = 1;
-				this.HalamanDaftarInvLast = num / 500;
-				if (num - this.HalamanDaftarInvLast * 500 != 0)
+				this.HalamanDaftarInvLast = jumlahData / 500;
+				if (jumlahData - this.HalamanDaftarInvLast * 500 != 0)
 				{
 					this.HalamanDaftarInvLast++;
 				}
@@ -995,29 +995,28 @@ namespace BriviVan
 		/// </summary>
 		private void RunRincianHutangPiutang(DataGridView dgv, int Kelompok)
 		{
-			int index = dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index;
 			if (dgv.RowCount <= 0)
 			{
 				return;
 			}
-			string text = dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells[0].Value.ToString();
-			int num = MyConvert.ToInt32(dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells["deptid"].Value);
+			string idCards = dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells[0].Value.ToString();
+			int deptID = MyConvert.ToInt32(dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index].Cells["deptid"].Value);
 			LockWindowUpdate(frm.MainForm.Handle);
 			frm.DetailHutangPiutang = null;
 			// An already open detail form is reused and reloaded rather than opened a second time.
 			if ((frm.DetailHutangPiutang = (frmDetailHutangPiutang)MyFunction.AssignedForm(typeof(frmDetailHutangPiutang))) == null)
 			{
 				frm.DetailHutangPiutang = new frmDetailHutangPiutang();
-				frm.DetailHutangPiutang.MdiParent = (Form)frm.MainForm;
+				frm.DetailHutangPiutang.MdiParent = frm.MainForm;
 				frm.DetailHutangPiutang.WindowState = FormWindowState.Maximized;
 				// Data is loaded before Show, so the maximized MDI child first appears already
 				// filled.
-				frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
+				frm.DetailHutangPiutang.RunDetailHutangPiutang(idCards, deptID, Kelompok);
 				frm.DetailHutangPiutang.Show();
 			}
 			else
 			{
-				frm.DetailHutangPiutang.RunDetailHutangPiutang(text, num, Kelompok);
+				frm.DetailHutangPiutang.RunDetailHutangPiutang(idCards, deptID, Kelompok);
 				frm.DetailHutangPiutang.Activate();
 			}
 			this.Refresh();
