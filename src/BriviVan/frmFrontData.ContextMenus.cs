@@ -180,11 +180,11 @@ namespace BriviVan {
             if (dgvInventory2.Rows.Count <= 0) return;
 
             // The first cell holds the item key passed to the popup.
-            string w = dgvInventory2.Rows[row].Cells[0].Value.ToString();
+            string idBarang = dgvInventory2.Rows[row].Cells[0].Value.ToString();
 
             frm.DataPopUp = new Data_Master.frmDataPopUp();
 
-            frm.DataPopUp.RunDaftarStockPerGudang(w);
+            frm.DataPopUp.RunDaftarStockPerGudang(idBarang);
             frm.DataPopUp.ShowDialog(this);
         }
 
@@ -263,8 +263,8 @@ namespace BriviVan {
 
             if (dgvInventory2.Rows.Count <= 0) return;
 
-            string w = dgvInventory2.Rows[row].Cells[0].Value.ToString();
-            Persediaan.HitungUlangSaldoPersediaan(w);
+            string idBarang = dgvInventory2.Rows[row].Cells[0].Value.ToString();
+            Persediaan.HitungUlangSaldoPersediaan(idBarang);
         }
 
         private void frmFrontData_Shown(object sender, EventArgs e)
@@ -399,11 +399,11 @@ namespace BriviVan {
 
             if (dgvInventory2.Rows.Count <= 0) return;
 
-            string w = dgvInventory2.Rows[row].Cells[0].Value.ToString();
+            string idBarang = dgvInventory2.Rows[row].Cells[0].Value.ToString();
 
             frm.DataPopUp = new Data_Master.frmDataPopUp();
 
-            frm.DataPopUp.RunDaftarSerialBarang(w);
+            frm.DataPopUp.RunDaftarSerialBarang(idBarang);
             frm.DataPopUp.ShowDialog(this);
         }
 
@@ -434,13 +434,12 @@ namespace BriviVan {
 
             // The label text is set first, so the form title copies the new caption.
             lbTrans_DaftarDanGrafikKasBank.SetText = "Daftar - Uang Muka Penjualan";
-            this.Text = ((Control)lbTrans_DaftarDanGrafikKasBank).Text;
+            this.Text = lbTrans_DaftarDanGrafikKasBank.Text;
         }
 
         private void repostingJurnalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string genjurid = "";
-            string noref = "";
             int row = 0;
             switch (NamaGrid)
             {
@@ -528,15 +527,14 @@ namespace BriviVan {
                         string no_ref = "";
                         int iddept = -1;
                         DateTime tanggal;
-                        string acc_code = "";
                         int tahun = 0;
                         int bulan = 0;
                         int tahunbulan = 0;
                         // Takes the reference, department and period from the journal header. If
                         // no header row is found, no_ref stays empty, iddept stays -1 and the year
                         // and month stay 0.
-                        DataTable d = FirebirdAccess.GetDataTable("select * from genjur where noindex = '" + SqlEscape(genjurid) + "'");
-                        foreach (DataRow dr in d.Rows)
+                        DataTable dtGenjur = FirebirdAccess.GetDataTable("select * from genjur where noindex = '" + SqlEscape(genjurid) + "'");
+                        foreach (DataRow dr in dtGenjur.Rows)
                         {
                             no_ref = dr["noref"].ToString();
                             iddept = MyConvert.ToInt32(dr["deptid"]);
@@ -673,12 +671,12 @@ namespace BriviVan {
 
             if (dgvInventory2.Rows.Count <= 0) return;
 
-            string w = dgvInventory2.Rows[row].Cells[0].Value.ToString();
+            string idBarang = dgvInventory2.Rows[row].Cells[0].Value.ToString();
 
             frm.DataPopUp = new Data_Master.frmDataPopUp();
 
             // The expiry list is shown for the selected item in the default warehouse.
-            frm.DataPopUp.RunDataExpireDate(w, Variables.DefaultGudang);
+            frm.DataPopUp.RunDataExpireDate(idBarang, Variables.DefaultGudang);
             frm.DataPopUp.ShowDialog(this);
         }
 
@@ -709,7 +707,6 @@ namespace BriviVan {
         private void unPostingTransaksiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string genjurid = "";
-            string noref = "";
             int row = 0;
             // Only the sales lists can be unposted. For any other grid name the handler does
             // nothing.
@@ -734,13 +731,12 @@ namespace BriviVan {
                     string no_ref = "";
                     int iddept = -1;
                     DateTime tanggal;
-                    string acc_code = "";
                     int tahun = 0;
                     int bulan = 0;
                     int tahunbulan = 0;
                     // The header is read here only to show its reference in the confirmation.
-                    DataTable d = FirebirdAccess.GetDataTable("select * from genjur where noindex = '" + SqlEscape(genjurid) + "'");
-                    foreach (DataRow dr in d.Rows)
+                    DataTable dtGenjur = FirebirdAccess.GetDataTable("select * from genjur where noindex = '" + SqlEscape(genjurid) + "'");
+                    foreach (DataRow dr in dtGenjur.Rows)
                     {
                         no_ref = dr["noref"].ToString();
                         iddept = MyConvert.ToInt32(dr["deptid"]);

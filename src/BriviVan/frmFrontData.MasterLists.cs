@@ -89,7 +89,7 @@ namespace BriviVan
                 DataGridViewCellStyle dgvStyleChild = new DataGridViewCellStyle();
                 dgvStyleChild.Font = new Font(cFontName, cFontSize + 0, FontStyle.Regular);
 
-                int b = 0;
+                int indexKlas = 0;
 
                 // An account at level n gets n−1 leading spaces in both code and name, so level 5
                 // gets four. Any level outside 1 to 5 gets none. The inner joins drop any account
@@ -141,13 +141,13 @@ namespace BriviVan
                 foreach (DataRow row in dtKlasification.Rows)
                 {
                     dgv.Rows.Add();
-                    b = dgv.Rows.Count - 1;
-                    dgv.Rows[b].Cells["ACC_CODE"].Value = row["ACC_CLASS_ID"].ToString();
-                    dgv.Rows[b].Cells["ACC_NAME"].Value = row["ACC_CLASS_NAME"].ToString();
+                    indexKlas = dgv.Rows.Count - 1;
+                    dgv.Rows[indexKlas].Cells["ACC_CODE"].Value = row["ACC_CLASS_ID"].ToString();
+                    dgv.Rows[indexKlas].Cells["ACC_NAME"].Value = row["ACC_CLASS_NAME"].ToString();
                     // One style object is shared by every class heading row, so changing it, as
                     // the padding line below does, changes all of them.
-                    dgv.Rows[b].DefaultCellStyle = dgvStyleGroups;
-                    dgv.Rows[b].DefaultCellStyle.Padding = new Padding(0, 0, 0, 0);
+                    dgv.Rows[indexKlas].DefaultCellStyle = dgvStyleGroups;
+                    dgv.Rows[indexKlas].DefaultCellStyle.Padding = new Padding(0, 0, 0, 0);
 
                     DataTable currentDT = null;
                     // Picks the result set for this class. Only ids 1 to 9 have a query.
