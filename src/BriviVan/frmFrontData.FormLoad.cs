@@ -23,122 +23,122 @@ namespace BriviVan
         /// </summary>
         private void LoadTransparentLabel()
         {
-            var temp = new IniFile(Variables.AppThemes + "\\Color.ini");
+            var iniColor = new IniFile(Variables.AppThemes + "\\Color.ini");
             #region Label Sales
             lbTrans_DaftarDanGrafikSales = new TransparentLabel(lbDaftardanGrafik);
-            lbTrans_DaftarDanGrafikSales.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_DaftarDanGrafikSales.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_DaftarDanGrafikSales.Left = 5;
             // Integer division rounds down. For example, a parent 31 high and a label 16 high give
             // Top = 7.
             lbTrans_DaftarDanGrafikSales.Top = (lbTrans_DaftarDanGrafikSales.Parent.Height - lbTrans_DaftarDanGrafikSales.Height) / 2;
 
             lbTrans_AlurPenjualan = new TransparentLabel(lbAlurPenjualan);
-            lbTrans_AlurPenjualan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_AlurPenjualan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_AlurPenjualan.Left = 5;
             lbTrans_AlurPenjualan.Top = (lbTrans_AlurPenjualan.Parent.Height - lbTrans_AlurPenjualan.Height) / 2;
 
             lbTrans_RincianPengalihanService = new TransparentLabel(lbRincianPengalihanService);
-            lbTrans_RincianPengalihanService.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_RincianPengalihanService.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_RincianPengalihanService.Left = 5;
             lbTrans_RincianPengalihanService.Top = (lbTrans_RincianPengalihanService.Parent.Height - lbTrans_RincianPengalihanService.Height) / 2;
             #endregion
 
             #region Label Pembelian
             lbTrans_AlurPembelian = new TransparentLabel(lbAlurPembelian);
-            lbTrans_AlurPembelian.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_AlurPembelian.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_AlurPembelian.Left = 5;
             lbTrans_AlurPembelian.Top = (lbTrans_AlurPembelian.Parent.Height - lbTrans_AlurPembelian.Height) / 2;
 
             lbTrans_DaftarDanGrafikPembelian = new TransparentLabel(lbDaftardanGrafikPembelian);
-            lbTrans_DaftarDanGrafikPembelian.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_DaftarDanGrafikPembelian.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_DaftarDanGrafikPembelian.Left = 5;
             lbTrans_DaftarDanGrafikPembelian.Top = (lbTrans_DaftarDanGrafikPembelian.Parent.Height - lbTrans_DaftarDanGrafikPembelian.Height) / 2;
             #endregion
 
             #region Label Persediaan
             lbTrans_AlurPersediaan = new TransparentLabel(lbAlurPersediaan);
-            lbTrans_AlurPersediaan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_AlurPersediaan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_AlurPersediaan.Left = 5;
             lbTrans_AlurPersediaan.Top = (lbTrans_AlurPersediaan.Parent.Height - lbTrans_AlurPersediaan.Height) / 2;
 
             lbTrans_DaftarDanGrafikPersediaan = new TransparentLabel(lbDaftardanGrafikPersediaan);
-            lbTrans_DaftarDanGrafikPersediaan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_DaftarDanGrafikPersediaan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_DaftarDanGrafikPersediaan.Left = 5;
             lbTrans_DaftarDanGrafikPersediaan.Top = (lbTrans_DaftarDanGrafikPersediaan.Parent.Height - lbTrans_DaftarDanGrafikPersediaan.Height) / 2;
             #endregion
 
             #region Label KasBank
             lbTrans_AlurKasBank = new TransparentLabel(lbAlurKasBank);
-            lbTrans_AlurKasBank.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_AlurKasBank.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_AlurKasBank.Left = 5;
             lbTrans_AlurKasBank.Top = (lbTrans_AlurKasBank.Parent.Height - lbTrans_AlurKasBank.Height) / 2;
 
             lbTrans_DaftarDanGrafikKasBank = new TransparentLabel(lbDaftardanGrafikKasBank);
-            lbTrans_DaftarDanGrafikKasBank.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_DaftarDanGrafikKasBank.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_DaftarDanGrafikKasBank.Left = 5;
             lbTrans_DaftarDanGrafikKasBank.Top = (lbTrans_DaftarDanGrafikKasBank.Parent.Height - lbTrans_DaftarDanGrafikKasBank.Height) / 2;
             #endregion
 
             #region LabelTransaksiAkuntansi
             lbTrans_AlurAkuntansi = new TransparentLabel(lbAlurAkuntansi);
-            lbTrans_AlurAkuntansi.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_AlurAkuntansi.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_AlurAkuntansi.Left = 5;
             lbTrans_AlurAkuntansi.Top = (lbTrans_AlurAkuntansi.Parent.Height - lbTrans_AlurAkuntansi.Height) / 2;
 
             lbTrans_DaftarDanGrafikAkuntansi = new TransparentLabel(lbDaftarGrafikAkuntansi);
-            lbTrans_DaftarDanGrafikAkuntansi.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_DaftarDanGrafikAkuntansi.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_DaftarDanGrafikAkuntansi.Left = 5;
             lbTrans_DaftarDanGrafikAkuntansi.Top = (lbTrans_DaftarDanGrafikAkuntansi.Parent.Height - lbTrans_DaftarDanGrafikAkuntansi.Height) / 2;
 
             lbTrans_CicilanPembayaranHutang = new TransparentLabel(lbCicilanPembayaranHutang);
-            lbTrans_CicilanPembayaranHutang.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_CicilanPembayaranHutang.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_CicilanPembayaranHutang.Left = 5;
             lbTrans_CicilanPembayaranHutang.Top = (lbTrans_CicilanPembayaranHutang.Parent.Height - lbTrans_CicilanPembayaranHutang.Height) / 2;
 
             lbTrans_CicilanPembayaranPiutang = new TransparentLabel(lbCicilanPembayaranPiutang);
-            lbTrans_CicilanPembayaranPiutang.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_CicilanPembayaranPiutang.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_CicilanPembayaranPiutang.Left = 5;
             lbTrans_CicilanPembayaranPiutang.Top = (lbTrans_CicilanPembayaranPiutang.Parent.Height - lbTrans_CicilanPembayaranPiutang.Height) / 2;
             #endregion
 
             #region Label Home
             lbTrans_Home1 = new TransparentLabel(lbHome1);
-            lbTrans_Home1.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home1.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home1.Left = 5;
             lbTrans_Home1.Top = (lbTrans_Home1.Parent.Height - lbTrans_Home1.Height) / 2;
 
             lbTrans_Home2 = new TransparentLabel(lbHome2);
-            lbTrans_Home2.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home2.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home2.Left = 5;
             lbTrans_Home2.Top = (lbTrans_Home2.Parent.Height - lbTrans_Home2.Height) / 2;
 
             lbTrans_Home3 = new TransparentLabel(lbHome3);
-            lbTrans_Home3.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home3.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home3.Left = 5;
             lbTrans_Home3.Top = (lbTrans_Home3.Parent.Height - lbTrans_Home3.Height) / 2;
 
             lbTrans_Home4 = new TransparentLabel(lbHome4);
-            lbTrans_Home4.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home4.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home4.Left = 5;
             lbTrans_Home4.Top = (lbTrans_Home4.Parent.Height - lbTrans_Home4.Height) / 2;
 
             lbTrans_Home5 = new TransparentLabel(lbHome5);
-            lbTrans_Home5.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home5.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home5.Left = 5;
             lbTrans_Home5.Top = (lbTrans_Home5.Parent.Height - lbTrans_Home5.Height) / 2;
 
             lbTrans_Home6 = new TransparentLabel(lbHome6);
-            lbTrans_Home6.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_Home6.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_Home6.Left = 5;
             lbTrans_Home6.Top = (lbTrans_Home6.Parent.Height - lbTrans_Home6.Height) / 2;
 
             lbTrans_HomeGiroMasuk = new TransparentLabel(lbHomeGiroMasuk);
-            lbTrans_HomeGiroMasuk.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_HomeGiroMasuk.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_HomeGiroMasuk.Left = 5;
             lbTrans_HomeGiroMasuk.Top = (lbTrans_HomeGiroMasuk.Parent.Height - lbTrans_HomeGiroMasuk.Height) / 2;
 
             lbTrans_HomeGiroKeluar = new TransparentLabel(lbHomeGiroKeluar);
-            lbTrans_HomeGiroKeluar.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_HomeGiroKeluar.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_HomeGiroKeluar.Left = 5;
             lbTrans_HomeGiroKeluar.Top = (lbTrans_HomeGiroKeluar.Parent.Height - lbTrans_HomeGiroKeluar.Height) / 2;
             #endregion
@@ -149,42 +149,42 @@ namespace BriviVan
             lbTrans_LaporanKeuangan = new TransparentLabel(lbLaporan_Keuangan);
             lbTrans_LaporanKeuangan.Cursor = Cursors.Hand;
             lbTrans_LaporanKeuangan.Click += lbTrans_LaporanKeuangan_Click;
-            lbTrans_LaporanKeuangan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanKeuangan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanKeuangan.Left = 5;
             lbTrans_LaporanKeuangan.Top = (lbTrans_LaporanKeuangan.Parent.Height - lbTrans_LaporanKeuangan.Height) / 2;
 
             lbTrans_LaporanBukuBesar = new TransparentLabel(lbLaporan_BukuBesar);
             lbTrans_LaporanBukuBesar.Cursor = Cursors.Hand;
             lbTrans_LaporanBukuBesar.Click += lbTrans_LaporanBukuBesar_Click;
-            lbTrans_LaporanBukuBesar.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanBukuBesar.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanBukuBesar.Left = 5;
             lbTrans_LaporanBukuBesar.Top = (lbTrans_LaporanBukuBesar.Parent.Height - lbTrans_LaporanBukuBesar.Height) / 2;
 
             lbTrans_LaporanPenjualan = new TransparentLabel(lbLaporan_Penjualan);
             lbTrans_LaporanPenjualan.Cursor = Cursors.Hand;
             lbTrans_LaporanPenjualan.Click += lbTrans_LaporanPenjualan_Click;
-            lbTrans_LaporanPenjualan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanPenjualan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanPenjualan.Left = 5;
             lbTrans_LaporanPenjualan.Top = (lbTrans_LaporanPenjualan.Parent.Height - lbTrans_LaporanPenjualan.Height) / 2;
 
             lbTrans_LaporanPembelian = new TransparentLabel(lbLaporan_Pembelian);
             lbTrans_LaporanPembelian.Cursor = Cursors.Hand;
             lbTrans_LaporanPembelian.Click += lbTrans_LaporanPembelian_Click;
-            lbTrans_LaporanPembelian.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanPembelian.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanPembelian.Left = 5;
             lbTrans_LaporanPembelian.Top = (lbTrans_LaporanPembelian.Parent.Height - lbTrans_LaporanPembelian.Height) / 2;
 
             lbTrans_LaporanPersediaan = new TransparentLabel(lbLaporan_Persediaan);
             lbTrans_LaporanPersediaan.Cursor = Cursors.Hand;
             lbTrans_LaporanPersediaan.Click += lbTrans_LaporanPersediaan_Click;
-            lbTrans_LaporanPersediaan.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanPersediaan.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanPersediaan.Left = 5;
             lbTrans_LaporanPersediaan.Top = (lbTrans_LaporanPersediaan.Parent.Height - lbTrans_LaporanPersediaan.Height) / 2;
 
             lbTrans_LaporanLainnya = new TransparentLabel(lbLaporan_Lainnya);
             lbTrans_LaporanLainnya.Cursor = Cursors.Hand;
             lbTrans_LaporanLainnya.Click += lbTrans_LaporanLainnya_Click;
-            lbTrans_LaporanLainnya.ForeColor = MyFunction.HexStringToColor("#" + temp.IniReadValue("Color", "LabelColor"));
+            lbTrans_LaporanLainnya.ForeColor = MyFunction.HexStringToColor("#" + iniColor.IniReadValue("Color", "LabelColor"));
             lbTrans_LaporanLainnya.Left = 5;
             lbTrans_LaporanLainnya.Top = (lbTrans_LaporanLainnya.Parent.Height - lbTrans_LaporanLainnya.Height) / 2;
 
@@ -349,7 +349,6 @@ namespace BriviVan
         /// </summary>
         private void frmMainMenu_Load(object sender, EventArgs e)
         {
-            var temp = new IniFile(Variables.AppThemes + "\\Color.ini");
             try
             {
                 if (File.Exists(Variables.appPath + "\\UseFitDate.dll"))
