@@ -175,21 +175,21 @@ namespace BriviVan
         /// </summary>
         private void LoadKonfigureWindow()
         {
-            IniFile kelompok = new IniFile(Variables.AppThemes + "\\Configure.ini");
+            IniFile iniKonfigure = new IniFile(Variables.AppThemes + "\\Configure.ini");
 
-            pnlCustomerShortcut.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
-            pnlTaskSales.Width = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelSalesActivity"));
-            pnlSupplier.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelSupplierHeight"));
-            pnlSupplierShortcut.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelSupplierShortcutHeight"));
-            pnlTaskPurchase.Width = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelPurchaseActivity"));
-            pnlPersediaanShortcut.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelInventoryShortcutHeight"));
-            pnlTaskInventory.Width = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelInventoryActivity"));
-            pnlKasBankShortcut.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
-            pnlTaskKasBank.Width = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelSalesActivity"));
+            pnlCustomerShortcut.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
+            pnlTaskSales.Width = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelSalesActivity"));
+            pnlSupplier.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelSupplierHeight"));
+            pnlSupplierShortcut.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelSupplierShortcutHeight"));
+            pnlTaskPurchase.Width = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelPurchaseActivity"));
+            pnlPersediaanShortcut.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelInventoryShortcutHeight"));
+            pnlTaskInventory.Width = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelInventoryActivity"));
+            pnlKasBankShortcut.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
+            pnlTaskKasBank.Width = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelSalesActivity"));
 
-            pnlAkuntansi.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelCustomerHeight"));
-            pnlAkuntansiShortcut.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
-            pnlTaskAkuntansi.Width = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelSalesActivity"));
+            pnlAkuntansi.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelCustomerHeight"));
+            pnlAkuntansiShortcut.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelCustomerShortcutHeight"));
+            pnlTaskAkuntansi.Width = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelSalesActivity"));
 
         }
         /// <summary>
@@ -198,16 +198,16 @@ namespace BriviVan
         /// </summary>
         private void SaveKonfigureWindow()
         {
-            IniFile kelompok = new IniFile(Variables.AppThemes + "\\Configure.ini");
+            IniFile iniKonfigure = new IniFile(Variables.AppThemes + "\\Configure.ini");
 
-            kelompok.IniWriteValue("FrontData", "PanelCustomerShortcutHeight", pnlCustomerShortcut.Height.ToString());
-            kelompok.IniWriteValue("FrontData", "PanelSalesActivity", pnlTaskSales.Width.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelCustomerShortcutHeight", pnlCustomerShortcut.Height.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelSalesActivity", pnlTaskSales.Width.ToString());
 
-            kelompok.IniWriteValue("FrontData", "PanelSupplierShortcutHeight", pnlSupplierShortcut.Height.ToString());
-            kelompok.IniWriteValue("FrontData", "PanelPurchaseActivity", pnlTaskPurchase.Width.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelSupplierShortcutHeight", pnlSupplierShortcut.Height.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelPurchaseActivity", pnlTaskPurchase.Width.ToString());
 
-            kelompok.IniWriteValue("FrontData", "PanelInventoryShortcutHeight", pnlPersediaanShortcut.Height.ToString());
-            kelompok.IniWriteValue("FrontData", "PanelInventoryActivity", pnlTaskInventory.Width.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelInventoryShortcutHeight", pnlPersediaanShortcut.Height.ToString());
+            iniKonfigure.IniWriteValue("FrontData", "PanelInventoryActivity", pnlTaskInventory.Width.ToString());
 
         }
         /// <summary>
@@ -500,8 +500,8 @@ namespace BriviVan
                     LockWindowUpdate(frm.MainForm.Handle);
                     // The edit panel height is read from the theme's Configure.ini every time the
                     // inventory page opens, not only at startup.
-                    IniFile kelompok = new IniFile(Variables.AppThemes + "\\Configure.ini");
-                    panel13.Height = MyConvert.ToInt32(kelompok.IniReadValue("FrontData", "PanelEditHeight"));
+                    IniFile iniKonfigure = new IniFile(Variables.AppThemes + "\\Configure.ini");
+                    panel13.Height = MyConvert.ToInt32(iniKonfigure.IniReadValue("FrontData", "PanelEditHeight"));
                     multiPanel1.SelectedPage = pgInventori;
                     multiPanel_Inventory.SelectedPage = pgInventory_Daftar2;
                     isTransaction = false;
