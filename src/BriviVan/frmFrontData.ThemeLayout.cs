@@ -300,10 +300,10 @@ namespace BriviVan
                         }
                         if (c.GetType() == typeof(AlphaGradientPanel))
                         {
-                            var c1 = (AlphaGradientPanel)c;
+                            var gradientPanel = (AlphaGradientPanel)c;
                             // The border is switched off for every AlphaGradientPanel, whatever
                             // its Tag.
-                            c1.Border = false;
+                            gradientPanel.Border = false;
                             if (c.Tag == "100")
                             {
                                 Padding padd1 = new Padding(MyConvert.ToInt32(IniWindows.IniReadValue("FrontData", "ContentPadding")));
@@ -312,11 +312,11 @@ namespace BriviVan
                                 padd1.Bottom = 1;
                                 padd1.Left = 8;
 
-                                c1.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
+                                gradientPanel.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
                                 // Only the first gradient colour is replaced, so Colors must hold
                                 // at least one entry. Any other gradient colours keep their
                                 // designer values.
-                                c1.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
+                                gradientPanel.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
                             }
                             if (c.Tag == "101")
                             {
@@ -327,9 +327,9 @@ namespace BriviVan
                                 padd2.Left = padd2.Left;
                                 // Only the bottom content padding comes from OtherPadding; the
                                 // other three sides stay 0.
-                                c1.ContentPadding = padd2;
-                                c1.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
-                                c1.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
+                                gradientPanel.ContentPadding = padd2;
+                                gradientPanel.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
+                                gradientPanel.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
 
                             }
                             if (c.Tag == "102")
@@ -339,8 +339,8 @@ namespace BriviVan
                                 padd3.Right = 1;
                                 padd3.Bottom = 5;
                                 padd3.Left = 8;
-                                c1.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
-                                c1.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
+                                gradientPanel.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
+                                gradientPanel.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
                             }
                             if (c.Tag == "103")
                             {
@@ -349,8 +349,8 @@ namespace BriviVan
                                 padd4.Right = 9;
                                 padd4.Bottom = 5;
                                 padd4.Left = 4;
-                                c1.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
-                                c1.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
+                                gradientPanel.BackColor = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "BackgroundMainForm"));
+                                gradientPanel.Colors[0].Color = MyFunction.HexStringToColor("#" + IniColor.IniReadValue("Color", "PanelContentFrontData"));
                             }
                         }
                         if (c.GetType() == typeof(ButtonImg))
@@ -543,11 +543,11 @@ namespace BriviVan
                         // setPageColor once for every container in the tree.
                         SetLayout(c);
                     }
-                    catch (Exception b)
+                    catch (Exception ex)
                     {
                         // The message shows only the exception text and not which control failed,
                         // and styling then continues with the next sibling.
-                        MessageBox.Show(b.Message);
+                        MessageBox.Show(ex.Message);
                     }
 
                 }
