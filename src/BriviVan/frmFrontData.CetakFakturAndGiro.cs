@@ -700,13 +700,13 @@ namespace BriviVan
 
             // The pieces are joined with no separator, so the first piece must keep its trailing
             // space.
-            string q = "";
+            string sql = "";
             foreach (string _query in query)
             {
-                q += _query;
+                sql += _query;
             }
 
-            FirebirdAccess.RunQuery(q);
+            FirebirdAccess.RunQuery(sql);
         }
 
         private void tsInvMoveFirst_Click(object sender, EventArgs e)

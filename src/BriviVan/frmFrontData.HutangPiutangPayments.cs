@@ -312,8 +312,8 @@ namespace BriviVan
             // this never reads from a null row.
             // While the invoice list is reloaded its columns are cleared first; the payments load once it has them again.
             if (!dgvSales_RincianPiutang.Columns.Contains("IDCARDS")) return;
-            var r = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
-            RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(r?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(r?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
+            var row = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
+            RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(row?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(row?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
         }
 
         private void dgvPurchase_RincianHutang_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -456,8 +456,8 @@ namespace BriviVan
                     MessageBox.Show("Tidak ada piutang yang akan dibayar.", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                var r = dgvSales2.CurrentRow ?? dgvSales2.Rows[0];
-                nojurnal = r?.Cells[0]?.Value?.ToString() ?? "";
+                var row = dgvSales2.CurrentRow ?? dgvSales2.Rows[0];
+                nojurnal = row?.Cells[0]?.Value?.ToString() ?? "";
             }
 
             if (multiPanelSales.SelectedPage == pgSales_RincianPiutang)
@@ -468,8 +468,8 @@ namespace BriviVan
                     return;
                 }
 
-                var r = dgvSales_RincianPiutang.CurrentRow ?? dgvSales_RincianPiutang.Rows[0];
-                nojurnal = r?.Cells["IDCARDS"]?.Value?.ToString() ?? "";
+                var row = dgvSales_RincianPiutang.CurrentRow ?? dgvSales_RincianPiutang.Rows[0];
+                nojurnal = row?.Cells["IDCARDS"]?.Value?.ToString() ?? "";
             }
 
             var isSimple = SetupProgram.GetBoolValueSetupProgram("Penjualan_PembHutangPiutangSimple");

@@ -817,8 +817,6 @@ namespace BriviVan
         /// </summary>
         private void pnlAkuntansi_Layout(object sender, LayoutEventArgs e)
         {
-            int tengah = this.pnlAkuntansi.Height / 2;
-
             this.imButtonAkun.Top = (this.pnlAkuntansi.Height - this.imButtonAkun.Height) / 2;
             imButtonAkun.Top = imButtonAkun.Top;
         }
