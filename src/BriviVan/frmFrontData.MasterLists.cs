@@ -612,9 +612,9 @@ namespace BriviVan
 
                 // The range runs from day 1 to the last day of the accounting period's month.
                 // GetTanggalAkhirBulan takes the month before the year.
-                DateTime dt1 = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
-                DateTime dt2 = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, Accounting.GetTanggalAkhirBulan(varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc));
-                bsGridFrontData.DataSource = (FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryDaftarGaransi(dt1, dt2)), dsFrontData));
+                DateTime dtDari = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
+                DateTime dtHingga = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, Accounting.GetTanggalAkhirBulan(varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc));
+                bsGridFrontData.DataSource = (FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryDaftarGaransi(dtDari, dtHingga)), dsFrontData));
                 bsGridFrontData.DataMember = "Table1";
                 dgv.DataSource = bsGridFrontData;
 

@@ -365,10 +365,10 @@ namespace BriviVan
                 // The list always covers the accounting period in varAcc, from day 1 to the day
                 // GetTanggalAkhirBulan returns for that month and year. The DateTime constructor
                 // throws if that day does not exist in the month.
-                DateTime dt = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
-                DateTime dt2 = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, Accounting.GetTanggalAkhirBulan(varAcc.PeriodeBulanAcc,varAcc.PeriodeTahunAcc));
+                DateTime dtDari = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, 1);
+                DateTime dtHingga = new DateTime(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc, Accounting.GetTanggalAkhirBulan(varAcc.PeriodeBulanAcc,varAcc.PeriodeTahunAcc));
 
-                bsGridFrontData.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryDaftarPenjualan(KelTrans, dt, dt2, false)), dsFrontData);
+                bsGridFrontData.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlFrontData.qryDaftarPenjualan(KelTrans, dtDari, dtHingga, false)), dsFrontData);
                 
                 bsGridFrontData.DataMember = "Table1";
 
