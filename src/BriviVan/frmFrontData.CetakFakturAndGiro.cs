@@ -480,8 +480,8 @@ namespace BriviVan
         private void toolStripMenuItem11_Click(object sender, EventArgs e)
         {
             // The edit mode depends on which cheque list is showing. Any other grid does nothing.
-            if (NamaGrid == "DaftarGiroMasuk") EditKasBank(4, dgvKasBank2);
-            else if (NamaGrid == "DaftarGiroKeluar") EditKasBank(41, dgvKasBank2);
+            if (NamaGrid == "DaftarGiroMasuk") EditKasBank(KelTrans.KasMasuk, dgvKasBank2);
+            else if (NamaGrid == "DaftarGiroKeluar") EditKasBank(KelTrans.KasKeluar, dgvKasBank2);
         }
 
         private void toolStripMenuItem12_Click(object sender, EventArgs e)
@@ -600,7 +600,7 @@ namespace BriviVan
         {
             // Transfer listing is loaded for the current accounting month and year.
             isTransaction = true;
-            TipeKasBank = 44; // transfer kas
+            TipeKasBank = KelTrans.TransferKas; // transfer kas
             multiPanel_KasBank.SelectedPage = pgKasBank_Daftar2;
             RunDaftarTransferKas(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             lbTrans_DaftarDanGrafikKasBank.SetText = "Daftar - Transaksi Transfer Kas";

@@ -414,10 +414,10 @@ namespace BriviVan {
             // The re-order setting wins over the rejection setting. If neither is on,
             // TipePenjualan keeps its previous value.
             if (SetupProgram.GetBoolValueSetupProgram("Penjualan_ReOrderPenjualan"))
-                TipePenjualan = 25;
+                TipePenjualan = KelTrans.ReOrderPenjualan;
             else
                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_PenolakanOrder"))
-                TipePenjualan = 26;
+                TipePenjualan = KelTrans.PenolakanOrder;
 
             multiPanelSales.SelectedPage = pgSales_Daftar2;
             RunDaftarPenjualan(TipePenjualan, dgvSales2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
@@ -649,7 +649,7 @@ namespace BriviVan {
         private void imButtonPenerimaan_Click(object sender, EventArgs e)
         {
             this.isTransaction = true;
-            this.TipePembelian = 33;
+            this.TipePembelian = KelTrans.PenerimaanBarang;
 
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             RunDaftarPembelian(TipePembelian, dgvPurchase2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
@@ -683,7 +683,7 @@ namespace BriviVan {
         private void imButtonOrderSuplier_Click(object sender, EventArgs e)
         {
             this.isTransaction = true;
-            this.TipePembelian = 34;
+            this.TipePembelian = KelTrans.OrderSupplier;
 
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             RunDaftarPembelian(TipePembelian, dgvPurchase2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);

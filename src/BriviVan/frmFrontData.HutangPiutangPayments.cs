@@ -85,7 +85,7 @@ namespace BriviVan
         {
             isTransaction = true;
 
-            TipeKasBank = 4;
+            TipeKasBank = KelTrans.KasMasuk;
             multiPanel_KasBank.SelectedPage = pgKasBank_Daftar2;
             RunDaftarKasMasuk(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
 
@@ -114,7 +114,7 @@ namespace BriviVan
         {
             isTransaction = true;
 
-            TipeKasBank = 41;
+            TipeKasBank = KelTrans.KasKeluar;
             multiPanel_KasBank.SelectedPage = pgKasBank_Daftar2;
             RunDaftarKasKeluar(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
 
@@ -349,7 +349,7 @@ namespace BriviVan
             int keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", nojurnal));
             // Keltrans 31 is the case this message calls a purchase return; it is cleared directly
             // in the database instead of through the payment delete request.
-            if (keltrans == 31)
+            if (keltrans == KelTrans.ReturPembelian)
             {
                 res = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Pembelian Atas Transaksi '" + noreferensi + "' ??",
                                             "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -565,7 +565,7 @@ namespace BriviVan
             int keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", nojurnal));
             // Keltrans 21 is the case this message calls a sales return; it is cleared directly in
             // the database instead of through the payment delete request.
-            if (keltrans == 21)
+            if (keltrans == KelTrans.ReturPenjualan)
             {
                 res = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Penjualan Atas Transaksi '" + noreferensi + "' ??",
                                             "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -713,7 +713,7 @@ namespace BriviVan
             IniFile ini = new IniFile(Variables.AppThemes + "\\Configure.ini");
             isTransaction = true;
 
-            TipePersediaan = 5;
+            TipePersediaan = KelTrans.PenyesuaianPersediaan;
             pnlButtom.Visible = false;
 
             // The edit panel height is read from Configure.ini on every click, not cached.
@@ -744,7 +744,7 @@ namespace BriviVan
             IniFile ini = new IniFile(Variables.AppThemes + "\\Configure.ini");
 
             isTransaction = true;
-            TipePersediaan = 51;
+            TipePersediaan = KelTrans.StockOpname;
 
 
             pnlButtom.Visible = false;

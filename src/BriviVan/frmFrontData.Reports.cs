@@ -113,7 +113,7 @@ namespace BriviVan
             this.isTransaction = true;
             // TipePersediaan 53 marks the transfer list for later edit actions. The edit panel
             // height is read from Configure.ini in the theme folder.
-            this.TipePersediaan = 53;
+            this.TipePersediaan = KelTrans.TransferBarang;
             this.pnlButtom.Visible = false;
             this.panel13.Height = MyConvert.ToInt32(myIni.IniReadValue("FrontData", "PanelEditHeight"));
             this.multiPanel_Inventory.SelectedPage = this.pgInventory_Daftar2; 
@@ -126,7 +126,7 @@ namespace BriviVan
             this.isTransaction = true;
             // TipePersediaan 52 marks the assembly list. The list covers only the default
             // warehouse, and its name is looked up for the caption.
-            this.TipePersediaan = 52;
+            this.TipePersediaan = KelTrans.PerakitanBarang;
             this.pnlButtom.Visible = false;
             this.multiPanel_Inventory.SelectedPage = this.pgInventory_Daftar2;
             this.RunDaftarBarangRakitan(this.dgvInventory2,Variables.DefaultGudang);

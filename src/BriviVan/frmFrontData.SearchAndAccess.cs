@@ -721,7 +721,7 @@ namespace BriviVan
 		{
 			if (this.isTransaction)
 			{
-				this.HapusAkuntansi(1, this.dgvAkuntansi2);
+				this.HapusAkuntansi(KelTrans.JurnalUmum, this.dgvAkuntansi2);
 				return;
 			}
 			this.HapusDataMaster(this.dgvAkuntansi2);

@@ -648,7 +648,7 @@ namespace BriviVan
             isTransaction = true;
             // TipePembelian is kept in a field because btnAdd_Purchase2_Click reads it later. The
             // add action always matches the list last opened.
-            TipePembelian = 3;
+            TipePembelian = KelTrans.Pembelian;
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             RunDaftarPembelian(TipePembelian, dgvPurchase2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;
@@ -682,7 +682,7 @@ namespace BriviVan
         private void imButtonSI_Click(object sender, EventArgs e)
         {
             isTransaction = true;
-            TipePenjualan = 2;
+            TipePenjualan = KelTrans.Penjualan;
             multiPanelSales.SelectedPage = pgSales_Daftar2;
             RunDaftarPenjualan(TipePenjualan, dgvSales2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;
@@ -691,7 +691,7 @@ namespace BriviVan
         private void imButtonSR_Click(object sender, EventArgs e)
         {
             isTransaction = true;
-            TipePenjualan = 21;
+            TipePenjualan = KelTrans.ReturPenjualan;
             multiPanelSales.SelectedPage = pgSales_Daftar2;
             RunDaftarPenjualan(TipePenjualan, dgvSales2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;
@@ -715,7 +715,7 @@ namespace BriviVan
         private void imButtonPO_Click(object sender, EventArgs e)
         {
             isTransaction = true;
-            TipePembelian = 32;
+            TipePembelian = KelTrans.OrderPembelian;
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             RunDaftarPembelian(TipePembelian, dgvPurchase2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;
@@ -724,7 +724,7 @@ namespace BriviVan
         private void imButtonPR_Click(object sender, EventArgs e)
         {
             isTransaction = true;
-            TipePembelian = 31;
+            TipePembelian = KelTrans.ReturPembelian;
             multiPanelPembelian.SelectedPage = pgPurchase_Daftar2;
             RunDaftarPembelian(TipePembelian, dgvPurchase2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;
@@ -798,7 +798,7 @@ namespace BriviVan
         private void btnAdd_Akuntansi2_Click(object sender, EventArgs e)
         {
             if (isTransaction)
-                AddNewAkuntansi(1, dgvAkuntansi2);
+                AddNewAkuntansi(KelTrans.JurnalUmum, dgvAkuntansi2);
             else
                 AddNewDataMaster(dgvAkuntansi2);
         }
@@ -806,7 +806,7 @@ namespace BriviVan
         private void btnEdit_Akuntansi2_Click(object sender, EventArgs e)
         {
             if (isTransaction)
-                EditAkuntansi(1, dgvAkuntansi2);
+                EditAkuntansi(KelTrans.JurnalUmum, dgvAkuntansi2);
             else
                 EditDataMaster(dgvAkuntansi2);
         }

@@ -198,7 +198,7 @@ namespace BriviVan
         private void imButtonSO_Click(object sender, EventArgs e)
         {
             isTransaction = true;
-            TipePenjualan = 22;
+            TipePenjualan = KelTrans.OrderPenjualan;
             multiPanelSales.SelectedPage = pgSales_Daftar2;
             RunDaftarPenjualan(TipePenjualan, this.dgvSales2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
             this.Text = lbTrans_DaftarDanGrafikPembelian.SetText;

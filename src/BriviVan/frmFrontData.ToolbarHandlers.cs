@@ -149,7 +149,7 @@ namespace BriviVan
 		{
 			if (isTransaction)
 			{
-				UpdateAkuntansi(1, dgvAkuntansi2);
+				UpdateAkuntansi(KelTrans.JurnalUmum, dgvAkuntansi2);
 			}
 			else
 			{
@@ -209,7 +209,7 @@ namespace BriviVan
 		{
 			if (isTransaction)
 			{
-				FilterAkuntansi(1, dgvAkuntansi2);
+				FilterAkuntansi(KelTrans.JurnalUmum, dgvAkuntansi2);
 			}
 			else
 			{

@@ -219,7 +219,7 @@ namespace BriviVan
 
             // Type 53 lists stock transfers, which have their own list; every other type reloads
             // the adjustment list.
-            if (PersediaanType == 53) //Transfer Barang
+            if (PersediaanType == KelTrans.TransferBarang) //Transfer Barang
                 RunDaftarTransferBarang(dgv);
             else
                 RunDaftarPenyesuaianPersediaan(dgv, PersediaanType);
@@ -227,7 +227,7 @@ namespace BriviVan
 
         internal void UpdatePersediaan(int PersediaanType, DataGridView dgv)
         {
-            if (PersediaanType == 53) //Transfer Barang
+            if (PersediaanType == KelTrans.TransferBarang) //Transfer Barang
                 RunDaftarTransferBarang(dgv);
             else
                 RunDaftarPenyesuaianPersediaan(dgv, PersediaanType);
@@ -247,7 +247,7 @@ namespace BriviVan
                 DateTime tglHingga = frmFilterTransaksiPersediaan.tglHingga.Date;
 
                 if (CariFilter != "") CariFilter = CariFilter.Remove(0, 5);
-                if (PersediaanType == 53) //Transfer Barang
+                if (PersediaanType == KelTrans.TransferBarang) //Transfer Barang
                     RunDaftarTransferBarang(dgv, CariFilter, tglDari, tglHingga);
                 else
                     RunDaftarPenyesuaianPersediaan(dgv, PersediaanType, CariFilter, tglDari, tglHingga);
