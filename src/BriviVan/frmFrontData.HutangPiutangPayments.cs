@@ -85,7 +85,7 @@ namespace BriviVan
         {
             isTransaction = true;
 
-            TipeKasBank = 4;
+            TipeKasBank = KelTrans.KasMasuk;
             multiPanel_KasBank.SelectedPage = pgKasBank_Daftar2;
             RunDaftarKasMasuk(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
 
@@ -114,7 +114,7 @@ namespace BriviVan
         {
             isTransaction = true;
 
-            TipeKasBank = 41;
+            TipeKasBank = KelTrans.KasKeluar;
             multiPanel_KasBank.SelectedPage = pgKasBank_Daftar2;
             RunDaftarKasKeluar(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
 
@@ -312,8 +312,8 @@ namespace BriviVan
             // this never reads from a null row.
             // While the invoice list is reloaded its columns are cleared first; the payments load once it has them again.
             if (!dgvSales_RincianPiutang.Columns.Contains("IDCARDS")) return;
-            var r = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
-            RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(r?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(r?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
+            var row = dgvSales_RincianPiutang.CurrentRow ?? (dgvSales_RincianPiutang.Rows.Count > 0 ? dgvSales_RincianPiutang.Rows[0] : null);
+            RunDaftarHutang(dgvSales_DetailPembayaranPiutang, MyConvert.ToStr(row?.Cells["IDCARDS"]?.Value ?? "-1"), MyConvert.ToStr(row?.Cells["NOINDEX"]?.Value ?? "-1"), 0);
         }
 
         private void dgvPurchase_RincianHutang_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -349,7 +349,7 @@ namespace BriviVan
             int keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", nojurnal));
             // Keltrans 31 is the case this message calls a purchase return; it is cleared directly
             // in the database instead of through the payment delete request.
-            if (keltrans == 31)
+            if (keltrans == KelTrans.ReturPembelian)
             {
                 res = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Pembelian Atas Transaksi '" + noreferensi + "' ??",
                                             "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -456,8 +456,8 @@ namespace BriviVan
                     MessageBox.Show("Tidak ada piutang yang akan dibayar.", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                var r = dgvSales2.CurrentRow ?? dgvSales2.Rows[0];
-                nojurnal = r?.Cells[0]?.Value?.ToString() ?? "";
+                var row = dgvSales2.CurrentRow ?? dgvSales2.Rows[0];
+                nojurnal = row?.Cells[0]?.Value?.ToString() ?? "";
             }
 
             if (multiPanelSales.SelectedPage == pgSales_RincianPiutang)
@@ -468,8 +468,8 @@ namespace BriviVan
                     return;
                 }
 
-                var r = dgvSales_RincianPiutang.CurrentRow ?? dgvSales_RincianPiutang.Rows[0];
-                nojurnal = r?.Cells["IDCARDS"]?.Value?.ToString() ?? "";
+                var row = dgvSales_RincianPiutang.CurrentRow ?? dgvSales_RincianPiutang.Rows[0];
+                nojurnal = row?.Cells["IDCARDS"]?.Value?.ToString() ?? "";
             }
 
             var isSimple = SetupProgram.GetBoolValueSetupProgram("Penjualan_PembHutangPiutangSimple");
@@ -565,7 +565,7 @@ namespace BriviVan
             int keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", nojurnal));
             // Keltrans 21 is the case this message calls a sales return; it is cleared directly in
             // the database instead of through the payment delete request.
-            if (keltrans == 21)
+            if (keltrans == KelTrans.ReturPenjualan)
             {
                 res = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Penjualan Atas Transaksi '" + noreferensi + "' ??",
                                             "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -713,7 +713,7 @@ namespace BriviVan
             IniFile ini = new IniFile(Variables.AppThemes + "\\Configure.ini");
             isTransaction = true;
 
-            TipePersediaan = 5;
+            TipePersediaan = KelTrans.PenyesuaianPersediaan;
             pnlButtom.Visible = false;
 
             // The edit panel height is read from Configure.ini on every click, not cached.
@@ -744,7 +744,7 @@ namespace BriviVan
             IniFile ini = new IniFile(Variables.AppThemes + "\\Configure.ini");
 
             isTransaction = true;
-            TipePersediaan = 51;
+            TipePersediaan = KelTrans.StockOpname;
 
 
             pnlButtom.Visible = false;
