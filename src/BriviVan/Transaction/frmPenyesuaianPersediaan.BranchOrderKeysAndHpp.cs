@@ -87,12 +87,12 @@ namespace BriviVan.Transaction
                 double QTY_READ = 0.0;
                 string IDSATUANPENGALI2 = "";
                 double QTYSATUANPENGALI2 = 0.0;
-                foreach (DataRow row1 in (InternalDataCollectionBase)dtPenyesuaianInv.Rows)
+                foreach (DataRow row1 in dtPenyesuaianInv.Rows)
                 {
                     _isLoadDataEdit = true;
                     // The first multi-unit row whose barcode equals the line's unit code and whose
                     // IDBARANG equals its NOINDEX supplies the unit data.
-                    foreach (DataRow row2 in (InternalDataCollectionBase)dtPenyesuaianUomMulti.Rows)
+                    foreach (DataRow row2 in dtPenyesuaianUomMulti.Rows)
                     {
                         string barcode = row2["BARCODE"].ToString();
                         string idBarangSatuan = row2["IDBARANG"].ToString();
@@ -210,11 +210,11 @@ namespace BriviVan.Transaction
                                 if (dgvPenyesuaian.Rows[index].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     double jumlah = MyConvert.ToDouble(dgvPenyesuaian.Rows[index].Cells["JUMLAH"].Value.ToString());
-                                    dgvPenyesuaian.Rows[index].Cells["JUMLAH"].Value = (object)(jumlah + MyConvert.ToDouble(txtQTY.Text));
+                                    dgvPenyesuaian.Rows[index].Cells["JUMLAH"].Value = jumlah + MyConvert.ToDouble(txtQTY.Text);
                                     dgvSerial.Rows.Add();
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = (object)idBarang;
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = (object)txtItemScan.Text;
-                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)_GenJurID;
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = txtItemScan.Text;
+                                    dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                                     txtQTY.Text = "1";
                                     txtItemScan.Text = defaulStr;
                                     txtItemScan.Focus();
@@ -257,27 +257,27 @@ namespace BriviVan.Transaction
                         dgvPenyesuaian.Rows.Add();
                         // Every new line gets its own NOINDEX from JURNAL_PERSEDIAAN. The
                         // expiry-date dialogs receive it as aNoindex.
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["NOINDEX"].Value = (object)FirebirdAccess.GetTableNoindex("JURNAL_PERSEDIAAN");
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDBARANG"].Value = (object)idBarang;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["NOINDEX"].Value = FirebirdAccess.GetTableNoindex("JURNAL_PERSEDIAAN");
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDBARANG"].Value = idBarang;
                         if (isKodeBarang | isSerial)
-                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUAN"].Value = (object)IDSATUAN2;
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUAN"].Value = IDSATUAN2;
                         else if (isMultiSatuan)
                         {
-                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUAN"].Value = (object)IDSATUAN1;
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUAN"].Value = IDSATUAN1;
                             hargaPokok *= pengali;
                         }
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["KODE"].Value = (object)KODE1;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["NAMA"].Value = (object)NAMA;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOK"].Value = (object)QTY_READ;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["SATUAN"].Value = (object)KODE_SATUAN;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)hargaPokok;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["KODE"].Value = KODE1;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["NAMA"].Value = NAMA;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOK"].Value = QTY_READ;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["SATUAN"].Value = KODE_SATUAN;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = hargaPokok;
                         // With no stock on hand the line starts at quantity 0. Otherwise it takes
                         // JUMLAH from the inventory row, not from txtQTY. For kind 51, case 51
                         // below overwrites this with the counted difference.
                         if (QTY_READ <= 0.0)
-                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = (object)0;
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = 0;
                         else
-                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = (object)QTY;
+                            dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = QTY;
                         // Kinds 5 and 52 book both sides in the default warehouse, 51 in the
                         // count warehouse, and 53 moves stock from the source to the destination
                         // warehouse.
@@ -285,10 +285,10 @@ namespace BriviVan.Transaction
                         {
                             case 5:
                             case 52:
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = (object)Variables.DefaultGudang;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = (object)Variables.DefaultGudangName;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = (object)Variables.DefaultGudang;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = (object)Variables.DefaultGudangName;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = Variables.DefaultGudang;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = Variables.DefaultGudangName;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = Variables.DefaultGudang;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = Variables.DefaultGudangName;
                                 dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["AKUN"].Value = txtAkunPenyesuaian.Tag;
                                 // A zero cost is looked up again by item in the line's own
                                 // warehouse. Each case passes its matching warehouse to
@@ -296,67 +296,67 @@ namespace BriviVan.Transaction
                                 if (hargaPokok == 0.0)
                                 {
                                     double qty = MyConvert.ToDouble(txtQTY.Text);
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(idBarang, Variables.DefaultGudang, qty, InDate);
+                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = Persediaan.GetHargaPokok(idBarang, Variables.DefaultGudang, qty, InDate);
                                     break;
                                 }
                                 break;
                             case 51:
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = (object)MyConvert.ToStr(txtGudangOpname.Tag);
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = (object)txtGudangOpname.Text;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = (object)MyConvert.ToStr(txtGudangOpname.Tag);
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = (object)txtGudangOpname.Text;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = MyConvert.ToStr(txtGudangOpname.Tag);
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = txtGudangOpname.Text;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = MyConvert.ToStr(txtGudangOpname.Tag);
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = txtGudangOpname.Text;
                                 if (rbGunakanAkunHPP.Checked)
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDAKUN"].Value = (object)AKUN_HPP;
+                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDAKUN"].Value = AKUN_HPP;
                                 else if (rbGunakanAkunLain.Checked)
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDAKUN"].Value = (object)MyConvert.ToStr(txtAkunPenyOpname.Tag);
+                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDAKUN"].Value = MyConvert.ToStr(txtAkunPenyOpname.Tag);
                                 // AKUN mirrors IDAKUN. If neither account option is checked,
                                 // IDAKUN is never written here.
                                 dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["AKUN"].Value = dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDAKUN"].Value;
                                 // These three values come from the stock-count dialog opened with
                                 // F2. That handler resets them to 0 when the dialog is not
                                 // confirmed.
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOCKPROGRAM"].Value = (object)stockprogram;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOCKFISIK"].Value = (object)stockfisik;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = (object)stockselisih;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOCKPROGRAM"].Value = stockprogram;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["STOCKFISIK"].Value = stockfisik;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value = stockselisih;
                                 if (hargaPokok == 0.0)
                                 {
                                     double qty = MyConvert.ToDouble(txtQTY.Text);
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(idBarang, MyConvert.ToStr(txtGudangOpname.Tag), qty, InDate);
+                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = Persediaan.GetHargaPokok(idBarang, MyConvert.ToStr(txtGudangOpname.Tag), qty, InDate);
                                     break;
                                 }
                                 break;
                             case 53:
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = (object)MyConvert.ToStr(txtGudangAsal.Tag);
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = (object)MyConvert.ToStr(txtGudangTujuan.Tag);
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = (object)txtGudangAsal.Text;
-                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = (object)txtGudangTujuan.Text;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG"].Value = MyConvert.ToStr(txtGudangAsal.Tag);
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDGUDANG2"].Value = MyConvert.ToStr(txtGudangTujuan.Tag);
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG"].Value = txtGudangAsal.Text;
+                                dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["GUDANG2"].Value = txtGudangTujuan.Text;
                                 if (hargaPokok == 0.0)
                                 {
                                     double qty = MyConvert.ToDouble(txtQTY.Text);
-                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(idBarang, MyConvert.ToStr(txtGudangAsal.Tag), qty, InDate);
+                                    dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value = Persediaan.GetHargaPokok(idBarang, MyConvert.ToStr(txtGudangAsal.Tag), qty, InDate);
                                     break;
                                 }
                                 break;
                         }
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUANPENGALI"].Value = (object)IDSATUANPENGALI2;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["QTYSATUANPENGALI"].Value = (object)QTYSATUANPENGALI2;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["IDSATUANPENGALI"].Value = IDSATUANPENGALI2;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["QTYSATUANPENGALI"].Value = QTYSATUANPENGALI2;
                         // TOTAL is read back from the cells rather than from hargaPokok, so it
                         // picks up the fallback cost written in the switch above. For example,
                         // JUMLAH -3 at HARGA 2500 gives TOTAL -7500.
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["TOTAL"].Value = (object)(MyConvert.ToDouble(dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value.ToString()) * MyConvert.ToDouble(dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value.ToString()));
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["TOTAL"].Value = MyConvert.ToDouble(dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["JUMLAH"].Value.ToString()) * MyConvert.ToDouble(dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["HARGA"].Value.ToString());
                         // The serial row carries _GenJurID so it belongs to this journal.
                         if (isSerial)
                         {
                             dgvSerial.Rows.Add();
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = (object)idBarang;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = (object)txtItemScan.Text;
-                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = (object)_GenJurID;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["IDBARANG"].Value = idBarang;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["SERIAL"].Value = txtItemScan.Text;
+                            dgvSerial.Rows[dgvSerial.Rows.Count - 1].Cells["NOJURNAL"].Value = _GenJurID;
                         }
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISSERIAL"].Value = (object)ISSERIAL1;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISEXDATE"].Value = (object)ISEXDATE;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISJASA"].Value = (object)ISJASA;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["AKUNPERSEDIAAN"].Value = (object)AKUN_PERSEDIAAN;
-                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["METODEHPP"].Value = (object)HPP;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISSERIAL"].Value = ISSERIAL1;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISEXDATE"].Value = ISEXDATE;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["ISJASA"].Value = ISJASA;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["AKUNPERSEDIAAN"].Value = AKUN_PERSEDIAAN;
+                        dgvPenyesuaian.Rows[dgvPenyesuaian.RowCount - 2].Cells["METODEHPP"].Value = HPP;
                         dgvPenyesuaian.PerformLayout();
                         dgvPenyesuaian.FirstDisplayedScrollingRowIndex = dgvPenyesuaian.Rows.Count - 1;
                     }
@@ -458,7 +458,7 @@ namespace BriviVan.Transaction
                         // the line is added.
                         frmInputJumlahOpname frmInputJumlahOpname = new frmInputJumlahOpname();
                         frmInputJumlahOpname.RunMasukkanJumlahOpname(Persediaan.GetStockPersediaan(frmPopUpPersediaan.noindex, MyConvert.ToStr(txtGudangOpname.Tag)), MyConvert.ToDouble(txtQTY.Text));
-                        frmInputJumlahOpname.ShowDialog((IWin32Window)this);
+                        frmInputJumlahOpname.ShowDialog(this);
                         if (frmInputJumlahOpname.DialogResult == DialogResult.Yes)
                         {
                             stockselisih = frmInputJumlahOpname.Selisih;
@@ -508,7 +508,7 @@ namespace BriviVan.Transaction
             {
                 frm.ExDateIN = new frmExDateIN();
                 frm.ExDateIN.RunExDateMasuk(dgvExpireDate, idbarang, Math.Abs(jumlah), aNoindex);
-                frm.ExDateIN.ShowDialog((IWin32Window)this);
+                frm.ExDateIN.ShowDialog(this);
                 if (frm.ExDateIN.DialogResult == DialogResult.OK)
                 {
                     int rowCount = dgvExpireDate.Rows.Count;
@@ -532,10 +532,10 @@ namespace BriviVan.Transaction
                     for (int indexBaris = 0; indexBaris < frm.ExDateIN.dgvExDateMasuk.Rows.Count - 1; ++indexBaris)
                     {
                         dgvExpireDate.Rows.Add();
-                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = (object)idbarang;
+                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = idbarang;
                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateIN.dgvExDateMasuk["EXDATE", indexBaris].Value;
                         dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateIN.dgvExDateMasuk["JUMLAH", indexBaris].Value;
-                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = (object)_GenJurID;
+                        dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _GenJurID;
                     }
                 }
             }
@@ -547,7 +547,7 @@ namespace BriviVan.Transaction
                     frm.ExDateOut.RunExDateKeluar(true, dgvExpireDate, _GenJurID, idbarang, idgudang, Math.Abs(jumlah), aNoindex);
                 else
                     frm.ExDateOut.RunExDateKeluar(false, dgvExpireDate, _GenJurID, idbarang, idgudang, Math.Abs(jumlah), aNoindex);
-                frm.ExDateOut.ShowDialog((IWin32Window)this);
+                frm.ExDateOut.ShowDialog(this);
                 if (frm.ExDateOut.DialogResult == DialogResult.OK)
                 {
                     int rowCount = dgvExpireDate.Rows.Count;
@@ -570,10 +570,10 @@ namespace BriviVan.Transaction
                         if (MyConvert.ToDouble(frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", indexBaris].Value.ToString()) != 0.0)
                         {
                             dgvExpireDate.Rows.Add();
-                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = (object)idbarang;
+                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = idbarang;
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateOut.dgvExDateKeluar["EXDATE", indexBaris].Value;
                             dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["QTYKELUAR"].Value = frm.ExDateOut.dgvExDateKeluar["JUMLAHKELUAR", indexBaris].Value;
-                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = (object)_GenJurID;
+                            dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["NOJURNALEXDATE"].Value = _GenJurID;
                         }
                     }
                 }
@@ -647,7 +647,7 @@ namespace BriviVan.Transaction
                     {
                         string IDBARANG = dgvPenyesuaian.Rows[index].Cells["IDBARANG"].Value.ToString();
                         string InDate = dtTgl.Value.Year.ToString() + "-" + MyFunction.GetNoJurnal(dtTgl.Value.Month, "00") + "-" + MyFunction.GetNoJurnal(dtTgl.Value.Day, "00");
-                        dgvPenyesuaian.Rows[index].Cells["HARGA"].Value = (object)Persediaan.GetHargaPokok(IDBARANG, Variables.DefaultGudang, 1.0, InDate);
+                        dgvPenyesuaian.Rows[index].Cells["HARGA"].Value = Persediaan.GetHargaPokok(IDBARANG, Variables.DefaultGudang, 1.0, InDate);
                     }
                 }
                 flag = true;

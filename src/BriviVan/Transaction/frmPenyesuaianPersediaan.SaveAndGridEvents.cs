@@ -559,7 +559,7 @@ namespace BriviVan.Transaction
                     {
                         // A value that does not parse is shown as a formatted 0. The stored cell
                         // value stays the same.
-                        double nilai = (double)0;
+                        double nilai = 0;
                         e.Value = nilai.ToString(MyFunction.FormatCurr());
                     }
                 }
