@@ -376,7 +376,6 @@ namespace BriviVan.Transaction.POS
         /// </summary>
         private void RunSatuan(int _rowindex, string IDBarang, string _idCust, bool _isResep)
         {
-            string idbarang = IDBarang;
             double Harga = 0.00;
             frm.DataPopUp = new frmDataPopUp();
             frm.DataPopUp.RunDataMultiSatuan(dtPOSInv, dtPOSUomMulti, IDBarang);

@@ -197,12 +197,9 @@ namespace BriviVan.Transaction.POS
                         // before HitungTotal. The early returns between here and there leave it
                         // set.
                         isKeydown = true;
-                        string IDBARANG = "";
-                        string kodeBarang = "";
                         string IDUOM = "";
                         string UOM = "";
                         double qtyPengali = 1;
-                        string namaBarang = "";
                         Boolean isMultuBarang = false;
                         Boolean isMultuSerial = false;
                         Boolean isMultuQTY = false;
@@ -1010,7 +1007,6 @@ namespace BriviVan.Transaction.POS
                 // earlier never reach it.
                 if (txtItemScan.Text == defaulStr)
                 {
-                    char t = (char)e.KeyData;
                     if (PressKarakterKhusus(e))
                         return;
 

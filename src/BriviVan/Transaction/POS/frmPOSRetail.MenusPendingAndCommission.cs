@@ -952,7 +952,6 @@ namespace BriviVan.Transaction.POS
             frm.DataPopUp.ShowDialog();
             if (frm.DataPopUp.DialogResult == DialogResult.OK)
             {
-                ColorConverter ConvertC = new ColorConverter();
                 txtSalesman.Text = FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX", frmDataPopUp.resultKey);
                 txtSalesman.Tag = frmDataPopUp.resultKey;
                 // Unlike the void-denied path, which restores the placeholder text and colour,

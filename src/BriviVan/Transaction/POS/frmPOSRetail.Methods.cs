@@ -28,7 +28,6 @@ namespace BriviVan.Transaction.POS
         {
             double hasil = 0;
             DateTime dtt = DateTime.Now;
-            string tgl = dtt.Year.ToString() + "-" + dtt.Month.ToString() + "-" + dtt.Day.ToString();
             double nilaiDiskon = 0;
 
             if (dtPOSHargaJualByTanggal.Rows.Count > 0)

@@ -42,18 +42,13 @@ namespace BriviVan.Transaction.POS
                     e.SuppressKeyPress = true;
                     // Set while a scan is processed. The completing paths reset it to false.
                     isKeydown = true;
-                    string kodeBarang = "";
-                    string kodeScan = "";
                     string satuanId = "";
                     double QtyUOM = 1;
                     string satuanScanId = "";
                     string satuanNama = "";
-                    string satuanScanNama = "";
                     bool isInv = false;
                     bool isUOM = false;
                     bool isInvS = false;
-                    double Jumlah = 0;
-                    double hargaBelum = 0;
                     // A zero quantity is rejected before any lookup.
                     if (MyConvert.ToDouble(txtQTY.Text) == 0)
                     {

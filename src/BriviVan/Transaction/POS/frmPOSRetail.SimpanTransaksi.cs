@@ -27,7 +27,6 @@ namespace BriviVan.Transaction.POS
 
         public bool SimpanTransaksi(bool isCetakStruk, DataGridView dgvMultiPayment)
         {
-            var isSuccess = false;
             try
             {
                 string noRef = txtNoRef.Text;
@@ -245,7 +244,6 @@ namespace BriviVan.Transaction.POS
                                 {
                                     int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
                                     string sqlQuery = "";
-                                    string sqlJurnal = "";
                                     string idGenjur = _idGenjur;
                                     int idBayarDengan = MyConvert.ToInt32(cbBayarDengan.SelectedValue);
                                     string akunKasMulti = AkunPenting.AkunPenjualanTunai;
@@ -442,7 +440,6 @@ namespace BriviVan.Transaction.POS
                                 {
                                     int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
                                     string sqlQuery = "";
-                                    string sqlJurnal = "";
                                     string idGenjur = _idGenjur;
                                     int idBayarDengan = MyConvert.ToInt32(cbBayarDengan.SelectedValue);
                                     string akunKasMulti = AkunPenting.AkunPenjualanTunai;
@@ -650,7 +647,6 @@ namespace BriviVan.Transaction.POS
                             {
                                 int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
                                 string sqlQuery = "";
-                                string sqlJurnal = "";
                                 string idGenjur = _idGenjur;
                                 int idBayarDengan = MyConvert.ToInt32(cbBayarDengan.SelectedValue);
                                 string akunKasMulti = AkunPenting.AkunPenjualanTunai;
@@ -847,7 +843,6 @@ namespace BriviVan.Transaction.POS
                             {
                                 int tahunBulan = Accounting.GetTahunBulan(DateTime.Now.Year, DateTime.Now.Month);
                                 string sqlQuery = "";
-                                string sqlJurnal = "";
                                 string idGenjur = _idGenjur;
                                 int idBayarDengan = MyConvert.ToInt32(cbBayarDengan.SelectedValue);
                                 string akunKasMulti = AkunPenting.AkunPenjualanTunai;

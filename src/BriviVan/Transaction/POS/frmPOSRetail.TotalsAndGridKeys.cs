@@ -232,8 +232,6 @@ namespace BriviVan.Transaction.POS
         {
             try
             {
-                string GrOrD = "";
-                if (SetupProgram.GetBoolValueSetupProgram("Persediaan_TampilkanKode")) GrOrD = "KODEBARANG"; else GrOrD = "NAMABARANG";
 
                 //Jika kolom klik Racik
                 if (dgvItemPenjualan.CurrentCell.OwningColumn.Name == "ISRACIKCHECKED")
@@ -249,7 +247,6 @@ namespace BriviVan.Transaction.POS
                     frm.DataPopUp.ShowDialog(this);
                     if (frm.DataPopUp.DialogResult == System.Windows.Forms.DialogResult.OK)
                     {
-                        double persenPajak = 0;
                         // The noindex lookup is expected to return a single row. If nothing is
                         // found, the line keeps its previous tax, but the totals are still
                         // recalculated.
@@ -259,7 +256,6 @@ namespace BriviVan.Transaction.POS
                             dgvItemPenjualan["IDPAJAK", dgvItemPenjualan.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                             dgvItemPenjualan["PAJAK", dgvItemPenjualan.CurrentRow.Index].Value = dr["KODEPAJAK"].ToString();
                             dgvItemPenjualan["PERSENPAJAK", dgvItemPenjualan.CurrentRow.Index].Value = MyConvert.ToDouble(dr["PAJAK"]);
-                            persenPajak = MyConvert.ToDouble(dr["PAJAK"]);
                         }
                         HitungTotal();
                     }
@@ -535,7 +531,6 @@ namespace BriviVan.Transaction.POS
             // When the grid is not focused, or has no current row, the last row is used. Math.Max
             // keeps the index at 0 for an empty grid.
             int currRow = dgvItemPenjualan.Focused ? (dgvItemPenjualan.CurrentRow == null ? Math.Max(0, dgvItemPenjualan.Rows.Count - 1) : dgvItemPenjualan.CurrentRow.Index) : Math.Max(0, dgvItemPenjualan.Rows.Count - 1);
-            int currRow1 = currRow;
 
             if (e.KeyCode == Keys.Return)
             {
@@ -567,7 +562,6 @@ namespace BriviVan.Transaction.POS
                 try
                 {
                     int currcell = dgvItemPenjualan.CurrentCell.RowIndex;
-                    string filterstr = "";
                     if (e.KeyCode == Keys.Down)
                     {
                         if (currcell < dgvItemPenjualan.RowCount - 1)
@@ -599,7 +593,7 @@ namespace BriviVan.Transaction.POS
             {
                 bool isresep = false;
                 if (cbGunakanResep.Checked) isresep = true;
-                RunSatuan(currRow1, dgvItemPenjualan.Rows[currRow1].Cells["IDBARANG"].Value.ToString(), MyConvert.ToStr(txtPelanggan.Tag), isresep);
+                RunSatuan(currRow, dgvItemPenjualan.Rows[currRow].Cells["IDBARANG"].Value.ToString(), MyConvert.ToStr(txtPelanggan.Tag), isresep);
             }
             else if (e.KeyCode == Keys.Insert)
             {
@@ -646,7 +640,6 @@ namespace BriviVan.Transaction.POS
         {
             double HargaJualGol = 0;
             DateTime tglSekarang = DateTime.Now;
-            string dt = tglSekarang.Year.ToString() + "-" + tglSekarang.Month.ToString() + "-" + tglSekarang.Day.ToString();
             double diskon = 0;
 
             //Cari berdasar tanggal
