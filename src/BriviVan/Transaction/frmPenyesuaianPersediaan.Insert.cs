@@ -261,7 +261,6 @@ namespace BriviVan.Transaction
                                                 FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values" +
                                                                        "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + qtyKeluarEx + " , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noIndex1 + "')");
 
-                                                bool isExDateUpdated = false;
                                                 double expMasuk = 0;
                                                 double expTerjual = 0;
 
@@ -280,7 +279,6 @@ namespace BriviVan.Transaction
                                                     {
                                                         FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(expMasuk.ToString()) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
                                                         FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + rowExDate1["noindex"].ToString() + "' where noindex='" + noExDate + "'");
-                                                        isExDateUpdated = true;
                                                     }
                                                     else
                                                     {
@@ -390,7 +388,6 @@ namespace BriviVan.Transaction
                                                 FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values" +
                                                                        "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + qtyKeluarEx + " , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noIndex1 + "')");
 
-                                                bool isExDateUpdated = false;
                                                 double expMasuk = 0;
                                                 double expTerjual = 0;
 
@@ -409,7 +406,6 @@ namespace BriviVan.Transaction
                                                     {
                                                         FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(expMasuk.ToString()) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
                                                         FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + rowExDate1["noindex"].ToString() + "' where noindex='" + noExDate + "'");
-                                                        isExDateUpdated = true;
                                                     }
                                                     else
                                                     {
@@ -481,7 +477,6 @@ namespace BriviVan.Transaction
                                             FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values" +
                                                                    "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + qtyKeluarEx + " , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noIndex4 + "')");
 
-                                            bool isExDateUpdated = false;
                                             double expMasuk = 0;
                                             double expTerjual = 0;
 
@@ -500,7 +495,6 @@ namespace BriviVan.Transaction
                                                 {
                                                     FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(expMasuk.ToString()) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
                                                     FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + rowExDate1["noindex"].ToString() + "' where noindex='" + noExDate + "'");
-                                                    isExDateUpdated = true;
                                                 }
                                                 else
                                                 {

@@ -330,7 +330,6 @@ namespace BriviVan.Transaction
 			if (!MyFunction.CekTanggalTransaksi(dtTgl.Value)) return false;
 			if (KelompokPersediaan == 5 || (KelompokPersediaan == 51 || KelompokPersediaan == 52) || KelompokPersediaan == 53)
 			{
-				string StrIndexBarangKurang = "";
                 string JPKode;
                 string JPGudang;
                 double JPQty;

@@ -86,7 +86,6 @@ namespace BriviVan.Transaction
             double HARGA_JUAL = 0, HARGA_BELI = 0, HARGA_POKOK = 0;
             string IDSATUAN2 = "", KODE_SATUAN2 = "";
             int ISSERIAL = 0;
-            string IDPAJAKPENJUALAN = "", KODE_PAJAK_PENJUALAN = "";
             string IDPAJAKPEMBELIAN = "", KODE_PAJAK_PEMBELIAN = "";
             string IDSERVICE = "", KODE_SERVICE = "";
             double STOK = 0;

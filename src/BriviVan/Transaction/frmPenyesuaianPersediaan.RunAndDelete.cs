@@ -29,8 +29,7 @@ namespace BriviVan.Transaction
 
             if (!MyFunction.CekTanggalTransaksi(tanggal)) return;
 
-            DialogResult D = MessageBox.Show("Apakah anda yakin menghapus Transaksi '" + noref + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (D == DialogResult.Yes)
+            if (MessageBox.Show("Apakah anda yakin menghapus Transaksi '" + noref + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try
                 {
