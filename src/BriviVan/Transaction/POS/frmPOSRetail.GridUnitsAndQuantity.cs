@@ -487,12 +487,12 @@ namespace BriviVan.Transaction.POS
             int IsJasa = 0;
             if (dgvItemPenjualan.Focused == true)
             {
-                DataGridViewRow cell = dgvItemPenjualan.CurrentRow;
+                DataGridViewRow currentRow = dgvItemPenjualan.CurrentRow;
                 // With no current row, the last row is used. Math.Max keeps the index at least 0.
-                if (cell == null)
+                if (currentRow == null)
                     _currentRowindex = Math.Max(0, dgvItemPenjualan.Rows.Count - 1);
                 else
-                    _currentRowindex = cell.Index;
+                    _currentRowindex = currentRow.Index;
             }
             else
             {

@@ -704,8 +704,6 @@ namespace BriviVan.Transaction.POS
                     frm.Reports.environmentSettings1.ReportSettings.ShowProgress = false;
                     frm.Reports.report1.PrintSettings.ShowDialog = true;
                     frm.Reports.report1.Prepare();
-                    FastReport.Export.Text.TextExportPrinterType text = new FastReport.Export.Text.TextExportPrinterType();
-                    text.Name = iniSetupApp.IniReadValue("PENJUALAN", "Penjualan_Printer");
 
                     MemoryStream myMemoryStream = new MemoryStream();
                     FastReport.Export.OoXML.Word2007Export wordExport = new FastReport.Export.OoXML.Word2007Export();
@@ -867,12 +865,12 @@ namespace BriviVan.Transaction.POS
                         // Receipt-roll path: the prepared report is exported to a text file and
                         // then sent line by line to the raw printer.
                         frm.Reports.report1.Prepare();
-                        FastReport.Export.Text.TextExportPrinterType text = new FastReport.Export.Text.TextExportPrinterType();
-                        text.Name = iniSetupApp.IniReadValue("POS", "POS_Printer");
+                        FastReport.Export.Text.TextExportPrinterType printerType = new FastReport.Export.Text.TextExportPrinterType();
+                        printerType.Name = iniSetupApp.IniReadValue("POS", "POS_Printer");
 
                         MemoryStream myMemoryStream = new MemoryStream();
                         FastReport.Export.Text.TextExport wordExport = new FastReport.Export.Text.TextExport();
-                        wordExport.PrinterTypes.Add(text);
+                        wordExport.PrinterTypes.Add(printerType);
                         wordExport.PrinterType = 1;
                         wordExport.PrinterName = iniSetupApp.IniReadValue("POS", "POS_Printer");
                         wordExport.TextFrames = true;
