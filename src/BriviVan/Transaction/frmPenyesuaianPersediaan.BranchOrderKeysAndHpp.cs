@@ -635,7 +635,7 @@ namespace BriviVan.Transaction
         /// </summary>
         private bool UpdateHPP()
         {
-            bool flag = false;
+            bool dihitung = false;
             if (KelompokPersediaan == 5)
             {
                 for (int index = 0; index < dgvPenyesuaian.Rows.Count - 1; ++index)
@@ -650,9 +650,9 @@ namespace BriviVan.Transaction
                         dgvPenyesuaian.Rows[index].Cells["HARGA"].Value = Persediaan.GetHargaPokok(IDBARANG, Variables.DefaultGudang, 1.0, InDate);
                     }
                 }
-                flag = true;
+                dihitung = true;
             }
-            return flag;
+            return dihitung;
         }
     }
 }
