@@ -190,7 +190,7 @@ where pd.indexpenjualan = '{0}'", DR["idpenjualan"].ToString().Replace("'", "''"
                             // tuslah 500, embalase 200 and diskon 10 give 30700 − 3000 = 27700.
                             // With Penjualan_TampilkanDiskon off, nothing is subtracted and the
                             // total is 30700.
-                            if (_KelompokTrans == 2)
+                            if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                 {
@@ -293,7 +293,7 @@ where pd.indexpenjualan = '{0}'", DR["idpenjualan"].ToString().Replace("'", "''"
                             if (MyConvert.ToInt32(dgvItemPenjualan.Rows[i].Cells["ISRACIK"].Value) == 1) dgvItemPenjualan.Rows[i].Cells["ISRACIKCHECKED"].Value = new Bitmap(Variables.appPath + "\\image\\checklist.png");
                             if (MyConvert.ToDouble(DR2["HARGA_ECER"]) == 0) dgvItemPenjualan.Rows[i].Cells["HARGA_ECER"].Value = MyConvert.ToDouble(DR2["HARGA_ITEM"]);
                             else dgvItemPenjualan.Rows[i].Cells["HARGA_ECER"].Value = MyConvert.ToDouble(DR2["HARGA_ECER"]);
-                            if(_KelompokTrans == 2)
+                            if(_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                 {
@@ -417,7 +417,7 @@ where pd.indexpenjualan = '{0}'", DR["idpenjualan"].ToString().Replace("'", "''"
                             }
                             // Sale kind 21 reads serials by NOJURNALIN and expiry rows by journal
                             // alone, with no Fitur check. Both lookups run for every goods line.
-                            if (_KelompokTrans == 21)
+                            if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                 {
@@ -494,7 +494,7 @@ where pd.indexpenjualan = '{0}'", DR["idpenjualan"].ToString().Replace("'", "''"
                             // ordered at 5 and delivered at 3 is valued at 5 × harga. It loads
                             // compounded parts without checking the Fitur flags, and loads no
                             // serials or expiry batches for the line itself.
-                            if (_KelompokTrans == 22)
+                            if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                 {

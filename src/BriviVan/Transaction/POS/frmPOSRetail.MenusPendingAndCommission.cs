@@ -118,7 +118,7 @@ namespace BriviVan.Transaction.POS
             try
             {
                 // This setting is overwritten by the ISSERIAL check just below.
-                if (_KelompokTrans == 22)
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                     masukkanNoSeriToolStripMenuItem.Visible = false;
 
                 // Serial entry shows only for rows with ISSERIAL = 1. Expiry entry is always
@@ -709,7 +709,7 @@ namespace BriviVan.Transaction.POS
 
                 // Expiry batches are picked only for transaction group 2. _isEdited tells the
                 // dialog whether an existing journal is being edited.
-                if (_KelompokTrans == 2)
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                 {
                     frm.ExDateOut = new frmExDateOut();
                     if (_isEdited)

@@ -569,7 +569,7 @@ namespace BriviVan.Transaction.POS
         {
             try
             {
-                if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai || _KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur)
                 {
                     double tuslah = 0;
                     double markup = 0;

@@ -255,7 +255,7 @@ namespace BriviVan.Transaction.POS
                             {
                                 // Only transaction types 2 and 21 merge. Other types fall through
                                 // and add a new line.
-                                if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai || _KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur)
                                 {
                                     double harga = 0;
                                     double qtyAwal = MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["QTY"].Value);
@@ -459,7 +459,7 @@ namespace BriviVan.Transaction.POS
                     // are split across batches.
                     if (Fitur.UseExDate && isExDate == 1)
                     {
-                        if (_KelompokTrans == 2 || _KelompokTrans == 22)
+                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai || _KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                         {
                             double QtyExd = MyConvert.ToDouble(txtQTY.Text);
                             string sql1 = "";
@@ -519,11 +519,11 @@ namespace BriviVan.Transaction.POS
 
                                         // Transaction type 2 splits on QTY and type 22 on
                                         // QTYORDER.
-                                        if (_KelompokTrans == 2)
+                                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTY"].Value = stoc;
                                         }
-                                        else if (_KelompokTrans == 22)
+                                        else if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTYORDER"].Value = stoc;
                                         HitungTotalBaris(dgvItemPenjualan.RowCount - 1);
                                         // The new row copies the item fields one by one. TUSLAH
@@ -591,7 +591,7 @@ namespace BriviVan.Transaction.POS
                                         // amount: per unit when DiskonPer is 0, per line when it
                                         // is not. Both discounts are 0 on this new row, so the
                                         // total comes to fees plus quantity × price.
-                                        if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai || _KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur)
                                         {
                                             if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                                 if (SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonDalam") == 0)
@@ -614,14 +614,14 @@ namespace BriviVan.Transaction.POS
                                         // These batch values are provisional. The next pass
                                         // overwrites this row's EXDATE, BATCHNO, STOCKED and
                                         // quantity.
-                                        if (_KelompokTrans == 2)
+                                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTY"].Value = stoc;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["BATCHNO"].Value = batnoc;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["STOCKED"].Value = stoc;
                                         }
-                                        else if (_KelompokTrans == 22)
+                                        else if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTYORDER"].Value = stoc;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;
@@ -638,14 +638,14 @@ namespace BriviVan.Transaction.POS
                                         // full stock.
                                         if (nextAdd)
                                         {
-                                            if (_KelompokTrans == 2)
+                                            if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTY"].Value = stoc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["BATCHNO"].Value = batnoc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["STOCKED"].Value = stoc;
                                             }
-                                            else if (_KelompokTrans == 22)
+                                            else if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTYORDER"].Value = stoc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;
@@ -657,14 +657,14 @@ namespace BriviVan.Transaction.POS
                                         {
                                             // The remainder fits in this batch, so it becomes the
                                             // row quantity and the split ends.
-                                            if (_KelompokTrans == 2)
+                                            if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTY"].Value = QtyExd;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["BATCHNO"].Value = batnoc;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["STOCKED"].Value = stoc;
                                             }
-                                            else if (_KelompokTrans == 22)
+                                            else if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["QTYORDER"].Value = QtyExd;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 1].Cells["EXDATE"].Value = exdc;

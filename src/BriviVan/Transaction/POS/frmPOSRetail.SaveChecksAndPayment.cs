@@ -378,8 +378,8 @@ namespace BriviVan.Transaction.POS
                     // always blocks the save, but a zero price only asks for confirmation.
                     switch (_KelompokTrans)
                     {
-                        case 2: // Penjualan Cash
-                        case 21: //Penjualan Credit    
+                        case (int)eKelompokTransaksi.PenjualanTunai: // Penjualan Cash
+                        case (int)eKelompokTransaksi.PenjualanRetur: //Penjualan Credit    
                             if (MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["QTY"].Value) == 0)
                             {
                                 System.Windows.Forms.MessageBox.Show("Jumlah Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' tidak boleh sama dengan Nol.\n\rPeriksa Kembali Detail Transaksi.",
@@ -397,7 +397,7 @@ namespace BriviVan.Transaction.POS
                                 }
                             }
                             break;
-                        case 22: // Permintaan Barang
+                        case (int)eKelompokTransaksi.PenjualanDO: // Permintaan Barang
                             if (MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["QTYORDER"].Value) == 0)
                             {
                                 System.Windows.Forms.MessageBox.Show("Jumlah Order Untuk Barang '" + dgvItemPenjualan.Rows[i].Cells["NAMABARANG"].Value.ToString() + "' tidak boleh sama dengan Nol.\n\rPeriksa Kembali Detail Transaksi.",
@@ -451,7 +451,7 @@ namespace BriviVan.Transaction.POS
                     #region CEK SERIAL
                     try
                     {
-                        if (_KelompokTrans == 22)
+                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                         {
                             // Goods requests carry no serials, so this row skips the serial check.
                         }
@@ -477,7 +477,7 @@ namespace BriviVan.Transaction.POS
                                         // editing, a serial from the same journal that is already
                                         // marked sold is refused. In every case, a serial held
                                         // unsold under a different journal is also refused.
-                                        if (_KelompokTrans == 21)
+                                        if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur)
                                         {
                                             if (_isEdited && MyConvert.ToInt32(FirebirdAccess.GetFieldResult(
                                                 "select count(*) as JUMLAH from serial_MASUK where kodebarang='" +

@@ -279,7 +279,7 @@ namespace BriviVan.Transaction.POS
 
                 if (dgvItemPenjualan.CurrentCell.OwningColumn.Name == "BATCHNO" || dgvItemPenjualan.CurrentCell.OwningColumn.Name == "EXDATE")
                 {
-                    if (_KelompokTrans == 21) return;
+                    if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanRetur) return;
                     frm.DataPopUp = new frmDataPopUp();
                     frm.DataPopUp.RunDataExpireDate(dgvItemPenjualan["IDBARANG", dgvItemPenjualan.CurrentRow.Index].Value.ToString(), dgvItemPenjualan["IDGUDANG", dgvItemPenjualan.CurrentRow.Index].Value.ToString());
                     frm.DataPopUp.ShowDialog(this);
@@ -611,7 +611,7 @@ namespace BriviVan.Transaction.POS
         {
             try
             {
-                if (_KelompokTrans == 22)   //Return Penjualan
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)   //Return Penjualan
                 {
                     return;
                 }
