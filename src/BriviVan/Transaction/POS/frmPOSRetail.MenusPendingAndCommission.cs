@@ -118,7 +118,7 @@ namespace BriviVan.Transaction.POS
             try
             {
                 // This setting is overwritten by the ISSERIAL check just below.
-                if (_KelompokTrans == 22)
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanDO)
                     masukkanNoSeriToolStripMenuItem.Visible = false;
 
                 // Serial entry shows only for rows with ISSERIAL = 1. Expiry entry is always
@@ -709,7 +709,7 @@ namespace BriviVan.Transaction.POS
 
                 // Expiry batches are picked only for transaction group 2. _isEdited tells the
                 // dialog whether an existing journal is being edited.
-                if (_KelompokTrans == 2)
+                if (_KelompokTrans == (int)eKelompokTransaksi.PenjualanTunai)
                 {
                     frm.ExDateOut = new frmExDateOut();
                     if (_isEdited)
@@ -952,7 +952,6 @@ namespace BriviVan.Transaction.POS
             frm.DataPopUp.ShowDialog();
             if (frm.DataPopUp.DialogResult == DialogResult.OK)
             {
-                ColorConverter ConvertC = new ColorConverter();
                 txtSalesman.Text = FirebirdAccess.MyLookup("NAMA", "CARDS", "NOINDEX", frmDataPopUp.resultKey);
                 txtSalesman.Tag = frmDataPopUp.resultKey;
                 // Unlike the void-denied path, which restores the placeholder text and colour,
