@@ -92,7 +92,7 @@ namespace BriviVan
             lbTrans_DaftarDanGrafikKasBank.SetText = "Daftar - Transaksi Kas Masuk";
             // The cast reads Control.Text, so the window title takes the text just set through
             // SetText.
-            this.Text = ((Control)lbTrans_DaftarDanGrafikKasBank).Text;
+            this.Text = lbTrans_DaftarDanGrafikKasBank.Text;
         }
 
         private void btnAdd_KasBank_Click(object sender, EventArgs e)
@@ -119,7 +119,7 @@ namespace BriviVan
             RunDaftarKasKeluar(dgvKasBank2, varAcc.PeriodeBulanAcc, varAcc.PeriodeTahunAcc);
 
             lbTrans_DaftarDanGrafikKasBank.SetText = "Daftar - Transaksi Kas Keluar";
-            this.Text = ((Control)lbTrans_DaftarDanGrafikKasBank).Text;
+            this.Text = lbTrans_DaftarDanGrafikKasBank.Text;
         }
 
         #endregion
@@ -664,12 +664,12 @@ namespace BriviVan
             // Despite its name, this value is a third of the panel height minus the label height.
             // E.g. height 300 and label 20 give 80, so the first row of icons ends at 80 and the
             // transfer icon starts at 160.
-            int halfWidth = (((Control)alphaGradientPanel5).Height / 3) - lbOpname.Height;
+            int halfWidth = (alphaGradientPanel5.Height / 3) - lbOpname.Height;
 
             imStockOpname.Left = 20;
 
             // Centers the adjustment icon horizontally; the transfer icon is placed under it.
-            imPenyesuaianPersediaan.Left = (((Control)alphaGradientPanel5).Width - imPenyesuaianPersediaan.Width) / 2;
+            imPenyesuaianPersediaan.Left = (alphaGradientPanel5.Width - imPenyesuaianPersediaan.Width) / 2;
 
             imbtnTransferBarang.Left = imPenyesuaianPersediaan.Left;
 
@@ -720,7 +720,7 @@ namespace BriviVan
             panel13.Height = MyConvert.ToInt32(ini.IniReadValue("FrontData", "PanelEditHeight"));
             multiPanel_Inventory.SelectedPage = pgInventory_Daftar2;
             RunDaftarPenyesuaianPersediaan(dgvInventory2, 5);
-            ((Control)lbTrans_DaftarDanGrafikPersediaan).Text = "Daftar - Transaksi Penyesuaian Persediaan";
+            lbTrans_DaftarDanGrafikPersediaan.Text = "Daftar - Transaksi Penyesuaian Persediaan";
         }
 
         private void imBtnAdd_Persediaan_Click(object sender, EventArgs e)
@@ -754,7 +754,7 @@ namespace BriviVan
             multiPanel_Inventory.SelectedPage = pgInventory_Daftar2;
             RunDaftarPenyesuaianPersediaan(dgvInventory2, TipePersediaan);
 
-            ((Control)lbTrans_DaftarDanGrafikPersediaan).Text = "Daftar - Transaksi Stock Opname";
+            lbTrans_DaftarDanGrafikPersediaan.Text = "Daftar - Transaksi Stock Opname";
         }
 
         private void btnGudangOpname_Click(object sender, EventArgs e)
@@ -779,7 +779,7 @@ namespace BriviVan
                 if (NamaGrid == "DaftarStockOpname")
                 {
                     RunStockOpname(dgvInventory2, MyConvert.ToStr(txtGudangOpname.Tag));
-                    ((Control)lbTrans_DaftarDanGrafikPersediaan).Text = "Daftar Persediaan Per Gudang - '" + txtGudangOpname.Text + "'";
+                    lbTrans_DaftarDanGrafikPersediaan.Text = "Daftar Persediaan Per Gudang - '" + txtGudangOpname.Text + "'";
                 }
                 else if (NamaGrid == "DaftarBarangRakitan")
                     RunDaftarBarangRakitan(dgvInventory2, MyConvert.ToStr(txtGudangOpname.Tag));

@@ -27,7 +27,7 @@ namespace BriviVan.Data_Master.Import
         public frmUpdateHargaJual()
         {
             this.InitializeComponent();
-            this.SetLayout((Control)this);
+            this.SetLayout(this);
         }
 
         /// <summary>
@@ -277,9 +277,9 @@ namespace BriviVan.Data_Master.Import
             this.lbInfoDataMaster.Location = new Point(89, 14);
             this.lbInfoDataMaster.Size = new Size(243, 15);
             this.lbInfoDataMaster.Text = "Update Harga Jual Persediaan - Dari CSV File";
-            this.panel4.Controls.Add((Control)this.button1);
-            this.panel4.Controls.Add((Control)this.btnBatal);
-            this.panel4.Controls.Add((Control)this.btnSimpan);
+            this.panel4.Controls.Add(this.button1);
+            this.panel4.Controls.Add(this.btnBatal);
+            this.panel4.Controls.Add(this.btnSimpan);
             this.panel4.Dock = DockStyle.Bottom;
             this.panel4.Location = new Point(0, 330);
             this.panel4.Name = "panel4";
@@ -343,15 +343,15 @@ namespace BriviVan.Data_Master.Import
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(421, 368);
-            this.Controls.Add((Control)this.dgv);
-            this.Controls.Add((Control)this.panel4);
+            this.Controls.Add(this.dgv);
+            this.Controls.Add(this.panel4);
             this.MaximizeBox = true;
             this.MinimizeBox = true;
             this.Name = "frmUpdateHargaJual";
             this.Text = "Update Harga Jual Persediaan";
-            this.Controls.SetChildIndex((Control)this.panel20001, 0);
-            this.Controls.SetChildIndex((Control)this.panel4, 0);
-            this.Controls.SetChildIndex((Control)this.dgv, 0);
+            this.Controls.SetChildIndex(this.panel20001, 0);
+            this.Controls.SetChildIndex(this.panel4, 0);
+            this.Controls.SetChildIndex(this.dgv, 0);
             this.panel20001.ResumeLayout(false);
             this.panel20001.PerformLayout();
             this.panel4.ResumeLayout(false);
