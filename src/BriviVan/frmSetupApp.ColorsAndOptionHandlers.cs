@@ -306,7 +306,7 @@ namespace BriviVan
                         
                         ParamFile.Add("file", @"" + file);
 
-                        string _show = UploadService.sendHttpRequest(url,ParamData, ParamFile);
+                        UploadService.sendHttpRequest(url,ParamData, ParamFile);
                     }
                     catch(Exception ex)
                     {

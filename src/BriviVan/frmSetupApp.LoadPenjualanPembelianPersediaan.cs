@@ -17,16 +17,16 @@ namespace BriviVan
 		private void LoadPenjualan()
 		{
 			IniFile iniFile = new IniFile(Variables.appPath + "\\SetupApp.ini");
-			string text = iniFile.IniReadValue("PENJUALAN", "Penjualan_PelangganUmum");
+			string idPelangganUmum = iniFile.IniReadValue("PENJUALAN", "Penjualan_PelangganUmum");
 			// An empty customer entry in the ini falls back to the "Pelanggan Umum" setup value.
 			// The Tag holds the customer noindex and the Text holds its name.
-			if (text == "")
+			if (idPelangganUmum == "")
 			{
 				this.txtPelangganUmum.Tag = SetupProgram.GetStrValueSetupProgram("Pelanggan Umum");
 			}
 			else
 			{
-				this.txtPelangganUmum.Tag = text;
+				this.txtPelangganUmum.Tag = idPelangganUmum;
 			}
 			// Looks up the name by noindex in cards using whichever id the Tag ended up with.
 			this.txtPelangganUmum.Text = FirebirdAccess.MyLookup("nama", "cards", "noindex", MyConvert.ToStr(this.txtPelangganUmum.Tag));
@@ -163,31 +163,31 @@ namespace BriviVan
 		/// </summary>
 		private void SavePoin()
 		{
-			string text = "delete from pos_settingpoin; ";
-			string text2 = "";
+			string sqlHapus = "delete from pos_settingpoin; ";
+			string sqlInsert = "";
 			// The loop stops one short of Rows.Count, so the last grid row is never saved. It is
 			// treated as the blank new-row entry.
 			for (int i = 0; i < this.dgvSetup_Poin.Rows.Count - 1; i++)
 			{
 				// The group id is written as a quoted string with single quotes doubled.
-				string value = this.dgvSetup_Poin["IDGOL", i].Value.ToString();
-				double num = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENJUALAN", i].Value);
-				double num2 = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENUKARAN", i].Value);
-				text2 = string.Concat(new string[]
+				string idGol = this.dgvSetup_Poin["IDGOL", i].Value.ToString();
+				double poinPenjualan = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENJUALAN", i].Value);
+				double poinPenukaran = MyConvert.ToDouble(this.dgvSetup_Poin["POIN_PENUKARAN", i].Value);
+				sqlInsert = string.Concat(new string[]
 				{
-					text2,
+					sqlInsert,
 					"insert into pos_settingpoin(idgol, poin_penjualan, poin_penukaran) values ('",
-					value.Replace("'", "''"),
+					idGol.Replace("'", "''"),
 					"', ",
-					num.ToString(),
+					poinPenjualan.ToString(),
 					", ",
-					num2.ToString(),
+					poinPenukaran.ToString(),
 					"); "
 				});
 			}
 			// Delete and inserts are sent together as one script. With no rows to save, the script
 			// is just the delete.
-			FirebirdAccess.RunSQLScript(text + text2);
+			FirebirdAccess.RunSQLScript(sqlHapus + sqlInsert);
 		}
 		/// <summary>
 		/// Shows today's starting cash per cashier from POS_JUMLAHUANGKASIR joined to users.
@@ -203,8 +203,8 @@ namespace BriviVan
 				// Builds a year-month-day string, with month and day passed through GetNoJurnal
 				// with a "00" pattern. It must match the format SaveUangKasir writes through
 				// getTanggal, or saved rows will not reload.
-				string str = DateTime.Now.Year.ToString() + "-" + MyFunction.GetNoJurnal(DateTime.Now.Month, "00") + "-" + MyFunction.GetNoJurnal(DateTime.Now.Day, "00");
-				string sql = "select k.noindex, k.kasir as iduser, u.username, k.tanggal, k.jumlah_uang from POS_JUMLAHUANGKASIR k inner join users u on k.kasir = u.noindex where k.tanggal = '" + str + "'";
+				string tanggal = DateTime.Now.Year.ToString() + "-" + MyFunction.GetNoJurnal(DateTime.Now.Month, "00") + "-" + MyFunction.GetNoJurnal(DateTime.Now.Day, "00");
+				string sql = "select k.noindex, k.kasir as iduser, u.username, k.tanggal, k.jumlah_uang from POS_JUMLAHUANGKASIR k inner join users u on k.kasir = u.noindex where k.tanggal = '" + tanggal + "'";
 				this.bsUangKasir.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sql), this.dsUangKasir);
 				this.bsUangKasir.DataMember = "Table1";
 				this.dgvPOS_JumlahUangKasir.DataSource = this.bsUangKasir;
@@ -296,18 +296,18 @@ namespace BriviVan
 		{
 			// getTanggal must produce the same text format that LoadUangKasir queries with.
 			string tanggal = MyFunction.getTanggal(DateTime.Now);
-			string text = "delete from POS_JUMLAHUANGKASIR where tanggal = '" + tanggal + "'; ";
-			string text2 = "";
+			string sqlHapus = "delete from POS_JUMLAHUANGKASIR where tanggal = '" + tanggal + "'; ";
+			string sqlInsert = "";
 			// As in SavePoin, the last grid row is skipped as the new-row entry.
 			for (int i = 0; i < this.dgvPOS_JumlahUangKasir.Rows.Count - 1; i++)
 			{
 				// The cashier id comes from the hidden iduser column, not the visible username.
-				string value = this.dgvPOS_JumlahUangKasir["IDUSER", i].Value.ToString();
-				double num = MyConvert.ToDouble(this.dgvPOS_JumlahUangKasir["JUMLAH_UANG", i].Value);
-				text2 = text2 + "insert into POS_JUMLAHUANGKASIR(kasir, jumlah_uang, tanggal) values ('" + value.Replace("'", "''") + "', " + num.ToString() + ", '" + tanggal + "'); ";
+				string idKasir = this.dgvPOS_JumlahUangKasir["IDUSER", i].Value.ToString();
+				double jumlahUang = MyConvert.ToDouble(this.dgvPOS_JumlahUangKasir["JUMLAH_UANG", i].Value);
+				sqlInsert = sqlInsert + "insert into POS_JUMLAHUANGKASIR(kasir, jumlah_uang, tanggal) values ('" + idKasir.Replace("'", "''") + "', " + jumlahUang.ToString() + ", '" + tanggal + "'); ";
 			}
 			// The delete for today and all inserts go out as one script.
-			FirebirdAccess.RunSQLScript(text + text2);
+			FirebirdAccess.RunSQLScript(sqlHapus + sqlInsert);
 		}
 		/// <summary>
 		/// Fills the purchasing and purchase-order tab from the setup table.

@@ -171,11 +171,11 @@ namespace BriviVan
 			{
 				this.cbPOS_UseCashDrawerUSB.Checked = false;
 			}
-			string str = "Maaf Barang Yang Sudah di beli.\n\rTidak Dapat di Tukar atau di kembalikan.\n\rTerima Kasih Atas Kunjungan Anda.";
+			string footerDefault = "Maaf Barang Yang Sudah di beli.\n\rTidak Dapat di Tukar atau di kembalikan.\n\rTerima Kasih Atas Kunjungan Anda.";
 			// An empty stored footer shows the built-in footer text.
 			if (SetupProgram.GetStrValueSetupProgram("POS_FooterStruk") == "")
 			{
-				this.txtPOS_FooterStruk.Text = str;
+				this.txtPOS_FooterStruk.Text = footerDefault;
 			}
 			else
 			{
@@ -233,23 +233,20 @@ namespace BriviVan
 
 		private string sqlSaveInfoPerusahaan()
 		{
-			string text = MyConvert.ToStr(this.txtInfo_Nama.Tag);
-			string text2 = MyFunction.KoreksiTandaPetikString(this.txtInfo_Nama.Text);
-			string text3 = MyFunction.KoreksiTandaPetikString(this.txtInfo_Alamat.Text);
-			string text4 = MyFunction.KoreksiTandaPetikString(this.txtInfo_Fax.Text);
-			string text5 = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoIzin.Text);
-			string text6 = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoSIKA.Text);
-			string text7 = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoSTRA.Text);
-			string text8 = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabAlamat.Text);
-			string text9 = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabJabatan.Text);
-			string text10 = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabNama.Text);
-			string text11 = MyFunction.KoreksiTandaPetikString(this.txtInfo_Telp.Text);
-			// There is no WHERE clause, so every row of Company gets these values. text10 is the
-			// name and text8 the address; the variable numbers do not follow the column order.
+			string nama = MyFunction.KoreksiTandaPetikString(this.txtInfo_Nama.Text);
+			string alamat = MyFunction.KoreksiTandaPetikString(this.txtInfo_Alamat.Text);
+			string fax = MyFunction.KoreksiTandaPetikString(this.txtInfo_Fax.Text);
+			string noIzin = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoIzin.Text);
+			string noSika = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoSIKA.Text);
+			string noStra = MyFunction.KoreksiTandaPetikString(this.txtInfo_NoSTRA.Text);
+			string pjawabAlamat = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabAlamat.Text);
+			string pjawabJabatan = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabJabatan.Text);
+			string pjawabNama = MyFunction.KoreksiTandaPetikString(this.txtInfo_PJawabNama.Text);
+			string telp = MyFunction.KoreksiTandaPetikString(this.txtInfo_Telp.Text);
+			// There is no WHERE clause, so every row of Company gets these values.
 			// Each value has passed through KoreksiTandaPetikString before being placed inside
 			// single quotes.
-			string result = "Update Company set COMPANYNAME = '" + text2 + "', ALAMAT1 = '" + text3 + "', FAX = '" + text4 + "', NOIZIN = '" + text5 + "', LAIN_SIKA = '" + text6 + "', LAIN_STRA = '" + text7 + "', PJAWAB_NAMA = '" + text10 + "', PJAWAB_ALAMAT = '" + text8 + "', PJAWAB_JABATAN = '" + text9 + "', TELP = '" + text11 + "' ; ";
-			return result;
+			return "Update Company set COMPANYNAME = '" + nama + "', ALAMAT1 = '" + alamat + "', FAX = '" + fax + "', NOIZIN = '" + noIzin + "', LAIN_SIKA = '" + noSika + "', LAIN_STRA = '" + noStra + "', PJAWAB_NAMA = '" + pjawabNama + "', PJAWAB_ALAMAT = '" + pjawabAlamat + "', PJAWAB_JABATAN = '" + pjawabJabatan + "', TELP = '" + telp + "' ; ";
 		}
 
 		private bool SaveSetupUmum()
@@ -295,11 +292,11 @@ namespace BriviVan
 
 		private string sqlSaveSetupUmum()
 		{
-			string text = "";
+			string sSql = "";
 			// Both values are combo indexes, with the same ordering rule as
 			// Global_FormatingNumber.
-			text = SetupProgram.sqlSaveIntTableSetupProgram(this.cbGlobal_PopupPelangganBy.SelectedIndex, "Global_PopupPelangganBy") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbGlobal_FormDataNama.SelectedIndex, "Global_FormDataNama");
-			return text;
+			sSql = SetupProgram.sqlSaveIntTableSetupProgram(this.cbGlobal_PopupPelangganBy.SelectedIndex, "Global_PopupPelangganBy") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbGlobal_FormDataNama.SelectedIndex, "Global_FormDataNama");
+			return sSql;
 		}
 
 		/// <summary>
@@ -361,19 +358,19 @@ namespace BriviVan
 
 		private string sqlSavePenjualan()
 		{
-			string text = "";
-			text = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanDiskon.Checked, "Penjualan_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanGudang.Checked, "Penjualan_TampilkanGudang") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanKeterangan.Checked, "Penjualan_TampilkanKeterangan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanPajak.Checked, "Penjualan_TampilkanPajak") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanService.Checked, "Penjualan_TampilkanService") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanOrder.Checked, "Penjualan_TampilkanOrder") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPenjualan_DiskonDalam.SelectedIndex, "Penjualan_DiskonDalam") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPenjualan_DiskonPer.SelectedIndex, "Penjualan_DiskonPer") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanStock.Checked, "Penjualan_TampilkanStock") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_PembHutangPiutangSimple.Checked, "Penjualan_PembHutangPiutangSimple") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_SplitFakturBerdasarKategori.Checked, "Penjualan_SplitFakturBerdasarKategori") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_DaftarPenjualanPerTanggal.Checked, "Penjualan_DaftarPenjualanPerTanggal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_SetOrderSelesai.Checked, "Penjualan_SetOrderSelesai") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_JatuhTempoFormatTanggal.Checked, "Penjualan_JatuhTempoFormatTanggal");
+			string sSql = "";
+			sSql = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanDiskon.Checked, "Penjualan_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanGudang.Checked, "Penjualan_TampilkanGudang") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanKeterangan.Checked, "Penjualan_TampilkanKeterangan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanPajak.Checked, "Penjualan_TampilkanPajak") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanService.Checked, "Penjualan_TampilkanService") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanOrder.Checked, "Penjualan_TampilkanOrder") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPenjualan_DiskonDalam.SelectedIndex, "Penjualan_DiskonDalam") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPenjualan_DiskonPer.SelectedIndex, "Penjualan_DiskonPer") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_TampilkanStock.Checked, "Penjualan_TampilkanStock") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_PembHutangPiutangSimple.Checked, "Penjualan_PembHutangPiutangSimple") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_SplitFakturBerdasarKategori.Checked, "Penjualan_SplitFakturBerdasarKategori") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_DaftarPenjualanPerTanggal.Checked, "Penjualan_DaftarPenjualanPerTanggal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_SetOrderSelesai.Checked, "Penjualan_SetOrderSelesai") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_JatuhTempoFormatTanggal.Checked, "Penjualan_JatuhTempoFormatTanggal");
 			// When order-pull control is off, the re-order and order-rejection flags are saved as
 			// false whatever their own checkboxes show.
 			if (this.cbPenjualan_ControlPenarikanOrder.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(true, "Penjualan_ControlPenarikanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_ReOrderPenjualan.Checked, "Penjualan_ReOrderPenjualan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_PenolakanOrder.Checked, "Penjualan_PenolakanOrder");
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(true, "Penjualan_ControlPenarikanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_ReOrderPenjualan.Checked, "Penjualan_ReOrderPenjualan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_PenolakanOrder.Checked, "Penjualan_PenolakanOrder");
 			}
 			else
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_ControlPenarikanOrder.Checked, "Penjualan_ControlPenarikanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(false, "Penjualan_ReOrderPenjualan") + SetupProgram.sqlSaveBoolTableSetupProgram(false, "Penjualan_PenolakanOrder");
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPenjualan_ControlPenarikanOrder.Checked, "Penjualan_ControlPenarikanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(false, "Penjualan_ReOrderPenjualan") + SetupProgram.sqlSaveBoolTableSetupProgram(false, "Penjualan_PenolakanOrder");
 			}
-			return text;
+			return sSql;
 		}
 
 		/// <summary>
@@ -404,11 +401,11 @@ namespace BriviVan
 
 		private string sqlSavePembelian()
 		{
-			string text = "";
+			string sSql = "";
 			// Purchase-order display options (OrderPembelian_) are saved in the same batch as the
 			// purchase options.
-			text = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanDiskon.Checked, "Pembelian_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanGudang.Checked, "Pembelian_TampilkanGudang") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanHargaJual.Checked, "Pembelian_TampilkanHargaJual") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanKeterangan.Checked, "Pembelian_TampilkanKeterangan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanPajak.Checked, "Pembelian_TampilkanPajak") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanOrder.Checked, "Pembelian_TampilkanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanStock.Checked, "Pembelian_TampilkanStock") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPembelian_DiskonDalam.SelectedIndex, "Pembelian_DiskonDalam") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPembelian_DiskonPer.SelectedIndex, "Pembelian_DiskonPer") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanDiskon.Checked, "OrderPembelian_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanHarga.Checked, "OrderPembelian_TampilkanHarga") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanTotal.Checked, "OrderPembelian_TampilkanTotal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_SetOrderSelesai.Checked, "Pembelian_SetOrderSelesai") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_MasukkanPajakKeHargaPokok.Checked, "Pembelian_MasukkanPajakKeHargaPokok") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_HitungTotalBuatBarisBaru.Checked, "Pembelian_HitungTotalBuatBarisBaru") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_EditFakturTanpaMutasi.Checked, "Pembelian_EditFakturTanpaMutasi") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_SplitFakturBerdasarKategori.Checked, "Pembelian_SplitFakturBerdasarKategori") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_JatuhTempoFormatTanggal.Checked, "Pembelian_JatuhTempoFormatTanggal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_GunakanPesananSupplier.Checked, "Pembelian_GunakanPesananSupplier");
-			return text;
+			sSql = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanDiskon.Checked, "Pembelian_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanGudang.Checked, "Pembelian_TampilkanGudang") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanHargaJual.Checked, "Pembelian_TampilkanHargaJual") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanKeterangan.Checked, "Pembelian_TampilkanKeterangan") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanPajak.Checked, "Pembelian_TampilkanPajak") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanOrder.Checked, "Pembelian_TampilkanOrder") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_TampilkanStock.Checked, "Pembelian_TampilkanStock") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPembelian_DiskonDalam.SelectedIndex, "Pembelian_DiskonDalam") + SetupProgram.sqlSaveIntTableSetupProgram(this.cbPembelian_DiskonPer.SelectedIndex, "Pembelian_DiskonPer") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanDiskon.Checked, "OrderPembelian_TampilkanDiskon") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanHarga.Checked, "OrderPembelian_TampilkanHarga") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbOrder_TampilkanTotal.Checked, "OrderPembelian_TampilkanTotal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_SetOrderSelesai.Checked, "Pembelian_SetOrderSelesai") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_MasukkanPajakKeHargaPokok.Checked, "Pembelian_MasukkanPajakKeHargaPokok") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_HitungTotalBuatBarisBaru.Checked, "Pembelian_HitungTotalBuatBarisBaru") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_EditFakturTanpaMutasi.Checked, "Pembelian_EditFakturTanpaMutasi") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_SplitFakturBerdasarKategori.Checked, "Pembelian_SplitFakturBerdasarKategori") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_JatuhTempoFormatTanggal.Checked, "Pembelian_JatuhTempoFormatTanggal") + SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPembelian_GunakanPesananSupplier.Checked, "Pembelian_GunakanPesananSupplier");
+			return sSql;
 		}
 
 		/// <summary>
@@ -471,9 +468,9 @@ namespace BriviVan
 
 		private string sqlSavePersediaan()
 		{
-			string text = "";
+			string sSql = "";
 			// Serial length is converted and saved even when the length limit is unchecked.
-			text = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_HPPdariHargaBeli.Checked, "Persediaan_HPPdariHargaBeli")
+			sSql = SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_HPPdariHargaBeli.Checked, "Persediaan_HPPdariHargaBeli")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_CekStockSebelumSimpan.Checked, "Persediaan_CekStockSebelumSimpan")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_UpdateAfterEdit.Checked, "Persediaan_UpdateAfterEdit")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_TampilkanGambar.Checked, "Persediaan_TampilkanGambar")
@@ -497,20 +494,20 @@ namespace BriviVan
 			// statement for these two keys is produced.
 			if (this.cbPersediaan_Supplier.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SupplierKode.Checked, "Persediaan_SupplierKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SupplierKode.Checked, "Persediaan_SupplierKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SupplierNama.Checked, "Persediaan_SupplierNama");
 			}
 			if (this.cbPersediaan_SalesmanBeli.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanBeliKode.Checked, "Persediaan_SalesmanBeliKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanBeliKode.Checked, "Persediaan_SalesmanBeliKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanBeliNama.Checked, "Persediaan_SalesmanBeliNama");
 			}
 			if (this.cbPersediaan_SalesmanJual.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanJualKode.Checked, "Persediaan_SalesmanJualKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanJualKode.Checked, "Persediaan_SalesmanJualKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_SalesmanJualNama.Checked, "Persediaan_SalesmanJualNama");
 			}
-			text += SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopupKelompok.Checked, "Persediaan_PopupKelompok")
+			sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopupKelompok.Checked, "Persediaan_PopupKelompok")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopupKode.Checked, "Persediaan_PopupKode")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopupLokasi.Checked, "Persediaan_PopupLokasi")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopupMerek.Checked, "Persediaan_PopupMerek")
@@ -521,29 +518,29 @@ namespace BriviVan
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PopUpSalesmanJual.Checked, "Persediaan_PopUpSalesmanJual");
 			if (this.cbPersediaan_PopupSupplier.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopupSupplierKode.Checked, "Persediaan_PopupSupplierKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopupSupplierKode.Checked, "Persediaan_PopupSupplierKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopupSupplierNama.Checked, "Persediaan_PopupSupplierNama");
 			}
 			if (this.cbPersediaan_PopUpSalesmanBeli.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanBeliKode.Checked, "Persediaan_PopUpSalesmanBeliKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanBeliKode.Checked, "Persediaan_PopUpSalesmanBeliKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanBeliNama.Checked, "Persediaan_PopUpSalesmanBeliNama");
 			}
 			if (this.cbPersediaan_PopUpSalesmanJual.Checked)
 			{
-				text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanJualKode.Checked, "Persediaan_PopUpSalesmanJualKode")
+				sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanJualKode.Checked, "Persediaan_PopUpSalesmanJualKode")
 					+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_PopUpSalesmanJualNama.Checked, "Persediaan_PopUpSalesmanJualNama");
 			}
 			// The other-account tag is saved even when the HPP account option is chosen. The three
 			// expiry radios become three separate booleans.
-			text += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_OpnameGunakanAkunHPP.Checked, "Persediaan_OpnameGunakanAkunHPP")
+			sSql += SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_OpnameGunakanAkunHPP.Checked, "Persediaan_OpnameGunakanAkunHPP")
 				+ SetupProgram.sqlSaveStrTableSetupProgram(MyConvert.ToStr(this.txtPersediaan_OpnameGunakanAkunLain.Tag), "Persediaan_OpnameGunakanAkunLain")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_EdMenggunakanFIFO.Checked, "Persediaan_EdMenggunakanFIFO")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_EdMenggunakanFEFO.Checked, "Persediaan_EdMenggunakanFEFO")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.rbPersediaan_EdMenggunakanManual.Checked, "Persediaan_EdMenggunakanManual")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_PencarianMenggunakanBatch.Checked, "Persediaan_PencarianMenggunakanBatch")
 				+ SetupProgram.sqlSaveBoolTableSetupProgram(this.cbPersediaan_CekEdBatch.Checked, "Persediaan_CekEdBatch");
-			return text;
+			return sSql;
 		}
     }
 }

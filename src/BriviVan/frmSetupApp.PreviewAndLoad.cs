@@ -486,7 +486,6 @@ namespace BriviVan
         private void LoadSettingThemes()
         {
             IniFile iniColor = new IniFile(Variables.AppThemes + "\\Color.ini");
-            IniFile iniConfigure = new IniFile(Variables.AppThemes + "\\Configure.ini");
             // Colours are stored as hex without the "#", so it is added before conversion. Each
             // text box is paired with a panel that shows the colour.
             txtMainColor.Text = iniColor.IniReadValue("Color", "BackgroundMainForm");

@@ -215,7 +215,6 @@ namespace BriviVan
         private void btnSaveThemes_Click(object sender, EventArgs e)
         {
             IniFile iniColor = new IniFile(Variables.AppThemes + "\\Color.ini");
-            IniFile iniConfigure = new IniFile(Variables.AppThemes + "\\Configure.ini");
             // Only direct children of pnlSettingColor are checked. Boxes nested in another
             // container on the panel are not checked.
             foreach (Control c in pnlSettingColor.Controls)
