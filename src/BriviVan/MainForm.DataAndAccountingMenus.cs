@@ -633,9 +633,7 @@ namespace BriviVan
         /// </summary>
         private void rePostingTransactionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int a = 0, tahunbulan;
-
-            tahunbulan = Accounting.GetTahunBulan(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc);
+            int jumPosting = 0;
 
             if (MessageBox.Show("Apakah Anda Yakin Akan Melakukan Re-Posting Seluruh Transaksi Periode '" + Accounting.GetNamaBulanPanjang(varAcc.PeriodeBulanAcc) + " " + varAcc.PeriodeTahunAcc.ToString() + "'", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
@@ -657,7 +655,7 @@ namespace BriviVan
                     {
                         // The counter is raised only after a row is handled, so the first row
                         // shows as "Posting 0 dari N".
-                        frm.Loading2.lbHeader.Text = "Posting " + a.ToString() + " dari " + dt.Rows.Count.ToString() + " Transaksi";
+                        frm.Loading2.lbHeader.Text = "Posting " + jumPosting.ToString() + " dari " + dt.Rows.Count.ToString() + " Transaksi";
                         frm.Loading2.lbDetail.Text = "Posting Transaksi '" + dr["noref"].ToString() + "'";
                         // The loop runs on the UI thread without pumping messages, so the labels
                         // and image are repainted explicitly to show progress.
@@ -694,7 +692,7 @@ namespace BriviVan
                             break;
                     }
 
-                    a += 1;
+                    jumPosting += 1;
                 }
 
                 if (frm.Loading2 != null)

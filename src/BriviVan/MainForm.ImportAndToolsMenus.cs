@@ -372,12 +372,12 @@ namespace BriviVan
                 frm.Loading2.imloading.Refresh();
             }
             int i = 0;
-            int numtemp = 0;
+            int jumlahIndex = 0;
             String whereis = "";
             // RDB$SYSTEM_FLAG = 0 limits the work to user-defined indexes. Ordering by relation
             // keeps the progress text grouped table by table.
             DataTable dt = FirebirdAccess.GetDataTable("select rdb$index_name as index_name, rdb$relation_name as relasi_name from RDB$INDICES where RDB$SYSTEM_FLAG = 0 order by relasi_name");
-            numtemp = dt.Rows.Count;
+            jumlahIndex = dt.Rows.Count;
 
             foreach (DataRow dr in dt.Rows)
             {
@@ -389,7 +389,7 @@ namespace BriviVan
                 {
                     // The header shows a 1-based position, for example "3 dari 40" for the third
                     // of forty indexes.
-                    frm.Loading2.lbHeader.Text = "Silahkan Tunggu Reset Index " + (i + 1).ToString() + " dari " + numtemp.ToString();
+                    frm.Loading2.lbHeader.Text = "Silahkan Tunggu Reset Index " + (i + 1).ToString() + " dari " + jumlahIndex.ToString();
                     frm.Loading2.lbDetail.Text = "Reset Index " + index_name + " relasi '" + relasi_name + "'";
                     frm.Loading2.lbDetail.Refresh();
                     frm.Loading2.lbHeader.Refresh();
@@ -426,14 +426,14 @@ namespace BriviVan
             foreach (DataRow dr in gen.Rows)
             {
                 String sql = "";
-                String tmp = dr["NAMA"].ToString();
+                String namaGenerator = dr["NAMA"].ToString();
                 // Each generator is set one above the current maximum, so a max noindex of 57
                 // gives "SET GENERATOR <name> TO 58". A NOJURNAL2_ name does not contain
                 // "NOJURNAL_", because "2" follows NOJURNAL, so it falls through to the third
                 // test.
-                if (tmp.Contains("ACC_CONFIG_")) sql = "SET GENERATOR " + tmp + " TO " + (maxacc_config + 1).ToString() + "; ";
-                else if (tmp.Contains("NOJURNAL_")) sql = "SET GENERATOR " + tmp + " TO " + (maxnojurnal + 1).ToString() + "; ";
-                else if (tmp.Contains("NOJURNAL2_")) sql = "SET GENERATOR " + tmp + " TO " + (maxnojurnal2 + 1).ToString() + "; ";
+                if (namaGenerator.Contains("ACC_CONFIG_")) sql = "SET GENERATOR " + namaGenerator + " TO " + (maxacc_config + 1).ToString() + "; ";
+                else if (namaGenerator.Contains("NOJURNAL_")) sql = "SET GENERATOR " + namaGenerator + " TO " + (maxnojurnal + 1).ToString() + "; ";
+                else if (namaGenerator.Contains("NOJURNAL2_")) sql = "SET GENERATOR " + namaGenerator + " TO " + (maxnojurnal2 + 1).ToString() + "; ";
                 FirebirdAccess.RunProcScript(sql);
             }
 
@@ -464,8 +464,7 @@ namespace BriviVan
 
         private void braviviaRemoteSupportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var tmp = new string[] { };
-            FirebirdAccess.MultipleGet(tmp);
+            FirebirdAccess.MultipleGet(new string[] { });
         }
 
         private void saldoAwalHutangUsahaToolStripMenuItem_Click(object sender, EventArgs e)

@@ -234,21 +234,20 @@ namespace BriviVan
                 string _noTransStockOpname = MyFunction.GetNomorTransaksi(KelTrans.StockOpname, DateTime.Now.Year, DateTime.Now.Month, _noRefStockOpname);
                 string _tglStockOpname = DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString();
 
-                List<string> z = new System.Collections.Generic.List<string>();
-                z.Add("insert into genjur(");
-                z.Add("noindex, keltrans, deptid, tanggal, noref, isedited, userinput, isposted, ispending");
-                z.Add(") VALUES (");
-                z.Add("'" + _noIndexNewGenJur + "', " + KelTrans.StockOpname.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + _tglStockOpname + "', '" + _noTransStockOpname + "', 'F', '" + Variables.AppUserID + "', 1, 0");
-                z.Add(")");
+                List<string> sqlGenJur = new System.Collections.Generic.List<string>();
+                sqlGenJur.Add("insert into genjur(");
+                sqlGenJur.Add("noindex, keltrans, deptid, tanggal, noref, isedited, userinput, isposted, ispending");
+                sqlGenJur.Add(") VALUES (");
+                sqlGenJur.Add("'" + _noIndexNewGenJur + "', " + KelTrans.StockOpname.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + _tglStockOpname + "', '" + _noTransStockOpname + "', 'F', '" + Variables.AppUserID + "', 1, 0");
+                sqlGenJur.Add(")");
                 string _sqlScriptGenJur = "";
-                foreach (string s in z)
+                foreach (string s in sqlGenJur)
                 {
                     _sqlScriptGenJur += s;
                 }
                 FirebirdAccess.RunSQLScript(_sqlScriptGenJur);
 
                 string _idgudang = rowGD["noindex"].ToString();
-                string _namaGudang = rowGD["namagudang"].ToString();
                 string sqlGetBarang = "select inv.noindex as idbarang, inv.kode, inv.nama, inv.satuan as idsatuan, inv.metodehpp, s.gudang as idGudang, s.stock, (select sp.strvalue from setupprogram sp where sp.keterangan = 'Persediaan_OpnameGunakanAkunLain') as akunopname, inv.hargabeli as hpp "
                     + " from inventory inv "
                     + " inner join stockpergudang s on s.kodebarang = inv.noindex "
@@ -258,7 +257,6 @@ namespace BriviVan
                 foreach (DataRow rowBarang in dtBarang.Rows)
                 {
                     // kode, nama, metodehpp, idbarang, satuan, akunopname, stock, hpp
-                    string _kode = rowBarang["kode"].ToString();
                     string _nama = rowBarang["nama"].ToString();
                     int _metodehpp = MyConvert.ToInt32(rowBarang["metodehpp"]);
 
@@ -275,14 +273,14 @@ namespace BriviVan
                     double _hpp = MyConvert.ToDouble(rowBarang["hpp"]);
 
                     double _qtyassigned = -1 * _stock;
-                    List<string> y = new System.Collections.Generic.List<string>();
-                    y.Add("INSERT INTO JURNAL_PERSEDIAAN (");
-                    y.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
-                    y.Add(") VALUES (");
-                    y.Add("'" + _noIndexNewGenJur + "', '" + _idbarang + "', " + (-1 * _stock).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _satuan + "', " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _akunopname + "', '" + _idgudang + "', '" + _idgudang + "', '" + _satuan + "', 1");
-                    y.Add(")");
+                    List<string> sqlBarang = new System.Collections.Generic.List<string>();
+                    sqlBarang.Add("INSERT INTO JURNAL_PERSEDIAAN (");
+                    sqlBarang.Add("GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI ");
+                    sqlBarang.Add(") VALUES (");
+                    sqlBarang.Add("'" + _noIndexNewGenJur + "', '" + _idbarang + "', " + (-1 * _stock).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _satuan + "', " + _hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + _akunopname + "', '" + _idgudang + "', '" + _idgudang + "', '" + _satuan + "', 1");
+                    sqlBarang.Add(")");
                     string _sqlScriptBarang = "";
-                    foreach (string s in y)
+                    foreach (string s in sqlBarang)
                     {
                         _sqlScriptBarang += s;
                     }
@@ -305,8 +303,7 @@ namespace BriviVan
                     + "and mut.kodebarang = '" + _idbarang + "' "
                     + "and mut.gudang = '" + _idgudang + "'";
 
-                    double temp = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sql, "stock"));
-                    Persediaan.UpdateStokPerGudang(_idbarang, _idgudang, temp);
+                    Persediaan.UpdateStokPerGudang(_idbarang, _idgudang, MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sql, "stock")));
                     Persediaan.UpdateInventory(_idbarang, Persediaan.GetStockPersediaan(_idbarang, "-1"), 0, Persediaan.GetHargaPokok(_idbarang, _idgudang, 1, _tglStockOpname));
                     _numBarang++;
                 }
@@ -436,7 +433,7 @@ namespace BriviVan
                             frm.Loading2.lbDetail.Refresh();
                             frm.Loading2.imloading.Refresh();
 
-                            int _noRef = MyFunction.GetNomorRef(2, System.DateTime.Now.Year, System.DateTime.Now.Month);
+                            int _noRef = MyFunction.GetNomorRef(KelTrans.Penjualan, System.DateTime.Now.Year, System.DateTime.Now.Month);
                             string _idGen = FirebirdAccess.GetTableNoindex("GenJur");
                             string _idPenj = FirebirdAccess.GetTableNoindex("PENJUALAN");
 
@@ -444,11 +441,10 @@ namespace BriviVan
                             double totTax = 0;
                             double totSer = 0;
                             string _sqlDetail = getSqlPenjualanDetail(jumBarang, _idPenj, ref totPenj, ref totTax, ref totSer);
-                            string strTransaksi = MyFunction.GetNomorTransaksi(2, DateTime.Now.Year, DateTime.Now.Month, _noRef);
+                            string strTransaksi = MyFunction.GetNomorTransaksi(KelTrans.Penjualan, DateTime.Now.Year, DateTime.Now.Month, _noRef);
 
                             string _notePenj = "Test Faktur Penjualan " + Variables.AppUserName + " - " + (_numLoop + 1).ToString();
                             string _tglPenj = MyConvert.ToValDate(DateTime.Now);
-                            int _istunai = 1;
                             string _tgtenjualan = MyConvert.ToValDate(DateTime.Now);
                             int _idepartment = Variables.DefaultDept;
                             string _useridinput = Variables.AppUserID;
@@ -475,17 +471,15 @@ namespace BriviVan
                             string _idsalesman = "";
                             double _totPajak = totTax;
                             double _totServNom = totSer;
-                            string _idRoom = POSVar._idRoom;
                             int _totItemPaid = 0;
                             double _totPembayaran = 0;
                             double totalBiaya = totPenj + totTax + totSer + _total_biaya - _diskonNominal;
-                            double _totalbayar = 0;
 
                             string _apotek_akunkomisidokter = "";
                             int _apotek_isresep = 0;
 
                             List<string> sL = new System.Collections.Generic.List<string>();
-                            sL.Add("genjur|noindex='" + _idGen + "'::keltrans='" + 2.ToString() + "'::deptid='" + _idepartment.ToString() + "'::tanggal='" + _tglPenj + "'::noref='" + strTransaksi + "'::keterangan='" + _notePenj + "'::isedited='" + _isedited + "'::userinput='" + _useridinput + "'::useredit='" + _useridedit + "'::isposted='1'::istest='1'::ispending='0'");
+                            sL.Add("genjur|noindex='" + _idGen + "'::keltrans='" + KelTrans.Penjualan.ToString() + "'::deptid='" + _idepartment.ToString() + "'::tanggal='" + _tglPenj + "'::noref='" + strTransaksi + "'::keterangan='" + _notePenj + "'::isedited='" + _isedited + "'::userinput='" + _useridinput + "'::useredit='" + _useridedit + "'::isposted='1'::istest='1'::ispending='0'");
                             sL.Add("penjualan|noindex='" + _idPenj + "'::nojurnal='" + _idGen + "'::idcustomer='" + _idcustomer + "'::istunai='" + _isTunai.ToString() + "'::orderclose='0'::tglpengantaran='" + _tgtenjualan + "'::shipvia='1-1'::gudang='" + Variables.DefaultGudang + "'::tipepenjualan='" + _tipePenj.ToString() + "'::top='" + _top + "'::nomorpo='" + _nomorPO + "'::total_penjualan='" + totalBiaya.ToString() + "'::total_biaya='" + _total_biaya.ToString() + "'::diskon_persen='" + _diskonPersen.ToString() + "'::diskon_nominal='" + _diskonNominal.ToString() + "'::total_pajak='" + _totPajak.ToString() + "'::akunpenjualan='" + _akunpenjualan + "'::akunbiaya='" + _akunbiaya + "'::akundiskon='" + _akundiskon + "'::akunuangmuka='" + _akunuangmuka + "'::idsalesman='" + _idsalesman + "'::diskon_dalam='" + SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonDalam") + "'::diskon_per='" + SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonPer") + "'::apotek_totaltuslah='" + _apotek_totaltuslah.ToString() + "'::apotek_totalembalase='" + _apotek_totalembalase.ToString() + "'::apotek_akuntuslah='" + AkunPenting.AkunApotekTuslah + "'::apotek_akunembalase='" + AkunPenting.AkunApotekEmbalase + "'::apotek_akunkomisidokter='" + _apotek_akunkomisidokter + "'::apotek_isresep='" + _apotek_isresep.ToString() + "'::apotek_telppasien='" + _telppasien + "'::apotek_alamatpasien='" + _alamatpasien + "'::total_service='" + _totServNom + "'::isjasa='0'::pos_sisapiutang='" + POSVar.PosSisaPiutang + "'::pos_jumlahbayar='" + _totPembayaran.ToString() + "'::pos_bayardengan='" + _totItemPaid + "'::pos_bayarpiutang='" + POSVar.BayarPiutang + "'");
                             sL.Add(_sqlDetail);
                             if (!MyFunction.PostingTransaksi("simpanpenjualan", sL, 0))
@@ -563,7 +557,7 @@ namespace BriviVan
                     // run loading
                     frm.Loading2 = new frmLoading2();
                     frm.Loading2.Show();
-                    int num = 1;
+                    int urutan = 1;
 
                     string sqlCek = "select g.noindex, g.noref from genjur g inner join penjualan p on p.nojurnal = g.noindex where g.keltrans = 2 and p.total_penjualan is not null and g.ispending = 0 ";
                     DataTable dtGen = FirebirdAccess.GetDataTable(sqlCek);
@@ -573,7 +567,7 @@ namespace BriviVan
                         string noRef = rowGen["noref"].ToString();
                         if (frm.Loading2 != null)
                         {
-                            frm.Loading2.lbHeader.Text = "Update Ed dan Batch Transaksi " + num.ToString() + " dari " + dtGen.Rows.Count.ToString();
+                            frm.Loading2.lbHeader.Text = "Update Ed dan Batch Transaksi " + urutan.ToString() + " dari " + dtGen.Rows.Count.ToString();
                             frm.Loading2.lbDetail.Text = "Harap Tunggu, Sedang Mengupdate Transaksi '" + noRef + "'";
                             frm.Loading2.lbHeader.Refresh();
                             frm.Loading2.lbDetail.Refresh();
@@ -590,7 +584,7 @@ namespace BriviVan
                                 frm.Loading2.Dispose();
                             }
                         }
-                        num += 1;
+                        urutan += 1;
                     }
 
                     // close loading

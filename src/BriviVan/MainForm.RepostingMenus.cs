@@ -155,11 +155,11 @@ namespace BriviVan
                                             // stay reposted, while this invoice has already been
                                             // unposted and is not posted again. The finally block
                                             // still shows the completion message.
-                                            string exc_1 = "Akun Pendapatan '" + No + "-" + Nama + "' Kosong.||Setting dulu Akun Pendapatan atas persediaan tersebut kemudian simpan ulang."; if (frm.Loading2 != null)
+                                            string pesanAkunPendapatan = "Akun Pendapatan '" + No + "-" + Nama + "' Kosong.||Setting dulu Akun Pendapatan atas persediaan tersebut kemudian simpan ulang."; if (frm.Loading2 != null)
                                             {
                                                 frm.Loading2.isClose = false; frm.Loading2.Close(); frm.Loading2.Dispose();
                                             }
-                                            MessageBox.Show(exc_1, "Gagal Posting", MessageBoxButtons.OK, MessageBoxIcon.Stop); return;
+                                            MessageBox.Show(pesanAkunPendapatan, "Gagal Posting", MessageBoxButtons.OK, MessageBoxIcon.Stop); return;
                                         }
 
                                         // Service items (IsJasa not 0) write only revenue and tax,
@@ -195,7 +195,7 @@ namespace BriviVan
                                             {
                                                 // This also ends the whole run, but the loading form
                                                 // is left for the finally block to close.
-                                                string exc_2 = "Akun Persediaan '" + No + "-" + Nama + "' belum di tentukan."; MessageBox.Show(exc_2, "Gagal Posting", MessageBoxButtons.OK, MessageBoxIcon.Stop); return;
+                                                string pesanAkunPersediaan = "Akun Persediaan '" + No + "-" + Nama + "' belum di tentukan."; MessageBox.Show(pesanAkunPersediaan, "Gagal Posting", MessageBoxButtons.OK, MessageBoxIcon.Stop); return;
                                             }
 
                                             // With Persediaan_HPPdariHargaBeli on, the stock

@@ -522,7 +522,7 @@ namespace BriviVan
                                         DateTime _tglhingga = frmFilterDataPersediaan.tglHingga;
                                         if (_dttgltrans >= _tgldari && _dttgltrans <= _tglhingga)
                                         {
-                                            if (_keltrans == 2)
+                                            if (_keltrans == KelTrans.Penjualan)
                                             {
                                                 if (frm.Loading2 != null)
                                                 {
