@@ -469,26 +469,26 @@ namespace BriviVan.Data_Master
             // Every apostrophe in the name becomes a backtick, so the stored name never contains a
             // single quote. Example: "Kid's" becomes "Kid`s".
             string source = txtNamaPersediaan.Text;
-            string targer = "";
+            string target = "";
             for (int i = 0; i < source.Length; i++)
             {
-                if (source[i].ToString() != "'") targer = targer + source[i].ToString();
-                else targer = targer + "`";
+                if (source[i].ToString() != "'") target = target + source[i].ToString();
+                else target = target + "`";
             }
-            txtNamaPersediaan.Text = targer;
+            txtNamaPersediaan.Text = target;
         }
 
         private void txtKodePersediaan_Leave(object sender, EventArgs e)
         {
             // The item code gets the same apostrophe-to-backtick replacement as the name.
             string source = txtKodePersediaan.Text;
-            string targer = "";
+            string target = "";
             for (int i = 0; i < source.Length; i++)
             {
-                if (source[i].ToString() != "'") targer = targer + source[i].ToString();
-                else targer = targer + "`";
+                if (source[i].ToString() != "'") target = target + source[i].ToString();
+                else target = target + "`";
             }
-            txtKodePersediaan.Text = targer;
+            txtKodePersediaan.Text = target;
         }
 
         private void txtHargaJual_Leave(object sender, EventArgs e)
@@ -560,8 +560,8 @@ namespace BriviVan.Data_Master
             if (dgvMultiSatuan.CurrentCell.OwningColumn.Name == "KODESATUAN") {
                 // The unit being replaced is captured before overwriting, so price tiers that
                 // refer to it can be moved to the new unit below.
-                string satuaya = "";
-                if (dgvMultiSatuan["IDSATUAN", dgvMultiSatuan.CurrentRow.Index].Value != null) satuaya = dgvMultiSatuan["IDSATUAN", dgvMultiSatuan.CurrentRow.Index].Value.ToString();
+                string satuanLama = "";
+                if (dgvMultiSatuan["IDSATUAN", dgvMultiSatuan.CurrentRow.Index].Value != null) satuanLama = dgvMultiSatuan["IDSATUAN", dgvMultiSatuan.CurrentRow.Index].Value.ToString();
                 frm.DataPopUp = new frmDataPopUp();
                 frm.DataPopUp.RunDataSatuan("");
                 frm.DataPopUp.ShowDialog(this);
@@ -587,11 +587,11 @@ namespace BriviVan.Data_Master
                     // A price tier is remapped by its own unit and by its multiplier unit,
                     // independently. A row matching both gets both updated.
                     for (int i = 0; i < dgvHargaJual.Rows.Count - 1; i++) {
-                        if (dgvHargaJual["IDSATUAN", i].Value.ToString() == satuaya) {
+                        if (dgvHargaJual["IDSATUAN", i].Value.ToString() == satuanLama) {
                             dgvHargaJual["IDSATUAN", i].Value = frmDataPopUp.resultKey;
                             dgvHargaJual["KODESATUAN", i].Value = namasatuan;
                         }
-                        if (dgvHargaJual["IDSATUANPENGALI", i].Value.ToString() == satuaya) {
+                        if (dgvHargaJual["IDSATUANPENGALI", i].Value.ToString() == satuanLama) {
                             dgvHargaJual["IDSATUANPENGALI", i].Value = frmDataPopUp.resultKey;
                         }
                     }
@@ -618,8 +618,8 @@ namespace BriviVan.Data_Master
 
         private void txtHargaBeli_Validating(object sender, CancelEventArgs e)
         {
-            TextBox obj = (TextBox)sender;
-            obj.Text = MyFunction.FormatCurr(MyConvert.ToDouble(obj.Text));
+            TextBox txt = (TextBox)sender;
+            txt.Text = MyFunction.FormatCurr(MyConvert.ToDouble(txt.Text));
         }
 
         private void cbHargaJualPersen_CheckedChanged(object sender, EventArgs e)

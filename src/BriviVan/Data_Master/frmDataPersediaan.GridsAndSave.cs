@@ -582,22 +582,22 @@ namespace BriviVan.Data_Master
                 #region service call
                 try
                 {
-                    JObject resqq = null;
+                    JObject respon = null;
                     // A new item goes to insertfull and an existing one to editfull. Both send the
                     // same payload shape.
                     if (!_isEdited)
                     {
-                        resqq = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(newMasterBarang), "barang/insertfull"));
+                        respon = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(newMasterBarang), "barang/insertfull"));
                     }
                     else
                     {
-                        resqq = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(newMasterBarang), "barang/editfull"));
+                        respon = JObject.Parse(ServiceFunction.callServicePost(JsonConvert.SerializeObject(newMasterBarang), "barang/editfull"));
                     }
                     // A status of 1 is treated as a rejection. The form stays open, nothing is
                     // broadcast, and the picture is not uploaded.
-                    if (MyConvert.ToInt32(resqq["status"]) == 1)
+                    if (MyConvert.ToInt32(respon["status"]) == 1)
                     {
-                        MessageBox.Show(resqq["message"].ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(respon["message"].ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     // The push happens only after the service has accepted the save.
