@@ -401,8 +401,7 @@ namespace ObsaRix
                                     string sqlstring3 = "";
                                     foreach (string sq in myList)
                                     {
-                                        string myStrings = sq;
-                                        sqlstring3 = sqlstring3 + myStrings;
+                                        sqlstring3 = sqlstring3 + sq;
                                     }
                                     FirebirdAccess.RunSQLScript(sqlstring3);
 
@@ -415,8 +414,7 @@ namespace ObsaRix
                                     string sqlstring4 = "";
                                     foreach (string sq in myList1)
                                     {
-                                        string myStrings = sq;
-                                        sqlstring4 = sqlstring4 + myStrings;
+                                        sqlstring4 = sqlstring4 + sq;
                                     }
                                     FirebirdAccess.RunQuery(sqlstring4);
 
@@ -553,8 +551,7 @@ namespace ObsaRix
                             string sqlstring = "";
                             foreach (string s in myList)
                             {
-                                string myString = s;
-                                sqlstring = sqlstring + myString;
+                                sqlstring = sqlstring + s;
                             }
                             if (sqlstring != "")
                             {
