@@ -425,12 +425,11 @@ namespace BriviVan.Data_Master
                 // directly.
                 for (int i = 0; i < dgvLimitasiGudang.Rows.Count; i++)
                 {
-                    string var_mymobileID = _UserID;
                     string var_idgudang = dgvLimitasiGudang.Rows[i].Cells["ID"].Value.ToString();
 
                     // Each statement ends with "; " so the pieces join into one multi-statement
                     // script.
-                    SQLLimit = SQLLimit + "insert into LIMITGUDANG_USER(IDUSER, IDGUDANG) values ('" + SqlText(var_mymobileID) + "', '" + SqlText(var_idgudang) + "'); ";
+                    SQLLimit = SQLLimit + "insert into LIMITGUDANG_USER(IDUSER, IDGUDANG) values ('" + SqlText(_UserID) + "', '" + SqlText(var_idgudang) + "'); ";
                 }
             }
 
@@ -438,10 +437,9 @@ namespace BriviVan.Data_Master
             {
                 for (int i = 0; i < dgvLimitasiDept.Rows.Count; i++)
                 {
-                    string var_mymobileID = _UserID;
                     string var_iddepartemen = dgvLimitasiDept.Rows[i].Cells["ID"].Value.ToString();
 
-                    SQLLimit = SQLLimit + "insert into LIMITDEPT_USER(IDUSER, IDDEPT) values ('" + SqlText(var_mymobileID) + "', '" + SqlText(var_iddepartemen) + "'); ";
+                    SQLLimit = SQLLimit + "insert into LIMITDEPT_USER(IDUSER, IDDEPT) values ('" + SqlText(_UserID) + "', '" + SqlText(var_iddepartemen) + "'); ";
                 }
             }
 
