@@ -99,7 +99,7 @@ namespace ObsaRix
                     if (item.Tag == "501")
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderKiri.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderKiri.png");
                         // The control width follows the theme image, so swapping the image resizes
                         // the header piece. Height stays as designed.
                         item.Width = item.BackgroundImage.Width;
@@ -107,31 +107,31 @@ namespace ObsaRix
                     if (item.Tag == "502") 
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderTengah.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderTengah.png");
                         item.Width = item.BackgroundImage.Width;
                     }
                     if (item.Tag == "503")
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderKanan.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\pnlHeaderKanan.png");
                         item.Width = item.BackgroundImage.Width;
                     }
                     if (item.Tag == "504")
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhome_kiri.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhome_kiri.png");
                         item.Width = item.BackgroundImage.Width;
                     }
                     if (item.Tag == "505")
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhome_tengah.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhome_tengah.png");
                         item.Width = item.BackgroundImage.Width;
                     }
                     if (item.Tag == "506")
                     {
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "BackgroundMainForm"));
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhomekanan.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\PanelHome\\pnlhomekanan.png");
                         item.Width = item.BackgroundImage.Width;
                     }
                     if (item.Tag == "150") 
@@ -183,7 +183,7 @@ namespace ObsaRix
                     }
                     if (item.Tag == "325")
                     {
-                        item.BackgroundImage = (Image)new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\Button\\bgCari.png");
+                        item.BackgroundImage = new System.Drawing.Bitmap(Variables.AppThemes + "\\FrontData\\Button\\bgCari.png");
                         item.Width = item.BackgroundImage.Width;
                         item.BackColor = MyFunction.HexStringToColor("#" + ThemeColor.IniReadValue("Color", "PanelEditFrontData"));
                     }

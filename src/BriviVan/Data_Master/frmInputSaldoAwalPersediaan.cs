@@ -62,7 +62,7 @@ namespace BriviVan.Data_Master
         /// </summary>
         public void SetLayout2(Control ctrl)
         {
-            this.panel10001.BackgroundImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
+            this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
             foreach (Control control in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (control.GetType() == typeof(Label))
@@ -77,9 +77,9 @@ namespace BriviVan.Data_Master
                     if (buttonImg.Tag == (object)"600")
                     {
                         buttonImg.Text = "";
-                        buttonImg.NormalImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_normal.png");
-                        buttonImg.HoverImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_hover.png");
-                        buttonImg.DownImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_down.png");
+                        buttonImg.NormalImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_normal.png");
+                        buttonImg.HoverImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_hover.png");
+                        buttonImg.DownImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\" + "search_down.png");
                         buttonImg.Width = buttonImg.NormalImage.Width;
                     }
                 }
@@ -440,7 +440,7 @@ namespace BriviVan.Data_Master
                     {
                         // In edit mode, the serials already stored under this journal are loaded
                         // into the grid, so the save checks can compare against them.
-                        foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("Select * from serial_MASUK where kodebarang='" + SqlText(this._idBarang) + "' and gudang='" + SqlText(this._idGudang) + "' and NOJURNALIN='" + SqlText(this._GenjurID) + "'").Rows)
+                        foreach (DataRow row in FirebirdAccess.GetDataTable("Select * from serial_MASUK where kodebarang='" + SqlText(this._idBarang) + "' and gudang='" + SqlText(this._idGudang) + "' and NOJURNALIN='" + SqlText(this._GenjurID) + "'").Rows)
                         {
                             this.dgvSerial.Rows.Add();
                             this.dgvSerial.Rows[this.dgvSerial.Rows.Count - 1].Cells["idbarang"].Value = (this.sALDOAWAL_PERSEDIAANBindingSource.Current as DataRowView)["idbarang"].ToString();
@@ -489,7 +489,7 @@ namespace BriviVan.Data_Master
                 // Without multi-unit support, only the item's own base unit is offered.
                 if (Fitur.UseMultiSatuan)
                 {
-                    foreach (DataRow row in (InternalDataCollectionBase)FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(MyConvert.ToStr(this.txtKode.Tag)) + "'").Rows)
+                    foreach (DataRow row in FirebirdAccess.GetDataTable("select * from uom_multi where idbarang='" + SqlText(MyConvert.ToStr(this.txtKode.Tag)) + "'").Rows)
                     {
                         if (row["idsatuan"].ToString() != satuanDasar)
                             filterSatuan = filterSatuan + " or noindex='" + row["idsatuan"].ToString() + "'";
@@ -518,7 +518,7 @@ namespace BriviVan.Data_Master
                     // Otherwise, the chosen unit is treated as its own base with multiplier 1.
                     if (dataTable.Rows.Count > 0)
                     {
-                        foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
+                        foreach (DataRow row in dataTable.Rows)
                         {
                             this.txtSatuan.Tag = frmDataPopUp.resultKey.ToString();
                             this.txtSatuan.Text = FirebirdAccess.MyLookup("kode", "uom", "noindex", MyConvert.ToStr(this.txtSatuan.Tag));
@@ -764,12 +764,12 @@ namespace BriviVan.Data_Master
             this.gENJURBindingSource.AddingNew += new AddingNewEventHandler(this.gENJURBindingSource_AddingNew);
             this.btnKode.Cursor = Cursors.Hand;
             this.btnKode.DialogResult = DialogResult.None;
-            this.btnKode.DownImage = (Image)null;
+            this.btnKode.DownImage = null;
             this.btnKode.Font = new Font("Segoe UI", 8.25f);
-            this.btnKode.HoverImage = (Image)null;
+            this.btnKode.HoverImage = null;
             this.btnKode.Location = new Point(286, 80);
             this.btnKode.Name = "btnKode";
-            this.btnKode.NormalImage = (Image)null;
+            this.btnKode.NormalImage = null;
             this.btnKode.Size = new Size(22, 22);
             this.btnKode.TabIndex = 124;
             this.btnKode.TabStop = false;
@@ -778,12 +778,12 @@ namespace BriviVan.Data_Master
             this.btnKode.Click += new EventHandler(this.btnKode_Click);
             this.btnSatuan.Cursor = Cursors.Hand;
             this.btnSatuan.DialogResult = DialogResult.None;
-            this.btnSatuan.DownImage = (Image)null;
+            this.btnSatuan.DownImage = null;
             this.btnSatuan.Font = new Font("Segoe UI", 8.25f);
-            this.btnSatuan.HoverImage = (Image)null;
+            this.btnSatuan.HoverImage = null;
             this.btnSatuan.Location = new Point(194, 130);
             this.btnSatuan.Name = "btnSatuan";
-            this.btnSatuan.NormalImage = (Image)null;
+            this.btnSatuan.NormalImage = null;
             this.btnSatuan.Size = new Size(22, 22);
             this.btnSatuan.TabIndex = 125;
             this.btnSatuan.TabStop = false;

@@ -36,7 +36,7 @@ namespace BriviVan.Data_Master.Import
         /// </summary>
         public void SetLayout(Control ctrl)
         {
-            this.panel10001.BackgroundImage = (Image)new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
+            this.panel10001.BackgroundImage = new Bitmap(Variables.AppThemes + "\\DataPopup\\garis-popUp.png");
             foreach (Control ctrl1 in ctrl.Controls.Cast<Control>().ToArray())
             {
                 if (ctrl1.GetType() == typeof(Label))
@@ -308,8 +308,8 @@ namespace BriviVan.Data_Master.Import
             this.btnSimpan.Click += new EventHandler(this.btnSimpan_Click);
             this.contextMenuStrip1.Items.AddRange(new ToolStripItem[2]
             {
-        (ToolStripItem) this.copyToolStripMenuItem,
-        (ToolStripItem) this.pasteCtrlVToolStripMenuItem
+        this.copyToolStripMenuItem,
+        this.pasteCtrlVToolStripMenuItem
             });
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new Size(145, 48);
