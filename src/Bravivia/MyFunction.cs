@@ -248,14 +248,14 @@ namespace Bravivia
                 }
                 else
                 {
-                    string aaa = FirebirdAccess.GetFieldResult("select max(noindex) from GENJUR where NOINDEX LIKE '" + Variables.DefaultDept + "-%' AND kelompok = " + KelTrans, "noindex");
-                    if (aaa == null || aaa == "") Nomor = 0;
+                    string noindexTerakhir = FirebirdAccess.GetFieldResult("select max(noindex) from GENJUR where NOINDEX LIKE '" + Variables.DefaultDept + "-%' AND kelompok = " + KelTrans, "noindex");
+                    if (noindexTerakhir == null || noindexTerakhir == "") Nomor = 0;
                     else
                     {
                         // Assumes the form "dept-number" and parses the part after the first '-'.
                         // A non-numeric part gives 0, so numbering restarts at 1.
-                        string[] aab = aaa.Split(new char[] { '-' });
-                        Nomor = MyConvert.ToInt32(aab[1]);
+                        string[] bagian = noindexTerakhir.Split(new char[] { '-' });
+                        Nomor = MyConvert.ToInt32(bagian[1]);
                     }
 
                     Nomor++;

@@ -26,72 +26,72 @@ namespace Bravivia
 
         public static int GetPeriodeAwalTahun()
         {
-            int xx;
+            int tahunHasil;
             if (varAcc.PeriodeBulanAwal == 1)
             {
-                xx = varAcc.PeriodeTahunAwal - 1;
+                tahunHasil = varAcc.PeriodeTahunAwal - 1;
             }
             else
             {
-                xx = varAcc.PeriodeTahunAwal;
+                tahunHasil = varAcc.PeriodeTahunAwal;
             }
-            return xx;
+            return tahunHasil;
         }
 
         public static int GetPeriodeBulanSebelumnya(int bulan)
         {
-            int nn;
+            int bulanHasil;
             if (bulan == 1)
             {
-                nn = 12;
+                bulanHasil = 12;
             }
             else
             {
-                nn = bulan - 1;
+                bulanHasil = bulan - 1;
             }
-            return nn;
+            return bulanHasil;
         }
 
         public static int GetPeriodeTahunSebelumnya(int bulan, int tahun)
         {
-            int xx;
+            int tahunHasil;
             if (bulan == 1)
             {
-                xx = tahun - 1;
+                tahunHasil = tahun - 1;
             }
             else
             {
-                xx = tahun;
+                tahunHasil = tahun;
             }
-            return xx;
+            return tahunHasil;
         }
 
         public static int GetPeriodeBulanSelanjutnya(int bulan)
         {
-            int nn;
+            int bulanHasil;
             if (bulan == 12)
             {
-                nn = 1;
+                bulanHasil = 1;
             }
             else
             {
-                nn = bulan + 1;
+                bulanHasil = bulan + 1;
             }
-            return nn;
+            return bulanHasil;
         }
 
         public static int GetPeriodeTahunSelanjutnya(int bulan, int tahun)
         {
-            int xx;
+            int tahunHasil;
             if (bulan == 12)
             {
-                xx = tahun + 1;
+                tahunHasil = tahun + 1;
             }
             else
             {
-                xx = tahun;
+                tahunHasil = tahun;
             }
-            return xx;
+            return tahunHasil;
         }
 
         public static double GetSaldoAkun(string KodeAkun, int tahunbulan)

@@ -425,12 +425,12 @@ namespace BriviVan.Transaction
             sqlTmp += "delete from transferkas where nojurnal = '" + GenjurID + "'; ";
 
 
-            string xx;
-            xx = "Update genjur set ISEDITED ='T', USEREDIT='" + Variables.AppUserID + "' where noindex='" + _idGenjur + "'; ";
+            string sqlEdit;
+            sqlEdit = "Update genjur set ISEDITED ='T', USEREDIT='" + Variables.AppUserID + "' where noindex='" + _idGenjur + "'; ";
 
 
 
-            _unpostingBerhasil = FirebirdAccess.RunSQLScript(sqlTmp + xx);
+            _unpostingBerhasil = FirebirdAccess.RunSQLScript(sqlTmp + sqlEdit);
             if (!_unpostingBerhasil)
                 MessageBox.Show("Gagal Unposting Transfer Kas", "Gagal Transaksi", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }

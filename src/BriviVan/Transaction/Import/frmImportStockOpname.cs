@@ -353,8 +353,8 @@ namespace BriviVan.Transaction.Import
                     // Stock is rebuilt from every movement of the item in this warehouse. The
                     // inner join counts only movements whose journal exists and has a keltrans.
                     // Example: 20 in and 5 out give 15.
-                    string xx1 = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idbarang + "' and mut.gudang = '" + idgudang + "'";
-                    double stockterkini = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(xx1, "stock"));
+                    string sqlStock = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idbarang + "' and mut.gudang = '" + idgudang + "'";
+                    double stockterkini = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sqlStock, "stock"));
 
                     Persediaan.UpdateStokPerGudang(idbarang, idgudang, stockterkini);
                     Persediaan.UpdateInventory(idbarang, Persediaan.GetStockPersediaan(idbarang, "-1"), 0.0, Persediaan.GetHargaPokok(idbarang, idgudang, 1.0, tanggal));
@@ -581,8 +581,8 @@ namespace BriviVan.Transaction.Import
                 FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + idBarang + "', '" + idGudang + "', '" + noindexgenjur + "', 0, " + Math.Abs(Jumlah).ToString(CultureInfo.InvariantCulture) + ", " + HPP.ToString(CultureInfo.InvariantCulture) + ", 0, " + HPP.ToString(CultureInfo.InvariantCulture) + ")"); Persediaan.UpdateTerjualMutasiPersediaan(noindexgenjur, idBarang, idGudang, Math.Abs(Jumlah), MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idBarang + "'", "metodehpp")));
             }
 
-            string xx1 = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idBarang + "' and mut.gudang = '" + idGudang + "'";
-            double stockterkini = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(xx1, "stock"));
+            string sqlStock = "select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex where g.keltrans is not null and mut.kodebarang = '" + idBarang + "' and mut.gudang = '" + idGudang + "'";
+            double stockterkini = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sqlStock, "stock"));
 
             Persediaan.UpdateStokPerGudang(idBarang, idGudang, stockterkini);
             Persediaan.UpdateInventory(idBarang, Persediaan.GetStockPersediaan(idBarang, "-1"), 0.0, Persediaan.GetHargaPokok(idBarang, idGudang, 1.0, tanggal));
