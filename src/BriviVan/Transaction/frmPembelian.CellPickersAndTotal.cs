@@ -169,7 +169,7 @@ namespace BriviVan.Transaction
                                 // gross: 10 × 5,000 with 10% gives 50,000 − 5,000 = 45,000.
                                 // Otherwise DISKON_CURRENCY is an amount. Only DISKON feeds TOTAL
                                 // here; DISKON2 and DISKON3 do not.
-                                if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                                if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                                 {
                                     if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon") == true)
                                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -197,7 +197,7 @@ namespace BriviVan.Transaction
                                 // Kelompok 32 and 34 use the same rules with QTYORDER in place of QTY.
                                 // On a fresh row both quantities were just set to 0, so TOTAL
                                 // stays 0 until a quantity is entered.
-                                if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                                if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                                 {
                                     if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon") == true)
                                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -379,7 +379,7 @@ namespace BriviVan.Transaction
                     // Batch and expiry are picked only for kelompok 31. The picker is limited to
                     // the row's item and warehouse, and the chosen batch must hold at least the
                     // row's QTY.
-                    if (_KelompokTrans == 31)
+                    if (_KelompokTrans == KelTrans.ReturPembelian)
                     {
                         frm.DataPopUp = new frmDataPopUp();
                         frm.DataPopUp.RunDataExpireDate(this.dgvItemPembelian["IDBARANG", this.dgvItemPembelian.CurrentRow.Index].Value.ToString(), this.dgvItemPembelian["IDGUDANG", this.dgvItemPembelian.CurrentRow.Index].Value.ToString());

@@ -129,7 +129,7 @@ namespace BriviVan.Transaction
                     // Group 32 never loads linked branch orders. The box is cleared after the
                     // stored flag is read, and the order grid below loads only when the box is
                     // checked.
-                    if (_KelompokTrans == 32)
+                    if (_KelompokTrans == KelTrans.OrderPembelian)
                     {
                         ckAmbilDariPesananOutlet.Checked = false;
                     }
@@ -200,7 +200,7 @@ namespace BriviVan.Transaction
                             // percentage: QTY 10, HARGA 5000 and DISKON 10 give 50000 - 0.1 *
                             // 50000 = 45000. Pembelian_DiskonPer does not change the percentage
                             // result.
-                            if (_KelompokTrans == 3)
+                            if (_KelompokTrans == KelTrans.Pembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -294,7 +294,7 @@ namespace BriviVan.Transaction
                             // this loop. Checked means a percentage from DISKON. Unchecked means
                             // an amount from DISKON_CURRENCY. The formulas match the service
                             // lines.
-                            if (_KelompokTrans == 3)
+                            if (_KelompokTrans == KelTrans.Pembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -342,7 +342,7 @@ namespace BriviVan.Transaction
                             // Group 31 item lines read the current Pembelian_DiskonDalam setup,
                             // not the saved flag. The same record can therefore show different
                             // totals after that setup changes.
-                            if (_KelompokTrans == 31)
+                            if (_KelompokTrans == KelTrans.ReturPembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -391,7 +391,7 @@ namespace BriviVan.Transaction
                             // where the other groups use QTY. QTYORDER 4, HARGA 5000 and DISKON 10
                             // as a percentage give 20000 - 2000 = 18000. Groups other than 3, 31,
                             // 32 and 34 leave TOTAL unset.
-                            if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                            if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -506,7 +506,7 @@ namespace BriviVan.Transaction
             txtUserInput.Text = Variables.AppUserName;
             // Posting starts checked. For groups 32 and 34 the box is hidden but stays checked.
             cbPosting.Checked = true;
-            if (_KelompokTrans == 32 || _KelompokTrans == 34)
+            if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                 cbPosting.Visible = false;
             else
                 cbPosting.Visible = true;

@@ -253,7 +253,7 @@ namespace BriviVan.Transaction
                             if (dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value.ToString() == KODE &&
                                 dgvItemPembelian.Rows[i].Cells["KODESCAN"].Value.ToString() == txtItemScan.Text)
                             {
-                                if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                                if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                                 {
                                     double QTY = MyConvert.ToDouble(dgvItemPembelian.Rows[i].Cells["QTY"].Value);
                                     // The merged quantity comes from txtQTY.Text again, not from
@@ -364,7 +364,7 @@ namespace BriviVan.Transaction
 
                     // Types 3 and 31 total on QTY and type 32 totals on QTYORDER. Any other type
                     // leaves TOTAL unset.
-                    if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                    if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                     {
                         if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -387,7 +387,7 @@ namespace BriviVan.Transaction
                         else dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["TOTAL"].Value = MyConvert.ToDouble(dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["QTY"].Value) * MyConvert.ToDouble(dgvItemPembelian.Rows[dgvItemPembelian.RowCount - 2].Cells["HARGA"].Value);
                     }
                     // Same discount rules as above, but priced on QTYORDER.
-                    if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                    if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                     {
                         if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                         if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -489,7 +489,7 @@ namespace BriviVan.Transaction
                         }
                     }
 
-                    if (_KelompokTrans == 3)
+                    if (_KelompokTrans == KelTrans.Pembelian)
                     {
                         frm.ExDateIN = new frmExDateIN();
                         
@@ -537,7 +537,7 @@ namespace BriviVan.Transaction
                             }
                         }
                     }
-                    else if (_KelompokTrans == 31)
+                    else if (_KelompokTrans == KelTrans.ReturPembelian)
                     {
                         frm.ExDateOut = new frmExDateOut();
 

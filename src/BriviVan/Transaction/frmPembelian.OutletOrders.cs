@@ -247,7 +247,7 @@ namespace BriviVan.Transaction
                         dgvItemPembelian.Rows[dgvItemPembelian.Rows.Count - 2].Cells["BATCHNO"].Value = rx["BATCHNO"].ToString();
                         dgvItemPembelian.Rows[dgvItemPembelian.Rows.Count - 2].Cells["STOCKED"].Value = MyConvert.ToDouble(rx["stoked"]);
 
-                        if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                        if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                         {
                             if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                             {
@@ -274,7 +274,7 @@ namespace BriviVan.Transaction
                         // = 45000. With a currency discount of 500, DiskonPer 0 takes it per unit
                         // (50000 - 500 * 10 = 45000); any other DiskonPer value takes it once
                         // (50000 - 500 = 49500).
-                        if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                        if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                         {
                             if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                             {

@@ -32,11 +32,11 @@ namespace BriviVan.Transaction
                 return;
             }
             frm.DataPopUp = new Data_Master.frmDataPopUp();
-            if (_KelompokTrans == 3)
+            if (_KelompokTrans == KelTrans.Pembelian)
             {
                 frm.DataPopUp.RunDaftarOrderPembelian(txtSupplier.Tag.MyToStr());
             }
-            else if (_KelompokTrans == 31)
+            else if (_KelompokTrans == KelTrans.ReturPembelian)
             {
                 frm.DataPopUp.RunDaftarPembelianKreditBelumLunas(txtSupplier.Tag.MyToStr());
             }
@@ -60,12 +60,12 @@ namespace BriviVan.Transaction
                 }
                 // When ReturTanpaLoadData.dll is present in the application folder, a return only
                 // takes the header fields. The item grid is neither cleared nor reloaded.
-                if (_KelompokTrans == 31 && File.Exists(Variables.appPath + "\\ReturTanpaLoadData.dll"))
+                if (_KelompokTrans == KelTrans.ReturPembelian && File.Exists(Variables.appPath + "\\ReturTanpaLoadData.dll"))
                 {
                     RunOrder = false;
                     return;
                 }
-                if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                 {
                     dgvItemPembelian.Rows.Clear();
                     DataTable dtPembelian = FirebirdAccess.GetDataTable("select * from pembelian where nojurnal = '" + txtNomorPO.Tag.MyToStr().Replace("'", "''") + "'");
@@ -113,7 +113,7 @@ namespace BriviVan.Transaction
                             // ordered quantity. On a return (31), QTYORDER holds the purchased
                             // quantity and QTY starts at 0, so every loaded line totals 0 until
                             // the user enters a quantity to return.
-                            if (_KelompokTrans == 3)
+                            if (_KelompokTrans == KelTrans.Pembelian)
                             {
                                 dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value = drDetail["QTYORDER"].ToString();
                                 dgvItemPembelian.Rows[baris].Cells["QTY"].Value = dgvItemPembelian.Rows[baris].Cells["QTYORDER"].Value;
@@ -145,7 +145,7 @@ namespace BriviVan.Transaction
                             // DISKON 10 gives 10000 - 1000 = 9000. Otherwise DISKON_CURRENCY is an
                             // amount, taken per unit when Pembelian_DiskonPer is 0 (200 gives
                             // 10000 - 800 = 9200) and once per line otherwise (200 gives 9800).
-                            if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                            if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -174,7 +174,7 @@ namespace BriviVan.Transaction
                                     dgvItemPembelian.Rows[baris].Cells["TOTAL"].Value = dgvItemPembelian.Rows[baris].Cells["QTY"].Value.MyToDouble() * dgvItemPembelian.Rows[baris].Cells["HARGA"].Value.MyToDouble();
                                 }
                             }
-                            if (_KelompokTrans == 32)
+                            if (_KelompokTrans == KelTrans.OrderPembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                 {
@@ -238,7 +238,7 @@ namespace BriviVan.Transaction
                 {
                     settingHargaJualToolStripMenuItem.Visible = false;
                 }
-                if (_KelompokTrans == 32 || tabControl1.SelectedTab == tpBiaya)
+                if (_KelompokTrans == KelTrans.OrderPembelian || tabControl1.SelectedTab == tpBiaya)
                 {
                     masukkanNoSeriToolStripMenuItem.Visible = false;
                 }
@@ -278,7 +278,7 @@ namespace BriviVan.Transaction
                         list.Add(dgvSerial.Rows[k].Cells["SERIAL"].Value.ToString());
                     }
                 }
-                if (_KelompokTrans == 3)
+                if (_KelompokTrans == KelTrans.Pembelian)
                 {
                     frm.SerialMasuk = new Data_Master.frmSerialMasuk();
                     frm.SerialMasuk.RunSerialMasuk(list, idBarang, qty);
@@ -307,7 +307,7 @@ namespace BriviVan.Transaction
                         }
                     }
                 }
-                else if (_KelompokTrans == 31)
+                else if (_KelompokTrans == KelTrans.ReturPembelian)
                 {
                     frm.SerialKeluar = new Data_Master.frmSerialKeluar();
                     frm.SerialKeluar.RunSerialKeluar(list, idBarang, qty, gudang);

@@ -62,7 +62,7 @@ namespace BriviVan.Transaction
                         try
                         {
                             // Groups 3 and 31 total on QTY. Groups 32 and 34 total on QTYORDER.
-                            if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                            if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                             {
                                 // With discounts hidden, TOTAL = QTY × HARGA.
                                 // Pembelian_DiskonDalam 0 selects a percentage and any other value
@@ -113,7 +113,7 @@ namespace BriviVan.Transaction
                             }
                             // These are the same formulas as groups 3 and 31, with QTYORDER in
                             // place of QTY.
-                            if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                            if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                     if (SetupProgram.GetIntValueSetupProgram("Pembelian_DiskonDalam") == 0)
@@ -229,7 +229,7 @@ namespace BriviVan.Transaction
                             // Without multi-discount, the cbDiskonDalam checkbox (checked means
                             // percent) chooses the mode here. The quantity branch reads the
                             // Pembelian_DiskonDalam setting instead, so the two can differ.
-                            if (_KelompokTrans == 3 || _KelompokTrans == 31)
+                            if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                     if (cbDiskonDalam.Checked)
@@ -269,7 +269,7 @@ namespace BriviVan.Transaction
                                         MyConvert.ToDouble(dgvItemPembelian["HARGA", e.RowIndex].Value);
                             }
                             // This is the same rule as above, based on QTYORDER.
-                            if (_KelompokTrans == 32 || _KelompokTrans == 34)
+                            if (_KelompokTrans == KelTrans.OrderPembelian || _KelompokTrans == KelTrans.OrderSupplier)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Pembelian_TampilkanDiskon"))
                                     if (cbDiskonDalam.Checked)

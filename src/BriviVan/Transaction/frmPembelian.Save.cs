@@ -311,11 +311,11 @@ namespace BriviVan.Transaction
                 string columnCek = "";
                 // Order groups 32 and 34 check QTYORDER, group 3 checks QTY, and other groups send
                 // every filled row.
-                if (this._KelompokTrans == 32 || this._KelompokTrans == 34)
+                if (this._KelompokTrans == KelTrans.OrderPembelian || this._KelompokTrans == KelTrans.OrderSupplier)
                 {
                     columnCek = "QTYORDER";
                 }
-                else if (this._KelompokTrans == 3)
+                else if (this._KelompokTrans == KelTrans.Pembelian)
                 {
                     columnCek = "QTY";
                 }
@@ -415,7 +415,7 @@ namespace BriviVan.Transaction
                         FirebirdAccess.RunQuery("Update Pembelian set ORDERCLOSE = 1 where NOJURNAL='" + EscapeSql(MyConvert.ToStr(this.txtNomorPO.Tag)) + "'");
                     }
                 }
-                if (this._KelompokTrans == 34)
+                if (this._KelompokTrans == KelTrans.OrderSupplier)
                 {
                     if (this.ckAmbilDariPesananOutlet.Checked)
                     {

@@ -58,12 +58,12 @@ namespace BriviVan.Transaction
                 case 32:
                 case 34:
                     cbTipePembelian.SelectedIndex = 0;
-                    if (_KelompokTrans == 32)
+                    if (_KelompokTrans == KelTrans.OrderPembelian)
                     {
                         this.Text = "Order Pembelian";
                         ckAmbilDariPesananOutlet.Checked = false;
                     }
-                    else if (_KelompokTrans == 34)
+                    else if (_KelompokTrans == KelTrans.OrderSupplier)
                         Text = "Order Supplier";
 
                     lbJudul.Text = this.Text;
@@ -93,7 +93,7 @@ namespace BriviVan.Transaction
                         ckLoadBarangPerSupplier.Checked = true;
                     }
 
-                    if (_KelompokTrans == 34)
+                    if (_KelompokTrans == KelTrans.OrderSupplier)
                         ckAmbilDariPesananOutlet.Visible = true;
 
                     break;
@@ -164,7 +164,7 @@ namespace BriviVan.Transaction
             {
                 // Purchase orders never switch between cash and credit, so the payable account is
                 // left alone.
-                if (_KelompokTrans == 32)
+                if (_KelompokTrans == KelTrans.OrderPembelian)
                     return;
 
                 // Index 0 is cash and posts to the cash purchase account. Any other index is
@@ -387,7 +387,7 @@ namespace BriviVan.Transaction
             menuItem.Click += new EventHandler(menuItem_Click);
 
             // Only invoices and returns post journals, and only when the accounting feature is on.
-            if (_KelompokTrans == 3 || _KelompokTrans == 31)
+            if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
             {
                 if (Fitur.UseAccounting)
                 {

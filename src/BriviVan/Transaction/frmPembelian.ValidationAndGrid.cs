@@ -35,7 +35,7 @@ namespace BriviVan.Transaction
             }
             // Posting accounts are required only for purchases (3) and returns (31). An account
             // counts as set only when the text box's Tag holds an id.
-            if (_KelompokTrans == 3 || _KelompokTrans == 31)
+            if (_KelompokTrans == KelTrans.Pembelian || _KelompokTrans == KelTrans.ReturPembelian)
             {
                 if (MyConvert.ToStr(txtAkunPembelian.Tag) == "")
                 {
@@ -109,7 +109,7 @@ namespace BriviVan.Transaction
                 }
             }
 
-            if (_KelompokTrans == 31)
+            if (_KelompokTrans == KelTrans.ReturPembelian)
             {
                 if (cbTunai.SelectedIndex == 1)
                 {
@@ -162,7 +162,7 @@ namespace BriviVan.Transaction
 
                 if (MFitur._UseExDate)
                 {
-                    if (_KelompokTrans == 31)
+                    if (_KelompokTrans == KelTrans.ReturPembelian)
                     {
                         string noIndex = dgvItemPembelian.Rows[i].Cells["NOINDEX"].Value.ToString();
                         string idBarang = dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value.ToString();
@@ -183,7 +183,7 @@ namespace BriviVan.Transaction
                             }
                         }
                     }
-                    else if (_KelompokTrans == 3)
+                    else if (_KelompokTrans == KelTrans.Pembelian)
                     {
                         if (MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["ISEXDATE"].Value) == 1)
                         {
@@ -217,7 +217,7 @@ namespace BriviVan.Transaction
                 if (SetupProgram.GetBoolValueSetupProgram("Persediaan_CekStockSebelumSimpan"))
                 {
                     //jika return.
-                    if (_KelompokTrans == 31)
+                    if (_KelompokTrans == KelTrans.ReturPembelian)
                     {
                         double qty = 0;
                         string idBarang = FirebirdAccess.MyLookup("NOINDEX", "INVENTORY", "KODE", dgvItemPembelian.Rows[i].Cells["KODEBARANG"].Value.ToString());
@@ -278,7 +278,7 @@ namespace BriviVan.Transaction
                 {
                     if (MFitur._MenggunakanSerial)
                     {
-                        if (_KelompokTrans == 32) continue;
+                        if (_KelompokTrans == KelTrans.OrderPembelian) continue;
                         string idBarang = dgvItemPembelian.Rows[i].Cells["IDBARANG"].Value.ToString();
                         string idGudang = dgvItemPembelian.Rows[i].Cells["IDGUDANG"].Value.ToString();
                         int qty = MyConvert.ToInt32(dgvItemPembelian.Rows[i].Cells["QTY"].Value);
@@ -293,7 +293,7 @@ namespace BriviVan.Transaction
                                 if (dgvSerial.Rows[j].Cells["IDBARANG"].Value.ToString() == idBarang)
                                 {
                                     jumlahSerial += 1;
-                                    if (_KelompokTrans == 3)
+                                    if (_KelompokTrans == KelTrans.Pembelian)
                                     {
                                         if (_isEdited)
                                         {

@@ -169,7 +169,7 @@ namespace BriviVan.Transaction
                             if ((MyConvert.ToStr(dgvItemPenjualan.Rows[i].Cells["IDBARANG"].Value) == idBarang)
                                 && (MyConvert.ToStr(dgvItemPenjualan.Rows[i].Cells["KODESCAN"].Value) == txtItemScan.Text))
                             {
-                                if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                                if (_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.ReturPenjualan)
                                 {
                                     double Qty = MyConvert.ToDouble(dgvItemPenjualan.Rows[i].Cells["QTY"].Value);
                                     dgvItemPenjualan.Rows[i].Cells["QTY"].Value = Qty + MyConvert.ToDouble(txtQTY.Text);
@@ -351,7 +351,7 @@ namespace BriviVan.Transaction
                     dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["HARGA_ECER"].Value = hargaDasar;
                     if (Fitur.UseExDate)
                     {
-                        if (_KelompokTrans == 2 || _KelompokTrans == 22)
+                        if (_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.OrderPenjualan)
                         {
                             double _qty = MyConvert.ToDouble(txtQTY.Text);
                             string sqlre = "";
@@ -395,11 +395,11 @@ namespace BriviVan.Transaction
                                     {
                                         pemenuhan = true;
                                         _qty = _qty - _stokExPK;
-                                        if (_KelompokTrans == 2)
+                                        if (_KelompokTrans == KelTrans.Penjualan)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTY"].Value = _stokExPK;
                                         }
-                                        else if (_KelompokTrans == 22)
+                                        else if (_KelompokTrans == KelTrans.OrderPenjualan)
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYORDER"].Value = _stokExPK;
 
                                         HitungTotalBaris(dgvItemPenjualan.RowCount - 2);
@@ -455,7 +455,7 @@ namespace BriviVan.Transaction
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["IDSATUANPENGALI"].Value = idSatuan; // power to Item(base Uom)
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYSATUANPENGALI"].Value = 1;
                                         }
-                                        if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                                        if (_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.ReturPenjualan)
                                         {
                                             if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                             {
@@ -478,14 +478,14 @@ namespace BriviVan.Transaction
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["TOTAL"].Value = (MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["TUSLAH"].Value) + MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["MARKUP"].Value) + MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EMBALASE"].Value) + (MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTY"].Value) * MyConvert.ToDouble(dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["HARGA"].Value)));
                                         }
 
-                                        if (_KelompokTrans == 2)
+                                        if (_KelompokTrans == KelTrans.Penjualan)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTY"].Value = _stokExPK;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["BATCHNO"].Value = _batchNoPK;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["STOCKED"].Value = _stokExPK;
                                         }
-                                        else if (_KelompokTrans == 22)
+                                        else if (_KelompokTrans == KelTrans.OrderPenjualan)
                                         {
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYORDER"].Value = _stokExPK;
                                             dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;
@@ -500,14 +500,14 @@ namespace BriviVan.Transaction
                                     {
                                         if (pemenuhan == true)
                                         {
-                                            if (_KelompokTrans == 2)
+                                            if (_KelompokTrans == KelTrans.Penjualan)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTY"].Value = _stokExPK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["BATCHNO"].Value = _batchNoPK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["STOCKED"].Value = _stokExPK;
                                             }
-                                            else if (_KelompokTrans == 22)
+                                            else if (_KelompokTrans == KelTrans.OrderPenjualan)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYORDER"].Value = _stokExPK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;
@@ -518,14 +518,14 @@ namespace BriviVan.Transaction
                                         }
                                         else
                                         {
-                                            if (_KelompokTrans == 2)
+                                            if (_KelompokTrans == KelTrans.Penjualan)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTY"].Value = _qty;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["BATCHNO"].Value = _batchNoPK;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["STOCKED"].Value = _stokExPK;
                                             }
-                                            else if (_KelompokTrans == 22)
+                                            else if (_KelompokTrans == KelTrans.OrderPenjualan)
                                             {
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["QTYORDER"].Value = _qty;
                                                 dgvItemPenjualan.Rows[dgvItemPenjualan.RowCount - 2].Cells["EXDATE"].Value = _exDatePK;

@@ -332,7 +332,7 @@ namespace BriviVan.Transaction
                   )
                 {
                     // Transaction group 21 never opens the batch and expiry list.
-                    if (_KelompokTrans == 21)
+                    if (_KelompokTrans == KelTrans.ReturPenjualan)
                         return;
                     #region 1 Tampilkan Daftar Expire Date
                     frm.DataPopUp = new Data_Master.frmDataPopUp();
@@ -487,7 +487,7 @@ namespace BriviVan.Transaction
                     // Transaction group 22 prices markup per ordered quantity (QTYORDER); every
                     // other group prices it per QTY. Example: QTYORDER 3 with MARKUP 500 adds
                     // 1500.
-                    if (_KelompokTrans == 22)
+                    if (_KelompokTrans == KelTrans.OrderPenjualan)
                     {
                         TotalTuslah += MyConvert.ToDouble(dgvItemPenjualan["TUSLAH", i].Value);
                         TotalEmbalase += MyConvert.ToDouble(dgvItemPenjualan["EMBALASE", i].Value);

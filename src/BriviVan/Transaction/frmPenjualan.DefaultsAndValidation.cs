@@ -224,7 +224,7 @@ namespace BriviVan.Transaction
             }
 
             // The transaction-date check applies to every group except 22.
-            if (_KelompokTrans != 22)
+            if (_KelompokTrans != KelTrans.OrderPenjualan)
             {
                 if (!MyFunction.CekTanggalTransaksi(dtTanggalTrans.Value))
                 {
@@ -235,7 +235,7 @@ namespace BriviVan.Transaction
 
             // In group 21, a credit entry must point to the transaction it refers to, which is
             // held in txtNomorSO.Tag.
-            if (_KelompokTrans == 21)
+            if (_KelompokTrans == KelTrans.ReturPenjualan)
             {
                 if (cbTunai.SelectedIndex == 1)
                 {
@@ -413,7 +413,7 @@ namespace BriviVan.Transaction
                     // index 0.
                     if (cbTipe.SelectedIndex == 0)
                     {
-                        if (_KelompokTrans == 2)
+                        if (_KelompokTrans == KelTrans.Penjualan)
                         {
                             // Batch and expiry checks run only when expiry dates are enabled and
                             // the Persediaan_CekEdBatch setting is on. The quantity issued must
@@ -441,7 +441,7 @@ namespace BriviVan.Transaction
                                 }
                             }
                         }
-                        if (_KelompokTrans == 21)
+                        if (_KelompokTrans == KelTrans.ReturPenjualan)
                         {
                             if (MFitur._UseExDate)
                             {
@@ -477,7 +477,7 @@ namespace BriviVan.Transaction
                         // setting is on and only for group 2.
                         if (SetupProgram.GetBoolValueSetupProgram("Persediaan_CekStockSebelumSimpan"))
                         {
-                            if (_KelompokTrans == 2)
+                            if (_KelompokTrans == KelTrans.Penjualan)
                             {
                                 string cekidbarang = dgvItemPenjualan.Rows[i].Cells["IDBARANG"].Value.ToString();
                                 string cekidgudang = dgvItemPenjualan.Rows[i].Cells["IDGUDANG"].Value.ToString();
@@ -548,7 +548,7 @@ namespace BriviVan.Transaction
                         {
                             // Group 22 rows skip the serial check. As above, i must be advanced
                             // before the continue.
-                            if (_KelompokTrans != 22)
+                            if (_KelompokTrans != KelTrans.OrderPenjualan)
                             {
                                 var cekidbarang = dgvItemPenjualan.Rows[i].Cells["IDBARANG"].Value.ToString();
                                 var cekidgudang = dgvItemPenjualan.Rows[i].Cells["IDGUDANG"].Value.ToString();
@@ -571,7 +571,7 @@ namespace BriviVan.Transaction
                                             // this journal (when editing), if it is still unsold
                                             // under another journal, or if it was moved to another
                                             // warehouse (when editing).
-                                            if (_KelompokTrans == 21)
+                                            if (_KelompokTrans == KelTrans.ReturPenjualan)
                                             {
                                                 if (_isEdited)
                                                 {

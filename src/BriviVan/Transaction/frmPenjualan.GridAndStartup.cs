@@ -467,10 +467,10 @@ namespace BriviVan.Transaction
             try
             {
                 //Orderan penjualan tdk pernah kredit
-                if (_KelompokTrans == 22) return;
+                if (_KelompokTrans == KelTrans.OrderPenjualan) return;
 
                 //Retur dilanggan tidak pernah mengandung uang
-                if (_KelompokTrans == 21)
+                if (_KelompokTrans == KelTrans.ReturPenjualan)
                 {
                     txtUangMuka.Enabled = false;
                 }
@@ -572,7 +572,7 @@ namespace BriviVan.Transaction
                 if (!_isEdited)
                 {
                     //jika di trans SO atau Retur maka saat pemilihan member akan mereset tanpa SO
-                    if (_KelompokTrans == 21 || _KelompokTrans == 22)
+                    if (_KelompokTrans == KelTrans.ReturPenjualan || _KelompokTrans == KelTrans.OrderPenjualan)
                     {
                         txtNomorSO.Tag = null;
                         txtNomorSO.Text = "";
@@ -619,7 +619,7 @@ namespace BriviVan.Transaction
 
                 // Appended last so the accounting tab always sits at the end, only for invoices
                 // and returns.
-                if ((_KelompokTrans == 2 || _KelompokTrans == 21) && Fitur.UseAccounting)
+                if ((_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.ReturPenjualan) && Fitur.UseAccounting)
                     tabControl1.TabPages.Insert(tabControl1.TabPages.Count, tpAkuntansi);
 
                 Debug.DebugTime("frmPenjualan_Shown End");

@@ -232,7 +232,7 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                             // 2. Other groups leave it unset. TUSLAH, MARKUP and EMBALASE are not
                             // written in this branch, so the total uses whatever those cells
                             // already hold.
-                            if (_KelompokTrans == 2)
+                            if (_KelompokTrans == KelTrans.Penjualan)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                     if (SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonDalam") == 0)
@@ -314,7 +314,7 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                             // In transaction group 2 serials are matched on NOJURNALOUT. Expiry
                             // batches are matched on this journal and detail line, and their
                             // KELUAR quantity is shown.
-                            if (_KelompokTrans == 2)
+                            if (_KelompokTrans == KelTrans.Penjualan)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                     if (SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonDalam") == 0)
@@ -417,7 +417,7 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                             // In this group serials are matched on NOJURNALIN, not NOJURNALOUT.
                             // Serials and expiry batches load regardless of
                             // Fitur.MenggunakanSerial and Fitur.UseExDate.
-                            if (_KelompokTrans == 21)
+                            if (_KelompokTrans == KelTrans.ReturPenjualan)
                             {
                                 if (SetupProgram.GetBoolValueSetupProgram("Penjualan_TampilkanDiskon"))
                                     if (SetupProgram.GetIntValueSetupProgram("Penjualan_DiskonDalam") == 0)
@@ -470,7 +470,7 @@ where pd.indexpenjualan = '"+ dr["idpenjualan"].ToString().Replace("'", "''") +"
                             // loads compound ingredients without checking Fitur.UseExDate or
                             // POSEdition. It loads no serials and no expiry batches for the line
                             // itself.
-                            if (_KelompokTrans == 22 || _KelompokTrans == 25 || _KelompokTrans == 26)
+                            if (_KelompokTrans == KelTrans.OrderPenjualan || _KelompokTrans == KelTrans.ReOrderPenjualan || _KelompokTrans == KelTrans.PenolakanOrder)
                             {
                                 if (_isEdited)
                                 {

@@ -52,7 +52,7 @@ namespace BriviVan.Transaction
                         try
                         {
                             // This condition holds only when _KelompokTrans is 2, 21 or 22.
-                            if (!(_KelompokTrans != 2 && _KelompokTrans != 21) || _KelompokTrans == 22)
+                            if (!(_KelompokTrans != KelTrans.Penjualan && _KelompokTrans != KelTrans.ReturPenjualan) || _KelompokTrans == KelTrans.OrderPenjualan)
                             {
                                 if (Fitur.UseMultiHargaJual)
                                 {
@@ -66,7 +66,7 @@ namespace BriviVan.Transaction
                                             // Group 22 picks the price tier by QTYORDER, while
                                             // every other group uses QTY. The same rule is used
                                             // for APOTEK below.
-                                            if (_KelompokTrans != 22)
+                                            if (_KelompokTrans != KelTrans.OrderPenjualan)
                                                 hrgjual = GetHargaJual(
                                                    dgvItemPenjualan["IDBARANG", e.RowIndex].Value.ToString(),
                                                    golPelanggan, golPelanggan2,
@@ -99,7 +99,7 @@ namespace BriviVan.Transaction
                                             // prescription checkbox, so the same quantity can give
                                             // a different price.
                                             bool usereseseep = cbGunakanResep.Checked;
-                                            if (_KelompokTrans != 22)
+                                            if (_KelompokTrans != KelTrans.OrderPenjualan)
                                                 hrgjual = GetHargaJual(
                                                      dgvItemPenjualan["IDBARANG", e.RowIndex].Value.ToString(),
                                                      golPelanggan, golPelanggan2,
@@ -131,7 +131,7 @@ namespace BriviVan.Transaction
 
                     // Group 22 works on QTYORDER throughout and adds no MARKUP term. The other
                     // groups use QTY and add QTY × MARKUP.
-                    if (_KelompokTrans == 22)
+                    if (_KelompokTrans == KelTrans.OrderPenjualan)
                     {
                         if (e.ColumnIndex == dgvItemPenjualan.Columns["TUSLAH"].Index || e.ColumnIndex == dgvItemPenjualan.Columns["EMBALASE"].Index)
                         {

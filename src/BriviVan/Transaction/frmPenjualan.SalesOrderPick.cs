@@ -46,11 +46,11 @@ namespace BriviVan.Transaction
                 frm.DataPopUp = new frmDataPopUp();
 
                 #region Button Click
-                if (_KelompokTrans == 2)
+                if (_KelompokTrans == KelTrans.Penjualan)
                     frm.DataPopUp.RunDaftarOrderPenjualan(MyConvert.ToStr(txtPelanggan.Tag));
                 else
                 {
-                    if (_KelompokTrans == 21)
+                    if (_KelompokTrans == KelTrans.ReturPenjualan)
                         frm.DataPopUp.RunDaftarPenjualan(MyConvert.ToStr(txtPelanggan.Tag));
                 }
 
@@ -66,7 +66,7 @@ namespace BriviVan.Transaction
                     // For a return, the file ReturTanpaLoadData.dll in the application folder
                     // works as a switch. If it is present, only the source number is recorded and
                     // none of the source lines are loaded.
-                    if (_KelompokTrans == 21)
+                    if (_KelompokTrans == KelTrans.ReturPenjualan)
                     {
                         if (File.Exists(Variables.appPath + "\\ReturTanpaLoadData.dll"))
                         {
@@ -74,7 +74,7 @@ namespace BriviVan.Transaction
                         }
                     }
 
-                    if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                    if (_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.ReturPenjualan)
                     {
                         txtKeterangan.Text = "";
                         // These are defaults for when the query finds no row. A found row
@@ -242,7 +242,7 @@ namespace BriviVan.Transaction
 
                                 // When converting an order, the delivered quantity starts at the
                                 // full ordered quantity.
-                                if (_KelompokTrans == 2)
+                                if (_KelompokTrans == KelTrans.Penjualan)
                                 {
                                     dgvItemPenjualan.Rows[no].Cells["QTYORDER"].Value = dr["qtyorder"].ToString();
                                     dgvItemPenjualan.Rows[no].Cells["QTY"].Value = dr["qtyorder"].ToString();

@@ -336,7 +336,7 @@ namespace BriviVan.Transaction
                         // transaction date's year and month.
                         if (SetupProgram.GetBoolValueSetupProgram("Penjualan_PenolakanOrder") == true)
                         {
-                            if (_KelompokTrans == 22)
+                            if (_KelompokTrans == KelTrans.OrderPenjualan)
                             {
                                 var noref2 = MyFunction.GetNomorRef(26, dtTanggalTrans.Value.Year, dtTanggalTrans.Value.Month);
                                 var _idGenjur2 = FirebirdAccess.GetTableNoindex("GenJur");

@@ -154,7 +154,7 @@ namespace BriviVan.Transaction
                 // TOTAL is recomputed only for transaction groups 2 and 21. For any other group
                 // the cell keeps whatever value it already had. Each cell that is still null
                 // counts as zero in the sum.
-                if (_KelompokTrans == 2 || _KelompokTrans == 21)
+                if (_KelompokTrans == KelTrans.Penjualan || _KelompokTrans == KelTrans.ReturPenjualan)
                 {
                     double tuslah = 0;
                     double markup = 0;
@@ -490,7 +490,7 @@ namespace BriviVan.Transaction
 
                 // For group 22, or on the cost tab, the serial menu item keeps its previous
                 // visibility.
-                if (_KelompokTrans == 22 || tabControl1.SelectedTab == tpBiayaPenjualan)
+                if (_KelompokTrans == KelTrans.OrderPenjualan || tabControl1.SelectedTab == tpBiayaPenjualan)
                 {
                     return;
                 }
@@ -524,7 +524,7 @@ namespace BriviVan.Transaction
 
                 // Group 21 uses the incoming-serial dialog. Group 2 uses the outgoing one, which
                 // also gets the line's warehouse. Any other group does nothing.
-                if (_KelompokTrans == 21)
+                if (_KelompokTrans == KelTrans.ReturPenjualan)
                 {
                     frm.SerialMasuk = new Data_Master.frmSerialMasuk();
                     frm.SerialMasuk.RunSerialMasuk(listSerialInDGV, idBarang, MyConvert.ToInt32(Qty));
@@ -557,7 +557,7 @@ namespace BriviVan.Transaction
                     }
 
                 }
-                else if (_KelompokTrans == 2)
+                else if (_KelompokTrans == KelTrans.Penjualan)
                 {
                     frm.SerialKeluar = new Data_Master.frmSerialKeluar();
                     frm.SerialKeluar.RunSerialKeluar(listSerialInDGV, idBarang, MyConvert.ToInt32(Qty.ToString()), noindexGudang);
