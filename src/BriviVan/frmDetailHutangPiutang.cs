@@ -625,7 +625,7 @@ namespace BriviVan
                     // Rows with keltrans 21 are opened in the sales editor. All other rows open in
                     // cash-in with edit mode true and the row's noindex.
                     keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", noindex));
-                    if (keltrans == 21) { frm.FrontData.EditPenjualan(keltrans, dgvSales_DetailPembayaranPiutang); }
+                    if (keltrans == KelTrans.ReturPenjualan) { frm.FrontData.EditPenjualan(keltrans, dgvSales_DetailPembayaranPiutang); }
                     else
                     {
 
@@ -671,7 +671,7 @@ namespace BriviVan
                     keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", noindex));
                     // On the purchase side, keltrans 31 plays the same role as 21 does on the
                     // sales side.
-                    if (keltrans == 31) { frm.FrontData.EditPurchase(keltrans, dgvSales_DetailPembayaranPiutang); }
+                    if (keltrans == KelTrans.ReturPembelian) { frm.FrontData.EditPurchase(keltrans, dgvSales_DetailPembayaranPiutang); }
                     else
                     {
                         LockWindowUpdate(frm.MainForm.Handle);
@@ -729,7 +729,7 @@ namespace BriviVan
                     else { return; }
 
                     keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", value2));
-                    if (keltrans == 21)
+                    if (keltrans == KelTrans.ReturPenjualan)
                     {
                         hasil = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Penjualan Atas Transaksi '" + value1 + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (hasil == System.Windows.Forms.DialogResult.Yes)
@@ -779,7 +779,7 @@ namespace BriviVan
                     else { return; }
 
                     keltrans = MyConvert.ToInt32(FirebirdAccess.MyLookup("Keltrans", "genjur", "noindex", value2));
-                    if (keltrans == 31)
+                    if (keltrans == KelTrans.ReturPembelian)
                     {
                         hasil = MessageBox.Show("Apakah Anda Yakin Menghapus Retur Pembelian Atas Transaksi '" + value1 + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (hasil == System.Windows.Forms.DialogResult.Yes)

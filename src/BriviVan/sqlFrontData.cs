@@ -448,7 +448,7 @@ namespace BriviVan
             string TanggalHingga = tglHingga.Year.ToString() + "-" + tglHingga.Month.ToString() + "-" + tglHingga.Day.ToString();
 
             List<string> stringsData = new List<string>();
-            if (keltrans == 33)//nota pembelian direct nama supplier harus ditampilkan juga
+            if (keltrans == KelTrans.PenerimaanBarang)//nota pembelian direct nama supplier harus ditampilkan juga
             {
                 stringsData.Add("SELECT GENJUR.NOINDEX, GENJUR.TANGGAL, GENJUR.DEPTID, GENJUR.NOREF, D.DEPTNAME, CARDS.NAMA  AS NAMASUPPLIER, GENJUR.KETERANGAN || ' - ' || coalesce(sbpo.NAMA, '') as KETERANGAN, ");
                 stringsData.Add("PEMBELIAN.TOTAL_PEMBELIAN AS TOTAL_PEMBELIAN, PEMBELIAN.ORDERCLOSE, PEMBELIAN.IDSUPPLIER, IIF(GENJUR.ISPOSTED = 1, 'Y', '') AS ISPOSTING ");
@@ -474,7 +474,7 @@ namespace BriviVan
                     + " AND (GENJUR.TANGGAL >= '" + TanggalDari + "' AND GENJUR.TANGGAL <= '" + TanggalHingga + "') ");
             }
 
-            if (keltrans == 32 || keltrans == 34)
+            if (keltrans == KelTrans.OrderPembelian || keltrans == KelTrans.OrderSupplier)
             {
                 stringsData.Add("OR (ORDERCLOSE = 0 AND GENJUR.KELTRANS = "+ keltrans.ToString() +") ");
             }

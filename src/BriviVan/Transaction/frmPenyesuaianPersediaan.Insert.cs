@@ -31,7 +31,7 @@ namespace BriviVan.Transaction
                 string noref = txtNoref.Text.Replace("'", "''");
                 if (txtNoref.Text == defaultNoref) noref = "";
                 // Perakitan is saved here rather than through the service, so it takes its number here too.
-                if (noref == "" && keltrans == 52)
+                if (noref == "" && keltrans == KelTrans.PerakitanBarang)
                     noref = MyFunction.GetNomorTransaksi(keltrans, dtTgl.Value.Year, dtTgl.Value.Month, MyFunction.GetNomorRef(keltrans, dtTgl.Value.Year, dtTgl.Value.Month)).Replace("'", "''");
 
                 string ket = txtKeterangan.Text.Replace("'", "''");
