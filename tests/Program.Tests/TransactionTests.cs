@@ -1377,6 +1377,48 @@ namespace Program.Tests
             }
         }
 
+        // POS, scan on Enter (Setup App's Scan Barcode Buat Baru): a negative quantity from a cashier without the return
+        // right is let through by the login of a user who has it (AC42 = 1), and refused for one who hasn't.
+        [Fact]
+        public void PosNegativeScanTakesTheReturnRightOfTheUserNamedInTheLogin()
+        {
+            LogIn();
+            string kode = Barang();
+            BriviVan.Program.PilihEdisi();
+            Sql("insert into users (noindex, nama, username, userpwd, apipwd, jabatan, ac42) values ('SV" + Run + "', 'Supervisor', 'sv" + Run + "', '" + Crypto.EncryptString("pw") + "', 'pw', '1', 1); " +
+                "insert into users (noindex, nama, username, userpwd, apipwd, jabatan, ac42) values ('KS" + Run + "', 'Kasir', 'ks" + Run + "', '" + Crypto.EncryptString("pw") + "', 'pw', '1', 0);");
+            var ini = new IniFile(Variables.appPath + "\\SetupApp.ini");
+            string scan = ini.IniReadValue("POS", "POS_ScanBarcodeBuatBaru");
+            bool retur = UserAkses.Penjualan_ReturPenjualan, input = UserAkses.Penjualan_ReturInput;
+            frmPOSRetail pos = frm.POSRetail = new frmPOSRetail();
+            try
+            {
+                ini.IniWriteValue("POS", "POS_ScanBarcodeBuatBaru", "1");
+                UserAkses.Penjualan_ReturPenjualan = false;
+                UserAkses.Penjualan_ReturInput = false;
+                pos.RunMPOS(POSMethod.DariDataFront, false, "-1");
+                Get<Control>(pos, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(pos, "dgvItemPenjualan");
+                foreach (string user in new[] { "sv", "ks" })
+                {
+                    pos.txtItemScan.Text = kode;
+                    Get<TextBox>(pos, "txtQTY").Text = "-1";
+                    WhenOpen<BriviVan.Data_Master.frmInputPassword>(f => { f.txtNama.Text = user + Run; f.txtPassword.Text = "pw"; f.DialogResult = DialogResult.OK; });
+                    Call(pos, "txtItemScan_KeyDown", pos, new KeyEventArgs(Keys.Return));
+                }
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(-1, MyConvert.ToDouble(grid.Rows[0].Cells["QTY"].Value));
+                Assert.True(Messages.Count == 1 && Messages[0].StartsWith("Anda Tidak Berhak Melakukan Penjualan Minus."), string.Join(" | ", Messages));
+            }
+            finally
+            {
+                pos.Dispose();
+                ini.IniWriteValue("POS", "POS_ScanBarcodeBuatBaru", scan);
+                UserAkses.Penjualan_ReturPenjualan = retur;
+                UserAkses.Penjualan_ReturInput = input;
+            }
+        }
+
         #endregion
     }
 }

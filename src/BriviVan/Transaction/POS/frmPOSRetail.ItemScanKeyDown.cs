@@ -240,8 +240,8 @@ namespace BriviVan.Transaction.POS
                                         , "jumlah")) > 0)
                                     {
                                         // After a matching login, the return is still refused
-                                        // unless UserAkses.Penjualan_ReturInput is set.
-                                        if (!UserAkses.Penjualan_ReturInput)
+                                        // unless the user named in the dialog has the return right (AC42 = 1).
+                                        if (MyConvert.ToInt32(FirebirdAccess.MyLookup("AC42", "users", "username", frminputpassword.txtNama.Text)) != 1)
                                         {
                                             MessageBox.Show("Anda Tidak Berhak Melakukan Penjualan Minus.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                             txtQTY.Text = "1";
