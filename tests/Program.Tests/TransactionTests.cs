@@ -1419,6 +1419,27 @@ namespace Program.Tests
             }
         }
 
+        // Faktur Penjualan: a line's note with an inch mark typed as two quotes is saved as typed.
+        [Fact]
+        public void SalesInvoiceLineNoteKeepsItsQuotes()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                Baris(grid);
+                grid.Rows[0].Cells["KETERANGAN"].Value = "Pipa 1/2'' panjang";
+                Call(jual, "HitungTotalBaris", 0);
+                string idGenjur = Get<string>(jual, "_idGenjur");
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+                Assert.Equal("Pipa 1/2'' panjang", Query("select keterangan from penjualan_detail where indexpenjualan = (select noindex from penjualan where nojurnal = '" + idGenjur + "')").Rows[0][0].ToString());
+            }
+        }
+
         #endregion
     }
 }
