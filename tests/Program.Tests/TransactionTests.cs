@@ -1440,6 +1440,35 @@ namespace Program.Tests
             }
         }
 
+        // Retur Penjualan: the batches confirmed for a line keep the line's index, by which the line's batch menu finds them
+        // again (it read a missing index and stopped with a message).
+        [Fact]
+        public void SalesReturnBatchesConfirmedForALineKeepItsIndex()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan retur = frm.Penjualan = new frmPenjualan())
+            {
+                retur.RunPenjualan(21, false, "-1");
+                DataGridView grid = Get<DataGridView>(retur, "dgvItemPenjualan");
+                Baris(grid);
+                grid.CurrentCell = grid.Rows[0].Cells["KODEBARANG"];
+                WhenOpen<BriviVan.Data_Master.frmExDateIN>(f =>
+                {
+                    int r = f.dgvExDateMasuk.Rows.Add();
+                    f.dgvExDateMasuk["BATCHNO", r].Value = "BT" + Run;
+                    f.dgvExDateMasuk["EXDATE", r].Value = DateTime.Today.AddYears(1);
+                    f.dgvExDateMasuk["JUMLAH", r].Value = 2d;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
+                DataGridView batch = Get<DataGridView>(retur, "dgvExpireDate");
+                Assert.Equal(1, batch.Rows.Count);
+                Assert.Equal(grid.Rows[0].Cells["NOINDEX"].Value, batch.Rows[0].Cells["ITEMINDEXEXDATE"].Value);
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            }
+        }
+
         #endregion
     }
 }

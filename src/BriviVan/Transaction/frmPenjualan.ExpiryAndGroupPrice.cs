@@ -131,6 +131,7 @@ namespace BriviVan.Transaction
                                 for (var i = 0; i < frm.ExDateIN.dgvExDateMasuk.Rows.Count - 1; i++)
                                 {
                                     dgvExpireDate.Rows.Add();
+                                    dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["ITEMINDEXEXDATE"].Value = NoIndexItem;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["IDBARANGEXDATE"].Value = IDBarang;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["BATCHNO"].Value = frm.ExDateIN.dgvExDateMasuk["BATCHNO", i].Value;
                                     dgvExpireDate.Rows[dgvExpireDate.Rows.Count - 1].Cells["EXDATE"].Value = frm.ExDateIN.dgvExDateMasuk["EXDATE", i].Value;
