@@ -402,6 +402,38 @@ namespace Program.Tests
             Assert.Contains("1", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
         }
 
+        // A user limited to some warehouses but to no department: the department list opened after the
+        // warehouse list in the same picker shows the departments, not the warehouse limit.
+        [Fact]
+        public void DepartmentListAfterALimitedWarehouseListShowsTheDepartments()
+        {
+            UserAkses.DataMaster_LimitGudang = true; UserAkses.LimitGudang = "'1'";
+            try
+            {
+                frmDataPopUp daftar = new frmDataPopUp();
+                daftar.RunDataGudang();
+                daftar.RunDataDeptartemen();
+                Assert.Contains("1", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["DEPTID"].Value)));
+            }
+            finally { UserAkses.DataMaster_LimitGudang = false; UserAkses.LimitGudang = ""; }
+        }
+
+        // The same for a user limited to some departments but to no warehouse: the warehouse list after the
+        // department list shows the warehouses.
+        [Fact]
+        public void WarehouseListAfterALimitedDepartmentListShowsTheWarehouses()
+        {
+            UserAkses.DataMaster_LimitDept = true; UserAkses.LimitDept = "1";
+            try
+            {
+                frmDataPopUp daftar = new frmDataPopUp();
+                daftar.RunDataDeptartemen();
+                daftar.RunDataGudang();
+                Assert.Contains("UTAMA", Get<DataGridView>(daftar, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KODEGUDANG"].Value)));
+            }
+            finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
+        }
+
         [Fact]
         public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
         {

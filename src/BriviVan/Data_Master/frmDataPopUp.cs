@@ -784,6 +784,7 @@ namespace BriviVan.Data_Master
 
             // The department limit applies only when the user is restricted and has a non-empty
             // list. That list is placed inside IN (...) as a comma-separated list.
+            ColumnFilter = "";
             if (UserAkses.DataMaster_LimitDept && UserAkses.LimitDept != "")
                 ColumnFilter = "DEPTID IN (" + UserAkses.LimitDept + ")";
             
@@ -911,6 +912,7 @@ namespace BriviVan.Data_Master
 
             // The warehouse limit works like the department limit, as a NOINDEX IN (...) list
             // taken from the user settings.
+            ColumnFilter = "";
             if (UserAkses.DataMaster_LimitGudang && UserAkses.LimitGudang != "")
                 ColumnFilter = "NOINDEX IN (" + UserAkses.LimitGudang + ")";
 
