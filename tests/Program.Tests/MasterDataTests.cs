@@ -592,5 +592,34 @@ namespace Program.Tests
             Assert.Contains("H" + U, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KODE_GOL"].Value)));
             Assert.Equal(before, after);
         }
+
+        // Setting Hari Diskon where the number setting writes a comma for decimals: a price with decimals is saved.
+        [Fact]
+        public void SettingHariDiskonSavesAPriceWithDecimalsUnderACommaCulture()
+        {
+            Sql("insert into uom (noindex, kode, nama) values ('R" + U + "', 'PCS', 'Pieces'); " +
+                "insert into golongan (noindex, kode_gol, nama_gol, deptid) values ('R" + U + "', 'R" + U + "', 'Harian', 1); " +
+                "insert into inventory (noindex, kode, nama, satuan, isactive) values ('R" + U + "', 'R" + U + "', 'Barang Harian', 'R" + U + "', 1); " +
+                "insert into hargajualbytanggal (golongan, kodebarang, satuan, tgldari, tglhingga, hargajual, idsatuanpengali, qtysatuanpengali) values ('R" + U + "', 'R" + U + "', 'R" + U + "', '2026-12-01', '2026-12-31', 1000, 'R" + U + "', 1);");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            frmHariDiskon f = new frmHariDiskon();
+            DataGridView grid = Get<DataGridView>(f, "dgvHariDiskon");
+            watch.Stop();
+            Timer yes = AnswerYes();
+            WhenShown(f, () =>
+            {
+                grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["KODE_GOL"].Value) == "R" + U).Cells["HARGAJUAL"].Value = 1500.5;
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                try { Click(f, "btnSimpan"); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            });
+            f.ShowDialog();
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.Equal(1500.5, MyConvert.ToDouble(Field("select hargajual from hargajualbytanggal where kodebarang = 'R" + U + "'", "hargajual")));
+        }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 #endregion
@@ -548,9 +549,9 @@ namespace BriviVan.Data_Master
                         sqlQry.Add("tgldari, tglhingga, satuan, hargajual, HARGAJUALRESEP, ");
                         sqlQry.Add("kodebarang, idsatuanpengali, qtysatuanpengali");
                         sqlQry.Add(") values (");
-                        sqlQry.Add("'" + SqlEscape(GOLONGAN) + "', " + QTYDARI + ", " + QTYHINGGA + ", ");
-                        sqlQry.Add("'" + strTGLDARI + "', '" + strTGLHINGGA + "', '" + SqlEscape(SATUAN) + "', " + HARGAJUAL + ", " + HARGAJUALRESEP + ", ");
-                        sqlQry.Add("'" + SqlEscape(KODEBARANG) + "', '" + SqlEscape(idsatuanpengali) + "', " + qtysatuanpengali + " ");
+                        sqlQry.Add("'" + SqlEscape(GOLONGAN) + "', " + QTYDARI.ToString(CultureInfo.InvariantCulture) + ", " + QTYHINGGA.ToString(CultureInfo.InvariantCulture) + ", ");
+                        sqlQry.Add("'" + strTGLDARI + "', '" + strTGLHINGGA + "', '" + SqlEscape(SATUAN) + "', " + HARGAJUAL.ToString(CultureInfo.InvariantCulture) + ", " + HARGAJUALRESEP.ToString(CultureInfo.InvariantCulture) + ", ");
+                        sqlQry.Add("'" + SqlEscape(KODEBARANG) + "', '" + SqlEscape(idsatuanpengali) + "', " + qtysatuanpengali.ToString(CultureInfo.InvariantCulture) + " ");
                         sqlQry.Add("); ");
                     }
 
