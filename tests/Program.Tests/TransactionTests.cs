@@ -1466,6 +1466,12 @@ namespace Program.Tests
                 Assert.Equal(1, batch.Rows.Count);
                 Assert.Equal(grid.Rows[0].Cells["NOINDEX"].Value, batch.Rows[0].Cells["ITEMINDEXEXDATE"].Value);
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                // Opened again, the dialog shows the line's confirmed batch.
+                object dibawa = null;
+                WhenOpen<BriviVan.Data_Master.frmExDateIN>(f => { dibawa = f.dgvExDateMasuk["BATCHNO", 0].Value; f.DialogResult = DialogResult.Cancel; });
+                Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal("BT" + Run, dibawa);
             }
         }
 

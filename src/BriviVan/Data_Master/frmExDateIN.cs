@@ -29,8 +29,8 @@ namespace BriviVan.Data_Master
             dgvExDateMasuk.Rows.Clear();
             for (int i = 0; i < dgvExDate.Rows.Count; i++)
             {
-                if (MyConvert.ToStr(dgvExDate["idbarangExDate", i].Value) != idBarang) continue;
-                if (dgvExDate.Columns.Contains("itemindexexdate") && MyConvert.ToStr(dgvExDate["itemindexexdate", i].Value) != itemIndex) continue;
+                if (MyConvert.ToStr(dgvExDate["IDBARANGEXDATE", i].Value) != idBarang) continue;
+                if (dgvExDate.Columns.Contains("ITEMINDEXEXDATE") && MyConvert.ToStr(dgvExDate["ITEMINDEXEXDATE", i].Value) != itemIndex) continue;
                 int r = dgvExDateMasuk.Rows.Add();
                 if (dgvExDate.Columns.Contains("BATCHNO")) dgvExDateMasuk["BATCHNO", r].Value = dgvExDate["BATCHNO", i].Value;
                 dgvExDateMasuk["EXDATE", r].Value = dgvExDate["EXDATE", i].Value;

@@ -102,8 +102,8 @@ namespace BriviVan.Data_Master
             {
                 for (int j = 0; j < dgvExDate.Rows.Count; j++)
                 {
-                    if (dgvExDate["idbarangExDate", j].Value.ToString() != IDBarang) continue;
-                    if (MyConvert.toDate(dgvExDateKeluar.Rows[i].Cells["exdate"].Value) != MyConvert.toDate(dgvExDate["exdate", j].Value)) continue;
+                    if (dgvExDate["IDBARANGEXDATE", j].Value.ToString() != IDBarang) continue;
+                    if (MyConvert.toDate(dgvExDateKeluar.Rows[i].Cells["exdate"].Value) != MyConvert.toDate(dgvExDate["EXDATE", j].Value)) continue;
                     if (dgvExDate.Rows[j].Cells["itemindexexdate"].Value.ToString() != ItemIndex) continue;
                     dgvExDateKeluar.Rows[i].Cells["JUMLAHKELUAR"].Value = dgvExDate["QTYKELUAR", j].Value;
                     // When editing, the quantity already issued is added back to what is
