@@ -240,7 +240,7 @@ namespace Program.Tests
         public void ExDateMasukOpensWithTheLineBatchesAndAcceptsTheirTotal()
         {
             DataGridView caller = new DataGridView();
-            foreach (string c in new[] { "idbarangExDate", "itemindexexdate", "BATCHNO", "EXDATE", "QTYKELUAR" })
+            foreach (string c in new[] { "IDBARANGEXDATE", "ITEMINDEXEXDATE", "BATCHNO", "EXDATE", "QTYKELUAR" })
                 caller.Columns.Add(c, c);
             caller.Rows.Add("BRG", "L1", "B-01", new DateTime(2030, 1, 31), 3.0);
             caller.Rows.Add("BRG", "L2", "B-02", new DateTime(2030, 2, 28), 5.0);
@@ -258,7 +258,7 @@ namespace Program.Tests
         {
             Sql("insert into expiredate (noindex, kodebarang, gudang, nojurnal, masuk, keluar, exdate, batchno) values ('X" + U + "', 'X" + U + "', '1', 'J" + U + "', 10, 0, '2030-01-31', 'B-01');");
             DataGridView caller = new DataGridView { AllowUserToAddRows = false };
-            foreach (string c in new[] { "INDEXEXDATE", "idbarangExDate", "itemindexexdate", "BATCHNO", "exdate", "QTYKELUAR" })
+            foreach (string c in new[] { "INDEXEXDATE", "IDBARANGEXDATE", "ITEMINDEXEXDATE", "BATCHNO", "EXDATE", "QTYKELUAR" })
                 caller.Columns.Add(c, c);
             caller.Rows.Add("M" + U, "X" + U, "L1", "B-01", new DateTime(2030, 1, 31), 4.0);
             frmExDateOut f = new frmExDateOut();
