@@ -253,6 +253,37 @@ namespace Program.Tests
             }
         }
 
+        // History Kendaraan (the POS's vehicle history): the lookup button lists the vehicles, and the one picked
+        // there shows its own sales under its plate.
+        [Fact]
+        public void VehicleHistoryLookupShowsTheSalesOfThePickedVehicle()
+        {
+            TransactionTests.LogIn();
+            string k = "V" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript("insert into kendaraan (noindex, nopol, tipe) values ('" + k + "1', 'B1" + Run + "', 'Truk'); " +
+                "insert into kendaraan (noindex, nopol, tipe) values ('" + k + "2', 'B2" + Run + "', 'Pickup'); " +
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + k + "C', '" + k + "C', 'Pemilik', 0, 1); " +
+                "insert into inventory (noindex, kode, nama, satuan, isactive) values ('" + k + "B', '" + k + "B', 'Oli', '1', 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + k + "G', 2, 1, current_date, 'NR" + k + "', 1); " +
+                "insert into penjualan (noindex, nojurnal, idcustomer, idkendaraan) values ('" + k + "P', '" + k + "G', '" + k + "C', '" + k + "2'); " +
+                "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, qty, harga1, diskon_currency) values ('" + k + "D', '" + k + "P', '" + k + "B', 1, 50000, 0);"));
+            using (var history = new frmHistoryKendaraan())
+            {
+                history.RunHistoryKendaraan(k + "1");
+                history.Show();
+                TransactionTests.WhenOpen<frmDataPopUp>(p =>
+                {
+                    bool listed = TransactionTests.Get<DataGridView>(p, "dataGridView1").Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[0].Value) == k + "2");
+                    frmDataPopUp.resultKey = k + "2";
+                    p.DialogResult = listed ? DialogResult.OK : DialogResult.Cancel;
+                });
+                TransactionTests.Call(history, "btnItemScan_Click", history, EventArgs.Empty);
+
+                Assert.Equal("Daftar History Kendaraan B2" + Run + "-Pickup", history.lbInfoDataMaster.Text);
+                Assert.Equal(new[] { "NR" + k }, TransactionTests.Get<DataGridView>(history, "dgvSales2").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["NOREF"].Value)));
+            }
+        }
+
         [Fact]
         public void OrderSupplierLinesArePricedOnTheOrderedQuantity()
         {

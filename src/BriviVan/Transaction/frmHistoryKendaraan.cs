@@ -290,25 +290,26 @@ namespace BriviVan.Transaction
         }
 
         /// <summary>
-        /// Opens the card lookup. On OK it shows the chosen card in the header, resets the search
+        /// Opens the vehicle lookup. On OK it shows the chosen vehicle in the header, resets the search
         /// box to the placeholder and reloads with the chosen key.
         /// </summary>
         private void btnItemScan_Click(object sender, EventArgs e)
         {
             frm.DataPopUp = new frmDataPopUp();
-            frm.DataPopUp.RunDataCards(0);
+            frm.DataPopUp.RunDataKendaraan("");
             frm.DataPopUp.ShowDialog();
             if (frm.DataPopUp.DialogResult == DialogResult.OK)
             {
                 DataTable data =
                     FirebirdAccess.GetDataTable(
-                        "select noindex, kode, nama from cards where noindex='" + EscapeSql(frmDataPopUp.resultKey) + "'");
+                        "select noindex, nopol, tipe from kendaraan where noindex='" + EscapeSql(frmDataPopUp.resultKey) + "'");
                 foreach (DataRow column in data.Rows)
                 {
-                    lbInfoDataMaster.Text = "Daftar History Penjualan " + column["kode"] + "-" + column["nama"];
+                    lbInfoDataMaster.Text = "Daftar History Kendaraan " + column["Nopol"] + "-" + column["Tipe"];
                     txtItemScan.Text = defaulStr;
                     txtItemScan.Focus();
                 }
+                _idKendaraan = frmDataPopUp.resultKey;
                 LoadDataHistory(frmDataPopUp.resultKey);
 
             }
