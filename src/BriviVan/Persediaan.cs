@@ -734,6 +734,7 @@ namespace BriviVan
                 }
 
             }
+            if (strsql != "") FirebirdAccess.RunSQLScript(strsql);
         }
         public static void UpdateStokPerGudang(string KodeBarang, string Gudang, double Stock)
         {

@@ -182,6 +182,27 @@ namespace Program.Tests
             Assert.Equal(0, Number("select count(*) from expiredate where kodebarang = '" + Barang("QB") + "'"));
         }
 
+        // Koreksi Stok (expiry and stock correction): a count of 16 for a first-in-first-out item with 10 in at 1000
+        // and then 10 at 2000 takes the 4 out of the first 10, so the next 10 cost 6 at 1000 and 4 at 2000.
+        [Fact]
+        public void KoreksiStokShortfallIsTakenOutOfTheFirstStockIn()
+        {
+            Stok("F");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set metodehpp = 1 where noindex = '" + Barang("FA") + "'; " +
+                "insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, hargapokok, terjual) values ('N" + Barang("FA") + "', '" +
+                Barang("FA") + "', '1', 'G" + Run + "F', 10, 0, 2000, 0); update stockpergudang set stock = 20 where kodebarang = '" + Barang("FA") + "';"));
+            using (var koreksi = new frmKoreksiED())
+            {
+                koreksi.Show();
+                TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang("FA");
+                TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "16";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal(4, Number("select terjual from mutasipersediaan where noindex = 'M" + Barang("FA") + "'"));
+            Assert.Equal(1400, Persediaan.GetHargaPokok(Barang("FA"), "1", 10, DateTime.Now.ToString("yyyy-M-d")));
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
