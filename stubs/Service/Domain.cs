@@ -364,9 +364,9 @@ namespace BriviVan.Service
         }
 
         // Takes back what posting a transaction left: its stock moves (stock per warehouse and on hand), the
-        // sold-from-purchase details, its receivable/payable rows (a credit return's instalment gives its invoice
-        // the balance back) and its journals with their ledger sums (per department); gives the months whose
-        // profit and loss it changed.
+        // sold-from-purchase details (the stock-ins they took get it back), its receivable/payable rows (a credit
+        // return's instalment gives its invoice the balance back) and its journals with their ledger sums (per
+        // department); gives the months whose profit and loss it changed.
         static List<int> Unposting(FbConnection con, FbTransaction tx, string genjurid)
         {
             foreach (JObject m in Query(con, tx, "select kodebarang, gudang, sum(coalesce(masuk,0) - coalesce(keluar,0)) as qty from mutasipersediaan where nojurnal = @p0 group by kodebarang, gudang", genjurid))
@@ -375,6 +375,8 @@ namespace BriviVan.Service
                 Execute(con, tx, "update inventory set qtyonhand = coalesce(qtyonhand, 0) - @p1 where noindex = @p0", (string)m["KODEBARANG"], (double)m["QTY"]);
             }
             Execute(con, tx, "delete from mutasipersediaan where nojurnal = @p0", genjurid);
+            Execute(con, tx, "update mutasipersediaan m set terjual = terjual - (select sum(jumlah) from penjualan_detail_rincian r where r.nojurnal = @p0 and r.indexmutasi = m.noindex) " +
+                "where m.noindex in (select indexmutasi from penjualan_detail_rincian where nojurnal = @p0)", genjurid);
             Execute(con, tx, "delete from penjualan_detail_rincian where nojurnal = @p0", genjurid);
             var master = Query(con, tx, "select distinct masterjurnal from hutangpiutang where indexjurnal = @p0 and masterjurnal <> @p0", genjurid);
             Execute(con, tx, "delete from hutangpiutang where indexjurnal = @p0", genjurid);

@@ -201,6 +201,11 @@ namespace Program.Tests
             }
             Assert.Equal(4, Number("select terjual from mutasipersediaan where noindex = 'M" + Barang("FA") + "'"));
             Assert.Equal(1400, Persediaan.GetHargaPokok(Barang("FA"), "1", 10, DateTime.Now.ToString("yyyy-M-d")));
+            // Deleting the correction gives the first stock-in its 4 back.
+            using (MasterDataTests.AnswerYes())
+                new frmPenyesuaianPersediaan().HapusPenyesuaianPersediaan(KelTrans.StockOpname,
+                    FirebirdAccess.GetFieldResult("select nojurnal from mutasipersediaan where keluar = 4 and kodebarang = '" + Barang("FA") + "'", "nojurnal"));
+            Assert.Equal(0, Number("select terjual from mutasipersediaan where noindex = 'M" + Barang("FA") + "'"));
         }
 
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
