@@ -923,7 +923,7 @@ namespace Bravivia
                             string strAkun_Persediaan = dr2["AKUN"].ToString();
                             double strJumlah = System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString()) * MyConvert.ToDouble(dr2["HARGA"].ToString()));
 
-                            if (strAkun_Persediaan != null || strAkun_Persediaan != "")
+                            if (strAkun_Persediaan != null && strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
                                     "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", 0, " + strJumlah + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
@@ -939,7 +939,7 @@ namespace Bravivia
                             string strAkun_Persediaan = dr2["AKUN"].ToString();
                             double strJumlah = System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString()) * MyConvert.ToDouble(dr2["HARGA"].ToString()));
 
-                            if (strAkun_Persediaan != null || strAkun_Persediaan != "")
+                            if (strAkun_Persediaan != null && strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
                                     "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", " + strJumlah + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";

@@ -1667,7 +1667,7 @@ namespace BriviVan
                             string noAkun2 = dr2["AKUN"].ToString();
                             double debit2 = Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString()) * MyConvert.ToDouble(dr2["HARGA"].ToString()));
 
-                            if (noAkun2 != null || noAkun2 != "")
+                            if (noAkun2 != null && noAkun2 != "")
                             {
 
                                 string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + noAkun2 + "', " +
@@ -1695,7 +1695,7 @@ namespace BriviVan
                             string noAkun2 = dr2["AKUN"].ToString();
                             double debit2 = Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString()) * MyConvert.ToDouble(dr2["HARGA"].ToString()));
 
-                            if (noAkun2 != null || noAkun2 != "")
+                            if (noAkun2 != null && noAkun2 != "")
                             {
 
                                 string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + noAkun2 + "', " +

@@ -272,6 +272,23 @@ namespace Program.Tests
             Assert.Equal(3.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select jumlah from penjualan_detail_rincian where nojurnal = 'MW-JUAL'", "jumlah")));
         }
 
+        // Posting a stock adjustment with BriviVan's own posting (Koreksi Jurnal's reposting) whose line has no account journals
+        // the line on neither side, not on an account left empty.
+        [Fact]
+        public void AStockAdjustmentLineWithoutAccountWritesNoLineWithoutAccount()
+        {
+            Connect();
+            string id = "MW-A" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "update or insert into inventory (noindex, kode, nama, akunpersediaan, isactive, isjasa) values ('MW-INV', 'MWINV', 'Barang Penyesuaian', '101-0005-01', 1, 0) matching (noindex); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 5, 1, current_date, '" + id + "'); " +
+                "insert into jurnal_persediaan (noindex, genjurid, kodebarang, jumlah, harga, akun, gudang) values ('" + id + "', '" + id + "', 'MW-INV', 2, 3000, null, '1');"));
+
+            BriviVan.Accounting.PostingJurnalKhususPersediaan(id);
+
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from jurnal where genjurid = '" + id + "' and coalesce(acc_code, '') = ''", "n"));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);

@@ -180,6 +180,24 @@ namespace Program.Tests
             }
         }
 
+        // A stock adjustment line without an account is journaled on neither side, not on an account left empty.
+        [Fact]
+        public void AStockAdjustmentLineWithoutAccountWritesNoLineWithoutAccount()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "A-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                FirebirdAccess.RunQuery("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
+                    "values ('INV1', 'BRG1', 'Barang Satu', '401-0001-01', '101-0005-01', '501-0001-01', 1, 0, 3000, 5000) matching (noindex)");
+                Assert.True(FirebirdAccess.RunQuery("insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 5, '" + id + "', current_date)"));
+                Assert.True(FirebirdAccess.RunQuery("insert into jurnal_persediaan (noindex, genjurid, kodebarang, jumlah, harga, akun, gudang) values ('" + id + "', '" + id + "', 'INV1', 2, 3000, null, '1')"));
+                Accounting.PostingJurnalKhususPersediaan(id);
+
+                Assert.Equal("0", Value("select count(*) as n from jurnal where genjurid = '" + id + "' and coalesce(acc_code, '') = ''", "n"));
+                AssertBalanced(id, 0);
+            }
+        }
+
         [Fact]
         public void OptionsTickedAreSavedToConfigIniAndReadBackOnStart()
         {
