@@ -962,7 +962,7 @@ namespace RalbeLix
                             }
                             #endregion
 
-                            if (jrnAkunSales != null || jrnAkunSales != "")
+                            if (jrnAkunSales != null && jrnAkunSales != "")
                             {
                                 if (cekPPN)
                                     nilaiJrnSales = nilaiJrnSales - (pajakJurnal + hppJurnal);
