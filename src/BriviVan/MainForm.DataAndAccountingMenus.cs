@@ -424,7 +424,7 @@ namespace BriviVan
                 // Each line is subtracted from the neraca row of its own tahunbulan and account.
                 // Example: a line with debit 150000 and kredit 0 lowers that row's debit by 150000
                 // and leaves kredit unchanged.
-                sb.Append("update neraca set debit = (debit - " + dbt.ToString() + "), kredit = (kredit - " + krd.ToString() + "), debita = (debita - " + dbta.ToString() + "), kredita = (kredita - " + krda.ToString() + ") where acc_code = '" + SqlText(acccode) + "' and tahunbulan = " + tb.ToString() + "; ");
+                sb.Append("update neraca set debit = (debit - " + dbt.ToString(System.Globalization.CultureInfo.InvariantCulture) + "), kredit = (kredit - " + krd.ToString(System.Globalization.CultureInfo.InvariantCulture) + "), debita = (debita - " + dbta.ToString(System.Globalization.CultureInfo.InvariantCulture) + "), kredita = (kredita - " + krda.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where acc_code = '" + SqlText(acccode) + "' and tahunbulan = " + tb.ToString() + "; ");
             }
 
             sb.Append("update jurnal set genjurid=null, acc_code = null, debit=null, kredit=null where genjurid= '" + SqlText(GenjurID) + "'; ");
@@ -826,7 +826,7 @@ namespace BriviVan
                     }
 
                     double hpp = Persediaan.GetHargaPokok(dr["noindex"].ToString(), dr["gudang"].ToString(), 1, tanggal);
-                    FirebirdAccess.RunQuery("Update inventory set HARGAPOKOK=" + hpp.ToString() + " where noindex='" + SqlText(dr["noindex"].ToString()) + "'");
+                    FirebirdAccess.RunQuery("Update inventory set HARGAPOKOK=" + hpp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where noindex='" + SqlText(dr["noindex"].ToString()) + "'");
                 }
 
                 if (frm.Loading2 != null)

@@ -289,6 +289,30 @@ namespace Program.Tests
             Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from jurnal where genjurid = '" + id + "' and coalesce(acc_code, '') = ''", "n"));
         }
 
+        // Deleting a journal with a fractional line under a comma-decimal culture takes the line off NERACA. It is dated
+        // after the period (the question is answered Yes), so the profit and loss posted again is of a month of its own.
+        [Fact]
+        public void HapusJurnalUmumTakesAFractionalLineOffNeracaUnderACommaCulture()
+        {
+            Connect();
+            string id = "MW-H" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 1, 1, '2032-01-15', '" + id + "'); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, debita, kredita, tahun, bulan, tahunbulan) values ('" + id + "', '" + id + "', 1, 0.5, 0, 0, 0, 2032, 1, 203201); " +
+                "insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debit, kredit, debita, kredita) values ('" + id + "', 1, 2032, 1, 203201, 1000.5, 0, 0, 0);"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (MainForm main = new MainForm())
+                using (MasterDataTests.AnswerYes())
+                    typeof(MainForm).GetMethod("HapusJurnalUmum", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { id });
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(1000.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + id + "'", "debit")));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
