@@ -302,6 +302,11 @@ namespace BriviVan
                 Result = MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sql, "SaldoAwal"));
             }
 
+            string sqlMutasi = "select sum(j.debit - j.kredit) as Mutasi from jurnal2 j inner join genjur g on g.noindex = j.genjurid " +
+                         "where j.acc_code = '" + SetupProgram.SqlText(kodeakun) + "' " +
+                         "and j.tahunbulan = " + Accounting.GetTahunBulan(tahun, bulan).ToString() + " and extract(day from g.tanggal) < " + tgl.ToString();
+            Result += MyConvert.ToDouble(FirebirdAccess.GetFieldResult(sqlMutasi, "Mutasi"));
+
             return Result;
         }
 

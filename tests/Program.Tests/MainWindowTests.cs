@@ -313,6 +313,22 @@ namespace Program.Tests
             Assert.Equal(1000.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + id + "'", "debit")));
         }
 
+        // The opening balance of an account on a day of the month adds the month's entries before that day.
+        [Fact]
+        public void SaldoAwalAkunOnADayCountsTheMonthsEntriesBeforeThatDay()
+        {
+            Connect();
+            string akun = "MW-S" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debit, kredit, debita, kredita) values ('" + akun + "', 1, 2031, 5, 203105, 1000, 0, 0, 0); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + akun + "-1', 1, 1, '2031-06-05', '" + akun + "-1'); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + akun + "-2', 1, 1, '2031-06-20', '" + akun + "-2'); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "-1', '" + akun + "', 1, 300, 0, 2031, 6, 203106); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "-2', '" + akun + "', 1, 50, 0, 2031, 6, 203106);"));
+
+            Assert.Equal(1300.0, Reporting.GetSaldoAwalAkun(akun, 2031, 6, 10));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
