@@ -272,6 +272,63 @@ namespace Program.Tests
             Assert.Equal(3.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select jumlah from penjualan_detail_rincian where nojurnal = 'MW-JUAL'", "jumlah")));
         }
 
+        // Posting a stock adjustment with BriviVan's own posting (Koreksi Jurnal's reposting) whose line has no account journals
+        // the line on neither side, not on an account left empty.
+        [Fact]
+        public void AStockAdjustmentLineWithoutAccountWritesNoLineWithoutAccount()
+        {
+            Connect();
+            string id = "MW-A" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "update or insert into inventory (noindex, kode, nama, akunpersediaan, isactive, isjasa) values ('MW-INV', 'MWINV', 'Barang Penyesuaian', '101-0005-01', 1, 0) matching (noindex); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 5, 1, current_date, '" + id + "'); " +
+                "insert into jurnal_persediaan (noindex, genjurid, kodebarang, jumlah, harga, akun, gudang) values ('" + id + "', '" + id + "', 'MW-INV', 2, 3000, null, '1');"));
+
+            BriviVan.Accounting.PostingJurnalKhususPersediaan(id);
+
+            Assert.Equal("0", FirebirdAccess.GetFieldResult("select count(*) as n from jurnal where genjurid = '" + id + "' and coalesce(acc_code, '') = ''", "n"));
+        }
+
+        // Deleting a journal with a fractional line under a comma-decimal culture takes the line off NERACA. It is dated
+        // after the period (the question is answered Yes), so the profit and loss posted again is of a month of its own.
+        [Fact]
+        public void HapusJurnalUmumTakesAFractionalLineOffNeracaUnderACommaCulture()
+        {
+            Connect();
+            string id = "MW-H" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 1, 1, '2032-01-15', '" + id + "'); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, debita, kredita, tahun, bulan, tahunbulan) values ('" + id + "', '" + id + "', 1, 0.5, 0, 0, 0, 2032, 1, 203201); " +
+                "insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debit, kredit, debita, kredita) values ('" + id + "', 1, 2032, 1, 203201, 1000.5, 0, 0, 0);"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (MainForm main = new MainForm())
+                using (MasterDataTests.AnswerYes())
+                    typeof(MainForm).GetMethod("HapusJurnalUmum", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { id });
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(1000.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select debit from neraca where acc_code = '" + id + "'", "debit")));
+        }
+
+        // The opening balance of an account on a day of the month adds the month's entries before that day.
+        [Fact]
+        public void SaldoAwalAkunOnADayCountsTheMonthsEntriesBeforeThatDay()
+        {
+            Connect();
+            string akun = "MW-S" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into neraca (acc_code, deptid, tahun, bulan, tahunbulan, debit, kredit, debita, kredita) values ('" + akun + "', 1, 2031, 5, 203105, 1000, 0, 0, 0); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + akun + "-1', 1, 1, '2031-06-05', '" + akun + "-1'); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + akun + "-2', 1, 1, '2031-06-20', '" + akun + "-2'); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "-1', '" + akun + "', 1, 300, 0, 2031, 6, 203106); " +
+                "insert into jurnal2 (genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + akun + "-2', '" + akun + "', 1, 50, 0, 2031, 6, 203106);"));
+
+            Assert.Equal(1300.0, Reporting.GetSaldoAwalAkun(akun, 2031, 6, 10));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
