@@ -1476,5 +1476,36 @@ namespace Program.Tests
         }
 
         #endregion
+
+        // Retur Penjualan with one item on two lines: the batches confirmed for the second line leave the first line's.
+        [Fact]
+        public void SalesReturnBatchesOfOneLineLeaveTheOtherLineOfTheSameItem()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan retur = frm.Penjualan = new frmPenjualan())
+            {
+                retur.RunPenjualan(21, false, "-1");
+                DataGridView grid = Get<DataGridView>(retur, "dgvItemPenjualan");
+                Baris(grid);
+                Baris(grid);
+                foreach (int baris in new[] { 0, 1 })
+                {
+                    grid.CurrentCell = grid.Rows[baris].Cells["KODEBARANG"];
+                    WhenOpen<BriviVan.Data_Master.frmExDateIN>(f =>
+                    {
+                        int r = f.dgvExDateMasuk.Rows.Add();
+                        f.dgvExDateMasuk["BATCHNO", r].Value = "BT" + baris;
+                        f.dgvExDateMasuk["EXDATE", r].Value = DateTime.Today.AddYears(1);
+                        f.dgvExDateMasuk["JUMLAH", r].Value = 2d;
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
+                }
+                DataGridView batch = Get<DataGridView>(retur, "dgvExpireDate");
+                Assert.Equal("BT0 BT1", string.Join(" ", batch.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BATCHNO"].Value)));
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            }
+        }
     }
 }

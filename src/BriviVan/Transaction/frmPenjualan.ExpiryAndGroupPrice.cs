@@ -110,14 +110,14 @@ namespace BriviVan.Transaction
                             if (frm.ExDateIN.DialogResult == DialogResult.OK)
 
                             {
-                                // Unlike the outgoing case, every batch row for this item is
-                                // removed, whatever line it belongs to.
+                                // As in the outgoing case, only the batch rows held for this
+                                // item and this line index are replaced.
                                 var rowCount = dgvExpireDate.Rows.Count;
                                 for (var i = rowCount; i >= 0; i--)
                                 {
                                     try
                                     {
-                                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == IDBarang)
+                                        if (dgvExpireDate.Rows[i].Cells["IDBARANGEXDATE"].Value.ToString() == IDBarang && dgvExpireDate.Rows[i].Cells["ITEMINDEXEXDATE"].Value.ToString() == NoIndexItem)
                                         {
                                             dgvExpireDate.Rows.RemoveAt(i);
                                         }
