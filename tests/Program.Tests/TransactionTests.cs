@@ -1507,5 +1507,50 @@ namespace Program.Tests
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             }
         }
+
+        // Retur Penjualan's own posting of an expiry-tracked item on two lines: each line brings its own batches back in
+        // once, and a batch row of no quantity brings none.
+        [Fact]
+        public void SalesReturnPostingBringsEachLinesBatchesBackOnce()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory (noindex, kode, nama, satuan, gudang, deptid, hargajual, hargabeli, isactive, ispersediaan, isexdate, kelompok, akunpersediaan, akunpendapatan, akunhpp, akunpembelian) " +
+                "values ('X" + Run + "', 'BRGX" + Run + "', 'Barang ED', 'U" + Run + "', '1', 1, 1000, 600, 1, 1, 1, '1', '101-0005-01', '401-0001-01', '501-0001-01', '501-0001-01');");
+            bool useExDate = MFitur._UseExDate;
+            MFitur._UseExDate = true;
+            string idGenjur = "";
+            try
+            {
+                using (frmPenjualan retur = frm.Penjualan = new frmPenjualan())
+                {
+                    retur.RunPenjualan(21, false, "-1");
+                    idGenjur = Get<string>(retur, "_idGenjur");
+                    DataGridView grid = Get<DataGridView>(retur, "dgvItemPenjualan"), batch = Get<DataGridView>(retur, "dgvExpireDate");
+                    Baris(grid);
+                    Baris(grid);
+                    grid.Rows[1].Cells["QTY"].Value = 1d;
+                    foreach (var b in new[] { new object[] { 0, "BA", 2d }, new object[] { 1, "BB", 1d }, new object[] { 1, "BC", 0d } })
+                    {
+                        int r = batch.Rows.Add();
+                        batch.Rows[r].Cells["ITEMINDEXEXDATE"].Value = grid.Rows[(int)b[0]].Cells["NOINDEX"].Value;
+                        batch.Rows[r].Cells["IDBARANGEXDATE"].Value = "X" + Run;
+                        batch.Rows[r].Cells["BATCHNO"].Value = b[1];
+                        batch.Rows[r].Cells["EXDATE"].Value = DateTime.Today.AddYears(1);
+                        batch.Rows[r].Cells["QTYKELUAR"].Value = b[2];
+                    }
+                    for (int i = 0; i < 2; i++) grid.Rows[i].Cells["IDBARANG"].Value = "X" + Run;
+                    Assert.True((bool)Call(retur, "PostingPenjualan", 21));
+                }
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal("BA 2 | BB 1", string.Join(" | ", Query("select batchno, masuk from expiredate where nojurnal = '" + idGenjur + "' order by batchno")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1]))));
+            }
+            finally
+            {
+                MFitur._UseExDate = useExDate;
+                Sql("delete from jurnal where genjurid = '" + idGenjur + "'; delete from mutasipersediaan where nojurnal = '" + idGenjur + "';");
+            }
+        }
     }
 }

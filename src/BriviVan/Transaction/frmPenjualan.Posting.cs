@@ -231,7 +231,7 @@ namespace BriviVan.Transaction
 									string noindexItem = dgvItemPenjualan.Rows[baris].Cells["NOINDEX"].Value.ToString();
 									for (int j = 0; j < dgvExpireDate.Rows.Count; j++)
 									{
-										if (dgvExpireDate.Rows[j].Cells["IDBARANGEXDATE"].Value.ToString() == idBarang)
+										if (dgvExpireDate.Rows[j].Cells["IDBARANGEXDATE"].Value.ToString() == idBarang && dgvExpireDate.Rows[j].Cells["ITEMINDEXEXDATE"].Value.ToString() == noindexItem && MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value) != 0.0)
 										{
 											DateTime expDate2 = MyConvert.ToDate(dgvExpireDate.Rows[j].Cells["EXDATE"].Value);
 											double qtyMasuk = MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString());
