@@ -1552,5 +1552,27 @@ namespace Program.Tests
                 Sql("delete from jurnal where genjurid = '" + idGenjur + "'; delete from mutasipersediaan where nojurnal = '" + idGenjur + "';");
             }
         }
+
+        // Faktur Penjualan whose selling prices hold the tax (Penjualan_HargaJualIncTaxService): the invoice is stored as
+        // tax-inclusive, as Reposting Faktur Penjualan reads it.
+        [Fact]
+        public void TaxInclusiveSalesInvoiceIsStoredAsTaxInclusive()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                typeof(frmPenjualan).GetField("isHargaJualIncTaxService", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(jual, true);
+                Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                Baris(Get<DataGridView>(jual, "dgvItemPenjualan"));
+                Call(jual, "HitungTotalBaris", 0);
+                string idGenjur = Get<string>(jual, "_idGenjur");
+                Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+                DataRow p = Query("select total_penjualan, ishargajualinctax from penjualan where nojurnal = '" + idGenjur + "'").Rows[0];
+                Assert.Equal("2000 1", Convert.ToDouble(p[0]) + " " + p[1]);
+            }
+        }
     }
 }
