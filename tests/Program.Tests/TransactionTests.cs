@@ -1574,5 +1574,45 @@ namespace Program.Tests
                 Assert.Equal("2000 1", Convert.ToDouble(p[0]) + " " + p[1]);
             }
         }
+
+        // Order Penjualan split by category with order rejection on: the out-of-stock line of the category goes to the
+        // rejection record (kind 26), whose total is that line's 1 x 1000, not the 2 x 1000 of the line in stock.
+        [Fact]
+        public void OrderRejectionRecordTotalsItsOwnOutOfStockLines()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory_group2 (noindex, kode, nama) values ('K" + Run + "', 'K" + Run + "', 'Kategori" + Run + "'); " +
+                "update or insert into setupprogram (keterangan, boolvalue) values ('Penjualan_SplitFakturBerdasarKategori', 1) matching (keterangan); " +
+                "update or insert into setupprogram (keterangan, boolvalue) values ('Penjualan_PenolakanOrder', 1) matching (keterangan);");
+            PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            try
+            {
+                using (frmPenjualan order = frm.Penjualan = new frmPenjualan())
+                {
+                    order.RunPenjualan(22, false, "-1");
+                    Get<Control>(order, "txtPelanggan").Text = "Pelanggan Uji";
+                    Get<Control>(order, "txtPelanggan").Tag = "C" + Run;
+                    DataGridView grid = Get<DataGridView>(order, "dgvItemPenjualan");
+                    Baris(grid);
+                    Baris(grid);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        grid.Rows[i].Cells["IDKATEGORI"].Value = "K" + Run;
+                        grid.Rows[i].Cells["STOCK"].Value = i == 0 ? 10d : 0d;
+                        grid.Rows[i].Cells["QTYORDER"].Value = 2d - i;
+                        grid.Rows[i].Cells["TOTAL"].Value = (2d - i) * 1000;
+                    }
+                    Call(order, "btnSimpan_Click", order, EventArgs.Empty);
+                }
+                Assert.Equal(1000, Convert.ToDouble(Query("select p.total_penjualan from penjualan p join genjur g on g.noindex = p.nojurnal " +
+                    "where g.keltrans = 26 and g.keterangan like '%Kategori" + Run + "'").Rows[0][0]));
+            }
+            finally
+            {
+                Sql("update setupprogram set boolvalue = 0 where keterangan in ('Penjualan_SplitFakturBerdasarKategori', 'Penjualan_PenolakanOrder');");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            }
+        }
     }
 }
