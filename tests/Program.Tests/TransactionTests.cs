@@ -1614,5 +1614,27 @@ namespace Program.Tests
                 PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
             }
         }
+
+        // Faktur Penjualan with an account line not yet priced above an item line: the total still holds the item line
+        // (2 x 1000 and 10% tax), not nothing.
+        [Fact]
+        public void SalesTotalCountsTheLinesAfterAnAccountLineWithoutATotal()
+        {
+            LogIn();
+            Barang();
+            using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+            {
+                jual.RunPenjualan(2, false, "-1");
+                DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                int a = grid.Rows.Add();
+                grid.Rows[a].Cells["IDBARANG"].Value = "401-0001-01";
+                grid.Rows[a].Cells["NAMABARANG"].Value = "Pendapatan";
+                Baris(grid);
+                Call(jual, "HitungTotalBaris", 1);
+                Call(jual, "HitungTotal");
+                Assert.Equal(2000, Get<double>(jual, "TotalSubPenjualan"));
+                Assert.Equal(2200, MyConvert.ToDouble(Get<Control>(jual, "txtTotalPenjualan").Text));
+            }
+        }
     }
 }

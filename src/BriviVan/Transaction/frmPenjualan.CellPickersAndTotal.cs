@@ -460,7 +460,7 @@ namespace BriviVan.Transaction
                     string _CI_idservice = MyConvert.ToStr(dgvItemPenjualan["IDSERVICE", i].Value);
 
                     
-                    TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value.ToString());
+                    TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
 
                     double nilaiPajakPersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
                     double nilaiServicePersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENSERVICE", i].Value);
@@ -518,9 +518,9 @@ namespace BriviVan.Transaction
             }
             catch
             {
-                // A failing row, such as a null TOTAL in the ToString call above, lands here
-                // partway through the loop. The fields then show the sums of the rows before it,
-                // not zeros.
+                // A failing row lands here partway through the loop. The fields then show the
+                // sums of the rows before it, not zeros. A row without TOTAL counts as zero above
+                // and does not fail.
                 txtSubTotal.Text = MyFunction.FormatCurr(Convert.ToDouble(TotalSubPenjualan));
                 txtTotalPajak.Text = MyFunction.FormatCurr(Convert.ToDouble(TotalPajak));
                 txtTotalService.Text = MyFunction.FormatCurr(Convert.ToDouble(TotalService));

@@ -265,7 +265,7 @@ namespace BriviVan.Transaction
                                     if (drK["noindex"].ToString().Equals(outIDKategori))
                                     {
                                         txtSql += getSqlPenjualanDetail(i);
-                                        TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value.ToString());
+                                        TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
                                     }
                                 }
                             }
