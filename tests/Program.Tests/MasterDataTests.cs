@@ -434,6 +434,29 @@ namespace Program.Tests
             finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
         }
 
+        // Typing in the search box of a list that came back empty shows no error.
+        [Fact]
+        public void TypingInTheSearchOfAnEmptyListShowsNoError()
+        {
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDaftarSerialBarang("X" + U);
+            int errors = 0;
+            watch.Stop();
+            TransactionTests.watch?.Stop();
+            using (Timer count = new Timer { Interval = 50 })
+            {
+                count.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    { errors++; f.Close(); }
+                };
+                count.Start();
+                Set(daftar, "txtCari", "a");
+            }
+            TransactionTests.watch?.Start();
+            Assert.Equal(0, errors);
+        }
+
         [Fact]
         public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
         {

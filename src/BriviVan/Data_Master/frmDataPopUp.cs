@@ -3655,8 +3655,9 @@ namespace BriviVan.Data_Master
                             }
                         }
                         // This drops the leading " OR " (4 characters) that the first loop pass
-                        // left in front of the first term.
-                        sqlFilter = sqlFilter.Remove(0, 4);
+                        // left in front of the first term. With no visible text column, as in an
+                        // empty list, there is nothing to search and only ColumnFilter applies.
+                        if (sqlFilter != "") sqlFilter = sqlFilter.Remove(0, 4);
                     }
                     else
                     {
@@ -3667,10 +3668,10 @@ namespace BriviVan.Data_Master
                     // department or warehouse limit. It is ANDed with the search terms, so typing
                     // can only narrow that restricted set and never widen it. For example:
                     // "(deptid in (...)) AND (ACC_CODE like '*ab*' OR ACC_NAME like '*ab*')".
-                    if (ColumnFilter != "")
+                    if (ColumnFilter != "" && sqlFilter != "")
                         bsDataPopup.Filter = "(" + ColumnFilter + ") AND (" + sqlFilter + ")";
                     else
-                        bsDataPopup.Filter = sqlFilter;
+                        bsDataPopup.Filter = sqlFilter != "" ? sqlFilter : ColumnFilter;
                 }
                 catch (Exception ex)
                 {
@@ -3835,17 +3836,17 @@ namespace BriviVan.Data_Master
                                         }
                                     }
                                 }
-                                sqlFilter = sqlFilter.Remove(0, 4);
+                                if (sqlFilter != "") sqlFilter = sqlFilter.Remove(0, 4);
                             }
                             else
                             {
                                 sqlFilter = dataGridView1.Columns[0].Name + "='" + txtCari.Text.Replace("'", "''") + "'";
                             }
 
-                            if (ColumnFilter != "")
+                            if (ColumnFilter != "" && sqlFilter != "")
                                 bsDataPopup.Filter = "(" + ColumnFilter + ") AND (" + sqlFilter + ")";
                             else
-                                bsDataPopup.Filter = sqlFilter;
+                                bsDataPopup.Filter = sqlFilter != "" ? sqlFilter : ColumnFilter;
                         }
                         catch (Exception ex)
                         {
@@ -3871,17 +3872,17 @@ namespace BriviVan.Data_Master
                                 }
                             }
                         }
-                        sqlFilter = sqlFilter.Remove(0, 4);
+                        if (sqlFilter != "") sqlFilter = sqlFilter.Remove(0, 4);
                     }
                     else
                     {
                         sqlFilter = dataGridView1.Columns[0].Name + "='" + txtCari.Text.Replace("'", "''") + "'";
                     }
 
-                    if (ColumnFilter != "")
+                    if (ColumnFilter != "" && sqlFilter != "")
                         bsDataPopup.Filter = "(" + ColumnFilter + ") AND (" + sqlFilter + ")";
                     else
-                        bsDataPopup.Filter = sqlFilter;
+                        bsDataPopup.Filter = sqlFilter != "" ? sqlFilter : ColumnFilter;
                 }
                 catch (Exception ex)
                 {
