@@ -595,6 +595,26 @@ namespace Program.Tests
             Assert.Equal("1", Field("select count(*) as jumlah from users where nama = 'E" + U + "'", "jumlah"));
         }
 
+        // Diskon Per Kelompok: Hapus Baris on the empty new-row entry leaves the grid as it is.
+        [Fact]
+        public void DiscPerKelompokDeleteRowOnTheEmptyNewRowLeavesTheGrid()
+        {
+            frmDiscPerKelompok f = new frmDiscPerKelompok();
+            DataGridView grid = Get<DataGridView>(f, "dgvDiscPerKelompok");
+            Exception error = null;
+            int before = -1, after = -2;
+            WhenShown(f, () =>
+            {
+                before = grid.Rows.Count;
+                grid.CurrentCell = grid["KODE_GOL", grid.NewRowIndex];
+                try { Click(f, "button1"); } catch (Exception ex) { error = ex; }
+                after = grid.Rows.Count;
+            });
+            f.ShowDialog();
+            Assert.Null(error);
+            Assert.Equal(before, after);
+        }
+
         [Fact]
         public void SettingHariDiskonWithStoredRowsAddsNoRowWhenTheNewRowIsEntered()
         {

@@ -138,7 +138,8 @@ namespace BriviVan.Data_Master
                 currentindex = 0;
             }
 
-            if (dgvDiscPerKelompok.Rows.Count > 0)
+            // The empty new-row entry holds no value and cannot be removed, so it is left alone.
+            if (dgvDiscPerKelompok.Rows.Count > 0 && !dgvDiscPerKelompok.Rows[currentindex].IsNewRow)
             {
                 if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvDiscPerKelompok.Rows[currentindex].Cells["KODE_GOL"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
