@@ -495,6 +495,17 @@ namespace Program.Tests
             Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
         }
 
+        // Data Akun, Baru: a code another account already has is refused, and that account keeps its name.
+        [Fact]
+        public void DataAkunNewWithTheCodeOfAnotherAccountLeavesThatAccount()
+        {
+            Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('1-D" + U + "', 'Kas Dipakai', 1, 2, 0, 1, 1, '1', '101-0000-01');");
+            frmDataAkun f = new frmDataAkun();
+            WhenShown(f, () => { Set(f, "txtKodeAkun", "1-D" + U); Set(f, "txtNamaAkun", "Kas Lain"); Click(f, "btnSimpan"); });
+            f.Run(false, "-1");
+            Assert.Equal("Kas Dipakai", Field("select acc_name from acc where acc_code = '1-D" + U + "'", "acc_name"));
+        }
+
         // A group account with one sub account is refused on delete, even when the user confirms.
         [Fact]
         public void DataAkunGroupWithOneSubAccountIsNotDeleted()

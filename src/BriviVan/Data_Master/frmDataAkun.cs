@@ -265,6 +265,15 @@ namespace BriviVan.Data_Master
                 return false;
             }
 
+            // A code another account already has would be overwritten by the save's UPDATE OR
+            // INSERT, so only the account's own code (or a free one) is taken.
+            if (_KodeAkun != txtKodeAkun.Text && isAkunExist(txtKodeAkun.Text))
+            {
+                MessageBox.Show("Kode Akun '" + txtKodeAkun.Text + "' Sudah Digunakan Akun Lain.");
+                txtKodeAkun.Focus();
+                return false;
+            }
+
             // This runs only after the empty-code check above, because Text[0] throws on an empty
             // string. The class id is compared as text with a single character, so code "1…"
             // matches class 1 and a two-digit class id never matches.
