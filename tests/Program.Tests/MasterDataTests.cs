@@ -506,6 +506,22 @@ namespace Program.Tests
             Assert.Equal("Kas Dipakai", Field("select acc_name from acc where acc_code = '1-D" + U + "'", "acc_name"));
         }
 
+        // Data Akun, Edit: a changed code whose save fails (a name too long for the column) keeps the
+        // account under its old code.
+        [Fact]
+        public void DataAkunWithAChangedCodeWhoseSaveFailsIsKeptUnderItsOldCode()
+        {
+            Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('1-R" + U + "', 'Kas Tetap', 1, 2, 0, 1, 1, '1', '101-0000-01');");
+            watch.Stop();
+            Timer yes = AnswerYes();
+            frmDataAkun f = new frmDataAkun();
+            WhenShown(f, () => { Set(f, "txtKodeAkun", "1-N" + U); Set(f, "txtNamaAkun", new string('K', 151)); Click(f, "btnSimpan"); });
+            f.Run(true, "1-R" + U);
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.Equal("Kas Tetap", Field("select acc_name from acc where acc_code = '1-R" + U + "'", "acc_name"));
+        }
+
         // A group account with one sub account is refused on delete, even when the user confirms.
         [Fact]
         public void DataAkunGroupWithOneSubAccountIsNotDeleted()

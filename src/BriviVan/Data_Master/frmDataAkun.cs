@@ -141,7 +141,7 @@ namespace BriviVan.Data_Master
 
         /// <summary>
         /// Returns false when the user declines the delete, when the account is still used by
-        /// ACC_CONFIG, journal rows or sub accounts, or when the delete throws. The user is shown
+        /// ACC_CONFIG, journal rows or sub accounts, or when the delete fails. The user is shown
         /// the reason in each case except declining.
         /// </summary>
         public bool HapusDataAkun(string KodeAkun)
@@ -208,7 +208,7 @@ namespace BriviVan.Data_Master
                 {
                     try
                     {
-                        FirebirdAccess.RunQuery("delete from acc where acc_code = '" + EscapeSql(KodeAkun) + "'");
+                        if (!FirebirdAccess.RunQuery("delete from acc where acc_code = '" + EscapeSql(KodeAkun) + "'")) return false;
                     }
                     catch (Exception ex)
                     {
@@ -290,17 +290,6 @@ namespace BriviVan.Data_Master
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             if (!CekSebelumSimpan()) return;
-
-            if (_isEdited)
-            {
-                if (_KodeAkun != txtKodeAkun.Text)
-                {
-                    // A changed code is saved as a new row, so the old code goes through
-                    // HapusDataAkun first. Its in-use checks also block renaming an account that
-                    // is still referenced.
-                    if (!HapusDataAkun(_KodeAkun)) return;
-                }
-            }
 
             string _kodeAkun = txtKodeAkun.Text;
             string _namaAkun = txtNamaAkun.Text;
@@ -391,9 +380,26 @@ namespace BriviVan.Data_Master
                 {
                     SqlQuery += s;
                 }
-                FirebirdAccess.RunSQLScript(SqlQuery);
-                // The dialog closes only after the statement ran without an exception; on failure
-                // it stays open with the message. OK tells the front page's Edit to reload the list.
+                // On failure the dialog stays open with the message, and a changed code has not
+                // touched the old row yet.
+                if (!FirebirdAccess.RunSQLScript(SqlQuery)) return;
+
+                if (_isEdited)
+                {
+                    if (_KodeAkun != txtKodeAkun.Text)
+                    {
+                        // A changed code is saved as a new row, so the old code goes through
+                        // HapusDataAkun once the new row is written. Its in-use checks also block
+                        // renaming an account that is still referenced; then the new row is removed
+                        // again and the old one stays.
+                        if (!HapusDataAkun(_KodeAkun))
+                        {
+                            FirebirdAccess.RunQuery("delete from acc where acc_code = '" + EscapeSql(_kodeAkun) + "'");
+                            return;
+                        }
+                    }
+                }
+                // OK tells the front page's Edit to reload the list.
                 DialogResult = DialogResult.OK;
                 Close();
             }
