@@ -434,6 +434,29 @@ namespace Program.Tests
             finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
         }
 
+        // Typing in the search box of a list that came back empty shows no error.
+        [Fact]
+        public void TypingInTheSearchOfAnEmptyListShowsNoError()
+        {
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDaftarSerialBarang("X" + U);
+            int errors = 0;
+            watch.Stop();
+            TransactionTests.watch?.Stop();
+            using (Timer count = new Timer { Interval = 50 })
+            {
+                count.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    { errors++; f.Close(); }
+                };
+                count.Start();
+                Set(daftar, "txtCari", "a");
+            }
+            TransactionTests.watch?.Start();
+            Assert.Equal(0, errors);
+        }
+
         [Fact]
         public void GolonganDeletedFromItsListIsGoneAndOneInUseStays()
         {
@@ -470,6 +493,33 @@ namespace Program.Tests
             f.Run(true, "1-" + U);
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal("Kas Baru", Field("select acc_name from acc where acc_code = '1-" + U + "'", "acc_name"));
+        }
+
+        // Data Akun, Baru: a code another account already has is refused, and that account keeps its name.
+        [Fact]
+        public void DataAkunNewWithTheCodeOfAnotherAccountLeavesThatAccount()
+        {
+            Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('1-D" + U + "', 'Kas Dipakai', 1, 2, 0, 1, 1, '1', '101-0000-01');");
+            frmDataAkun f = new frmDataAkun();
+            WhenShown(f, () => { Set(f, "txtKodeAkun", "1-D" + U); Set(f, "txtNamaAkun", "Kas Lain"); Click(f, "btnSimpan"); });
+            f.Run(false, "-1");
+            Assert.Equal("Kas Dipakai", Field("select acc_name from acc where acc_code = '1-D" + U + "'", "acc_name"));
+        }
+
+        // Data Akun, Edit: a changed code whose save fails (a name too long for the column) keeps the
+        // account under its old code.
+        [Fact]
+        public void DataAkunWithAChangedCodeWhoseSaveFailsIsKeptUnderItsOldCode()
+        {
+            Sql("insert into acc (acc_code, acc_name, acc_class, acc_level, isparent, isactive, deptid, currencyid, parentaccount) values ('1-R" + U + "', 'Kas Tetap', 1, 2, 0, 1, 1, '1', '101-0000-01');");
+            watch.Stop();
+            Timer yes = AnswerYes();
+            frmDataAkun f = new frmDataAkun();
+            WhenShown(f, () => { Set(f, "txtKodeAkun", "1-N" + U); Set(f, "txtNamaAkun", new string('K', 151)); Click(f, "btnSimpan"); });
+            f.Run(true, "1-R" + U);
+            yes.Dispose();
+            TransactionTests.watch?.Start();
+            Assert.Equal("Kas Tetap", Field("select acc_name from acc where acc_code = '1-R" + U + "'", "acc_name"));
         }
 
         // A group account with one sub account is refused on delete, even when the user confirms.
@@ -570,6 +620,26 @@ namespace Program.Tests
             f.ShowDialog();
             Assert.Equal("v" + U, Field("select username from users where noindex = 'U" + U + "'", "username"));
             Assert.Equal("1", Field("select count(*) as jumlah from users where nama = 'E" + U + "'", "jumlah"));
+        }
+
+        // Diskon Per Kelompok: Hapus Baris on the empty new-row entry leaves the grid as it is.
+        [Fact]
+        public void DiscPerKelompokDeleteRowOnTheEmptyNewRowLeavesTheGrid()
+        {
+            frmDiscPerKelompok f = new frmDiscPerKelompok();
+            DataGridView grid = Get<DataGridView>(f, "dgvDiscPerKelompok");
+            Exception error = null;
+            int before = -1, after = -2;
+            WhenShown(f, () =>
+            {
+                before = grid.Rows.Count;
+                grid.CurrentCell = grid["KODE_GOL", grid.NewRowIndex];
+                try { Click(f, "button1"); } catch (Exception ex) { error = ex; }
+                after = grid.Rows.Count;
+            });
+            f.ShowDialog();
+            Assert.Null(error);
+            Assert.Equal(before, after);
         }
 
         [Fact]
