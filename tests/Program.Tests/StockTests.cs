@@ -279,6 +279,37 @@ namespace Program.Tests
             }
         }
 
+        // Update HPP in a company whose current-year profit account is not set: the posting fails, and the form
+        // stays open instead of closing as if the update were saved.
+        [Fact]
+        public void UpdateHppWhosePostingFailsStaysOpen()
+        {
+            Stok("J");
+            string akunLR = AkunPenting.AkunLRTahunBerjalan;
+            AkunPenting.AkunLRTahunBerjalan = "";
+            try
+            {
+                using (var hpp = new frmUpdateHPP())
+                {
+                    hpp.Show();
+                    TransactionTests.Get<TextBox>(hpp, "txtKodeBarang").Tag = Barang("JA");
+                    TransactionTests.Get<TextBox>(hpp, "txtHPPLama").Text = "1000";
+                    TransactionTests.Get<TextBox>(hpp, "txtHPPBaru").Text = "1200";
+                    TransactionTests.Get<RadioButton>(hpp, "rbGunakanAkunHPP").Checked = true;
+
+                    using (MasterDataTests.AnswerYes())
+                        TransactionTests.Call(hpp, "btnSimpan_Click", hpp, EventArgs.Empty);
+                    TransactionTests.watch?.Start();
+
+                    Assert.True(hpp.Visible);
+                }
+            }
+            finally
+            {
+                AkunPenting.AkunLRTahunBerjalan = akunLR;
+            }
+        }
+
         // History Kendaraan (the POS's vehicle history): the lookup button lists the vehicles, and the one picked
         // there shows its own sales under its plate.
         [Fact]

@@ -165,9 +165,10 @@ namespace BriviVan.Data_Master
         /// Revalues by booking the whole stock out at the old cost and back in at the new cost, all
         /// under one Genjur header. Example: masuk 10 and keluar 4 give stock 6, so the out row has
         /// JUMLAH -6 at hppLama and the in row JUMLAH 6 at hppBaru. With zero stock both pairs are
-        /// still written, with quantity zero.
+        /// still written, with quantity zero. Stops at the first write or posting that fails and
+        /// returns false; the rows written before it stay.
         /// </summary>
-        private void UpdateHPP()
+        private bool UpdateHPP()
         {
             int tahun = varAcc.PeriodeTahunAcc;
             int bulan = varAcc.PeriodeBulanAcc;
@@ -203,7 +204,7 @@ namespace BriviVan.Data_Master
                 // posted journals.
                 string sqlInsertGenjur = "Insert Into Genjur (noindex, keltrans, deptid, tanggal, noref, keterangan, USERINPUT, ISPOSTED) " 
                     + "values('" + SqlText(noindex) + "', " + KelTrans.StockOpname.ToString() + ", " + Variables.DefaultDept.ToString() + ", '" + tanggal + "', '" + SqlText(nomorTransaksi) + "', '" + keterangan + "', '" + SqlText(MyConvert.ToStr(Variables.AppUserID)) + "', 1)";
-                FirebirdAccess.RunQuery(sqlInsertGenjur);
+                if (!FirebirdAccess.RunQuery(sqlInsertGenjur)) return false;
 
                 // jurnal keluar
                 List<string> addSql = new List<string>();
@@ -218,11 +219,11 @@ namespace BriviVan.Data_Master
                     sqlAddJurnalKeluar += str;
                 }
 
-                FirebirdAccess.RunQuery(sqlAddJurnalKeluar);
+                if (!FirebirdAccess.RunQuery(sqlAddJurnalKeluar)) return false;
 
                 // add j/ mutasi keluar
                 string noindexJurnalMutasiKeluar = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiKeluar) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', 0, " + stock.ToString(CultureInfo.InvariantCulture) + ", " + hppLama.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppLama.ToString(CultureInfo.InvariantCulture) + ")");
+                if (!FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiKeluar) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', 0, " + stock.ToString(CultureInfo.InvariantCulture) + ", " + hppLama.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppLama.ToString(CultureInfo.InvariantCulture) + ")")) return false;
 
                 // Runs after the out mutation exists, using the item's own metodehpp.
                 Persediaan.UpdateTerjualMutasiPersediaan(noindex, kodeBarang, gudang, stock, MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + SqlText(kodeBarang) + "'", "metodehpp")));
@@ -244,18 +245,20 @@ namespace BriviVan.Data_Master
                     sqlAddJurnalMasuk += str;
                 }
 
-                FirebirdAccess.RunQuery(sqlAddJurnalMasuk);
+                if (!FirebirdAccess.RunQuery(sqlAddJurnalMasuk)) return false;
 
                 // add j/ mutasi masuk
                 string noindexJurnalMutasiMasuk = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
                 // Unlike the out mutation, HargaJual here is 0.
-                FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiMasuk) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', " + stock.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppBaru.ToString(CultureInfo.InvariantCulture) + ", 0, 0)");
+                if (!FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + SqlText(noindexJurnalMutasiMasuk) + "', '" + SqlText(kodeBarang) + "', '" + SqlText(gudang) + "', '" + SqlText(noindex) + "', " + stock.ToString(CultureInfo.InvariantCulture) + ", 0, " + hppBaru.ToString(CultureInfo.InvariantCulture) + ", 0, 0)")) return false;
 
                 Persediaan.UpdateInventory(kodeBarang, Persediaan.GetStockPersediaan(kodeBarang, "-1"), 0, Persediaan.GetHargaPokok(kodeBarang, gudang, 1, tanggal));
                 // Posting comes last, once every row under this header is written.
                 Accounting.PostingJurnalKhususPersediaan(noindex); // posting jurnal
-                Accounting.PostingJurnal2(noindex); // posting jurnal
-            } catch {
+                return Accounting.PostingJurnal2(noindex); // posting jurnal
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                return false;
             }
         }
         #endregion
@@ -263,9 +266,8 @@ namespace BriviVan.Data_Master
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Apakah Anda Yakin Akan Mengupdate HPP Barang '" + txtNamaBarang.Text + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                UpdateHPP();
-                // The form closes after UpdateHPP returns, including when it stopped partway.
-                Close();
+                // The form stays open when UpdateHPP stopped partway; its failure was shown.
+                if (UpdateHPP()) Close();
             }
         }
 
