@@ -208,6 +208,27 @@ namespace Program.Tests
             Assert.Equal(0, Number("select terjual from mutasipersediaan where noindex = 'M" + Barang("FA") + "'"));
         }
 
+        // Koreksi Stok of a batch-tracked item: a batch row whose quantity is left empty counts as none, and the
+        // count of 12 is saved in the warehouse and in the batches.
+        [Fact]
+        public void KoreksiStokWithABatchRowLeftWithoutQuantityIsSaved()
+        {
+            Stok("D");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("DA") + "';"));
+            using (var koreksi = new frmKoreksiED())
+            {
+                koreksi.Show();
+                TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang("DA");
+                TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                koreksi.dgvExDate.Rows.Add("B1" + Run, DateTime.Today.AddYears(1), 12.0);
+                koreksi.dgvExDate.Rows.Add("B2" + Run, DateTime.Today.AddYears(1), null);
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "12";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal(12.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("DA") + "'"));
+            Assert.Equal(12.0, Number("select sum(masuk - keluar) from expiredate where kodebarang = '" + Barang("DA") + "'"));
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]

@@ -269,7 +269,7 @@ namespace BriviVan.Data_Master
             {
                 DateTime dtExDate = MyConvert.ToDate(dgvExDate.Rows[i].Cells["EXDATE"].Value);
                 string BatchNo = MyConvert.ToStr(dgvExDate.Rows[i].Cells["BATCHNO"].Value).Replace("'", "''");
-                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value.ToString());
+                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value);
                 string MasterID = FirebirdAccess.GetTableNoindex("EXPIREDATE");
                 strSQL = strSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values('" + MasterID + "', '" + BatchNo + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + GenjurID + "'," + dStock.ToString() + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + MasterID + "'); ";
             }
@@ -285,7 +285,7 @@ namespace BriviVan.Data_Master
             {
                 for (int i = 0; i < dgvExDate.Rows.Count - 1; i++)
                 {
-                    TotalEd += MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value.ToString());
+                    TotalEd += MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value);
                 }
 
                 if (TotalEd != MyConvert.ToDouble(txtStockFisik.Text))
