@@ -229,6 +229,33 @@ namespace Program.Tests
             Assert.Equal(12.0, Number("select sum(masuk - keluar) from expiredate where kodebarang = '" + Barang("DA") + "'"));
         }
 
+        // Koreksi Stok under a comma-decimal culture: a count of 14 for an item with 13 at an average cost with
+        // decimals (10 at 1000 and 3 at 2000) puts the one more in at that cost.
+        [Fact]
+        public void KoreksiStokAtAFractionalCostIsSavedUnderACommaCulture()
+        {
+            Stok("L");
+            Assert.True(FirebirdAccess.RunSQLScript("insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, hargapokok, terjual) values ('N" +
+                Barang("LA") + "', '" + Barang("LA") + "', '1', 'G" + Run + "L', 3, 0, 2000, 0); update stockpergudang set stock = 13 where kodebarang = '" + Barang("LA") + "';"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (var koreksi = new frmKoreksiED())
+                {
+                    koreksi.Show();
+                    TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang("LA");
+                    TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                    TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "14";
+                    TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(14.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("LA") + "'"));
+            Assert.Equal(16000.0 / 13, Number("select hargapokok from mutasipersediaan where masuk = 1 and kodebarang = '" + Barang("LA") + "'"), 6);
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
