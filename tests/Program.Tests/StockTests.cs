@@ -256,6 +256,35 @@ namespace Program.Tests
             Assert.Equal(16000.0 / 13, Number("select hargapokok from mutasipersediaan where masuk = 1 and kodebarang = '" + Barang("LA") + "'"), 6);
         }
 
+        // Koreksi Batch & Expired Date under a comma-decimal culture: batches of 7.5 and 2.5 counted as 5.5 and 4.5
+        // are stored with those quantities.
+        [Fact]
+        public void KoreksiExpireDateOfFractionalBatchesIsSavedUnderACommaCulture()
+        {
+            Stok("X");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("XA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E1" + Run + "', 'B1', '" +
+                Barang("XA") + "', '1', 'G" + Run + "X', 7.5, 0, 0, current_date); " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E2" + Run + "', 'B2', '" +
+                Barang("XA") + "', '1', 'G" + Run + "X', 2.5, 0, 0, current_date);"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (var koreksi = new frmKoreksiExpireDate())
+                {
+                    koreksi.RunKoreksiExpireDate(Barang("XA"), "1");
+                    koreksi.Show();
+                    koreksi.dgvExDate["STOKFISIK", 0].Value = 5.5;
+                    koreksi.dgvExDate["STOKFISIK", 1].Value = 4.5;
+                    TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(new[] { 5.5, 4.5 }, new[] { "B1", "B2" }.Select(b => Number("select sum(masuk - keluar) from expiredate where batchno = '" + b + "' and kodebarang = '" + Barang("XA") + "'")));
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]

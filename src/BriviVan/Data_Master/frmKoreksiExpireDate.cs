@@ -260,13 +260,13 @@ namespace BriviVan.Data_Master
 				if (sStockED > 0)
 				{
 					sSQL = sSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(stockProgram).ToString() + " , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(stockProgram).ToString(System.Globalization.CultureInfo.InvariantCulture) + " , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 				else if (sStockED < 0)
 				{
 					sSQL = sSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" + 
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(stockProgram).ToString() + ", 0 , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(stockProgram).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0 , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 			}
@@ -288,13 +288,13 @@ namespace BriviVan.Data_Master
 				if (sStockFisikED > 0)
 				{
 					sKoreksiED = sKoreksiED + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(sStockFisikED).ToString() + ", 0 , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(sStockFisikED).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0 , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 				else if (sStockFisikED < 0)
 				{
 					sKoreksiED = sKoreksiED + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(sStockFisikED).ToString() + " , 0, '" + dEXDate + "', '" + 
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(sStockFisikED).ToString(System.Globalization.CultureInfo.InvariantCulture) + " , 0, '" + dEXDate + "', '" + 
 						sNoindexED + "'); ";
 				} 
 			}
