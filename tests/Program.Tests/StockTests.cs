@@ -285,6 +285,26 @@ namespace Program.Tests
             Assert.Equal(new[] { 5.5, 4.5 }, new[] { "B1", "B2" }.Select(b => Number("select sum(masuk - keluar) from expiredate where batchno = '" + b + "' and kodebarang = '" + Barang("XA") + "'")));
         }
 
+        // Koreksi Batch & Expired Date with a batch number longer than the database holds: the save fails, and the
+        // form stays open instead of closing as if the batches were saved.
+        [Fact]
+        public void KoreksiExpireDateWhoseSaveFailsStaysOpen()
+        {
+            Stok("Y");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("YA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('EY" + Run + "', 'B1', '" +
+                Barang("YA") + "', '1', 'G" + Run + "Y', 10, 0, 0, current_date);"));
+            using (var koreksi = new frmKoreksiExpireDate())
+            {
+                koreksi.RunKoreksiExpireDate(Barang("YA"), "1");
+                koreksi.Show();
+                koreksi.dgvExDate["BATCHNO", 0].Value = new string('B', 61);
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+
+                Assert.True(koreksi.Visible);
+            }
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]

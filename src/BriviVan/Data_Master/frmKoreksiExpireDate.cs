@@ -231,7 +231,7 @@ namespace BriviVan.Data_Master
 		    HitungTotalSelisih();
 		}
 
-		private void InsertExDate()
+		private bool InsertExDate()
 		{
 			string sSQL = "";
 			string sNojurExDate = "";
@@ -300,7 +300,8 @@ namespace BriviVan.Data_Master
 			}
 
 			// The script is never empty, since it always contains the update.
-			if (!sKoreksiED.Equals("")) FirebirdAccess.RunSQLScript(sKoreksiED);
+			if (!sKoreksiED.Equals("")) return FirebirdAccess.RunSQLScript(sKoreksiED);
+			return true;
 		}
 
         void btnSimpan_Click(object sender, EventArgs e)
@@ -317,8 +318,8 @@ namespace BriviVan.Data_Master
         	}
         	else
         	{
-		        InsertExDate();
-		        Close();
+		        // A script that fails has shown its error; the form stays open.
+		        if (InsertExDate()) Close();
         	}
         }
         /// <summary> 
