@@ -208,6 +208,103 @@ namespace Program.Tests
             Assert.Equal(0, Number("select terjual from mutasipersediaan where noindex = 'M" + Barang("FA") + "'"));
         }
 
+        // Koreksi Stok of a batch-tracked item: a batch row whose quantity is left empty counts as none, and the
+        // count of 12 is saved in the warehouse and in the batches.
+        [Fact]
+        public void KoreksiStokWithABatchRowLeftWithoutQuantityIsSaved()
+        {
+            Stok("D");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("DA") + "';"));
+            using (var koreksi = new frmKoreksiED())
+            {
+                koreksi.Show();
+                TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang("DA");
+                TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                koreksi.dgvExDate.Rows.Add("B1" + Run, DateTime.Today.AddYears(1), 12.0);
+                koreksi.dgvExDate.Rows.Add("B2" + Run, DateTime.Today.AddYears(1), null);
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "12";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal(12.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("DA") + "'"));
+            Assert.Equal(12.0, Number("select sum(masuk - keluar) from expiredate where kodebarang = '" + Barang("DA") + "'"));
+        }
+
+        // Koreksi Stok under a comma-decimal culture: a count of 14 for an item with 13 at an average cost with
+        // decimals (10 at 1000 and 3 at 2000) puts the one more in at that cost.
+        [Fact]
+        public void KoreksiStokAtAFractionalCostIsSavedUnderACommaCulture()
+        {
+            Stok("L");
+            Assert.True(FirebirdAccess.RunSQLScript("insert into mutasipersediaan (noindex, kodebarang, gudang, nojurnal, masuk, keluar, hargapokok, terjual) values ('N" +
+                Barang("LA") + "', '" + Barang("LA") + "', '1', 'G" + Run + "L', 3, 0, 2000, 0); update stockpergudang set stock = 13 where kodebarang = '" + Barang("LA") + "';"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (var koreksi = new frmKoreksiED())
+                {
+                    koreksi.Show();
+                    TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang("LA");
+                    TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                    TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "14";
+                    TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(14.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("LA") + "'"));
+            Assert.Equal(16000.0 / 13, Number("select hargapokok from mutasipersediaan where masuk = 1 and kodebarang = '" + Barang("LA") + "'"), 6);
+        }
+
+        // Koreksi Batch & Expired Date under a comma-decimal culture: batches of 7.5 and 2.5 counted as 5.5 and 4.5
+        // are stored with those quantities.
+        [Fact]
+        public void KoreksiExpireDateOfFractionalBatchesIsSavedUnderACommaCulture()
+        {
+            Stok("X");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("XA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E1" + Run + "', 'B1', '" +
+                Barang("XA") + "', '1', 'G" + Run + "X', 7.5, 0, 0, current_date); " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('E2" + Run + "', 'B2', '" +
+                Barang("XA") + "', '1', 'G" + Run + "X', 2.5, 0, 0, current_date);"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                using (var koreksi = new frmKoreksiExpireDate())
+                {
+                    koreksi.RunKoreksiExpireDate(Barang("XA"), "1");
+                    koreksi.Show();
+                    koreksi.dgvExDate["STOKFISIK", 0].Value = 5.5;
+                    koreksi.dgvExDate["STOKFISIK", 1].Value = 4.5;
+                    TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(new[] { 5.5, 4.5 }, new[] { "B1", "B2" }.Select(b => Number("select sum(masuk - keluar) from expiredate where batchno = '" + b + "' and kodebarang = '" + Barang("XA") + "'")));
+        }
+
+        // Koreksi Batch & Expired Date with a batch number longer than the database holds: the save fails, and the
+        // form stays open instead of closing as if the batches were saved.
+        [Fact]
+        public void KoreksiExpireDateWhoseSaveFailsStaysOpen()
+        {
+            Stok("Y");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("YA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('EY" + Run + "', 'B1', '" +
+                Barang("YA") + "', '1', 'G" + Run + "Y', 10, 0, 0, current_date);"));
+            using (var koreksi = new frmKoreksiExpireDate())
+            {
+                koreksi.RunKoreksiExpireDate(Barang("YA"), "1");
+                koreksi.Show();
+                koreksi.dgvExDate["BATCHNO", 0].Value = new string('B', 61);
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+
+                Assert.True(koreksi.Visible);
+            }
+        }
+
         // Data Persediaan: a second unit and a price for it, picked into the new rows of Multi Satuan and Multi Harga Jual,
         // are saved with the item (and its warehouse stock row), the item opens again with them and sells at that price.
         [Fact]
@@ -276,6 +373,37 @@ namespace Program.Tests
                 Assert.Equal(1200, Number("select hargapokok from inventory where noindex = '" + Barang("HA") + "'"));
                 Assert.Equal(2000, Number("select sum(kredit - debit) from jurnal where acc_code = '501-0001-01' and genjurid in " +
                     "(select genjurid from jurnal_persediaan where kodebarang = '" + Barang("HA") + "')"));
+            }
+        }
+
+        // Update HPP in a company whose current-year profit account is not set: the posting fails, and the form
+        // stays open instead of closing as if the update were saved.
+        [Fact]
+        public void UpdateHppWhosePostingFailsStaysOpen()
+        {
+            Stok("J");
+            string akunLR = AkunPenting.AkunLRTahunBerjalan;
+            AkunPenting.AkunLRTahunBerjalan = "";
+            try
+            {
+                using (var hpp = new frmUpdateHPP())
+                {
+                    hpp.Show();
+                    TransactionTests.Get<TextBox>(hpp, "txtKodeBarang").Tag = Barang("JA");
+                    TransactionTests.Get<TextBox>(hpp, "txtHPPLama").Text = "1000";
+                    TransactionTests.Get<TextBox>(hpp, "txtHPPBaru").Text = "1200";
+                    TransactionTests.Get<RadioButton>(hpp, "rbGunakanAkunHPP").Checked = true;
+
+                    using (MasterDataTests.AnswerYes())
+                        TransactionTests.Call(hpp, "btnSimpan_Click", hpp, EventArgs.Empty);
+                    TransactionTests.watch?.Start();
+
+                    Assert.True(hpp.Visible);
+                }
+            }
+            finally
+            {
+                AkunPenting.AkunLRTahunBerjalan = akunLR;
             }
         }
 

@@ -233,17 +233,17 @@ namespace BriviVan.Data_Master
             string StrAkunPenyOpname = MyConvert.ToStr(txtAkunPenyOpname.Tag);
             double dStockProgram = MyConvert.ToDouble(txtStock.Text);
             double dStokFisik = MyConvert.ToDouble(txtStockFisik.Text);
-            sqlJurnalPersediaan = "INSERT INTO JURNAL_PERSEDIAAN (GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI, OPN_STOKPROGRAM, OPN_STOKFISIK ) VALUES ('" + NoIndex + "', '" + MyConvert.ToStr(txtKode.Tag) + "', " + dQty.ToString() + ", '" + StrSatuan + "', " + HPP.ToString() + ", '" + StrAkunPenyOpname + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + StrSatuan + "', 1, " + dStockProgram.ToString() + ", " + dStokFisik.ToString() + "); ";
+            sqlJurnalPersediaan = "INSERT INTO JURNAL_PERSEDIAAN (GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, IDSATUANPENGALI, QTYSATUANPENGALI, OPN_STOKPROGRAM, OPN_STOKFISIK ) VALUES ('" + NoIndex + "', '" + MyConvert.ToStr(txtKode.Tag) + "', " + dQty.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + StrSatuan + "', " + HPP.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + StrAkunPenyOpname + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + StrSatuan + "', 1, " + dStockProgram.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + dStokFisik.ToString(System.Globalization.CultureInfo.InvariantCulture) + "); ";
 
             if (Jumlah > 0)
             {
                 string MasterID = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
-                sqlMutasiPersediaan = "Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + MasterID + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + NoIndex + "', " + Math.Abs(dQty).ToString() + ", 0, " + HPP.ToString() + ", 0, 0); execute procedure upsert_stokpergudang('" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', " + Math.Abs(dQty).ToString() + "); update inventory set qtyonhand = (" + Math.Abs(dQty).ToString() + " + qtyonhand) where noindex = '" + MyConvert.ToStr(txtKode.Tag) + "'; ";
+                sqlMutasiPersediaan = "Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + MasterID + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + NoIndex + "', " + Math.Abs(dQty).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + HPP.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0); execute procedure upsert_stokpergudang('" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', " + Math.Abs(dQty).ToString(System.Globalization.CultureInfo.InvariantCulture) + "); update inventory set qtyonhand = (" + Math.Abs(dQty).ToString(System.Globalization.CultureInfo.InvariantCulture) + " + qtyonhand) where noindex = '" + MyConvert.ToStr(txtKode.Tag) + "'; ";
             }
             else
             {
                 string MasterID = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
-                string tempSqlMutasiPersediaan = "Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + MasterID + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + NoIndex + "', 0, " + Math.Abs(dQty).ToString() + ", " + HPP.ToString() + ", 0, " + HPP.ToString() + "); execute procedure upsert_stokpergudang('" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', " + (-1 * Math.Abs(dQty)).ToString() + "); update inventory set qtyonhand = (qtyonhand - " + Math.Abs(dQty).ToString() + ") where noindex = '" + MyConvert.ToStr(txtKode.Tag) + "'; ";
+                string tempSqlMutasiPersediaan = "Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) VALUES('" + MasterID + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + NoIndex + "', 0, " + Math.Abs(dQty).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + HPP.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, " + HPP.ToString(System.Globalization.CultureInfo.InvariantCulture) + "); execute procedure upsert_stokpergudang('" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', " + (-1 * Math.Abs(dQty)).ToString(System.Globalization.CultureInfo.InvariantCulture) + "); update inventory set qtyonhand = (qtyonhand - " + Math.Abs(dQty).ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where noindex = '" + MyConvert.ToStr(txtKode.Tag) + "'; ";
                 if (FirebirdAccess.RunSQLScript(tempSqlMutasiPersediaan))
                 {
                     Persediaan.UpdateTerjualMutasiPersediaan(NoIndex, MyConvert.ToStr(txtKode.Tag), MyConvert.ToStr(txtGudang.Tag), Math.Abs(dQty), metodeHpp, MasterID);
@@ -269,9 +269,9 @@ namespace BriviVan.Data_Master
             {
                 DateTime dtExDate = MyConvert.ToDate(dgvExDate.Rows[i].Cells["EXDATE"].Value);
                 string BatchNo = MyConvert.ToStr(dgvExDate.Rows[i].Cells["BATCHNO"].Value).Replace("'", "''");
-                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value.ToString());
+                double dStock = MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value);
                 string MasterID = FirebirdAccess.GetTableNoindex("EXPIREDATE");
-                strSQL = strSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values('" + MasterID + "', '" + BatchNo + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + GenjurID + "'," + dStock.ToString() + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + MasterID + "'); ";
+                strSQL = strSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values('" + MasterID + "', '" + BatchNo + "', '" + MyConvert.ToStr(txtKode.Tag) + "', '" + MyConvert.ToStr(txtGudang.Tag) + "', '" + GenjurID + "'," + dStock.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + MasterID + "'); ";
             }
             FirebirdAccess.RunSQLScript(strSQL);
         }
@@ -285,7 +285,7 @@ namespace BriviVan.Data_Master
             {
                 for (int i = 0; i < dgvExDate.Rows.Count - 1; i++)
                 {
-                    TotalEd += MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value.ToString());
+                    TotalEd += MyConvert.ToDouble(dgvExDate.Rows[i].Cells["STOCK"].Value);
                 }
 
                 if (TotalEd != MyConvert.ToDouble(txtStockFisik.Text))

@@ -231,7 +231,7 @@ namespace BriviVan.Data_Master
 		    HitungTotalSelisih();
 		}
 
-		private void InsertExDate()
+		private bool InsertExDate()
 		{
 			string sSQL = "";
 			string sNojurExDate = "";
@@ -260,13 +260,13 @@ namespace BriviVan.Data_Master
 				if (sStockED > 0)
 				{
 					sSQL = sSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(stockProgram).ToString() + " , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(stockProgram).ToString(System.Globalization.CultureInfo.InvariantCulture) + " , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 				else if (sStockED < 0)
 				{
 					sSQL = sSQL + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" + 
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(stockProgram).ToString() + ", 0 , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(stockProgram).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0 , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 			}
@@ -288,19 +288,20 @@ namespace BriviVan.Data_Master
 				if (sStockFisikED > 0)
 				{
 					sKoreksiED = sKoreksiED + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(sStockFisikED).ToString() + ", 0 , 0, '" + dEXDate + "', '" +
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "'," + Math.Abs(sStockFisikED).ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0 , 0, '" + dEXDate + "', '" +
 						sNoindexED + "'); ";
 				}
 				else if (sStockFisikED < 0)
 				{
 					sKoreksiED = sKoreksiED + "insert into EXPIREDATE (noindex, batchno, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values ( '" +
-						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(sStockFisikED).ToString() + " , 0, '" + dEXDate + "', '" + 
+						sNoindexED + "', '" + sBatchNoED + "', '" + EscapeSql(MyConvert.ToStr(txtKode.Tag)) + "', '" + EscapeSql(MyConvert.ToStr(txtGudang.Tag)) + "', '" + sNojurExDate + "', 0, " + Math.Abs(sStockFisikED).ToString(System.Globalization.CultureInfo.InvariantCulture) + " , 0, '" + dEXDate + "', '" + 
 						sNoindexED + "'); ";
 				} 
 			}
 
 			// The script is never empty, since it always contains the update.
-			if (!sKoreksiED.Equals("")) FirebirdAccess.RunSQLScript(sKoreksiED);
+			if (!sKoreksiED.Equals("")) return FirebirdAccess.RunSQLScript(sKoreksiED);
+			return true;
 		}
 
         void btnSimpan_Click(object sender, EventArgs e)
@@ -317,8 +318,8 @@ namespace BriviVan.Data_Master
         	}
         	else
         	{
-		        InsertExDate();
-		        Close();
+		        // A script that fails has shown its error; the form stays open.
+		        if (InsertExDate()) Close();
         	}
         }
         /// <summary> 
