@@ -17,6 +17,38 @@ namespace Program.Tests
     // scripts/test starts.
     public class TransactionTests
     {
+        // A new Service with a discount percent with decimals, where the number setting writes a comma for them: the
+        // service is saved with that percent.
+        [Fact]
+        public void ServiceWithAFractionalDiscountPercentIsSavedUnderACommaCulture()
+        {
+            LogIn();
+            Sql("insert into service_status (noindex, kodestatus, namastatus) values ('SS" + Run + "', 'SS" + Run + "', 'Diterima'); " +
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('SC" + Run + "', 'SC" + Run + "', 'Pelanggan Service', 0, 1);");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            WhenOpen<BriviVan.Data_Master.frmService>(f =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                Get<TextBox>(f, "txtKodeCust").Tag = "SC" + Run;
+                Get<TextBox>(f, "txtKodeBarang").Tag = "B" + Run;
+                Get<TextBox>(f, "txtNoSeri").Text = "SV" + Run;
+                Get<ComboBox>(f, "cbServiceStatus").SelectedValue = "SS" + Run;
+                Get<TextBox>(f, "txtDiskonPersen").Text = "2,5";
+                try { Call(f, "btnSimpan_Click", f, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                f.Close();
+            });
+            using (var service = new BriviVan.Data_Master.frmService())
+                service.Run(false, "-1");
+
+            DataTable t = Query("select diskon_persen from service where noseri = 'SV" + Run + "'");
+            Assert.True(t.Rows.Count == 1, string.Join(" | ", Messages));
+            Assert.Equal(2.5, Convert.ToDouble(t.Rows[0]["DISKON_PERSEN"]), 6);
+        }
+
         static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();
         internal static readonly List<string> Messages = new List<string>();
         internal static Timer watch;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using BriviVan.Components;
 
@@ -551,7 +552,7 @@ namespace BriviVan.Data_Master
                     , iField(txtKodeCust.Tag) + ", " + iField(txtNoSeri.Text) + ", " + iField(dtTanggalService.Value) + ", " + txtWaktuService.Value.ToString() + ", "
                     , iField(txtKeterangan.Text) + ", " + iField(cbGunakanGaransi.Checked) + ", " + iField(cbAlihkanService.Checked) + ", " + iField(cbSelesai.Checked) + ", "
                     , iField(cbServiceStatus.SelectedValue) + ", " + iField(txtKeluhan.Text) + ", " + iField(txtKelengkapan.Text) + ", "
-                    , MyConvert.ToDouble(txtTotalPenjualan.Text).ToString() + "," + MyConvert.ToDouble(txtBiayaLain.Text).ToString() + ", " + MyConvert.ToDouble(txtTotalPajak.Text).ToString() + ", " + MyConvert.ToDouble(txtDiskonPersen.Text).ToString() + ", " + MyConvert.ToDouble(txtDiskonNominal.Text).ToString() + ", "
+                    , MyConvert.ToDouble(txtTotalPenjualan.Text).ToString(CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(txtBiayaLain.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtTotalPajak.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonPersen.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonNominal.Text).ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtAkunService.Tag) + ", " + iField(txtAkunBiayaLain.Tag) + ", " + iField(txtAkunDiskon.Tag) + ", "
                     , iField(cbBayarDengan.SelectedValue) + ", " + iField(txtNomorKartu.Text) + ", " + iField(txtPemilikKartu.Text) + ", "
                     , iField(txtKodePengalihan.Tag) + ", " + iField(dtTanggalKirim.Value) + ", " + iField(dtTanggalTerima.Value) + ", " + txtEstimasiPengalihan.Value.ToString() + ", "
@@ -573,7 +574,7 @@ namespace BriviVan.Data_Master
                         "insert into SERVICE_TEKNISI(",
                         "IDTEKNISI, KOMISI, KETERANGAN, IDSERVICE",
                         ") values (",
-                        iField(idTeknisi) + ", " + komisi.ToString() + "," + iField(keterangan) + ", " + iField(_idDataService),
+                        iField(idTeknisi) + ", " + komisi.ToString(CultureInfo.InvariantCulture) + "," + iField(keterangan) + ", " + iField(_idDataService),
                         "); "
                     };
                     foreach (string s in list2) query_detail_teknisi += s;
@@ -597,8 +598,8 @@ namespace BriviVan.Data_Master
                         "IDBARANG, JUMLAH, IDSATUAN, ",
                         "IDPAJAK, HARGA, IDSATUANPENGALI, QTYSATUANPENGALI, IDSERVICE",
                         ") values (",
-                        iField(idBarang) + ", " + jumlah.ToString() + "," + iField(idSatuanJumlah) + ", ",
-                        iField(idPajak) + ", " + iField(harga) + ", " + iField(idSatuanPengali) + ", " + iField(nilaiPengali) + ", '" + _idDataService + "'",
+                        iField(idBarang) + ", " + jumlah.ToString(CultureInfo.InvariantCulture) + "," + iField(idSatuanJumlah) + ", ",
+                        iField(idPajak) + ", " + iField(harga.ToString(CultureInfo.InvariantCulture)) + ", " + iField(idSatuanPengali) + ", " + iField(nilaiPengali.ToString(CultureInfo.InvariantCulture)) + ", '" + _idDataService + "'",
                         "); "
                     };
                     foreach (string s in list3) query_detail_sparepart += s;
