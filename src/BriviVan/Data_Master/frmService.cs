@@ -393,6 +393,8 @@ namespace BriviVan.Data_Master
         private void btnBatal_Click(object sender, EventArgs e)
         {
             if (!_isEdited) MyFunction.InsertNoJurgal(KelTrans.Service, _NoService, DateTime.Now.Year, DateTime.Now.Month, Variables.DefaultDept);
+            // The number is given back here, so closing does not give it back again.
+            _NoService = 0;
             this.Close();
         }
 
