@@ -63,6 +63,50 @@ namespace Program.Tests
             }
         }
 
+        // Pembayaran Hutang of two invoices, the first with a discount, opened for edit: each line comes back with its
+        // own invoice.
+        [Fact]
+        public void DebtPaymentOpenedForEditKeepsEachLineOnItsOwnInvoice()
+        {
+            TransactionTests.LogIn();
+            string sup = "HS" + Run, a = "HA" + Run, b = "HB" + Run;
+            string script = "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Hutang', 1, 1); ";
+            foreach (string f in new[] { a, b })
+                script += "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + f + "', 3, 1, current_date, '" + f + "', 1); " +
+                    "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + f + "', '" + f + "', '201-0001-01'); " +
+                    "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + f + "', '" + f + "', 1000, 0, 1000); ";
+            Assert.True(FirebirdAccess.RunSQLScript(script));
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                DataGridView grid = TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang");
+                foreach (string f in new[] { a, b })
+                {
+                    int i = grid.Rows.Add();
+                    grid.Rows[i].Cells["NOINDEX"].Value = f;
+                    grid.Rows[i].Cells["NOREF"].Value = f;
+                    grid.Rows[i].Cells["TOTAL_HUTANG"].Value = 1000d;
+                    grid.Rows[i].Cells["SISA_HUTANG"].Value = 1000d;
+                    grid.Rows[i].Cells["BAYAR"].Value = f == a ? 600d : 500d;
+                    grid.Rows[i].Cells["DISKON"].Value = f == a ? 100d : 0d;
+                    grid.Rows[i].Cells["AKUNDISKON"].Value = f == a ? "501-0002-01" : "";
+                }
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty);
+            }
+            Assert.True(FirebirdAccess.GetDataTable("select noindex from hutangpiutang where indexjurnal = '" + idGenjur + "'").Rows.Count == 3, string.Join(" | ", TransactionTests.Messages));
+
+            using (frmKasKeluar edit = frm.KasKeluar = new frmKasKeluar())
+            {
+                edit.RunPembayaranHutang(true, sup, idGenjur);
+                DataGridView grid = TransactionTests.Get<DataGridView>(edit, "dgvPembayaranHutang");
+                Assert.Equal(a, grid.Rows[0].Cells["NOINDEX"].Value);
+                Assert.Equal(b, grid.Rows[1].Cells["NOINDEX"].Value);
+                Assert.Equal(500d, grid.Rows[1].Cells["BAYAR"].Value);
+            }
+        }
+
         // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
         [Fact]
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()

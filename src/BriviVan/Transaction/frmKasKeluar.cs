@@ -208,9 +208,11 @@ namespace BriviVan.Transaction
                 "kd.keterangan, kd.diskon, kd.akundiskon " +
                 "from kaskeluar_detail kd " +
                 "left outer join acc on kd.kodeakun = acc.acc_code " +
-                "where kd.indexkaskeluar = '" + idKasKeluar + "'; ";
+                "where kd.indexkaskeluar = '" + idKasKeluar + "' order by kd.indextable; ";
 
                 int r = 0;
+                // Row of this payment's debt rows: a line with a discount has a second one (see InsertHutangUsaha).
+                int h = 0;
                 DataTable dt1 = FirebirdAccess.GetDataTable(qrd);
                 switch (_TipeKasKeluar)
                 {
@@ -230,11 +232,11 @@ namespace BriviVan.Transaction
                             foreach (DataRow dr1 in dt1.Rows)
                             {
                                 dgvPembayaranHutang.Rows.Add();
-                                string qrx = "select hutpi.*, g.noref, g.tanggal from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex where indexjurnal = '" + idGenjur + "'; ";
+                                string qrx = "select hutpi.*, g.noref, g.tanggal from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex where indexjurnal = '" + idGenjur + "' order by hutpi.indextable; ";
                                 DataTable dt2 = FirebirdAccess.GetDataTable(qrx);
-                                string noIndex = dt2.Rows[r]["MASTERJURNAL"].ToString();
-                                string NORef = dt2.Rows[r]["noref"].ToString();
-                                string Tanggal = dt2.Rows[r]["tanggal"].ToString();
+                                string noIndex = dt2.Rows[h]["MASTERJURNAL"].ToString();
+                                string NORef = dt2.Rows[h]["noref"].ToString();
+                                string Tanggal = dt2.Rows[h]["tanggal"].ToString();
 
                                 DataTable dtx = FirebirdAccess.GetDataTable("SELECT SUM(TOTAL) AS TOTAL_HUTANG, SUM(CICILAN) AS TOTAL_CICILAN, SUM(SISA) AS SISA_HUTANG FROM HUTANGPIUTANG WHERE MASTERJURNAL = '" + noIndex + "'");
                                 foreach (DataRow drx in dtx.Rows)
@@ -249,6 +251,7 @@ namespace BriviVan.Transaction
                                 dgvPembayaranHutang.Rows[r].Cells["TANGGAL"].Value = Tanggal;
                                 dgvPembayaranHutang.Rows[r].Cells["NOINDEX"].Value = noIndex;
                                 r++;                              
+                                h += MyConvert.ToDouble(dr1["diskon"]) != 0 ? 2 : 1;
                             }
                         hitungtotalpembayaranhutang();
                         break;
