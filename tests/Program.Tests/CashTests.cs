@@ -107,6 +107,36 @@ namespace Program.Tests
             }
         }
 
+        // Pembayaran Hutang with a discount, opened for edit and saved again unchanged: the invoice keeps what was left.
+        [Fact]
+        public void DebtPaymentWithADiscountSavedAgainLeavesTheInvoiceBalance()
+        {
+            TransactionTests.LogIn();
+            string sup = "DS" + Run, a = "DA" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Diskon', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
+                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                DataGridView grid = TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang");
+                grid.Rows.Add(a, "", 1000d, 1000d, 100d, 600d, "501-0002-01", a);
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty);
+            }
+            using (frmKasKeluar edit = frm.KasKeluar = new frmKasKeluar())
+            {
+                edit.RunPembayaranHutang(true, sup, idGenjur);
+                TransactionTests.Call(edit, "button1_Click", edit, EventArgs.Empty);
+            }
+
+            string sisa = FirebirdAccess.GetFieldResult("select sisa from hutangpiutang where indexjurnal = '" + a + "' and masterjurnal = '" + a + "'", "sisa");
+            Assert.True(MyConvert.ToDouble(sisa) == 300, sisa + " " + string.Join(" | ", TransactionTests.Messages));
+        }
+
         // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
         [Fact]
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()

@@ -242,7 +242,7 @@ namespace BriviVan.Transaction
                                 foreach (DataRow drx in dtx.Rows)
                                 {
                                     dgvPembayaranHutang.Rows[r].Cells["TOTAL_HUTANG"].Value = MyConvert.ToDouble(drx["TOTAL_HUTANG"].ToString());
-                                    dgvPembayaranHutang.Rows[r].Cells["SISA_HUTANG"].Value = MyConvert.ToDouble(drx["SISA_HUTANG"].ToString()) + MyConvert.ToDouble(dr1["jumlah"]);
+                                    dgvPembayaranHutang.Rows[r].Cells["SISA_HUTANG"].Value = MyConvert.ToDouble(drx["SISA_HUTANG"].ToString()) + MyConvert.ToDouble(dr1["jumlah"]) + MyConvert.ToDouble(dr1["diskon"]);
                                 }
                                 dgvPembayaranHutang.Rows[r].Cells["DISKON"].Value =MyConvert.ToDouble(dr1["diskon"]);
                                 dgvPembayaranHutang.Rows[r].Cells["BAYAR"].Value = MyConvert.ToDouble(dr1["jumlah"]);
