@@ -137,6 +137,39 @@ namespace Program.Tests
             Assert.True(MyConvert.ToDouble(sisa) == 300, sisa + " " + string.Join(" | ", TransactionTests.Messages));
         }
 
+        // Pembayaran Hutang of an amount with decimals where the number setting writes a comma for them: the payment
+        // and the invoice's balance keep the amount.
+        [Fact]
+        public void DebtPaymentWithDecimalsIsSavedUnderACommaCulture()
+        {
+            TransactionTests.LogIn();
+            string sup = "KS" + Run, a = "KA" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Koma', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
+                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang").Rows.Add(a, "", 1000d, 1000d, 0d, 500.5, "", a);
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                try { TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            }
+
+            DataTable t = FirebirdAccess.GetDataTable("select k.jumlah, h.sisa from kaskeluar k, hutangpiutang h where k.nojurnal = '" + idGenjur + "' and h.indexjurnal = '" + a + "' and h.masterjurnal = '" + a + "'");
+            Assert.True(t.Rows.Count == 1, string.Join(" | ", TransactionTests.Messages));
+            Assert.Equal(500.5, Convert.ToDouble(t.Rows[0]["JUMLAH"]), 6);
+            Assert.Equal(499.5, Convert.ToDouble(t.Rows[0]["SISA"]), 6);
+        }
+
         // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
         [Fact]
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()

@@ -3,6 +3,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using FastReport;
@@ -698,7 +699,7 @@ namespace BriviVan.Transaction
                 string qrM = "update or insert into kaskeluar " +
                 "(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) " +
                 "values " +
-                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " +
+                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " +
                  varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ) " +
                 "matching (nojurnal);";
                 sb.Append(qrM);
@@ -715,7 +716,7 @@ namespace BriviVan.Transaction
                     double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                     string varketerangan = dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value?.ToString().Replace("'", "''");
 
-                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN) VALUES (" + varKasMasukArmada + ", " + varkodeAkun + ", " + varJumlah1 + ", '" + varketerangan + "'); ";
+                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN) VALUES (" + varKasMasukArmada + ", " + varkodeAkun + ", " + varJumlah1.ToString(CultureInfo.InvariantCulture) + ", '" + varketerangan + "'); ";
                     sb.Append(qr);
                 }
 
@@ -778,7 +779,7 @@ namespace BriviVan.Transaction
                 string qrM = "update or insert into kaskeluar " +
                 "(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) " +
                 "values " +
-                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " +
+                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " +
                  varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ) " +
                 "matching (nojurnal);";
                 sb.Append(qrM);
@@ -795,7 +796,7 @@ namespace BriviVan.Transaction
                     if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null) dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
                     if (dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value == null) dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN, DISKON, AKUNDISKON) VALUES (" + varKasMasukArmada + ", '" + varAkunPembelian + "', '" + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value).ToString() + "', '', " + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value).ToString() + ", " + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + " ); ";
+                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN, DISKON, AKUNDISKON) VALUES (" + varKasMasukArmada + ", '" + varAkunPembelian + "', '" + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value).ToString(CultureInfo.InvariantCulture) + "', '', " + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value).ToString(CultureInfo.InvariantCulture) + ", " + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + " ); ";
                     sb.Append(qr);
                 }
 
@@ -806,24 +807,24 @@ namespace BriviVan.Transaction
                 for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                 {
                     string NoindexPembelian = dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString();
-                    string qry = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString()) + ",0)";
+                    string qry = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString()).ToString(CultureInfo.InvariantCulture) + ",0)";
                     FirebirdAccess.RunQuery(qry); 
                     
                     if (MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()) != 0)
                     {
-                        string qry1 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()) + ",0)";
+                        string qry1 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()).ToString(CultureInfo.InvariantCulture) + ",0)";
                         FirebirdAccess.RunQuery(qry1);
 
                         string qry2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
                         "('" + _idGenjur + "'," + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + ", " + MyConvert.ToInt32(txtDept.Tag) + ", " +
-                        "0, " + Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", " +
+                        "0, " + Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())).ToString(CultureInfo.InvariantCulture) + ", " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
 
                         FirebirdAccess.RunQuery(qry2);
 
                         string qry3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
                         "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
-                        Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " +
+                        Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
                         
                         FirebirdAccess.RunQuery(qry3);
@@ -832,7 +833,7 @@ namespace BriviVan.Transaction
                     double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["SISA_HUTANG"].Value.ToString());
                     double Bayar = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
                     double Diskon = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString());
-                    string qry5 = "Update HutangPiutang Set Sisa = " + (TotalHutang -(Bayar + Diskon)) + " WHERE INDEXJURNAL = '" + (NoindexPembelian) + "' and MASTERJURNAL='" + (NoindexPembelian) + "'";
+                    string qry5 = "Update HutangPiutang Set Sisa = " + (TotalHutang -(Bayar + Diskon)).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + (NoindexPembelian) + "' and MASTERJURNAL='" + (NoindexPembelian) + "'";
                     FirebirdAccess.RunQuery(qry5);
                 }
 
@@ -962,7 +963,7 @@ namespace BriviVan.Transaction
                         varAkungiro = MyFunction.QuoteString(AkunPenting.AkunHutangGiro);
                     }
 
-                    string q = "insert into kaskeluar(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) values (" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " + "" + varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ); ";
+                    string q = "insert into kaskeluar(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) values (" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " + "" + varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ); ";
 
                     sb.Append(q);
 
@@ -978,7 +979,7 @@ namespace BriviVan.Transaction
                         double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                         string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value);
 
-                        qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1 + ", " + varketerangan + " ); ";
+                        qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1.ToString(CultureInfo.InvariantCulture) + ", " + varketerangan + " ); ";
                         sb.Append(qrh);
                     }
 
