@@ -63,6 +63,113 @@ namespace Program.Tests
             }
         }
 
+        // Pembayaran Hutang of two invoices, the first with a discount, opened for edit: each line comes back with its
+        // own invoice.
+        [Fact]
+        public void DebtPaymentOpenedForEditKeepsEachLineOnItsOwnInvoice()
+        {
+            TransactionTests.LogIn();
+            string sup = "HS" + Run, a = "HA" + Run, b = "HB" + Run;
+            string script = "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Hutang', 1, 1); ";
+            foreach (string f in new[] { a, b })
+                script += "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + f + "', 3, 1, current_date, '" + f + "', 1); " +
+                    "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + f + "', '" + f + "', '201-0001-01'); " +
+                    "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + f + "', '" + f + "', 1000, 0, 1000); ";
+            Assert.True(FirebirdAccess.RunSQLScript(script));
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                DataGridView grid = TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang");
+                foreach (string f in new[] { a, b })
+                {
+                    int i = grid.Rows.Add();
+                    grid.Rows[i].Cells["NOINDEX"].Value = f;
+                    grid.Rows[i].Cells["NOREF"].Value = f;
+                    grid.Rows[i].Cells["TOTAL_HUTANG"].Value = 1000d;
+                    grid.Rows[i].Cells["SISA_HUTANG"].Value = 1000d;
+                    grid.Rows[i].Cells["BAYAR"].Value = f == a ? 600d : 500d;
+                    grid.Rows[i].Cells["DISKON"].Value = f == a ? 100d : 0d;
+                    grid.Rows[i].Cells["AKUNDISKON"].Value = f == a ? "501-0002-01" : "";
+                }
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty);
+            }
+            Assert.True(FirebirdAccess.GetDataTable("select noindex from hutangpiutang where indexjurnal = '" + idGenjur + "'").Rows.Count == 3, string.Join(" | ", TransactionTests.Messages));
+
+            using (frmKasKeluar edit = frm.KasKeluar = new frmKasKeluar())
+            {
+                edit.RunPembayaranHutang(true, sup, idGenjur);
+                DataGridView grid = TransactionTests.Get<DataGridView>(edit, "dgvPembayaranHutang");
+                Assert.Equal(a, grid.Rows[0].Cells["NOINDEX"].Value);
+                Assert.Equal(b, grid.Rows[1].Cells["NOINDEX"].Value);
+                Assert.Equal(500d, grid.Rows[1].Cells["BAYAR"].Value);
+            }
+        }
+
+        // Pembayaran Hutang with a discount, opened for edit and saved again unchanged: the invoice keeps what was left.
+        [Fact]
+        public void DebtPaymentWithADiscountSavedAgainLeavesTheInvoiceBalance()
+        {
+            TransactionTests.LogIn();
+            string sup = "DS" + Run, a = "DA" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Diskon', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
+                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                DataGridView grid = TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang");
+                grid.Rows.Add(a, "", 1000d, 1000d, 100d, 600d, "501-0002-01", a);
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty);
+            }
+            using (frmKasKeluar edit = frm.KasKeluar = new frmKasKeluar())
+            {
+                edit.RunPembayaranHutang(true, sup, idGenjur);
+                TransactionTests.Call(edit, "button1_Click", edit, EventArgs.Empty);
+            }
+
+            string sisa = FirebirdAccess.GetFieldResult("select sisa from hutangpiutang where indexjurnal = '" + a + "' and masterjurnal = '" + a + "'", "sisa");
+            Assert.True(MyConvert.ToDouble(sisa) == 300, sisa + " " + string.Join(" | ", TransactionTests.Messages));
+        }
+
+        // Pembayaran Hutang of an amount with decimals where the number setting writes a comma for them: the payment
+        // and the invoice's balance keep the amount.
+        [Fact]
+        public void DebtPaymentWithDecimalsIsSavedUnderACommaCulture()
+        {
+            TransactionTests.LogIn();
+            string sup = "KS" + Run, a = "KA" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Koma', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
+                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang").Rows.Add(a, "", 1000d, 1000d, 0d, 500.5, "", a);
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                System.Threading.Thread.CurrentThread.CurrentCulture = koma;
+                try { TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            }
+
+            DataTable t = FirebirdAccess.GetDataTable("select k.jumlah, h.sisa from kaskeluar k, hutangpiutang h where k.nojurnal = '" + idGenjur + "' and h.indexjurnal = '" + a + "' and h.masterjurnal = '" + a + "'");
+            Assert.True(t.Rows.Count == 1, string.Join(" | ", TransactionTests.Messages));
+            Assert.Equal(500.5, Convert.ToDouble(t.Rows[0]["JUMLAH"]), 6);
+            Assert.Equal(499.5, Convert.ToDouble(t.Rows[0]["SISA"]), 6);
+        }
+
         // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
         [Fact]
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()

@@ -3,6 +3,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using FastReport;
@@ -208,9 +209,11 @@ namespace BriviVan.Transaction
                 "kd.keterangan, kd.diskon, kd.akundiskon " +
                 "from kaskeluar_detail kd " +
                 "left outer join acc on kd.kodeakun = acc.acc_code " +
-                "where kd.indexkaskeluar = '" + idKasKeluar + "'; ";
+                "where kd.indexkaskeluar = '" + idKasKeluar + "' order by kd.indextable; ";
 
                 int r = 0;
+                // Row of this payment's debt rows: a line with a discount has a second one (see InsertHutangUsaha).
+                int h = 0;
                 DataTable dt1 = FirebirdAccess.GetDataTable(qrd);
                 switch (_TipeKasKeluar)
                 {
@@ -230,17 +233,17 @@ namespace BriviVan.Transaction
                             foreach (DataRow dr1 in dt1.Rows)
                             {
                                 dgvPembayaranHutang.Rows.Add();
-                                string qrx = "select hutpi.*, g.noref, g.tanggal from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex where indexjurnal = '" + idGenjur + "'; ";
+                                string qrx = "select hutpi.*, g.noref, g.tanggal from hutangpiutang hutpi inner join genjur g on hutpi.masterjurnal = g.noindex where indexjurnal = '" + idGenjur + "' order by hutpi.indextable; ";
                                 DataTable dt2 = FirebirdAccess.GetDataTable(qrx);
-                                string noIndex = dt2.Rows[r]["MASTERJURNAL"].ToString();
-                                string NORef = dt2.Rows[r]["noref"].ToString();
-                                string Tanggal = dt2.Rows[r]["tanggal"].ToString();
+                                string noIndex = dt2.Rows[h]["MASTERJURNAL"].ToString();
+                                string NORef = dt2.Rows[h]["noref"].ToString();
+                                string Tanggal = dt2.Rows[h]["tanggal"].ToString();
 
                                 DataTable dtx = FirebirdAccess.GetDataTable("SELECT SUM(TOTAL) AS TOTAL_HUTANG, SUM(CICILAN) AS TOTAL_CICILAN, SUM(SISA) AS SISA_HUTANG FROM HUTANGPIUTANG WHERE MASTERJURNAL = '" + noIndex + "'");
                                 foreach (DataRow drx in dtx.Rows)
                                 {
                                     dgvPembayaranHutang.Rows[r].Cells["TOTAL_HUTANG"].Value = MyConvert.ToDouble(drx["TOTAL_HUTANG"].ToString());
-                                    dgvPembayaranHutang.Rows[r].Cells["SISA_HUTANG"].Value = MyConvert.ToDouble(drx["SISA_HUTANG"].ToString()) + MyConvert.ToDouble(dr1["jumlah"]);
+                                    dgvPembayaranHutang.Rows[r].Cells["SISA_HUTANG"].Value = MyConvert.ToDouble(drx["SISA_HUTANG"].ToString()) + MyConvert.ToDouble(dr1["jumlah"]) + MyConvert.ToDouble(dr1["diskon"]);
                                 }
                                 dgvPembayaranHutang.Rows[r].Cells["DISKON"].Value =MyConvert.ToDouble(dr1["diskon"]);
                                 dgvPembayaranHutang.Rows[r].Cells["BAYAR"].Value = MyConvert.ToDouble(dr1["jumlah"]);
@@ -249,6 +252,7 @@ namespace BriviVan.Transaction
                                 dgvPembayaranHutang.Rows[r].Cells["TANGGAL"].Value = Tanggal;
                                 dgvPembayaranHutang.Rows[r].Cells["NOINDEX"].Value = noIndex;
                                 r++;                              
+                                h += MyConvert.ToDouble(dr1["diskon"]) != 0 ? 2 : 1;
                             }
                         hitungtotalpembayaranhutang();
                         break;
@@ -695,7 +699,7 @@ namespace BriviVan.Transaction
                 string qrM = "update or insert into kaskeluar " +
                 "(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) " +
                 "values " +
-                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " +
+                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " +
                  varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ) " +
                 "matching (nojurnal);";
                 sb.Append(qrM);
@@ -712,7 +716,7 @@ namespace BriviVan.Transaction
                     double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                     string varketerangan = dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value?.ToString().Replace("'", "''");
 
-                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN) VALUES (" + varKasMasukArmada + ", " + varkodeAkun + ", " + varJumlah1 + ", '" + varketerangan + "'); ";
+                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN) VALUES (" + varKasMasukArmada + ", " + varkodeAkun + ", " + varJumlah1.ToString(CultureInfo.InvariantCulture) + ", '" + varketerangan + "'); ";
                     sb.Append(qr);
                 }
 
@@ -775,7 +779,7 @@ namespace BriviVan.Transaction
                 string qrM = "update or insert into kaskeluar " +
                 "(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) " +
                 "values " +
-                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " +
+                "(" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " +
                  varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ) " +
                 "matching (nojurnal);";
                 sb.Append(qrM);
@@ -792,7 +796,7 @@ namespace BriviVan.Transaction
                     if (dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value == null) dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value = 0;
                     if (dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value == null) dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value = 0;
 
-                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN, DISKON, AKUNDISKON) VALUES (" + varKasMasukArmada + ", '" + varAkunPembelian + "', '" + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value).ToString() + "', '', " + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value).ToString() + ", " + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + " ); ";
+                    string qr = "INSERT INTO KASKELUAR_DETAIL (INDEXKASKELUAR, KODEAKUN, JUMLAH, KETERANGAN, DISKON, AKUNDISKON) VALUES (" + varKasMasukArmada + ", '" + varAkunPembelian + "', '" + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value).ToString(CultureInfo.InvariantCulture) + "', '', " + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value).ToString(CultureInfo.InvariantCulture) + ", " + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + " ); ";
                     sb.Append(qr);
                 }
 
@@ -803,24 +807,24 @@ namespace BriviVan.Transaction
                 for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                 {
                     string NoindexPembelian = dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString();
-                    string qry = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString()) + ",0)";
+                    string qry = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString()).ToString(CultureInfo.InvariantCulture) + ",0)";
                     FirebirdAccess.RunQuery(qry); 
                     
                     if (MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()) != 0)
                     {
-                        string qry1 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()) + ",0)";
+                        string qry1 = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPenerima.Tag) + "', 1, '" + _idGenjur + "', '" + NoindexPembelian + "',0," + MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString()).ToString(CultureInfo.InvariantCulture) + ",0)";
                         FirebirdAccess.RunQuery(qry1);
 
                         string qry2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
                         "('" + _idGenjur + "'," + MyFunction.QuoteString(dgvPembayaranHutang.Rows[i].Cells["AKUNDISKON"].Value) + ", " + MyConvert.ToInt32(txtDept.Tag) + ", " +
-                        "0, " + Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", " +
+                        "0, " + Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())).ToString(CultureInfo.InvariantCulture) + ", " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
 
                         FirebirdAccess.RunQuery(qry2);
 
                         string qry3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values " +
                         "('" + _idGenjur + "', '" + FirebirdAccess.GetFieldResult("Select AkunPembelian From Pembelian Where NOJURNAL = '" + dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value.ToString() + "'", "AkunPembelian") + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " +
-                        Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())) + ", 0, " +
+                        Math.Abs(MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " +
                         TahunTransaksi + ", " + BulanTransaksi + ", " + TahunBulan + ")";
                         
                         FirebirdAccess.RunQuery(qry3);
@@ -829,7 +833,7 @@ namespace BriviVan.Transaction
                     double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["SISA_HUTANG"].Value.ToString());
                     double Bayar = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
                     double Diskon = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["DISKON"].Value.ToString());
-                    string qry5 = "Update HutangPiutang Set Sisa = " + (TotalHutang -(Bayar + Diskon)) + " WHERE INDEXJURNAL = '" + (NoindexPembelian) + "' and MASTERJURNAL='" + (NoindexPembelian) + "'";
+                    string qry5 = "Update HutangPiutang Set Sisa = " + (TotalHutang -(Bayar + Diskon)).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + (NoindexPembelian) + "' and MASTERJURNAL='" + (NoindexPembelian) + "'";
                     FirebirdAccess.RunQuery(qry5);
                 }
 
@@ -959,7 +963,7 @@ namespace BriviVan.Transaction
                         varAkungiro = MyFunction.QuoteString(AkunPenting.AkunHutangGiro);
                     }
 
-                    string q = "insert into kaskeluar(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) values (" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah + ", " + varAkunKeluar + ", " + "" + varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ); ";
+                    string q = "insert into kaskeluar(noindex, nojurnal, terimadari, jumlah, akunkeluardari, isgiro, nogiro, tglgirojthtempo, isgirocair, akungiro ) values (" + varKasMasukArmada + ", " + varGenJur + ", " + varTerimadari + ", " + varJumlah.ToString(CultureInfo.InvariantCulture) + ", " + varAkunKeluar + ", " + "" + varGiro + ", " + varNogiro + ", " + varJthtempo + ", " + varGiroCair + ", " + varAkungiro + " ); ";
 
                     sb.Append(q);
 
@@ -975,7 +979,7 @@ namespace BriviVan.Transaction
                         double varJumlah1 = MyConvert.ToDouble(dgvItemKasKeluar.Rows[i].Cells["NILAI"].Value);
                         string varketerangan = MyFunction.QuoteString(dgvItemKasKeluar.Rows[i].Cells["KETERANGAN"].Value);
 
-                        qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1 + ", " + varketerangan + " ); ";
+                        qrh = "insert into kaskeluar_detail (noindex, indexkaskeluar, kodeakun, jumlah, keterangan ) values (" + varNoindex + ", " + varIndKasKeluar + ", " + varkodeAkun + ", " + varJumlah1.ToString(CultureInfo.InvariantCulture) + ", " + varketerangan + " ); ";
                         sb.Append(qrh);
                     }
 
