@@ -459,7 +459,8 @@ namespace BriviVan
 
         /// <summary>
         /// Recalculates account balances for the period held in varAcc. The loading form is closed
-        /// on both the normal path and the error path.
+        /// on both the normal path and the error path; an error is shown in place of the message
+        /// that the recalculation has finished.
         /// </summary>
         private void hitungUlangSaldoAkunToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -471,7 +472,7 @@ namespace BriviVan
                 Accounting.HitungUlangSaldoAkun(varAcc.PeriodeTahunAcc, varAcc.PeriodeBulanAcc);
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (frm.Loading2 != null)
                 {
@@ -480,6 +481,8 @@ namespace BriviVan
                     frm.Loading2.Close();
                     frm.Loading2.Dispose();
                 }
+                MessageBox.Show(ex.Message);
+                return;
             }
 
             if (frm.Loading2 != null)
