@@ -477,13 +477,15 @@ namespace BriviVan
                 frm.ImportSaldoAwalHutang.WindowState = FormWindowState.Maximized;
                 // Payables and receivables share one form type and one frm slot, and the flag
                 // passed to RunImportHutangPiutang picks which one it handles. If that form is
-                // already open, the existing one is activated as it is, whatever flag it was
-                // opened with.
+                // already open for receivables, it is switched to payables (its grid starts
+                // empty); open for payables, it is activated as it is.
                 frm.ImportSaldoAwalHutang.RunImportHutangPiutang(true);
                 frm.ImportSaldoAwalHutang.Show();
             }
             else
             {
+                if (frm.ImportSaldoAwalHutang.Text != "Import Saldo Awal Hutang Usaha")
+                    frm.ImportSaldoAwalHutang.RunImportHutangPiutang(true);
                 frm.ImportSaldoAwalHutang.Activate();
             }
         }
@@ -503,6 +505,8 @@ namespace BriviVan
             }
             else
             {
+                if (frm.ImportSaldoAwalHutang.Text != "Import Saldo Awal Piutang Usaha")
+                    frm.ImportSaldoAwalHutang.RunImportHutangPiutang(false);
                 frm.ImportSaldoAwalHutang.Activate();
             }
         }

@@ -329,6 +329,25 @@ namespace Program.Tests
             Assert.Equal(1300.0, Reporting.GetSaldoAwalAkun(akun, 2031, 6, 10));
         }
 
+        // Import > Saldo Awal Piutang Usaha while the payables import is open shows the receivables import.
+        [Fact]
+        public void SaldoAwalPiutangImportChosenWhileThePayablesImportIsOpenImportsReceivables()
+        {
+            TransactionTests.LogIn();
+            try
+            {
+                // The payables import is open (the main window stays hidden here, so it is shown on its own).
+                frm.ImportSaldoAwalHutang = new BriviVan.Data_Master.Import.frmImportSaldoAwalHutang();
+                frm.ImportSaldoAwalHutang.RunImportHutangPiutang(true);
+                frm.ImportSaldoAwalHutang.Show();
+                TransactionTests.Call(frm.MainForm, "saldoAwalPiutangUsahaToolStripMenuItem1_Click", null, EventArgs.Empty);
+
+                Assert.False(Field<bool>(frm.ImportSaldoAwalHutang, "_isHutang"));
+                Assert.Equal("Jumlah Piutang", Field<DataGridView>(frm.ImportSaldoAwalHutang, "dataGridView1").Columns["JUMLAH"].HeaderText);
+            }
+            finally { frm.ImportSaldoAwalHutang?.Dispose(); }
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
