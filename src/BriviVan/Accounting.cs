@@ -1392,10 +1392,10 @@ namespace BriviVan
                     if (pajak > 0)
                     {
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + AkunPPN + "', " +
-                        deptid.ToString() + ", 0, " + pajak.ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
+                        deptid.ToString() + ", " + pajak.ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
                         FirebirdAccess.RunQuery(sql);
                         string sql2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " +
-                        deptid.ToString() + ", " + pajak.ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
+                        deptid.ToString() + ", 0, " + pajak.ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + ")";
                         FirebirdAccess.RunQuery(sql2);
                     }
 

@@ -348,6 +348,22 @@ namespace Program.Tests
             finally { frm.ImportSaldoAwalHutang?.Dispose(); }
         }
 
+        // A service sales return with a taxed line debits the output tax back, where the service sale credited it.
+        [Fact]
+        public void AServiceSalesReturnDebitsTheOutputTaxOfItsLine()
+        {
+            Connect();
+            string id = "MW-R" + DateTime.Now.Ticks % 1000000;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref) values ('" + id + "', 21, 1, current_date, '" + id + "'); " +
+                "insert into penjualan (noindex, nojurnal, akunpenjualan, total_penjualan) values ('" + id + "', '" + id + "', '101-0001-01', 1100); " +
+                "insert into penjualan_detail (noindex, indexpenjualan, kodebarang, kodeakun, qty, harga1, idpajak) values ('" + id + "', '" + id + "', 'MW-JASA', '401-0001-01', 1, 1000, '1');"));
+
+            BriviVan.Accounting.PostingJurnalKhususReturPenjualanJasa(id);
+
+            Assert.Equal(100.0, MyConvert.ToDouble(FirebirdAccess.GetFieldResult("select sum(debit) - sum(kredit) as saldo from jurnal where genjurid = '" + id + "' and acc_code = '201-0004-01'", "saldo")));
+        }
+
         static int Accounting(string method, params object[] args)
         {
             return (int)typeof(MainForm).Assembly.GetType("BriviVan.Accounting").GetMethod(method).Invoke(null, args);
