@@ -150,9 +150,7 @@ namespace Program.Tests
                 "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
                 "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
-            koma.NumberFormat.NumberDecimalSeparator = ",";
-            koma.NumberFormat.NumberGroupSeparator = ".";
+            var koma = TransactionTests.Koma();
             string idGenjur;
             using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
             {

@@ -299,9 +299,7 @@ namespace Program.Tests
                 grid.Rows.Add(id);
                 typeof(frmFrontData).GetField("NamaGrid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "DaftarStockOpname");
                 var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-                var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
-                koma.NumberFormat.NumberDecimalSeparator = ",";
-                koma.NumberFormat.NumberGroupSeparator = ".";
+                var koma = TransactionTests.Koma();
 
                 using (MasterDataTests.AnswerYes())
                 {

@@ -186,9 +186,7 @@ namespace Program.Tests
         public void PajakWithADecimalIsSavedUnderTheDecimalCommaFormat()
         {
             var budaya = System.Threading.Thread.CurrentThread.CurrentCulture;
-            var koma = (System.Globalization.CultureInfo)budaya.Clone();
-            koma.NumberFormat.NumberDecimalSeparator = ",";
-            koma.NumberFormat.NumberGroupSeparator = ".";
+            var koma = TransactionTests.Koma();
             System.Threading.Thread.CurrentThread.CurrentCulture = koma;
             try
             {
@@ -672,9 +670,7 @@ namespace Program.Tests
                 "insert into inventory (noindex, kode, nama, satuan, isactive) values ('R" + U + "', 'R" + U + "', 'Barang Harian', 'R" + U + "', 1); " +
                 "insert into hargajualbytanggal (golongan, kodebarang, satuan, tgldari, tglhingga, hargajual, idsatuanpengali, qtysatuanpengali) values ('R" + U + "', 'R" + U + "', 'R" + U + "', '2026-12-01', '2026-12-31', 1000, 'R" + U + "', 1);");
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
-            koma.NumberFormat.NumberDecimalSeparator = ",";
-            koma.NumberFormat.NumberGroupSeparator = ".";
+            var koma = TransactionTests.Koma();
             frmHariDiskon f = new frmHariDiskon();
             DataGridView grid = Get<DataGridView>(f, "dgvHariDiskon");
             watch.Stop();

@@ -26,9 +26,7 @@ namespace Program.Tests
             Sql("insert into service_status (noindex, kodestatus, namastatus) values ('SS" + Run + "', 'SS" + Run + "', 'Diterima'); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('SC" + Run + "', 'SC" + Run + "', 'Pelanggan Service', 0, 1);");
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
-            koma.NumberFormat.NumberDecimalSeparator = ",";
-            koma.NumberFormat.NumberGroupSeparator = ".";
+            var koma = Koma();
             WhenOpen<BriviVan.Data_Master.frmService>(f =>
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = koma;
@@ -101,6 +99,15 @@ namespace Program.Tests
         internal static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        // The number setting the program's setup offers with a comma for decimals and a point for thousands.
+        internal static System.Globalization.CultureInfo Koma()
+        {
+            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            koma.NumberFormat.NumberDecimalSeparator = ",";
+            koma.NumberFormat.NumberGroupSeparator = ".";
+            return koma;
         }
 
         // A customer, a supplier, a payment term, a 5% service and an item of the seeded group UMUM with its accounts
@@ -819,9 +826,7 @@ namespace Program.Tests
         {
             LogIn();
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            var koma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
-            koma.NumberFormat.NumberDecimalSeparator = ",";
-            koma.NumberFormat.NumberGroupSeparator = ".";
+            var koma = Koma();
             string idGenjur = null;
             WhenOpen<frmTransferKas>(f =>
             {
@@ -1473,7 +1478,8 @@ namespace Program.Tests
         }
 
         // Retur Penjualan: the batches confirmed for a line keep the line's index, by which the line's batch menu finds them
-        // again (it read a missing index and stopped with a message).
+        // again (it read a missing index and stopped with a message) and by which a second line of the same item keeps
+        // its own batches beside them.
         [Fact]
         public void SalesReturnBatchesConfirmedForALineKeepItsIndex()
         {
@@ -1504,41 +1510,24 @@ namespace Program.Tests
                 Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal("BT" + Run, dibawa);
+                // The same item on a second line: its confirmed batches leave the first line's.
+                Baris(grid);
+                grid.CurrentCell = grid.Rows[1].Cells["KODEBARANG"];
+                WhenOpen<BriviVan.Data_Master.frmExDateIN>(f =>
+                {
+                    int r = f.dgvExDateMasuk.Rows.Add();
+                    f.dgvExDateMasuk["BATCHNO", r].Value = "BT2";
+                    f.dgvExDateMasuk["EXDATE", r].Value = DateTime.Today.AddYears(1);
+                    f.dgvExDateMasuk["JUMLAH", r].Value = 2d;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
+                Assert.Equal("BT" + Run + " BT2", string.Join(" ", batch.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BATCHNO"].Value)));
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             }
         }
 
         #endregion
-
-        // Retur Penjualan with one item on two lines: the batches confirmed for the second line leave the first line's.
-        [Fact]
-        public void SalesReturnBatchesOfOneLineLeaveTheOtherLineOfTheSameItem()
-        {
-            LogIn();
-            Barang();
-            using (frmPenjualan retur = frm.Penjualan = new frmPenjualan())
-            {
-                retur.RunPenjualan(21, false, "-1");
-                DataGridView grid = Get<DataGridView>(retur, "dgvItemPenjualan");
-                Baris(grid);
-                Baris(grid);
-                foreach (int baris in new[] { 0, 1 })
-                {
-                    grid.CurrentCell = grid.Rows[baris].Cells["KODEBARANG"];
-                    WhenOpen<BriviVan.Data_Master.frmExDateIN>(f =>
-                    {
-                        int r = f.dgvExDateMasuk.Rows.Add();
-                        f.dgvExDateMasuk["BATCHNO", r].Value = "BT" + baris;
-                        f.dgvExDateMasuk["EXDATE", r].Value = DateTime.Today.AddYears(1);
-                        f.dgvExDateMasuk["JUMLAH", r].Value = 2d;
-                        f.DialogResult = DialogResult.OK;
-                    });
-                    Call(retur, "miMasukkanExpireDate_Click", retur, EventArgs.Empty);
-                }
-                DataGridView batch = Get<DataGridView>(retur, "dgvExpireDate");
-                Assert.Equal("BT0 BT1", string.Join(" ", batch.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BATCHNO"].Value)));
-                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-            }
-        }
 
         // Retur Penjualan's own posting of an expiry-tracked item on two lines: each line brings its own batches back in
         // once, and a batch row of no quantity brings none.
