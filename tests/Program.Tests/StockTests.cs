@@ -229,6 +229,35 @@ namespace Program.Tests
             Assert.Equal(12.0, Number("select sum(masuk - keluar) from expiredate where kodebarang = '" + Barang("DA") + "'"));
         }
 
+        // Koreksi Stok of an item typed after a batch-tracked one, its code also on an older, inactive item row: a
+        // count of 8 is saved for it, and the other item's batches are not filed under it.
+        [Fact]
+        public void KoreksiStokOfAnItemTypedAfterABatchItemIsSavedWithoutItsBatches()
+        {
+            Stok("W");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set isexdate = 1 where noindex = '" + Barang("WA") + "'; " +
+                "insert into expiredate (noindex, batchno, kodebarang, gudang, nojurnal, masuk, keluar, terjual, exdate) values ('EW" + Run + "', 'B1', '" +
+                Barang("WA") + "', '1', 'G" + Run + "W', 10, 0, 0, current_date); " +
+                "insert into inventory (noindex, kode, nama, satuan, gudang, deptid, isactive) values ('O" + Barang("WB") + "', '" + Barang("WB") + "', 'Lama', '1', '1', 1, 0);"));
+            // The item picker that a failed lookup opens is closed, so the test goes on instead of waiting on it.
+            using (var picker = new Timer { Interval = 100 })
+            using (var koreksi = new frmKoreksiED())
+            {
+                picker.Tick += (s, e) => Application.OpenForms.OfType<frmPopUpPersediaan>().FirstOrDefault()?.Close();
+                picker.Start();
+                koreksi.Show();
+                foreach (string b in new[] { "WA", "WB" })
+                {
+                    TransactionTests.Get<TextBox>(koreksi, "txtKode").Text = Barang(b);
+                    TransactionTests.Call(koreksi, "txtKode_KeyDown", koreksi, new KeyEventArgs(Keys.Enter));
+                }
+                TransactionTests.Get<TextBox>(koreksi, "txtStockFisik").Text = "8";
+                TransactionTests.Call(koreksi, "btnSimpan_Click", koreksi, EventArgs.Empty);
+            }
+            Assert.Equal(8.0, Number("select stock from stockpergudang where gudang = '1' and kodebarang = '" + Barang("WB") + "'"));
+            Assert.Equal(0, Number("select count(*) from expiredate where kodebarang = '" + Barang("WB") + "'"));
+        }
+
         // Koreksi Stok under a comma-decimal culture: a count of 14 for an item with 13 at an average cost with
         // decimals (10 at 1000 and 3 at 2000) puts the one more in at that cost.
         [Fact]

@@ -128,7 +128,10 @@ namespace BriviVan.Data_Master
                             }
                     }
                     else
+                    {
                         setVariableEd(false);
+                        dgvExDate.Rows.Clear();
+                    }
                 }
                 txtStockFisik.Focus();
             }
@@ -401,7 +404,7 @@ namespace BriviVan.Data_Master
                 var strSql = "select first 1 inv.noindex, inv.kode, inv.nama, inv.satuan, uom.kode as kodesatuan, inv.ISEXDATE, inv.akunhpp, inv.metodehpp, " +
                     "(select (sum(mut.masuk)  - sum(mut.keluar)) as Stock from mutasipersediaan mut inner join genjur g on mut.nojurnal = g.noindex " +
                     "where g.keltrans is not null and mut.kodebarang = " +
-                    "(SELECT NOINDEX FROM INVENTORY WHERE KODE = '" + txtKode.Text.Replace("'", "''") + "') and mut.gudang = '" + MyConvert.ToStr(txtGudang.Tag) + "') as stok " +
+                    "inv.noindex and mut.gudang = '" + MyConvert.ToStr(txtGudang.Tag) + "') as stok " +
                     "from inventory inv inner join uom on inv.satuan = uom.noindex " +
                     "where inv.kode='" + txtKode.Text.Replace("'", "''") + "' and inv.ISACTIVE= 1 order by inv.indextable desc";
                 System.Data.DataTable myData = FirebirdAccess.GetDataTable(strSql);
@@ -434,7 +437,10 @@ namespace BriviVan.Data_Master
                             }
                         }
                         else
+                        {
                             setVariableEd(false);
+                            dgvExDate.Rows.Clear();
+                        }
                     }
                     txtStockFisik.Focus();
                 }
