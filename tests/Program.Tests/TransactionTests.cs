@@ -497,6 +497,43 @@ namespace Program.Tests
             Assert.Contains(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idFaktur) + " 2200", noref);
         }
 
+        // Pembayaran Hutang of 500 on a credit invoice of 1000.5, under a comma-decimal culture: the cash account is
+        // credited and the payable debited; the payment opened again to edit saves 500 more under its own reference.
+        [Fact]
+        public void SupplierPaymentIsPostedUnderACommaCultureAndKeepsItsReferenceWhenEdited()
+        {
+            LogIn();
+            Sql("insert into cards (noindex, kode, nama, tipe, isaktif) values ('SB" + Run + "', 'SB" + Run + "', 'Pemasok Bayar', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('FB" + Run + "', 3, 1, current_date, 'FB" + Run + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian, istunai) values ('FB" + Run + "', 'FB" + Run + "', '201-0001-01', 0); " +
+                "insert into hutangpiutang (noindex, idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('FB" + Run + "', 'SB" + Run + "', 1, 'FB" + Run + "', 'FB" + Run + "', 1000.5, 0, 1000.5);");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = Koma();
+            string idBayar = "-1";
+            try
+            {
+                foreach (string ket in new[] { "Bayar " + Run, "Ubah " + Run })
+                {
+                    WhenOpen<frmBayarHutangPiutang>(f =>
+                    {
+                        Get<TextBox>(f, "txtTotalNilai").Text = "500";
+                        Get<TextBox>(f, "txtKeterangan").Text = ket;
+                        Call(f, "btnSimpan_Click", f, EventArgs.Empty);
+                        f.Close();
+                    });
+                    using (frmBayarHutangPiutang bayar = new frmBayarHutangPiutang())
+                        bayar.RunPembayaran(idBayar != "-1", "SB" + Run, idBayar, true);
+                    idBayar = FirebirdAccess.MyLookup("noindex", "genjur", "keterangan", "Bayar " + Run);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            Assert.Equal(500, Convert.ToDouble(Query("select sum(j.kredit - j.debit) from jurnal j join kaskeluar k on k.nojurnal = j.genjurid and k.akunkeluardari = j.acc_code where j.genjurid = '" + idBayar + "'").Rows[0][0]));
+            Assert.Equal(500, Convert.ToDouble(Query("select sum(debit - kredit) from jurnal where acc_code = '201-0001-01' and genjurid = '" + idBayar + "'").Rows[0][0]));
+            Assert.Equal(0.5, Convert.ToDouble(Query("select sisa from hutangpiutang where indexjurnal = 'FB" + Run + "'").Rows[0][0]), 6);
+            Assert.Equal(FirebirdAccess.MyLookup("noref", "genjur", "noindex", idBayar), FirebirdAccess.MyLookup("noref", "genjur", "keterangan", "Ubah " + Run));
+        }
+
         [Fact]
         public void CashReceiptIsSavedThroughItsForm()
         {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 
 namespace BriviVan.Transaction
 {
@@ -229,13 +230,15 @@ namespace BriviVan.Transaction
             txtTotal.Text = MyFunction.FormatCurr(GetSaldoHutangPiutang(txtTerimaDari.Tag.ToString()), 0);
             LoadHistoryPiutang(dgvHistoryTransaksi);
 
-            // Only a new payment draws a reference number. An edit keeps whatever txtNoRef already
-            // holds.
+            // Only a new payment draws a reference number. An edit keeps the reference of the
+            // record it opens.
             if (!_isEdited)
             {
                 this.AddNewTransaksi();
                 this.Refresh();
             }
+            else
+                this.txtNoRef.Text = NoRef = FirebirdAccess.MyLookup("NOREF", "GENJUR", "NOINDEX", _idGenjur);
 
             this.ShowDialog();
         }
@@ -454,7 +457,7 @@ namespace BriviVan.Transaction
                         kasKeluar.Add("'" + NoRefKasKeluar + "', " +
                                       "'" + indexGenjur + "', " +
                                       "'" + terimaDari + "', " +
-                                      "" + nilai.ToString() + ", " +
+                                      "" + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "'" + akunKas + "', " +
                                       "1, " +
                                       "0, " +
@@ -469,7 +472,7 @@ namespace BriviVan.Transaction
                         kasKeluar.Add("'" + NoRefKasKeluar + "', " +
                                       "'" + indexGenjur + "', " +
                                       "'" + terimaDari + "', " +
-                                      "" + nilai.ToString() + ", " +
+                                      "" + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "'" + akunKas + "', " +
                                       "0");
                         kasKeluar.Add("); ");
@@ -483,10 +486,10 @@ namespace BriviVan.Transaction
                     // =========================================
                     if (cbCekGiro.Checked)
                     {
-                        // The debit carries the full payment in one line. It must be built before
+                        // The credit carries the full payment in one line. It must be built before
                         // the allocation loop because the loop reduces nilai.
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                     "'" + AkunPenting.AkunPiutangGiro + "', "+MyConvert.ToInt32(txtDept.Tag)+", " + Math.Abs(nilai).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                     "'" + AkunPenting.AkunHutangGiro + "', "+MyConvert.ToInt32(txtDept.Tag)+", 0, " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                         sqlScript.Add(sql);
                     }
                     else
@@ -494,7 +497,7 @@ namespace BriviVan.Transaction
                         // INSERT KE JURNAL normal
                         // =======================
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                     "'" + SqlText(cbAkunKas.SelectedValue?.ToString()) + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(nilai).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                     "'" + SqlText(cbAkunKas.SelectedValue?.ToString()) + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                         sqlScript.Add(sql);
                     }
 
@@ -517,7 +520,7 @@ namespace BriviVan.Transaction
                         kasMasuk.Add("'" + NoRefKasMasuk + "', " +
                                      "'" + indexGenjur + "', " +
                                      "'" + terimaDari + "', " +
-                                     "" + nilai.ToString() + ", " +
+                                     "" + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                      "'" + akunKas + "', " +
                                      "1, " +
                                      "0, " +
@@ -532,7 +535,7 @@ namespace BriviVan.Transaction
                         kasMasuk.Add("'" + NoRefKasMasuk + "', " +
                                      "'" + indexGenjur + "', " +
                                      "'" + terimaDari + "', " +
-                                     "" + nilai.ToString() + ", " +
+                                     "" + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                      "'" + akunKas + "', " +
                                      "0");
                         kasMasuk.Add("); ");
@@ -547,7 +550,7 @@ namespace BriviVan.Transaction
                     if (cbCekGiro.Checked)
                     {
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                     "'" + AkunPenting.AkunPiutangGiro + "', " +MyConvert.ToInt32(txtDept.Tag)+", " + Math.Abs(nilai).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                     "'" + AkunPenting.AkunPiutangGiro + "', " +MyConvert.ToInt32(txtDept.Tag)+", " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                         sqlScript.Add(sql);
                     }
                     else
@@ -555,7 +558,7 @@ namespace BriviVan.Transaction
                         // INSERT KE JURNAL normal
                         // ========================
                         string sql = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                     "'" + SqlText(cbAkunKas.SelectedValue?.ToString()) + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(nilai).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                     "'" + SqlText(cbAkunKas.SelectedValue?.ToString()) + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                         sqlScript.Add(sql);
                     }
 
@@ -593,7 +596,7 @@ namespace BriviVan.Transaction
                             kasKeluarDetail.Add(") VALUES (");
                             kasKeluarDetail.Add("'" + NoRefKasKeluar + "', " +
                                                 "'" + akun_LawanHutang + "', "  +
-                                                "'" + sisaHutango.ToString() + "'");
+                                                "'" + sisaHutango.ToString(CultureInfo.InvariantCulture) + "'");
                             kasKeluarDetail.Add("); ");
 
                             string syKkDetail = "";
@@ -612,7 +615,7 @@ namespace BriviVan.Transaction
                                       "'" + indexGenjur + "', " +
                                       "'" + masterJurnal + "', " +
                                       "0, " +
-                                      " " + sisaHutango.ToString() + ", " +
+                                      " " + sisaHutango.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "0");
                             HutangPiutang.Add("); ");
 
@@ -624,11 +627,11 @@ namespace BriviVan.Transaction
                             string sqlaa = "Update HutangPiutang Set Sisa = 0 WHERE INDEXJURNAL = '" + masterJurnal + "' and MASTERJURNAL='" + masterJurnal + "'; ";
                             sqlScript.Add(sqlaa);
 
-                            // The counter account is credited per item with the amount applied
-                            // here. When the whole payment is allocated, these credits add up to
-                            // the single debit written before the loop.
+                            // The counter account is debited per item with the amount applied
+                            // here. When the whole payment is allocated, these debits add up to
+                            // the single credit written before the loop.
                             string sqljj = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(sisaHutango).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", " + Math.Abs(sisaHutango).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                             sqlScript.Add(sqljj);
                         }
                         else
@@ -645,7 +648,7 @@ namespace BriviVan.Transaction
                             kasKeluarDetail.Add(") VALUES (");
                             kasKeluarDetail.Add("'" + NoRefKasMasuk + "', " +
                                                 "'" + akun_LawanHutang + "', "  +
-                                                "'" + sisaHutango.ToString() + "'");
+                                                "'" + sisaHutango.ToString(CultureInfo.InvariantCulture) + "'");
                             kasKeluarDetail.Add("); ");
 
                             string syKkDetail = "";
@@ -661,7 +664,7 @@ namespace BriviVan.Transaction
                                       "'" + indexGenjur + "', " +
                                       "'" + masterJurnal + "', " +
                                       "0, " +
-                                      " " + sisaHutango.ToString() + ", " +
+                                      " " + sisaHutango.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "0");
                             HutangPiutang.Add("); ");
 
@@ -673,14 +676,14 @@ namespace BriviVan.Transaction
                             sqlScript.Add(sqlaa);
                             
                             string sqljj = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(sisaHutango).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(sisaHutango).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                             sqlScript.Add(sqljj);
                         }
 
 
                         // From here on nilai holds only the unallocated remainder, and every later
                         // statement reads the reduced value. That is why the cash row and the
-                        // debit line are built before the loop.
+                        // cash journal line are built before the loop.
                         nilai = nilai - sisaHutango;
                     }
                     else
@@ -699,7 +702,7 @@ namespace BriviVan.Transaction
                             kasKeluarDetail.Add(") VALUES (");
                             kasKeluarDetail.Add("'" + NoRefKasKeluar + "', " +
                                                 "'" + akun_LawanHutang + "', "  +
-                                                "'" + nilai.ToString() + "'");
+                                                "'" + nilai.ToString(CultureInfo.InvariantCulture) + "'");
                             kasKeluarDetail.Add("); ");
 
                             string syKkDetail = "";
@@ -715,7 +718,7 @@ namespace BriviVan.Transaction
                                       "'" + indexGenjur + "', " +
                                       "'" + masterJurnal + "', " +
                                       "0, " +
-                                      " " + nilai.ToString() + ", " +
+                                      " " + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "0");
                             HutangPiutang.Add("); ");
 
@@ -726,11 +729,11 @@ namespace BriviVan.Transaction
                             // The item's own row is the one whose INDEXJURNAL equals its
                             // MASTERJURNAL. Its Sisa becomes the balance minus this payment, e.g.
                             // 80 - 50 = 30.
-                            string sqlaa = "Update HutangPiutang Set Sisa = " + (sisaHutango - nilai).ToString() + " WHERE INDEXJURNAL = '" + masterJurnal + "' and MASTERJURNAL='" + masterJurnal + "'; ";
+                            string sqlaa = "Update HutangPiutang Set Sisa = " + (sisaHutango - nilai).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + masterJurnal + "' and MASTERJURNAL='" + masterJurnal + "'; ";
                             sqlScript.Add(sqlaa);
                             
                             string sqljj = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                            "'" + akun_LawanHutang + "', " +MyConvert.ToInt32(txtDept.Tag)+", 0, " + Math.Abs(nilai).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "'" + akun_LawanHutang + "', " +MyConvert.ToInt32(txtDept.Tag)+", " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                             sqlScript.Add(sqljj);
                         }
                         else
@@ -743,7 +746,7 @@ namespace BriviVan.Transaction
                             kasKeluarDetail.Add(") VALUES (");
                             kasKeluarDetail.Add("'" + NoRefKasMasuk + "', " +
                                                 "'" + akun_LawanHutang + "', "  +
-                                                "'" + nilai.ToString() + "'");
+                                                "'" + nilai.ToString(CultureInfo.InvariantCulture) + "'");
                             kasKeluarDetail.Add("); ");
 
                             string syKkDetail = "";
@@ -759,7 +762,7 @@ namespace BriviVan.Transaction
                                       "'" + indexGenjur + "', " +
                                       "'" + masterJurnal + "', " +
                                       "0, " +
-                                      " " + nilai.ToString() + ", " +
+                                      " " + nilai.ToString(CultureInfo.InvariantCulture) + ", " +
                                       "0");
                             HutangPiutang.Add("); ");
 
@@ -767,11 +770,11 @@ namespace BriviVan.Transaction
                             foreach (string dr1 in HutangPiutang) { syHp += dr1; }
                             sqlScript.Add(syHp);
                             
-                            string sqlaa = "Update HutangPiutang Set Sisa = " + (sisaHutango - nilai).ToString() + " WHERE INDEXJURNAL = '" + masterJurnal + "' and MASTERJURNAL='" + masterJurnal + "'; ";
+                            string sqlaa = "Update HutangPiutang Set Sisa = " + (sisaHutango - nilai).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + masterJurnal + "' and MASTERJURNAL='" + masterJurnal + "'; ";
                             sqlScript.Add(sqlaa);
                             
                             string sqljj = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + indexGenjur + "'," +
-                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(nilai).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
+                                            "'" + akun_LawanHutang + "', " + MyConvert.ToInt32(txtDept.Tag) + ", 0, " + Math.Abs(nilai).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunbulan.ToString() + "); ";
                             sqlScript.Add(sqljj);
                         }
 
