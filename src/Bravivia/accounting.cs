@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 using BriviVan;
@@ -149,14 +150,14 @@ namespace Bravivia
             foreach (DataRow dr in dtPenerimaan.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + dr["AKUNPENERIMA"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ")";
+                    "values ('" + GenJurID + "','" + dr["AKUNPENERIMA"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ")";
                 FirebirdAccess.RunQuery(strQuery);
 
                 DataTable dtPenerimaanDetail = FirebirdAccess.GetDataTable("select * from kasmasuk_detail where INDEXKASMASUK = '" + dr["noindex"].ToString() + "'");
                 foreach (DataRow dr2 in dtPenerimaanDetail.Rows)
                 {
                     string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
+                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
                     FirebirdAccess.RunQuery(strQuery2);
                 }
             }
@@ -183,14 +184,14 @@ namespace Bravivia
             foreach (DataRow dr in dtPenerimaan.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + AkunPenting.AkunPiutangGiro + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ")";
+                    "values ('" + GenJurID + "','" + AkunPenting.AkunPiutangGiro + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ")";
                 FirebirdAccess.RunQuery(strQuery);
 
                 DataTable dtPenerimaanDetail = FirebirdAccess.GetDataTable("select * from kasmasuk_detail where INDEXKASMASUK = '" + dr["noindex"].ToString() + "'");
                 foreach (DataRow dr2 in dtPenerimaanDetail.Rows)
                 {
                     string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
+                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
                     FirebirdAccess.RunQuery(strQuery2);
                 }
             }
@@ -218,11 +219,11 @@ namespace Bravivia
             foreach (DataRow dr in dtPenerimaan.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurIDKasMasuk + "','" + AkunPenting.AkunPiutangGiro + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurIDKasMasuk + "','" + AkunPenting.AkunPiutangGiro + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery);
 
                 string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurIDKasMasuk + "','" + dr["AKUNPENERIMA"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurIDKasMasuk + "','" + dr["AKUNPENERIMA"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery2);
             }
             if(strSQL.ToString()!="")
@@ -252,14 +253,14 @@ namespace Bravivia
             foreach (DataRow dr in dtPengeluaran.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + dr["AKUNKELUARDARI"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurID + "','" + dr["AKUNKELUARDARI"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery);
 
                 DataTable dtPengeluaranDetail = FirebirdAccess.GetDataTable("select * from KASKELUAR_DETAIL where INDEXKASKELUAR = '" + dr["noindex"].ToString() + "'");
                 foreach (DataRow dr2 in dtPengeluaranDetail.Rows)
                 {
                     string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     strSQL.Append(strQuery2);
                 }
             }
@@ -288,14 +289,14 @@ namespace Bravivia
             foreach (DataRow dr in dtPengeluaran.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + AkunPenting.AkunHutangGiro + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurID + "','" + AkunPenting.AkunHutangGiro + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery);
 
                 DataTable dtPengeluaranDetail = FirebirdAccess.GetDataTable("select * from KASKELUAR_DETAIL where INDEXKASKELUAR = '" + dr["noindex"].ToString() + "'");
                 foreach (DataRow dr2 in dtPengeluaranDetail.Rows)
                 {
                     string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr2["KODEAKUN"].ToString() + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr2["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     strSQL.Append(strQuery2);
                 }
             }
@@ -325,11 +326,11 @@ namespace Bravivia
             foreach (DataRow dr in dtPengeluaran.Rows)
             {
                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurIDKasKeluar + "','" + AkunPenting.AkunHutangGiro + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurIDKasKeluar + "','" + AkunPenting.AkunHutangGiro + "', " + deptid + ", " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery);
 
                 string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurIDKasKeluar + "','" + dr["AKUNKELUARDARI"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurIDKasKeluar + "','" + dr["AKUNKELUARDARI"].ToString() + "', " + deptid + ", 0, " + System.Math.Abs(MyConvert.ToDouble(dr["JUMLAH"].ToString())).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 strSQL.Append(strQuery2);
             }
             if (strSQL.ToString() != "")
@@ -391,7 +392,7 @@ namespace Bravivia
                     if (strAkunPersediaan != null || strAkunPersediaan != "")
                     {
                         string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", " + sumCost + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", " + sumCost.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery3);
                     }
 
@@ -404,13 +405,13 @@ namespace Bravivia
                         if (SetupProgram.GetBoolValueSetupProgram("Pembelian_MasukkanPajakKeHargaPokok"))
                         {
                             string strQuery7 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                             "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", " + taxAmount + ",  0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                             "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", " + taxAmount.ToString(CultureInfo.InvariantCulture) + ",  0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                             ArrSQL.Add(strQuery7);
                         }
                         else
                         {
                             string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", " + taxAmount + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", " + taxAmount.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                             ArrSQL.Add(strQuery5);
                         }
                     }
@@ -420,7 +421,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) > 0)
                 {
                     string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery3);
                 }
                 #endregion
@@ -429,14 +430,14 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) > 0)
                 {
                     string strQuery4 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery4);
                 }
                 #endregion
 
                 #region Jurnal total hutang pembelian
                 string strQuery8 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_PEMBELIAN"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_PEMBELIAN"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 ArrSQL.Add(strQuery8);
                 #endregion
             }
@@ -509,7 +510,7 @@ namespace Bravivia
                     if (strAkunPersediaan != null || strAkunPersediaan != "")
                     {
                         string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", 0, " + sumCost + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPersediaan + "', " + deptid + ", 0, " + sumCost.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery3);
                     }
 
@@ -520,7 +521,7 @@ namespace Bravivia
                     if (taxAmount > 0)
                     {
                         string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", 0, " + taxAmount + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", 0, " + taxAmount.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery5);
                     }
                 }
@@ -529,7 +530,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) > 0)
                 {
                     string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery3);
                 }
                 #endregion
@@ -538,14 +539,14 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) > 0)
                 {
                     string strQuery4 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery4);
                 }
                 #endregion
 
                 #region Jurnal total hutang pembelian
                 string strQuery8 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                    "values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_PEMBELIAN"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                    "values ('" + GenJurID + "','" + dr["AKUNPEMBELIAN"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_PEMBELIAN"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 ArrSQL.Add(strQuery8);
                 #endregion
             }
@@ -617,7 +618,7 @@ namespace Bravivia
                     if (strAkunPendapatan != null || strAkunPendapatan != "")
                     {
                         string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPendapatan + "', " + deptid + ", " + sumCost + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPendapatan + "', " + deptid + ", " + sumCost.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery3);
                     }
 
@@ -628,7 +629,7 @@ namespace Bravivia
                     if (taxAmount > 0)
                     {
                         string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", " + taxAmount + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", " + taxAmount.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery5);
                     }
                 }
@@ -637,7 +638,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) > 0)
                 {
                     string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery3);
                 }
                 #endregion
@@ -646,7 +647,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) > 0)
                 {
                     string strQuery4 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery4);
                 }
                 #endregion
@@ -655,7 +656,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()) > 0)
                 {
                     string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNTUSLAH"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNTUSLAH"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery5);
                 }
                 #endregion
@@ -664,14 +665,14 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()) > 0)
                 {
                     string strQuery6 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNEMBALASE"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNEMBALASE"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery6);
                 }
                 #endregion
 
                 #region Jurnal total pendapatan penjualan
                 string strQuery7 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                           "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_PENJUALAN"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                           "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_PENJUALAN"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 ArrSQL.Add(strQuery7);
                 #endregion
             }
@@ -776,14 +777,14 @@ namespace Bravivia
                     if (rekPPN > 0)
                     {
                         string strQuery6 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", 0, " + rekPPN + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPPN + "', " + deptid + ", 0, " + rekPPN.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery6);
                     }
 
                     if (rekService > 0)
                     {
                         string strQuery7 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunService + "', " + deptid + ", 0, " + rekService + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunService + "', " + deptid + ", 0, " + rekService.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery7);
                     }
 
@@ -792,7 +793,7 @@ namespace Bravivia
                         if (boolincPPN)
                             sumCost = (sumCost - rekPPN) - rekService;
                         string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + GenJurID + "','" + strAkunPendapatan + "', " + deptid + ", 0, " + sumCost + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                            "values ('" + GenJurID + "','" + strAkunPendapatan + "', " + deptid + ", 0, " + sumCost.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                         ArrSQL.Add(strQuery5);
                     }
                     else
@@ -805,7 +806,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) > 0)
                 {
                     string strQuery3 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNBIAYA"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["TOTAL_BIAYA"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery3);
                 }
                 #endregion
@@ -814,7 +815,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) > 0)
                 {
                     string strQuery4 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNDISKON"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["DISKON_NOMINAL"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery4);
                 }
                 #endregion
@@ -823,7 +824,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()) > 0)
                 {
                     string strQuery5 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNTUSLAH"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNTUSLAH"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_TOTALTUSLAH"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery5);
                 }
                 #endregion
@@ -832,7 +833,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()) > 0)
                 {
                     string strQuery6 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNEMBALASE"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNEMBALASE"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_TOTALEMBALASE"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery6);
                 }
                 #endregion
@@ -843,11 +844,11 @@ namespace Bravivia
                     double totalCharge = MyConvert.ToDouble(dr["TOTAL_PENJUALAN"].ToString()) * MyConvert.ToDouble(dr["PERSEN_CHARGE"].ToString()) / 100;
 
                     string strQuery7 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUN_CHARGE"].ToString() + "', " + deptid + ", 0, " + totalCharge + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUN_CHARGE"].ToString() + "', " + deptid + ", 0, " + totalCharge.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery7);
 
                     string strQuery8 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", " + totalCharge + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", " + totalCharge.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery8);
                 }
                 #endregion
@@ -856,7 +857,7 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_MARKUP"].ToString()) > 0)
                 {
                     string strQuery9 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNMARKUP"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_MARKUP"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNMARKUP"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_MARKUP"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery9);
                 }
                 #endregion
@@ -865,14 +866,14 @@ namespace Bravivia
                 if (MyConvert.ToDouble(dr["APOTEK_DOKTERNOMINAL"].ToString()) > 0)
                 {
                     string strQuery9 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNKOMISIDOKTER"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_DOKTERNOMINAL"].ToString()) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                        "values ('" + GenJurID + "','" + dr["APOTEK_AKUNKOMISIDOKTER"].ToString() + "', " + deptid + ", 0, " + MyConvert.ToDouble(dr["APOTEK_DOKTERNOMINAL"].ToString()).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                     ArrSQL.Add(strQuery9);
                 }
                 #endregion
 
                 #region Jurnal total pendapatan penjualan
                 string strQuery10 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                       "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_PENJUALAN"].ToString()) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                       "values ('" + GenJurID + "','" + dr["AKUNPENJUALAN"].ToString() + "', " + deptid + ", " + MyConvert.ToDouble(dr["TOTAL_PENJUALAN"].ToString()).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                 ArrSQL.Add(strQuery10);
                 #endregion
             }
@@ -926,11 +927,11 @@ namespace Bravivia
                             if (strAkun_Persediaan != null && strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", 0, " + strJumlah + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", 0, " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery);
 
                                 string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dr2["KODEBARANG"].ToString()) + "', " + deptid + ", " + strJumlah + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dr2["KODEBARANG"].ToString()) + "', " + deptid + ", " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery2);
                             }
                         }
@@ -942,11 +943,11 @@ namespace Bravivia
                             if (strAkun_Persediaan != null && strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", " + strJumlah + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery);
 
                                 string strQuery2 = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dr2["KODEBARANG"].ToString()) + "', " + deptid + ", 0, " + strJumlah + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dr2["KODEBARANG"].ToString()) + "', " + deptid + ", 0, " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery2);
                             }
                         }
@@ -960,7 +961,7 @@ namespace Bravivia
                             if (strAkun_Persediaan != null || strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", " + strJumlah + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery);
                             }
                         }
@@ -972,7 +973,7 @@ namespace Bravivia
                             if (strAkun_Persediaan != null || strAkun_Persediaan != "")
                             {
                                 string strQuery = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", 0, " + strJumlah + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
+                                    "values ('" + GenJurID + "','" + strAkun_Persediaan + "', " + deptid + ", 0, " + strJumlah.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + "); ";
                                 ArrSQL.Add(strQuery);
                             }
                         }
@@ -1023,12 +1024,12 @@ namespace Bravivia
                 if (Saldo >= 0)
                 {
                     strSQL.Append("Insert Into Jurnal2(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + acc_code + "', " + deptid + ", " + Math.Abs(Saldo) + ", 0, " + dr["tahun"].ToString() + ", " + dr["bulan"].ToString() + ", " + dr["tahunbulan"].ToString() + "); ");
+                        "values ('" + GenJurID + "','" + acc_code + "', " + deptid + ", " + Math.Abs(Saldo).ToString(CultureInfo.InvariantCulture) + ", 0, " + dr["tahun"].ToString() + ", " + dr["bulan"].ToString() + ", " + dr["tahunbulan"].ToString() + "); ");
                 }
                 else
                 {
                     strSQL.Append("Insert Into Jurnal2(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) " +
-                        "values ('" + GenJurID + "','" + acc_code + "',"+ deptid +", 0, " + Math.Abs(Saldo) + ", " + dr["tahun"].ToString() + ", " + dr["bulan"].ToString() + ", " + dr["tahunbulan"].ToString() + "); ");
+                        "values ('" + GenJurID + "','" + acc_code + "',"+ deptid +", 0, " + Math.Abs(Saldo).ToString(CultureInfo.InvariantCulture) + ", " + dr["tahun"].ToString() + ", " + dr["bulan"].ToString() + ", " + dr["tahunbulan"].ToString() + "); ");
                 }
                 Mydata++;
             }
@@ -1075,13 +1076,13 @@ namespace Bravivia
                     if (Saldo >= 0)
                     {
                         strSQL.Append("UPDATE OR INSERT INTO neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                            "values ('" + acc_code + "', " + Math.Abs(Saldo) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ") " +
+                            "values ('" + acc_code + "', " + Math.Abs(Saldo).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln + ") " +
                             "MATCHING (acc_code, tahunbulan); ");
                     }
                     else
                     {
                         strSQL.Append("UPDATE OR INSERT INTO neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                           "values ('" + acc_code + "', 0, " + Math.Abs(Saldo) + ", " + tahun + ", " + bulan + ", " + thnbln + ") " +
+                           "values ('" + acc_code + "', 0, " + Math.Abs(Saldo).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + ") " +
                            "MATCHING (acc_code, tahunbulan); ");
                     }
                 }
@@ -1153,12 +1154,12 @@ namespace Bravivia
                 {
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2, "jumlah")) == 0)
                     {
-                        string strSQL2 = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + acc_code + "', " + Math.Abs(saldo) + ", 0, " + tahun + ", " + bulan + ", " + thnbln2 + ")";
+                        string strSQL2 = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + acc_code + "', " + Math.Abs(saldo).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun + ", " + bulan + ", " + thnbln2 + ")";
                         FirebirdAccess.RunQuery(strSQL2);
                     }
                     else
                     {
-                        string strSQL3 = "Update neraca set debit = " + Math.Abs(saldo) + ", kredit = 0 where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2;
+                        string strSQL3 = "Update neraca set debit = " + Math.Abs(saldo).ToString(CultureInfo.InvariantCulture) + ", kredit = 0 where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2;
                         FirebirdAccess.RunQuery(strSQL3);
                     }
                 }
@@ -1166,12 +1167,12 @@ namespace Bravivia
                 {
                     if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2, "jumlah")) == 0)
                     {
-                        string strSQL4 = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + acc_code + "', 0, " + Math.Abs(saldo) + ", " + tahun + ", " + bulan + ", " + thnbln2 + ")";
+                        string strSQL4 = "Insert Into neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) values ('" + acc_code + "', 0, " + Math.Abs(saldo).ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln2 + ")";
                         FirebirdAccess.RunQuery(strSQL4);
                     }
                     else
                     {
-                        string strSQL5 = "Update neraca set debit = 0, kredit = " + Math.Abs(saldo) + " where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2;
+                        string strSQL5 = "Update neraca set debit = 0, kredit = " + Math.Abs(saldo).ToString(CultureInfo.InvariantCulture) + " where acc_code = '" + acc_code + "' and tahunbulan = " + thnbln2;
                         FirebirdAccess.RunQuery(strSQL5);
                     }
                 }
@@ -1190,12 +1191,12 @@ namespace Bravivia
             int thnbln = GetTahunBulan(tahun, bulan);
             if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from neraca where acc_code = '" + KodeAkun + "' and tahunbulan = " + thnbln, "jumlah")) == 0)
             {
-                string strSQL = "Insert Into neraca(acc_code, debita, kredita, tahun, bulan, tahunbulan) values ('" + KodeAkun + "', " + SaldoD + ", " + SaldoK + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
+                string strSQL = "Insert Into neraca(acc_code, debita, kredita, tahun, bulan, tahunbulan) values ('" + KodeAkun + "', " + SaldoD.ToString(CultureInfo.InvariantCulture) + ", " + SaldoK.ToString(CultureInfo.InvariantCulture) + ", " + tahun + ", " + bulan + ", " + thnbln + ")";
                 FirebirdAccess.RunQuery(strSQL);
             }
             else
             {
-                string strSQL = "Update neraca set debita = " + SaldoD + ", kredita = " + SaldoK + " where acc_code = '" + KodeAkun + "' and tahunbulan = " + thnbln;
+                string strSQL = "Update neraca set debita = " + SaldoD.ToString(CultureInfo.InvariantCulture) + ", kredita = " + SaldoK.ToString(CultureInfo.InvariantCulture) + " where acc_code = '" + KodeAkun + "' and tahunbulan = " + thnbln;
                 FirebirdAccess.RunQuery(strSQL);
             }
         }
@@ -1271,13 +1272,13 @@ namespace Bravivia
             if (Result >= 0)
             {
                 strSQL.Append("UPDATE OR INSERT INTO neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                          "values ('" + AkunLRTahunBerjalan + "', 0, " + Math.Abs(Result) + ", " + Tahun + ", " + Bulan + ", " + thnbln + ") " +
+                          "values ('" + AkunLRTahunBerjalan + "', 0, " + Math.Abs(Result).ToString(CultureInfo.InvariantCulture) + ", " + Tahun + ", " + Bulan + ", " + thnbln + ") " +
                           "MATCHING (acc_code, tahunbulan); ");
             }
             else
             {
                 strSQL.Append("UPDATE OR INSERT INTO neraca(acc_code, debit, kredit, tahun, bulan, tahunbulan) " +
-                       "values ('" + AkunLRTahunBerjalan + "', " + Math.Abs(Result) + ", 0, " + Tahun + ", " + Bulan + ", " + thnbln + ") " +
+                       "values ('" + AkunLRTahunBerjalan + "', " + Math.Abs(Result).ToString(CultureInfo.InvariantCulture) + ", 0, " + Tahun + ", " + Bulan + ", " + thnbln + ") " +
                        "MATCHING (acc_code, tahunbulan); ");
             }
 

@@ -151,6 +151,31 @@ namespace Program.Tests
             }
         }
 
+        // A purchase of 1.5 at 1000.5 posted where the number setting writes a comma for decimals: the sweep journals its
+        // 1500.75 on both sides and the ledger takes it.
+        [Fact]
+        public void APurchaseWithDecimalsIsPostedUnderACommaCulture()
+        {
+            using (frmHome home = Connect())
+            {
+                string id = "B-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                Assert.True(FirebirdAccess.RunSQLScript("update or insert into inventory (noindex, kode, nama, akunpendapatan, akunpersediaan, akunhpp, isactive, isjasa, hargabeli, hargajual) " +
+                    "values ('INV1', 'BRG1', 'Barang Satu', '401-0001-01', '101-0005-01', '501-0001-01', 1, 0, 3000, 5000) matching (noindex); " +
+                    "insert into genjur (noindex, deptid, ispending, isposted, keltrans, noref, tanggal) values ('" + id + "', 1, 0, 0, 3, '" + id + "', current_date); " +
+                    "insert into pembelian (noindex, nojurnal, akunpembelian, total_pembelian, istunai, gudang, diskon_nominal, total_biaya, idsupplier) values ('" + id + "', '" + id + "', '201-0001-01', 1500.75, 1, '1', 0, 0, 'S1'); " +
+                    "insert into pembelian_detail (noindex, indexpembelian, kodebarang, qty, harga1, qtysatuanpengali, gudang, diskon, diskon_currency) values ('" + id + "', '" + id + "', 'INV1', 1.5, 1000.5, 1, '1', 0, 0); "));
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = TransactionTests.Koma();
+                try { using (MasterDataTests.AnswerYes()) Call(home, "PostingTransaksi", "Ready Posting"); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+                AssertBalanced(id, 1500.75);
+                Assert.Equal(1500.75, MyConvert.ToDouble(Value("select kredit from jurnal2 where genjurid = '" + id + "' and acc_code = '201-0001-01'", "kredit")));
+                string bulan = " where acc_code = '201-0001-01' and tahunbulan = " + Accounting.GetTahunBulan(DateTime.Today.Year, DateTime.Today.Month);
+                Assert.Equal(Value("select sum(kredit) as k from jurnal2" + bulan, "k"), Value("select sum(kredit) as k from neraca" + bulan, "k"));
+            }
+        }
+
         // The second case has a 10% room discount, which comes off the rate before tax and service.
         [Theory]
         [InlineData(0, 230000, 20000)]
