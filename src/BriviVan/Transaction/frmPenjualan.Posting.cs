@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -55,13 +56,13 @@ namespace BriviVan.Transaction
 									"', ",
 									0.ToString(),
 									", ",
-									qtyRacik.ToString(),
+									qtyRacik.ToString(CultureInfo.InvariantCulture),
 									", ",
-									hargaPokok.ToString(),
+									hargaPokok.ToString(CultureInfo.InvariantCulture),
 									", ",
 									0.ToString(),
 									", ",
-									hargaSatuanDasar.ToString(),
+									hargaSatuanDasar.ToString(CultureInfo.InvariantCulture),
 									")"
 								}));
 								Persediaan.UpdateTerjualMutasiPersediaan(_idGenjur, idBarangRacik, idgudang, qtyRacik, MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select metodehpp from inventory where noindex = '" + idBarangRacik + "'", "metodehpp")));
@@ -75,7 +76,7 @@ namespace BriviVan.Transaction
 									"', '",
 									idgudang,
 									"', ",
-									stokRacik.ToString(),
+									stokRacik.ToString(CultureInfo.InvariantCulture),
 									") matching (kodebarang,gudang); "
 								}));
                                 Debug.DebugTime("PostingPenjualan 0.2");
@@ -85,8 +86,8 @@ namespace BriviVan.Transaction
 								{
 									string akunPersediaan = FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", idBarangRacik);
 									string akunHpp = FirebirdAccess.MyLookup("AKUNHPP", "INVENTORY", "NOINDEX", idBarangRacik);
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok * qtyRacik).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok * qtyRacik).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok * qtyRacik).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok * qtyRacik).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
 								}
                                         Debug.DebugTime("PostingPenjualan 0.4");
                                     }
@@ -130,11 +131,11 @@ namespace BriviVan.Transaction
 									"', '",
 									_idGenjur,
 									"', 0 , ",
-									qty.ToString(),
+									qty.ToString(CultureInfo.InvariantCulture),
 									", ",
-									hargaPokok2.ToString(),
+									hargaPokok2.ToString(CultureInfo.InvariantCulture),
 									", 0, ",
-									hargaSatuanDasar2.ToString(),
+									hargaSatuanDasar2.ToString(CultureInfo.InvariantCulture),
 									")"
 								}));
                                 Debug.DebugTime("PostingPenjualan 0.6");
@@ -159,7 +160,7 @@ namespace BriviVan.Transaction
 														double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString());
 														string batchno = MyFunction.QuoteString(dgvExpireDate.Rows[j].Cells["BATCHNO"].Value);
 														string noindexExpire = FirebirdAccess.GetTableNoindex("EXPIREDATE");
-														FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI, BATCHNO, INDEXDETAIL) values('" + noindexExpire + "', '" + idBarang + "', '" + idgudang + "', '" + _idGenjur + "', 0, " + qtyKeluar.ToString() + " , 0, '" + expDate.Year.ToString() + "-" + expDate.Month.ToString() + "-" + expDate.Day.ToString() + "', '" + noindexMutasi2 + "', " + batchno + ", '" + noindex + "')");
+														FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI, BATCHNO, INDEXDETAIL) values('" + noindexExpire + "', '" + idBarang + "', '" + idgudang + "', '" + _idGenjur + "', 0, " + qtyKeluar.ToString(CultureInfo.InvariantCulture) + " , 0, '" + expDate.Year.ToString() + "-" + expDate.Month.ToString() + "-" + expDate.Day.ToString() + "', '" + noindexMutasi2 + "', " + batchno + ", '" + noindex + "')");
 														double masuk = 0.0;
 														double terjual = 0.0;
 														double sisaKeluar = qtyKeluar;
@@ -172,12 +173,12 @@ namespace BriviVan.Transaction
 															sisaKeluar -= masuk - terjual;
 															if (sisaKeluar >= 0.0)
 															{
-																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(masuk.ToString()).ToString() + " where noindex = '" + drBatch["noindex"].ToString() + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(masuk.ToString()).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + drBatch["noindex"].ToString() + "'");
 																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + drBatch["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
 															}
 															else
 															{
-																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((masuk + sisaKeluar).ToString()).ToString() + " where noindex = '" + drBatch["noindex"].ToString() + "'");
+																FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((masuk + sisaKeluar).ToString()).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + drBatch["noindex"].ToString() + "'");
 																FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + drBatch["noindex"].ToString() + "' where noindex='" + noindexExpire + "'");
 																break;
 															}
@@ -199,8 +200,8 @@ namespace BriviVan.Transaction
 								{
 									string akunPersediaan2 = FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", idBarang);
 									string akunHpp2 = FirebirdAccess.MyLookup("AKUNHPP", "INVENTORY", "NOINDEX", idBarang);
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan2 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok2 * qty).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp2 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok2 * qty).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan2 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok2 * qty).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp2 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok2 * qty).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
 								}
                                 Debug.DebugTime("PostingPenjualan 0.9");
                                 break;
@@ -219,11 +220,11 @@ namespace BriviVan.Transaction
 									"', '",
 									_idGenjur,
 									"', ",
-									qty.ToString(),
+									qty.ToString(CultureInfo.InvariantCulture),
 									" , 0, ",
-									hargaPokok2.ToString(),
+									hargaPokok2.ToString(CultureInfo.InvariantCulture),
 									", 0, ",
-									hargaSatuanDasar2.ToString(),
+									hargaSatuanDasar2.ToString(CultureInfo.InvariantCulture),
 									")"
 								}));
 								if (MFitur._UseExDate && MyConvert.ToInt32(FirebirdAccess.MyLookup("ISEXDATE", "INVENTORY", "NOINDEX", idBarang)) == 1)
@@ -237,7 +238,7 @@ namespace BriviVan.Transaction
 											double qtyMasuk = MyConvert.ToDouble(dgvExpireDate.Rows[j].Cells["QTYKELUAR"].Value.ToString());
 											string batchno2 = MyFunction.QuoteString(dgvExpireDate.Rows[j].Cells["BATCHNO"].Value.ToString());
 											string noindexExpire2 = FirebirdAccess.GetTableNoindex("EXPIREDATE");
-											FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI, BATCHNO, INDEXDETAIL) values('" + noindexExpire2 + "', '" + idBarang + "', '" + idgudang + "', '" + _idGenjur + "'," + qtyMasuk.ToString() + ", 0 , 0, '" + expDate2.Year.ToString() + "-" + expDate2.Month.ToString() + "-" + expDate2.Day.ToString() + "', '" + noindexExpire2 + "', " + batchno2 + ", '" + noindexItem + "')");
+											FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI, BATCHNO, INDEXDETAIL) values('" + noindexExpire2 + "', '" + idBarang + "', '" + idgudang + "', '" + _idGenjur + "'," + qtyMasuk.ToString(CultureInfo.InvariantCulture) + ", 0 , 0, '" + expDate2.Year.ToString() + "-" + expDate2.Month.ToString() + "-" + expDate2.Day.ToString() + "', '" + noindexExpire2 + "', " + batchno2 + ", '" + noindexItem + "')");
 										}
 									}
 								}
@@ -249,8 +250,8 @@ namespace BriviVan.Transaction
 								{
 									string akunPersediaan3 = FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", idBarang);
 									string akunHpp3 = FirebirdAccess.MyLookup("AKUNHPP", "INVENTORY", "NOINDEX", idBarang);
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan3 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok2 * qty).ToString() + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
-									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp3 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok2 * qty).ToString() + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunPersediaan3 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", " + Math.Abs(hargaPokok2 * qty).ToString(CultureInfo.InvariantCulture) + ", 0, " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
+									FirebirdAccess.RunQuery("Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('" + _idGenjur + "','" + akunHpp3 + "', " + MyConvert.ToInt32(txtDept.Tag).ToString() + ", 0, " + Math.Abs(hargaPokok2 * qty).ToString(CultureInfo.InvariantCulture) + ", " + tahun.ToString() + ", " + bulan.ToString() + ", " + tahunBulan.ToString() + ")");
 								}
 								break;
 							}
@@ -267,11 +268,11 @@ namespace BriviVan.Transaction
 						double totalPiutang = TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text);
 						if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from HUTANGPIUTANG where INDEXJURNAL = '" + _idGenjur + "' AND MASTERJURNAL = '" + _idGenjur + "'", "jumlah")) == 0)
 						{
-							FirebirdAccess.RunQuery("Insert Into HUTANGPIUTANG(idcards,isHutang,indexjurnal,masterjurnal,total,cicilan,sisa) VALUES('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + _idGenjur + "', " + totalPiutang.ToString() + ", " + 0.ToString() + ", " + totalPiutang.ToString() + ")");
+							FirebirdAccess.RunQuery("Insert Into HUTANGPIUTANG(idcards,isHutang,indexjurnal,masterjurnal,total,cicilan,sisa) VALUES('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + _idGenjur + "', " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ", " + 0.ToString() + ", " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ")");
 						}
 						else
 						{
-							FirebirdAccess.RunQuery("Update HUTANGPIUTANG Set idcards ='" + MyConvert.ToStr(txtPelanggan.Tag) + "', total = " + totalPiutang.ToString() + ", cicilan = 0, sisa = " + totalPiutang.ToString() + " where indexjurnal='" + _idGenjur + "' and masterjurnal='" + _idGenjur + "' ");
+							FirebirdAccess.RunQuery("Update HUTANGPIUTANG Set idcards ='" + MyConvert.ToStr(txtPelanggan.Tag) + "', total = " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ", cicilan = 0, sisa = " + totalPiutang.ToString(CultureInfo.InvariantCulture) + " where indexjurnal='" + _idGenjur + "' and masterjurnal='" + _idGenjur + "' ");
 						}
 					}
                     Debug.DebugTime("PostingPenjualan 1.1");
@@ -283,10 +284,10 @@ namespace BriviVan.Transaction
 					{
 						double totalRetur = TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text);
 						string idJurnalSO = MyConvert.ToStr(txtNomorSO.Tag);
-						string sqlInsert = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + idJurnalSO + "',0," + totalRetur.ToString() + ",0)";
+						string sqlInsert = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + idJurnalSO + "',0," + totalRetur.ToString(CultureInfo.InvariantCulture) + ",0)";
 						FirebirdAccess.RunQuery(sqlInsert);
 						double sisaLama = MyConvert.ToDouble(FirebirdAccess.MyLookup("SISA", "HUTANGPIUTANG", "INDEXJURNAL", idJurnalSO));
-						string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisaLama - totalRetur).ToString() + " WHERE INDEXJURNAL = '" + idJurnalSO + "' and MASTERJURNAL='" + idJurnalSO + "'";
+						string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisaLama - totalRetur).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + idJurnalSO + "' and MASTERJURNAL='" + idJurnalSO + "'";
 						FirebirdAccess.RunQuery(sqlUpdate);
 					}
 				}
@@ -322,11 +323,11 @@ namespace BriviVan.Transaction
 						double totalPiutang = TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text);
 						if (MyConvert.ToInt32(FirebirdAccess.GetFieldResult("select count (*) as jumlah from HUTANGPIUTANG where INDEXJURNAL = '" + _idGenjur + "' AND MASTERJURNAL = '" + _idGenjur + "'", "jumlah")) == 0)
 						{
-							FirebirdAccess.RunQuery("Insert Into HUTANGPIUTANG(idcards,isHutang,indexjurnal,masterjurnal,total,cicilan,sisa) VALUES('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + _idGenjur + "', " + totalPiutang.ToString() + ", " + 0.ToString() + ", " + totalPiutang.ToString() + ")");
+							FirebirdAccess.RunQuery("Insert Into HUTANGPIUTANG(idcards,isHutang,indexjurnal,masterjurnal,total,cicilan,sisa) VALUES('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + _idGenjur + "', " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ", " + 0.ToString() + ", " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ")");
 						}
 						else
 						{
-							FirebirdAccess.RunQuery("Update HUTANGPIUTANG Set idcards ='" + MyConvert.ToStr(txtPelanggan.Tag) + "', total = " + totalPiutang.ToString() + ", cicilan = 0, sisa = " + totalPiutang.ToString() + " where indexjurnal='" + _idGenjur + "' and masterjurnal='" + _idGenjur + "' ");
+							FirebirdAccess.RunQuery("Update HUTANGPIUTANG Set idcards ='" + MyConvert.ToStr(txtPelanggan.Tag) + "', total = " + totalPiutang.ToString(CultureInfo.InvariantCulture) + ", cicilan = 0, sisa = " + totalPiutang.ToString(CultureInfo.InvariantCulture) + " where indexjurnal='" + _idGenjur + "' and masterjurnal='" + _idGenjur + "' ");
 						}
 					}
                     Debug.DebugTime("PostingPenjualan 1.1");
@@ -340,10 +341,10 @@ namespace BriviVan.Transaction
 					{
 						double totalRetur = TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text);
 						string idJurnalSO = MyConvert.ToStr(txtNomorSO.Tag);
-						string sqlInsert = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + idJurnalSO + "',0," + totalRetur.ToString() + ",0)";
+						string sqlInsert = "Insert into hutangpiutang(idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + MyConvert.ToStr(txtPelanggan.Tag) + "', 0, '" + _idGenjur + "', '" + idJurnalSO + "',0," + totalRetur.ToString(CultureInfo.InvariantCulture) + ",0)";
 						FirebirdAccess.RunQuery(sqlInsert);
 						double sisaLama = MyConvert.ToDouble(FirebirdAccess.MyLookup("SISA", "HUTANGPIUTANG", "INDEXJURNAL", idJurnalSO));
-						string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisaLama - totalRetur).ToString() + " WHERE INDEXJURNAL = '" + idJurnalSO + "' and MASTERJURNAL='" + idJurnalSO + "'";
+						string sqlUpdate = "Update HutangPiutang Set Sisa = " + (sisaLama - totalRetur).ToString(CultureInfo.InvariantCulture) + " WHERE INDEXJURNAL = '" + idJurnalSO + "' and MASTERJURNAL='" + idJurnalSO + "'";
 						FirebirdAccess.RunQuery(sqlUpdate);
 					}
 					Accounting.PostingJurnalKhususReturPenjualanJasa(_idGenjur);
