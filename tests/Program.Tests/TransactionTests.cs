@@ -1636,6 +1636,51 @@ namespace Program.Tests
             }
         }
 
+        // Faktur Penjualan split by category, lines of 2000 and 1000 at 10% tax, with an other cost of 300 and a discount
+        // of 150 on the sale: each invoice takes its own tax and its part of the cost and discount (200 + 100, 100 + 50),
+        // so the invoices count each once, total 3000 + 300 + 300 - 150 and post balanced journals.
+        [Fact]
+        public void SplitInvoicesCountTheSalesTaxOtherCostAndDiscountOnce()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into inventory_group2 (noindex, kode, nama) values ('KA" + Run + "', 'KA" + Run + "', 'KatA" + Run + "'); " +
+                "insert into inventory_group2 (noindex, kode, nama) values ('KB" + Run + "', 'KB" + Run + "', 'KatB" + Run + "'); " +
+                "update or insert into setupprogram (keterangan, boolvalue) values ('Penjualan_SplitFakturBerdasarKategori', 1) matching (keterangan);");
+            PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            try
+            {
+                using (frmPenjualan jual = frm.Penjualan = new frmPenjualan())
+                {
+                    jual.RunPenjualan(2, false, "-1");
+                    Get<Control>(jual, "txtPelanggan").Text = "Pelanggan Uji";
+                    Get<Control>(jual, "txtPelanggan").Tag = "C" + Run;
+                    DataGridView grid = Get<DataGridView>(jual, "dgvItemPenjualan");
+                    Baris(grid);
+                    Baris(grid);
+                    grid.Rows[0].Cells["IDKATEGORI"].Value = "KA" + Run;
+                    grid.Rows[1].Cells["IDKATEGORI"].Value = "KB" + Run;
+                    grid.Rows[1].Cells["QTY"].Value = 1d;
+                    Call(jual, "HitungTotalBaris", 0);
+                    Call(jual, "HitungTotalBaris", 1);
+                    Get<Control>(jual, "txtBiayaLain").Text = "300";
+                    Get<Control>(jual, "txtDiskonNominal").Text = "150";
+                    Call(jual, "btnSimpan_Click", jual, EventArgs.Empty);
+                }
+                DataTable t = Query("select p.nojurnal, p.total_biaya, p.diskon_nominal, p.total_penjualan from penjualan p join genjur g on g.noindex = p.nojurnal " +
+                    "where g.keterangan like '%Kat_" + Run + "' order by g.keterangan");
+                Assert.True(t.Rows.Count == 2, string.Join(" | ", Messages));
+                Assert.Equal("200 100 2300 | 100 50 1150", string.Join(" | ", t.Rows.Cast<DataRow>().Select(r =>
+                    Convert.ToDouble(r["TOTAL_BIAYA"]) + " " + Convert.ToDouble(r["DISKON_NOMINAL"]) + " " + Convert.ToDouble(r["TOTAL_PENJUALAN"]))));
+                foreach (DataRow r in t.Rows) Seimbang(r["NOJURNAL"].ToString(), Convert.ToDouble(r["TOTAL_PENJUALAN"]));
+            }
+            finally
+            {
+                Sql("update setupprogram set boolvalue = 0 where keterangan = 'Penjualan_SplitFakturBerdasarKategori';");
+                PublicTableAdapter.dtSetupProgram = Query("select * from setupprogram");
+            }
+        }
+
         // Faktur Penjualan with an account line not yet priced above an item line: the total still holds the item line
         // (2 x 1000 and 10% tax), not nothing.
         [Fact]

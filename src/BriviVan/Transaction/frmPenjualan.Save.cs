@@ -197,13 +197,15 @@ namespace BriviVan.Transaction
                 if (_isEdited == false && SetupProgram.GetBoolValueSetupProgram("Penjualan_SplitFakturBerdasarKategori") == true)
                 {
                     var outIDKategori = "";
+                    // The subtotal of the whole sale, which the header's other cost and discount were entered on.
+                    var subTotalSemua = TotalSubPenjualan;
                     DataTable dtK = FirebirdAccess.GetDataTable("select * from INVENTORY_GROUP2");
                     foreach (DataRow drK in dtK.Rows)
                     {
                         // These totals are form fields, so resetting them here changes them for
-                        // the rest of the form. Only TotalSubPenjualan is refilled from this
-                        // category's rows. Tax, service, tuslah, embalase and markup therefore
-                        // stay zero for every split invoice.
+                        // the rest of the form. TotalSubPenjualan, tax and service are refilled from
+                        // this category's rows. Tuslah, embalase and markup stay zero for every
+                        // split invoice.
                         TotalSubPenjualan = 0;
                         TotalPajak = 0;
                         TotalService = 0;
@@ -266,14 +268,38 @@ namespace BriviVan.Transaction
                                     {
                                         txtSql += getSqlPenjualanDetail(i);
                                         TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
+                                        // The row's tax and service, as HitungTotal takes them.
+                                        double total = MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
+                                        double nilaiPajakPersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
+                                        double nilaiServicePersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENSERVICE", i].Value);
+                                        if (isHargaJualIncTaxService)
+                                        {
+                                            TotalPajak += total - (total / ((100 + nilaiPajakPersen) / 100));
+                                            TotalService += total - (total / ((100 + nilaiServicePersen) / 100));
+                                        }
+                                        else
+                                        {
+                                            TotalPajak += total * (nilaiPajakPersen / 100);
+                                            TotalService += total * (nilaiServicePersen / 100);
+                                        }
                                     }
                                 }
                             }
                         }
 
-                        if (isHargaJualIncTaxService) totalPenjualanValue = TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) - MyConvert.ToDouble(txtDiskonNominal.Text);
-                        else totalPenjualanValue = TotalSubPenjualan + TotalPajak + TotalService + MyConvert.ToDouble(txtBiayaLain.Text) - MyConvert.ToDouble(txtDiskonNominal.Text);
+                        // Each invoice takes the part of the header's other cost and discount that its subtotal is
+                        // of the sale's, so they are counted once across the invoices and the discount percent
+                        // each invoice carries stays that of its own subtotal and cost.
+                        if (subTotalSemua != 0)
+                        {
+                            total_biaya = MyConvert.ToDouble(txtBiayaLain.Text) * TotalSubPenjualan / subTotalSemua;
+                            diskon_nominal = MyConvert.ToDouble(txtDiskonNominal.Text) * TotalSubPenjualan / subTotalSemua;
+                        }
+                        if (isHargaJualIncTaxService) totalPenjualanValue = TotalSubPenjualan + total_biaya - diskon_nominal;
+                        else totalPenjualanValue = TotalSubPenjualan + TotalPajak + TotalService + total_biaya - diskon_nominal;
                         totalPenjualan = MyConvert.ToStr(totalPenjualanValue);
+                        total_ppn = MyConvert.ToStr(TotalPajak);
+                        total_service = MyConvert.ToStr(TotalService);
                         // The reference is rebuilt for each category. The category name is
                         // appended to the description only when the sale is not linked to a sales
                         // order.
