@@ -138,6 +138,43 @@ namespace Program.Tests
             }
         }
 
+        // Perakitan with a cost of 1000.5 where the number setting writes a comma for decimals: the product goes in at
+        // the parts' cost and the assembly cost, 4500.25 each, and the journal keeps the amounts.
+        [Fact]
+        public void PerakitanWithAFractionalCostIsSavedUnderACommaCulture()
+        {
+            Stok("K");
+            Assert.True(FirebirdAccess.RunSQLScript("update inventory set israkitan = 1, koderakitan = 'RK" + Run + "K' where noindex = '" + Barang("KP") + "'; " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "K', '" + Barang("KA") + "', 2, 1); " +
+                "insert into itemrakitan (indexrakitan, kodebarang, jumlah, qtysatuanpengali) values ('RK" + Run + "K', '" + Barang("KB") + "', 1, 1);"));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var rakit = frm.PenyesuaianPersediaan = new frmPenyesuaianPersediaan();
+            try
+            {
+                rakit.LoadPenyesuaianAtasPerakitan(null, Variables.DefaultGudang);
+                rakit.Show();
+                TransactionTests.Get<TextBox>(rakit, "txtItemScan").Text = Barang("KP");
+                TransactionTests.Call(rakit, "txtItemScan_KeyDown", rakit, new KeyEventArgs(Keys.Enter));
+                TransactionTests.Get<TextBox>(rakit, "txtQTY").Text = "2";
+                TransactionTests.Call(rakit, "txtQTY_KeyDown", rakit, new KeyEventArgs(Keys.Return));
+                TransactionTests.Get<DataGridView>(rakit, "dgvBiayaPerakitan").Rows.Add("601-0002-01", "Biaya", Barang("KP"), 1000.5, Barang("KP"));
+                TransactionTests.Call(rakit, "btnUpdateHargaRakitan_Click", rakit, EventArgs.Empty);
+                System.Threading.Thread.CurrentThread.CurrentCulture = TransactionTests.Koma();
+                try { TransactionTests.Call(rakit, "button1_Click", rakit, EventArgs.Empty); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+                Assert.True(Number("select count(*) from stockpergudang where stock = 2 and gudang = '1' and kodebarang = '" + Barang("KP") + "'") == 1, string.Join(" | ", TransactionTests.Messages));
+                Assert.Equal(4500.25, Number("select hargapokok from inventory where noindex = '" + Barang("KP") + "'"), 6);
+                string genjur = "(select genjurid from jurnal_persediaan where kodebarang = '" + Barang("KP") + "')";
+                Assert.Equal(new[] { 9000.5, 9000.5 }, new[] { "debit", "kredit" }.Select(k => Number("select sum(" + k + ") from jurnal where genjurid in " + genjur)));
+                Assert.Equal(1000.5, Number("select jumlah from biayarakitan where genjurid in " + genjur), 6);
+            }
+            finally
+            {
+                rakit.Dispose();
+            }
+        }
+
         // Penyesuaian Persediaan: scanning the barcode of an item's second unit (a box of 12) adds the line in that unit.
         [Fact]
         public void PenyesuaianTakesTheUnitOfAScannedUnitBarcode()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
@@ -95,7 +96,7 @@ namespace BriviVan.Transaction
                     lines.Add("INSERT INTO JURNAL_PERSEDIAAN (");
                     lines.Add("NOINDEX, GENJURID, KODEBARANG, JUMLAH, SATUAN, HARGA, AKUN, GUDANG, GUDANG2, RAKITANDARI, IDSATUANPENGALI, QTYSATUANPENGALI, OPN_STOKPROGRAM, OPN_STOKFISIK ");
                     lines.Add(") VALUES (");
-                    lines.Add("'" + jPersediaan + "', '" + _GenJurID + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDBARANG"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["JUMLAH"].Value) + ", '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDSATUAN"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["HARGA"].Value) + ", '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["AKUN"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDGUDANG"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDGUDANG2"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDRAKITANDARI"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDSATUANPENGALI"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["QTYSATUANPENGALI"].Value) + ", " + stokProgram + ", " + stokFisik + " ");
+                    lines.Add("'" + jPersediaan + "', '" + _GenJurID + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDBARANG"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["JUMLAH"].Value).ToString(CultureInfo.InvariantCulture) + ", '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDSATUAN"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["HARGA"].Value).ToString(CultureInfo.InvariantCulture) + ", '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["AKUN"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDGUDANG"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDGUDANG2"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDRAKITANDARI"].Value?.ToString()) + "', '" + EscapeSqlText(dgvPenyesuaian.Rows[j].Cells["IDSATUANPENGALI"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvPenyesuaian.Rows[j].Cells["QTYSATUANPENGALI"].Value).ToString(CultureInfo.InvariantCulture) + ", " + stokProgram.ToString(CultureInfo.InvariantCulture) + ", " + stokFisik.ToString(CultureInfo.InvariantCulture) + " ");
                     lines.Add("); ");
 
                     string q = "";
@@ -308,7 +309,7 @@ namespace BriviVan.Transaction
                                 string noIndex1 = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
                                 #region Mutasi Persediaan
                                 FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) " +
-                                                        "VALUES('" + noIndex1 + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', " + Math.Abs(jumlah) + ", 0, " + harga + ", 0, 0)");
+                                                        "VALUES('" + noIndex1 + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', " + Math.Abs(jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + harga.ToString(CultureInfo.InvariantCulture) + ", 0, 0)");
                                 #endregion
 
                                 #region Isi ExpireDate
@@ -322,7 +323,7 @@ namespace BriviVan.Transaction
                                             double qtyKeluar = MyConvert.ToDouble(dgvExpireDate.Rows[k].Cells["QTYKELUAR"].Value.ToString());
                                             string noExDate = FirebirdAccess.GetTableNoindex("EXPIREDATE");
                                             FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values" +
-                                                                    "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "'," + qtyKeluar + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noExDate + "')");
+                                                                    "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "'," + qtyKeluar.ToString(CultureInfo.InvariantCulture) + ", 0 , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noExDate + "')");
                                         }
                                     }
                                 }
@@ -345,22 +346,22 @@ namespace BriviVan.Transaction
                                     if (hpp > 0)
                                     {
                                         string queryJurleb = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
-                                                                    + _GenJurID + "','" + akunPers + "', " + deptid + ", " + Math.Abs(hpp * jumlah) + ", 0, " + i + ", " + bulan + ", " + thbln + ")";
+                                                                    + _GenJurID + "','" + akunPers + "', " + deptid + ", " + Math.Abs(hpp * jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + i + ", " + bulan + ", " + thbln + ")";
 
                                         FirebirdAccess.RunQuery(queryJurleb);
 
                                         queryJurleb = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
-                                                               + _GenJurID + "','" + akun + "', " + deptid + ", 0, " + Math.Abs(hpp * jumlah) + ", " + i + ", " + bulan + ", " + thbln + ")";
+                                                               + _GenJurID + "','" + akun + "', " + deptid + ", 0, " + Math.Abs(hpp * jumlah).ToString(CultureInfo.InvariantCulture) + ", " + i + ", " + bulan + ", " + thbln + ")";
                                         FirebirdAccess.RunQuery(queryJurleb);
                                     }
                                     else
                                     {
                                         string queryJurleb = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
-                                                                + _GenJurID + "','" + akunPers + "', " + deptid + ", 0, " + Math.Abs(hpp * jumlah) + ", " + i + ", " + bulan + ", " + thbln + ")";
+                                                                + _GenJurID + "','" + akunPers + "', " + deptid + ", 0, " + Math.Abs(hpp * jumlah).ToString(CultureInfo.InvariantCulture) + ", " + i + ", " + bulan + ", " + thbln + ")";
                                         FirebirdAccess.RunQuery(queryJurleb);
 
                                         queryJurleb = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
-                                                               + _GenJurID + "','" + akun + "', " + deptid + ", " + Math.Abs(hpp * jumlah) + ", 0, " + i + ", " + bulan + ", " + thbln + ")";
+                                                               + _GenJurID + "','" + akun + "', " + deptid + ", " + Math.Abs(hpp * jumlah).ToString(CultureInfo.InvariantCulture) + ", 0, " + i + ", " + bulan + ", " + thbln + ")";
                                         FirebirdAccess.RunQuery(queryJurleb);
                                     }
                                 }
@@ -368,7 +369,7 @@ namespace BriviVan.Transaction
                                 string noIndex1 = FirebirdAccess.GetTableNoindex("MUTASIPERSEDIAAN");
                                 #region Mutasi Persediaan
                                 FirebirdAccess.RunQuery("Insert Into MUTASIPERSEDIAAN(noindex,kodebarang,gudang,nojurnal,masuk, keluar, hargapokok, terjual, HargaJual) " +
-                                                        "VALUES('" + noIndex1 + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + Math.Abs(jumlah) + ", " + hargaBerikut + ", 0, " + harga + ")");
+                                                        "VALUES('" + noIndex1 + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + Math.Abs(jumlah).ToString(CultureInfo.InvariantCulture) + ", " + hargaBerikut.ToString(CultureInfo.InvariantCulture) + ", 0, " + harga.ToString(CultureInfo.InvariantCulture) + ")");
                                 #endregion
 
                                 #region Isi ExpireDate
@@ -386,7 +387,7 @@ namespace BriviVan.Transaction
                                                 string noExDate = FirebirdAccess.GetTableNoindex("EXPIREDATE");
 
                                                 FirebirdAccess.RunQuery("insert into EXPIREDATE (noindex, KODEBARANG, GUDANG, NOJURNAL, MASUK, KELUAR, TERJUAL, EXDATE, INDEXMUTASI) values" +
-                                                                       "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + qtyKeluarEx + " , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noIndex1 + "')");
+                                                                       "('" + noExDate + "', '" + barangSql + "', '" + gudangSql + "', '" + _GenJurID + "', 0, " + qtyKeluarEx.ToString(CultureInfo.InvariantCulture) + " , 0, '" + dtExDate.Year.ToString() + "-" + dtExDate.Month.ToString() + "-" + dtExDate.Day.ToString() + "', '" + noIndex1 + "')");
 
                                                 double expMasuk = 0;
                                                 double expTerjual = 0;
@@ -404,12 +405,12 @@ namespace BriviVan.Transaction
 
                                                     if (updatedQtyKeluar >= 0)
                                                     {
-                                                        FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(expMasuk.ToString()) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
+                                                        FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble(expMasuk.ToString()).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
                                                         FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + rowExDate1["noindex"].ToString() + "' where noindex='" + noExDate + "'");
                                                     }
                                                     else
                                                     {
-                                                        FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((expMasuk + updatedQtyKeluar).ToString()) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
+                                                        FirebirdAccess.RunQuery("update ExpireDate set terjual = " + MyConvert.ToDouble((expMasuk + updatedQtyKeluar).ToString()).ToString(CultureInfo.InvariantCulture) + " where noindex = '" + rowExDate1["noindex"].ToString() + "'");
                                                         FirebirdAccess.RunQuery("update ExpireDate set indexmutasi='" + rowExDate1["noindex"].ToString() + "' where noindex='" + noExDate + "'");
                                                         break;
                                                     }
@@ -443,7 +444,7 @@ namespace BriviVan.Transaction
                                         string akunpersediaan2 = FirebirdAccess.MyLookup("AKUNPERSEDIAAN", "INVENTORY", "NOINDEX", dgvBiayaPerakitan.Rows[k].Cells["IDRAKITANDARI"].Value.ToString());
                                         double hargabiaya2 = MyConvert.ToDouble(dgvBiayaPerakitan.Rows[k].Cells["JUMLAH"].Value.ToString());
                                         string jurnalBiaya = "Insert Into Jurnal(genjurid, acc_code, deptid, debit, kredit, tahun, bulan, tahunbulan) values ('"
-                                                                    + _GenJurID + "','" + akun3 + "', " + deptid + ", 0, " + hargabiaya2 + ", " + i + ", " + bulan + ", " + thbln + ")";
+                                                                    + _GenJurID + "','" + akun3 + "', " + deptid + ", 0, " + hargabiaya2.ToString(CultureInfo.InvariantCulture) + ", " + i + ", " + bulan + ", " + thbln + ")";
                                         FirebirdAccess.RunQuery(jurnalBiaya);
                                     }
                                 }
@@ -574,7 +575,7 @@ namespace BriviVan.Transaction
                         line2.Add("INSERT INTO BIAYARAKITAN (");
                         line2.Add("GENJURID, KODEBARANG, JUMLAH, AKUNBIAYA");
                         line2.Add(") VALUES (");
-                        line2.Add("'" + _GenJurID + "', '" + EscapeSqlText(dgvBiayaPerakitan.Rows[d].Cells["IDRAKITANDARI"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvBiayaPerakitan.Rows[d].Cells["JUMLAH"].Value) + ", '" + EscapeSqlText(dgvBiayaPerakitan.Rows[d].Cells["KODE"].Value?.ToString()) + "'");
+                        line2.Add("'" + _GenJurID + "', '" + EscapeSqlText(dgvBiayaPerakitan.Rows[d].Cells["IDRAKITANDARI"].Value?.ToString()) + "', " + MyConvert.ToDouble(dgvBiayaPerakitan.Rows[d].Cells["JUMLAH"].Value).ToString(CultureInfo.InvariantCulture) + ", '" + EscapeSqlText(dgvBiayaPerakitan.Rows[d].Cells["KODE"].Value?.ToString()) + "'");
                         line2.Add(")");
 
                         string q1 = "";
