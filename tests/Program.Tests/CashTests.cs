@@ -168,6 +168,33 @@ namespace Program.Tests
             Assert.Equal(499.5, Convert.ToDouble(t.Rows[0]["SISA"]), 6);
         }
 
+        // Pembayaran Hutang with an amount typed on a line whose invoice was not picked: the save is refused and nothing
+        // is written.
+        [Fact]
+        public void DebtPaymentWithALineWithoutItsInvoiceIsRefused()
+        {
+            TransactionTests.LogIn();
+            string sup = "NS" + Run, a = "NA" + Run;
+            Assert.True(FirebirdAccess.RunSQLScript(
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Tanpa Faktur', 1, 1); " +
+                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
+                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
+                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            string idGenjur;
+            using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
+            {
+                kas.RunPembayaranHutang(false, sup, "-1");
+                DataGridView grid = TransactionTests.Get<DataGridView>(kas, "dgvPembayaranHutang");
+                grid.Rows.Add(a, "", 1000d, 1000d, 0d, 500d, "", a);
+                grid.Rows[grid.Rows.Add()].Cells["BAYAR"].Value = 300d;
+                idGenjur = TransactionTests.Get<string>(kas, "_idGenjur");
+                TransactionTests.Call(kas, "button1_Click", kas, EventArgs.Empty);
+            }
+
+            Assert.Contains(TransactionTests.Messages, m => m.Contains("No.Ref Hutang Belum di Isi."));
+            Assert.Empty(FirebirdAccess.GetDataTable("select noindex from genjur where noindex = '" + idGenjur + "'").Rows);
+        }
+
         // The account picker of the Kas Keluar lines: Enter on a search that leaves several accounts keeps them listed.
         [Fact]
         public void AccountPickerKeepsTheMatchesOfItsSearchOnEnter()

@@ -261,8 +261,10 @@ namespace BriviVan.Transaction
             isloaddataedit = false;
                
             }
-            catch
-            { }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message);
+            }
             finally
             {
             isloaddataedit = false;
@@ -1047,6 +1049,12 @@ namespace BriviVan.Transaction
 
                         for (int i = 0; i < dgvPembayaranHutang.Rows.Count - 1; i++)
                             {
+                                // A line whose invoice was not picked from the list has no debt to check or pay.
+                                if (dgvPembayaranHutang.Rows[i].Cells["NOINDEX"].Value == null)
+                                {
+                                    MessageBox.Show("No.Ref Hutang Belum di Isi.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
+                                }
                                 double Pembayaran = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["BAYAR"].Value.ToString());
                                 double TotalHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["TOTAL_HUTANG"].Value.ToString());
                                 double SisaHutang = MyConvert.ToDouble(dgvPembayaranHutang.Rows[i].Cells["SISA_HUTANG"].Value.ToString());
