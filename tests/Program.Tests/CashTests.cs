@@ -63,6 +63,17 @@ namespace Program.Tests
             }
         }
 
+        // A supplier with a credit purchase of 1000 open for each invoice index given.
+        static void Pemasok(string sup, params string[] faktur)
+        {
+            string script = "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok " + sup + "', 1, 1); ";
+            foreach (string f in faktur)
+                script += "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + f + "', 3, 1, current_date, '" + f + "', 1); " +
+                    "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + f + "', '" + f + "', '201-0001-01'); " +
+                    "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + f + "', '" + f + "', 1000, 0, 1000); ";
+            Assert.True(FirebirdAccess.RunSQLScript(script));
+        }
+
         // Pembayaran Hutang of two invoices, the first with a discount, opened for edit: each line comes back with its
         // own invoice.
         [Fact]
@@ -70,12 +81,7 @@ namespace Program.Tests
         {
             TransactionTests.LogIn();
             string sup = "HS" + Run, a = "HA" + Run, b = "HB" + Run;
-            string script = "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Hutang', 1, 1); ";
-            foreach (string f in new[] { a, b })
-                script += "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + f + "', 3, 1, current_date, '" + f + "', 1); " +
-                    "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + f + "', '" + f + "', '201-0001-01'); " +
-                    "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + f + "', '" + f + "', 1000, 0, 1000); ";
-            Assert.True(FirebirdAccess.RunSQLScript(script));
+            Pemasok(sup, a, b);
             string idGenjur;
             using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
             {
@@ -113,11 +119,7 @@ namespace Program.Tests
         {
             TransactionTests.LogIn();
             string sup = "DS" + Run, a = "DA" + Run;
-            Assert.True(FirebirdAccess.RunSQLScript(
-                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Diskon', 1, 1); " +
-                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
-                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
-                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            Pemasok(sup, a);
             string idGenjur;
             using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
             {
@@ -144,11 +146,7 @@ namespace Program.Tests
         {
             TransactionTests.LogIn();
             string sup = "KS" + Run, a = "KA" + Run;
-            Assert.True(FirebirdAccess.RunSQLScript(
-                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Koma', 1, 1); " +
-                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
-                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
-                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            Pemasok(sup, a);
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             var koma = TransactionTests.Koma();
             string idGenjur;
@@ -175,11 +173,7 @@ namespace Program.Tests
         {
             TransactionTests.LogIn();
             string sup = "NS" + Run, a = "NA" + Run;
-            Assert.True(FirebirdAccess.RunSQLScript(
-                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('" + sup + "', '" + sup + "', 'Pemasok Tanpa Faktur', 1, 1); " +
-                "insert into genjur (noindex, keltrans, deptid, tanggal, noref, isposted) values ('" + a + "', 3, 1, current_date, '" + a + "', 1); " +
-                "insert into pembelian (noindex, nojurnal, akunpembelian) values ('" + a + "', '" + a + "', '201-0001-01'); " +
-                "insert into hutangpiutang (idcards, ishutang, indexjurnal, masterjurnal, total, cicilan, sisa) values ('" + sup + "', 1, '" + a + "', '" + a + "', 1000, 0, 1000); "));
+            Pemasok(sup, a);
             string idGenjur;
             using (frmKasKeluar kas = frm.KasKeluar = new frmKasKeluar())
             {
