@@ -432,6 +432,19 @@ namespace Program.Tests
             finally { UserAkses.DataMaster_LimitDept = false; UserAkses.LimitDept = ""; }
         }
 
+        // The printer list of Setup's printer buttons, loaded in a picker that showed a data list before, lists the
+        // installed printers.
+        [Fact]
+        public void PrinterListAfterADataListShowsThePrinters()
+        {
+            frmDataPopUp daftar = new frmDataPopUp();
+            daftar.RunDataDeptartemen();
+            daftar.RunDaftarPrinter();
+            DataGridView grid = Get<DataGridView>(daftar, "dataGridView1");
+            Assert.Equal(new[] { "PRINTER" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray());
+            Assert.Equal(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
         // Typing in the search box of a list that came back empty shows no error.
         [Fact]
         public void TypingInTheSearchOfAnEmptyListShowsNoError()

@@ -1963,6 +1963,7 @@ namespace BriviVan.Data_Master
             dataGridView1.Columns.Clear();          
             // The printer list is built without a data source. One text column is added, and one
             // row per installed printer follows in the order the system reports them.
+            dataGridView1.DataSource = null;
             dataGridView1.Rows.Clear();
             dataGridView1.Columns.Add("PRINTER", "Nama Printer");
             dataGridView1.Columns["PRINTER"].FillWeight = 100;
