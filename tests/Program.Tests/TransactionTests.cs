@@ -17,12 +17,14 @@ namespace Program.Tests
     // scripts/test starts.
     public class TransactionTests
     {
-        // A new Service with a discount percent with decimals, where the number setting writes a comma for them: the
-        // service is saved with that percent.
+        // A new Service with a discount percent with decimals and a service time typed with decimals, where the number
+        // setting writes a comma for them: the service is saved with that percent and the whole days shown. The
+        // forwarding dates entered before going to another tab and back are saved as entered.
         [Fact]
-        public void ServiceWithAFractionalDiscountPercentIsSavedUnderACommaCulture()
+        public void NewServiceIsSavedWithItsFractionalFiguresAndForwardingDatesUnderACommaCulture()
         {
             LogIn();
+            Barang();
             Sql("insert into service_status (noindex, kodestatus, namastatus) values ('SS" + Run + "', 'SS" + Run + "', 'Diterima'); " +
                 "insert into cards (noindex, kode, nama, tipe, isaktif) values ('SC" + Run + "', 'SC" + Run + "', 'Pelanggan Service', 0, 1);");
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -35,6 +37,15 @@ namespace Program.Tests
                 Get<TextBox>(f, "txtNoSeri").Text = "SV" + Run;
                 Get<ComboBox>(f, "cbServiceStatus").SelectedValue = "SS" + Run;
                 Get<TextBox>(f, "txtDiskonPersen").Text = "2,5";
+                Get<NumericUpDown>(f, "txtWaktuService").Text = "2,5";
+                Get<CheckBox>(f, "cbAlihkanService").Checked = true;
+                Get<TextBox>(f, "txtKodePengalihan").Tag = "S" + Run;
+                TabControl tab = Get<TabControl>(f, "tabControl1");
+                tab.SelectedTab = Get<TabPage>(f, "tpPengalihan");
+                Get<DateTimePicker>(f, "dtTanggalKirim").Value = new DateTime(2024, 3, 5);
+                Get<NumericUpDown>(f, "txtEstimasiPengalihan").Text = "1,5";
+                tab.SelectedIndex = 0;
+                tab.SelectedTab = Get<TabPage>(f, "tpPengalihan");
                 try { Call(f, "btnSimpan_Click", f, EventArgs.Empty); }
                 finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 f.Close();
@@ -42,9 +53,43 @@ namespace Program.Tests
             using (var service = new BriviVan.Data_Master.frmService())
                 service.Run(false, "-1");
 
-            DataTable t = Query("select diskon_persen from service where noseri = 'SV" + Run + "'");
+            DataTable t = Query("select diskon_persen, waktuservice, tglkirim from service where noseri = 'SV" + Run + "'");
             Assert.True(t.Rows.Count == 1, string.Join(" | ", Messages));
             Assert.Equal(2.5, Convert.ToDouble(t.Rows[0]["DISKON_PERSEN"]), 6);
+            Assert.Equal(3, Convert.ToInt32(t.Rows[0]["WAKTUSERVICE"]));
+            Assert.Equal(new DateTime(2024, 3, 5), Convert.ToDateTime(t.Rows[0]["TGLKIRIM"]).Date);
+        }
+
+        // A service with a part taxed 10%, forwarded to a supplier and with no warranty, opened for edit: an extra cost
+        // typed before the part's quantity is changed stays in the saved total with the part's tax, and the forwarding
+        // and the empty warranty are saved as they were.
+        [Fact]
+        public void EditedServiceKeepsItsExtraCostTaxForwardingAndEmptyWarranty()
+        {
+            LogIn();
+            Barang();
+            Sql("insert into service_status (noindex, kodestatus, namastatus) values ('SE" + Run + "', 'SE" + Run + "', 'Dikerjakan'); " +
+                "insert into service (noindex, no_service, idbarang, idcust, noseri, tglservice, waktuservice, isgunakangaransi, isalihkanservice, isselesai, " +
+                "statusservice, total_service, total_biayalain, total_pajak, diskon_persen, diskon_nominal, akunservice, idsupplier, tglkirim, tglterima, estimasipengalihan) " +
+                "values ('SE" + Run + "', 'SE" + Run + "', 'B" + Run + "', 'C" + Run + "', 'SE" + Run + "', '2024-03-01', 3, 0, 1, 0, 'SE" + Run + "', 1100, 0, 100, 0, 0, " +
+                "'401-0001-01', 'S" + Run + "', '2024-03-05', '2024-03-09', '4'); " +
+                "insert into service_sparepart (idbarang, jumlah, idsatuan, idpajak, harga, idsatuanpengali, qtysatuanpengali, idservice) values ('B" + Run + "', 1, 'U" + Run + "', " +
+                "'P" + Run + "', 1000, 'U" + Run + "', 1, 'SE" + Run + "');");
+            WhenOpen<BriviVan.Data_Master.frmService>(f =>
+            {
+                Get<TextBox>(f, "txtBiayaLain").Text = "100";
+                Get<DataGridView>(f, "dgvBarangJasa")["JUMLAH", 0].Value = 2;
+                Call(f, "btnSimpan_Click", f, EventArgs.Empty);
+                f.Close();
+            });
+            using (var service = new BriviVan.Data_Master.frmService())
+                service.Run(true, "SE" + Run);
+
+            DataRow s = Query("select total_service, no_garansi, idsupplier, tglkirim from service where noindex = 'SE" + Run + "'").Rows[0];
+            Assert.True(2300 == Convert.ToDouble(s["TOTAL_SERVICE"]), s["TOTAL_SERVICE"] + " " + string.Join(" | ", Messages));
+            Assert.Equal(DBNull.Value, s["NO_GARANSI"]);
+            Assert.Equal("S" + Run, s["IDSUPPLIER"]);
+            Assert.Equal(new DateTime(2024, 3, 5), Convert.ToDateTime(s["TGLKIRIM"]).Date);
         }
 
         static readonly string Run = (DateTime.Now.Ticks % 1000000).ToString();

@@ -30,6 +30,7 @@ namespace BriviVan.Data_Master
         private string _idDataService;
 
         private bool _isEdited = true;
+        private bool _isPengalihanDiisi = false;
         private int _NoService = 0;
 
         //Data Status
@@ -304,10 +305,11 @@ namespace BriviVan.Data_Master
 
         private void LoadPengalihan()
         {
-            string query = "select p.noindex, p.idsupplier, sup.kode, sup.nama, p.tanggalkirim,"
-            + " p.tanggalterima, p.estimasipengalihan, p.keteranganpengiriman, p.keteranganpenerimaan, p.idservice"
-            + " from SERVICE_PENGALIHAN p left outer join cards sup on p.idsupplier = sup.noindex"
-            + " where p.idservice = '" + _idDataService + "'; ";
+            // The forwarding is read from the service row, where btnSimpan writes it.
+            string query = "select p.noindex, p.idsupplier, sup.kode, sup.nama, p.tglkirim as tanggalkirim,"
+            + " p.tglterima as tanggalterima, p.estimasipengalihan, p.ketpengalihan as keteranganpengiriman, p.ketpenerimaan as keteranganpenerimaan, p.noindex as idservice"
+            + " from SERVICE p left outer join cards sup on p.idsupplier = sup.noindex"
+            + " where p.noindex = '" + _idDataService + "'; ";
             DataTable dt = FirebirdAccess.GetDataTable(query);
             foreach (DataRow r in dt.Rows)
             {
@@ -495,7 +497,7 @@ namespace BriviVan.Data_Master
         private string iField(object str)
         {
             string result = "null";
-            if (str != null) result = "'" + str.ToString().Replace("'", "''") + "'";
+            if (str != null && str != DBNull.Value) result = "'" + str.ToString().Replace("'", "''") + "'";
             return result;
         }
 
@@ -551,13 +553,13 @@ namespace BriviVan.Data_Master
                     , "KETPENERIMAAN, KETPENGALIHAN "
                     , ") values ("
                     , "'" + _idDataService + "', " + iField(txtKodeService.Text) + ", " + iField(txtKodeGaransi.Tag) + ", " + iField(txtKodeBarang.Tag) + ", "
-                    , iField(txtKodeCust.Tag) + ", " + iField(txtNoSeri.Text) + ", " + iField(dtTanggalService.Value) + ", " + txtWaktuService.Value.ToString() + ", "
+                    , iField(txtKodeCust.Tag) + ", " + iField(txtNoSeri.Text) + ", " + iField(dtTanggalService.Value) + ", " + txtWaktuService.Value.ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtKeterangan.Text) + ", " + iField(cbGunakanGaransi.Checked) + ", " + iField(cbAlihkanService.Checked) + ", " + iField(cbSelesai.Checked) + ", "
                     , iField(cbServiceStatus.SelectedValue) + ", " + iField(txtKeluhan.Text) + ", " + iField(txtKelengkapan.Text) + ", "
                     , MyConvert.ToDouble(txtTotalPenjualan.Text).ToString(CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(txtBiayaLain.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtTotalPajak.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonPersen.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonNominal.Text).ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtAkunService.Tag) + ", " + iField(txtAkunBiayaLain.Tag) + ", " + iField(txtAkunDiskon.Tag) + ", "
                     , iField(cbBayarDengan.SelectedValue) + ", " + iField(txtNomorKartu.Text) + ", " + iField(txtPemilikKartu.Text) + ", "
-                    , iField(txtKodePengalihan.Tag) + ", " + iField(dtTanggalKirim.Value) + ", " + iField(dtTanggalTerima.Value) + ", " + txtEstimasiPengalihan.Value.ToString() + ", "
+                    , iField(txtKodePengalihan.Tag) + ", " + iField(dtTanggalKirim.Value) + ", " + iField(dtTanggalTerima.Value) + ", " + txtEstimasiPengalihan.Value.ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtKetPenerimaan.Text) + ", " + iField(txtKetPengalihan.Text) + " "
                     , "); "
                 };
@@ -657,12 +659,12 @@ namespace BriviVan.Data_Master
                 {
                     TotalSubPenjualan = TotalSubPenjualan + MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString());
 
-                    double pajak = MyConvert.ToDouble(FirebirdAccess.MyLookup("pajak", "pajak", "kodepajak", dgvBarangJasa["IDPAJAK", i].Value.ToString()));
+                    double pajak = MyConvert.ToDouble(FirebirdAccess.MyLookup("pajak", "pajak", "noindex", dgvBarangJasa["IDPAJAK", i].Value.ToString()));
                     TotalPajak = TotalPajak + (MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString()) * (pajak / 100));
                 }
                 txtSubTotal.Text = MyFunction.FormatCurr(TotalSubPenjualan);
                 txtTotalPajak.Text = MyFunction.FormatCurr(TotalPajak);
-                txtTotalPenjualan.Text = MyFunction.FormatCurr(TotalSubPenjualan + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text));
+                txtTotalPenjualan.Text = MyFunction.FormatCurr(TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text));
                 lbTotalBarangJasa.Text = txtTotalPenjualan.Text;
             }
             catch { txtSubTotal.Text = MyFunction.FormatCurr(TotalSubPenjualan); }
@@ -1022,8 +1024,10 @@ namespace BriviVan.Data_Master
         {
             if (tabControl1.SelectedTab == tpPengalihan)
             {
-                if (!_isEdited)
+                // The defaults are set the first time the tab is shown; later visits keep what was entered.
+                if (!_isEdited && !_isPengalihanDiisi)
                 {
+                    _isPengalihanDiisi = true;
                     dtTanggalKirim.Value = DateTime.Now;
                     dtTanggalTerima.Value = DateTime.Now;
                     txtEstimasiPengalihan.Value = 0;
