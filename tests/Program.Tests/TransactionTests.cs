@@ -19,14 +19,16 @@ namespace Program.Tests
     {
         // A new Service with a discount percent with decimals and a service time typed with decimals, where the number
         // setting writes a comma for them: the service is saved with that percent and the whole days shown. The
-        // forwarding dates entered before going to another tab and back are saved as entered.
+        // forwarding dates entered before going to another tab and back are saved as entered. A technician and a part
+        // picked by a double-click on the grids' new rows, the part 1,5 times, are saved once each.
         [Fact]
         public void NewServiceIsSavedWithItsFractionalFiguresAndForwardingDatesUnderACommaCulture()
         {
             LogIn();
             Barang();
             Sql("insert into service_status (noindex, kodestatus, namastatus) values ('SS" + Run + "', 'SS" + Run + "', 'Diterima'); " +
-                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('SC" + Run + "', 'SC" + Run + "', 'Pelanggan Service', 0, 1);");
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('SC" + Run + "', 'SC" + Run + "', 'Pelanggan Service', 0, 1); " +
+                "insert into cards (noindex, kode, nama, tipe, isaktif) values ('ST" + Run + "', 'ST" + Run + "', 'Teknisi Service', 2, 1);");
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             var koma = Koma();
             WhenOpen<BriviVan.Data_Master.frmService>(f =>
@@ -46,6 +48,21 @@ namespace Program.Tests
                 Get<NumericUpDown>(f, "txtEstimasiPengalihan").Text = "1,5";
                 tab.SelectedIndex = 0;
                 tab.SelectedTab = Get<TabPage>(f, "tpPengalihan");
+                tab.SelectedTab = Get<TabPage>(f, "tpSparePart");
+                // Both clicks of the double-click land on the new row's code cell.
+                DataGridView teknisi = Get<DataGridView>(f, "dgvTeknisi");
+                int baris = teknisi.NewRowIndex;
+                teknisi.CurrentCell = teknisi["KODE", baris];
+                teknisi.CurrentCell = teknisi["KODE", baris];
+                WhenOpen<BriviVan.Data_Master.frmDataPopUp>(p => { BriviVan.Data_Master.frmDataPopUp.resultKey = "ST" + Run; p.DialogResult = DialogResult.OK; });
+                Call(f, "DoubleClickTeknisi");
+                DataGridView barang = Get<DataGridView>(f, "dgvBarangJasa");
+                baris = barang.NewRowIndex;
+                barang.CurrentCell = barang["KODEBARANG", baris];
+                barang.CurrentCell = barang["KODEBARANG", baris];
+                WhenOpen<BriviVan.Data_Master.frmPopUpPersediaan>(p => { BriviVan.Data_Master.frmPopUpPersediaan.noindex = "B" + Run; p.DialogResult = DialogResult.OK; });
+                Call(f, "DoubleClickBarangJasa");
+                barang["JUMLAH", baris].Value = 1.5;
                 try { Call(f, "btnSimpan_Click", f, EventArgs.Empty); }
                 finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 f.Close();
@@ -58,6 +75,12 @@ namespace Program.Tests
             Assert.Equal(2.5, Convert.ToDouble(t.Rows[0]["DISKON_PERSEN"]), 6);
             Assert.Equal(3, Convert.ToInt32(t.Rows[0]["WAKTUSERVICE"]));
             Assert.Equal(new DateTime(2024, 3, 5), Convert.ToDateTime(t.Rows[0]["TGLKIRIM"]).Date);
+            DataTable d = Query("select t.idteknisi, p.idbarang, p.jumlah from service s join service_teknisi t on t.idservice = s.noindex " +
+                "join service_sparepart p on p.idservice = s.noindex where s.noseri = 'SV" + Run + "'");
+            Assert.Equal(1, d.Rows.Count);
+            Assert.Equal("ST" + Run, d.Rows[0]["IDTEKNISI"]);
+            Assert.Equal("B" + Run, d.Rows[0]["IDBARANG"]);
+            Assert.Equal(1.5, Convert.ToDouble(d.Rows[0]["JUMLAH"]), 6);
         }
 
         // A service with a part taxed 10%, forwarded to a supplier and with no warranty, opened for edit: an extra cost

@@ -219,7 +219,8 @@ namespace BriviVan.Data_Master
                 bsTeknisi.Filter = "";
                 bsTeknisi.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryServiceTeknisi(_idDataService)), dsTeknisi);
                 bsTeknisi.DataMember = "Table1";
-                dgvTeknisi.DataSource = bsTeknisi;
+                // Shown unbound: Mono's bound grid adds empty rows to the list when its new row is entered.
+                MDataGridView.ShowRows(dgvTeknisi, bsTeknisi);
 
                 for (int i = 0; i < dgvTeknisi.Columns.Count; i++)
                 {
@@ -257,7 +258,7 @@ namespace BriviVan.Data_Master
             bsSparepart.Filter = "";
             bsSparepart.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryServiceSparepart(_idDataService)), dsSparepart);
             bsSparepart.DataMember = "Table1";
-            dgvBarangJasa.DataSource = bsSparepart;
+            MDataGridView.ShowRows(dgvBarangJasa, bsSparepart);
 
             for (int i = 0; i < dgvBarangJasa.Columns.Count; i++)
             {
@@ -571,7 +572,7 @@ namespace BriviVan.Data_Master
                 {
                     string idTeknisi = dgvTeknisi["IDTEKNISI", i].Value.ToString();
                     double komisi = MyConvert.ToDouble(dgvTeknisi["KOMISI", i].Value);
-                    string keterangan = dgvTeknisi["KETERANGAN", i].Value.ToString();
+                    string keterangan = MyConvert.ToStr(dgvTeknisi["KETERANGAN", i].Value);
 
                     var list2 = new List<string>
                     {
@@ -657,10 +658,10 @@ namespace BriviVan.Data_Master
                 TotalPajak = 0;
                 for (int i = 0; i < dgvBarangJasa.Rows.Count - 1; i++)
                 {
-                    TotalSubPenjualan = TotalSubPenjualan + MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString());
+                    TotalSubPenjualan = TotalSubPenjualan + MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value);
 
                     double pajak = MyConvert.ToDouble(FirebirdAccess.MyLookup("pajak", "pajak", "noindex", dgvBarangJasa["IDPAJAK", i].Value.ToString()));
-                    TotalPajak = TotalPajak + (MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString()) * (pajak / 100));
+                    TotalPajak = TotalPajak + (MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value) * (pajak / 100));
                 }
                 txtSubTotal.Text = MyFunction.FormatCurr(TotalSubPenjualan);
                 txtTotalPajak.Text = MyFunction.FormatCurr(TotalPajak);
@@ -686,6 +687,7 @@ namespace BriviVan.Data_Master
                 if (frm.DataPopUp.DialogResult == DialogResult.OK)
                 {
                     dgvTeknisi.EndEdit();
+                    MDataGridView.AddRowForNewRow(dgvTeknisi);
                     dgvTeknisi.CurrentCell.Value = FirebirdAccess.MyLookup("kode", "cards", "noindex", frmDataPopUp.resultKey);
                     dgvTeknisi["IDTEKNISI", dgvTeknisi.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     dgvTeknisi["NAMA", dgvTeknisi.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "cards", "NOINDEX", frmDataPopUp.resultKey);
@@ -707,6 +709,7 @@ namespace BriviVan.Data_Master
                     try
                     {
                         dgvBarangJasa.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvBarangJasa);
                         dgvBarangJasa.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBarangJasa["NAMABARANG", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBarangJasa["JUMLAH", dgvBarangJasa.CurrentRow.Index].Value = 0;
