@@ -931,7 +931,7 @@ namespace BriviVan.Data_Master
                 {
                     if (dgvTeknisi.Rows.Count <= 0) return;
                     if (dgvTeknisi.Rows[index].Cells["KODE"].Value == null) return;
-                    if (MessageBox.Show("Apakah anda yakin menghapus Teknisi '" + dgvTeknisi.Rows[index].Cells["nama"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Apakah anda yakin menghapus Teknisi '" + dgvTeknisi.Rows[index].Cells["NAMA"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         dgvTeknisi.Rows.RemoveAt(index);
                     }
@@ -944,7 +944,7 @@ namespace BriviVan.Data_Master
                 {
                     if (dgvBarangJasa.Rows.Count <= 0) return;
                     if (dgvBarangJasa.Rows[index].Cells["KODEBARANG"].Value == null) return;
-                    if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvBarangJasa.Rows[index].Cells["namabarang"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvBarangJasa.Rows[index].Cells["NAMABARANG"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         dgvBarangJasa.Rows.RemoveAt(index);
                     }
