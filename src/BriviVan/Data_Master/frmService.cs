@@ -30,6 +30,7 @@ namespace BriviVan.Data_Master
         private string _idDataService;
 
         private bool _isEdited = true;
+        private bool _isPengalihanDiisi = false;
         private int _NoService = 0;
 
         //Data Status
@@ -218,7 +219,8 @@ namespace BriviVan.Data_Master
                 bsTeknisi.Filter = "";
                 bsTeknisi.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryServiceTeknisi(_idDataService)), dsTeknisi);
                 bsTeknisi.DataMember = "Table1";
-                dgvTeknisi.DataSource = bsTeknisi;
+                // Shown unbound: Mono's bound grid adds empty rows to the list when its new row is entered.
+                MDataGridView.ShowRows(dgvTeknisi, bsTeknisi);
 
                 for (int i = 0; i < dgvTeknisi.Columns.Count; i++)
                 {
@@ -256,7 +258,7 @@ namespace BriviVan.Data_Master
             bsSparepart.Filter = "";
             bsSparepart.DataSource = FirebirdAccess.DataTableToDataSet(FirebirdAccess.GetDataTable(sqlDataMaster.qryServiceSparepart(_idDataService)), dsSparepart);
             bsSparepart.DataMember = "Table1";
-            dgvBarangJasa.DataSource = bsSparepart;
+            MDataGridView.ShowRows(dgvBarangJasa, bsSparepart);
 
             for (int i = 0; i < dgvBarangJasa.Columns.Count; i++)
             {
@@ -304,10 +306,11 @@ namespace BriviVan.Data_Master
 
         private void LoadPengalihan()
         {
-            string query = "select p.noindex, p.idsupplier, sup.kode, sup.nama, p.tanggalkirim,"
-            + " p.tanggalterima, p.estimasipengalihan, p.keteranganpengiriman, p.keteranganpenerimaan, p.idservice"
-            + " from SERVICE_PENGALIHAN p left outer join cards sup on p.idsupplier = sup.noindex"
-            + " where p.idservice = '" + _idDataService + "'; ";
+            // The forwarding is read from the service row, where btnSimpan writes it.
+            string query = "select p.noindex, p.idsupplier, sup.kode, sup.nama, p.tglkirim as tanggalkirim,"
+            + " p.tglterima as tanggalterima, p.estimasipengalihan, p.ketpengalihan as keteranganpengiriman, p.ketpenerimaan as keteranganpenerimaan, p.noindex as idservice"
+            + " from SERVICE p left outer join cards sup on p.idsupplier = sup.noindex"
+            + " where p.noindex = '" + _idDataService + "'; ";
             DataTable dt = FirebirdAccess.GetDataTable(query);
             foreach (DataRow r in dt.Rows)
             {
@@ -495,7 +498,7 @@ namespace BriviVan.Data_Master
         private string iField(object str)
         {
             string result = "null";
-            if (str != null) result = "'" + str.ToString().Replace("'", "''") + "'";
+            if (str != null && str != DBNull.Value) result = "'" + str.ToString().Replace("'", "''") + "'";
             return result;
         }
 
@@ -551,13 +554,13 @@ namespace BriviVan.Data_Master
                     , "KETPENERIMAAN, KETPENGALIHAN "
                     , ") values ("
                     , "'" + _idDataService + "', " + iField(txtKodeService.Text) + ", " + iField(txtKodeGaransi.Tag) + ", " + iField(txtKodeBarang.Tag) + ", "
-                    , iField(txtKodeCust.Tag) + ", " + iField(txtNoSeri.Text) + ", " + iField(dtTanggalService.Value) + ", " + txtWaktuService.Value.ToString() + ", "
+                    , iField(txtKodeCust.Tag) + ", " + iField(txtNoSeri.Text) + ", " + iField(dtTanggalService.Value) + ", " + txtWaktuService.Value.ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtKeterangan.Text) + ", " + iField(cbGunakanGaransi.Checked) + ", " + iField(cbAlihkanService.Checked) + ", " + iField(cbSelesai.Checked) + ", "
                     , iField(cbServiceStatus.SelectedValue) + ", " + iField(txtKeluhan.Text) + ", " + iField(txtKelengkapan.Text) + ", "
                     , MyConvert.ToDouble(txtTotalPenjualan.Text).ToString(CultureInfo.InvariantCulture) + "," + MyConvert.ToDouble(txtBiayaLain.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtTotalPajak.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonPersen.Text).ToString(CultureInfo.InvariantCulture) + ", " + MyConvert.ToDouble(txtDiskonNominal.Text).ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtAkunService.Tag) + ", " + iField(txtAkunBiayaLain.Tag) + ", " + iField(txtAkunDiskon.Tag) + ", "
                     , iField(cbBayarDengan.SelectedValue) + ", " + iField(txtNomorKartu.Text) + ", " + iField(txtPemilikKartu.Text) + ", "
-                    , iField(txtKodePengalihan.Tag) + ", " + iField(dtTanggalKirim.Value) + ", " + iField(dtTanggalTerima.Value) + ", " + txtEstimasiPengalihan.Value.ToString() + ", "
+                    , iField(txtKodePengalihan.Tag) + ", " + iField(dtTanggalKirim.Value) + ", " + iField(dtTanggalTerima.Value) + ", " + txtEstimasiPengalihan.Value.ToString(CultureInfo.InvariantCulture) + ", "
                     , iField(txtKetPenerimaan.Text) + ", " + iField(txtKetPengalihan.Text) + " "
                     , "); "
                 };
@@ -569,7 +572,7 @@ namespace BriviVan.Data_Master
                 {
                     string idTeknisi = dgvTeknisi["IDTEKNISI", i].Value.ToString();
                     double komisi = MyConvert.ToDouble(dgvTeknisi["KOMISI", i].Value);
-                    string keterangan = dgvTeknisi["KETERANGAN", i].Value.ToString();
+                    string keterangan = MyConvert.ToStr(dgvTeknisi["KETERANGAN", i].Value);
 
                     var list2 = new List<string>
                     {
@@ -655,14 +658,14 @@ namespace BriviVan.Data_Master
                 TotalPajak = 0;
                 for (int i = 0; i < dgvBarangJasa.Rows.Count - 1; i++)
                 {
-                    TotalSubPenjualan = TotalSubPenjualan + MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString());
+                    TotalSubPenjualan = TotalSubPenjualan + MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value);
 
-                    double pajak = MyConvert.ToDouble(FirebirdAccess.MyLookup("pajak", "pajak", "kodepajak", dgvBarangJasa["IDPAJAK", i].Value.ToString()));
-                    TotalPajak = TotalPajak + (MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value.ToString()) * (pajak / 100));
+                    double pajak = MyConvert.ToDouble(FirebirdAccess.MyLookup("pajak", "pajak", "noindex", dgvBarangJasa["IDPAJAK", i].Value.ToString()));
+                    TotalPajak = TotalPajak + (MyConvert.ToDouble(dgvBarangJasa["TOTAL", i].Value) * (pajak / 100));
                 }
                 txtSubTotal.Text = MyFunction.FormatCurr(TotalSubPenjualan);
                 txtTotalPajak.Text = MyFunction.FormatCurr(TotalPajak);
-                txtTotalPenjualan.Text = MyFunction.FormatCurr(TotalSubPenjualan + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text));
+                txtTotalPenjualan.Text = MyFunction.FormatCurr(TotalSubPenjualan + MyConvert.ToDouble(txtBiayaLain.Text) + TotalPajak - MyConvert.ToDouble(txtDiskonNominal.Text));
                 lbTotalBarangJasa.Text = txtTotalPenjualan.Text;
             }
             catch { txtSubTotal.Text = MyFunction.FormatCurr(TotalSubPenjualan); }
@@ -684,6 +687,7 @@ namespace BriviVan.Data_Master
                 if (frm.DataPopUp.DialogResult == DialogResult.OK)
                 {
                     dgvTeknisi.EndEdit();
+                    MDataGridView.AddRowForNewRow(dgvTeknisi);
                     dgvTeknisi.CurrentCell.Value = FirebirdAccess.MyLookup("kode", "cards", "noindex", frmDataPopUp.resultKey);
                     dgvTeknisi["IDTEKNISI", dgvTeknisi.CurrentRow.Index].Value = frmDataPopUp.resultKey;
                     dgvTeknisi["NAMA", dgvTeknisi.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "cards", "NOINDEX", frmDataPopUp.resultKey);
@@ -705,6 +709,7 @@ namespace BriviVan.Data_Master
                     try
                     {
                         dgvBarangJasa.EndEdit();
+                        MDataGridView.AddRowForNewRow(dgvBarangJasa);
                         dgvBarangJasa.CurrentCell.Value = FirebirdAccess.MyLookup("KODE", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBarangJasa["NAMABARANG", dgvBarangJasa.CurrentRow.Index].Value = FirebirdAccess.MyLookup("nama", "inventory", "noindex", frmPopUpPersediaan.noindex);
                         dgvBarangJasa["JUMLAH", dgvBarangJasa.CurrentRow.Index].Value = 0;
@@ -926,7 +931,7 @@ namespace BriviVan.Data_Master
                 {
                     if (dgvTeknisi.Rows.Count <= 0) return;
                     if (dgvTeknisi.Rows[index].Cells["KODE"].Value == null) return;
-                    if (MessageBox.Show("Apakah anda yakin menghapus Teknisi '" + dgvTeknisi.Rows[index].Cells["nama"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Apakah anda yakin menghapus Teknisi '" + dgvTeknisi.Rows[index].Cells["NAMA"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         dgvTeknisi.Rows.RemoveAt(index);
                     }
@@ -939,7 +944,7 @@ namespace BriviVan.Data_Master
                 {
                     if (dgvBarangJasa.Rows.Count <= 0) return;
                     if (dgvBarangJasa.Rows[index].Cells["KODEBARANG"].Value == null) return;
-                    if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvBarangJasa.Rows[index].Cells["namabarang"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Apakah anda yakin menghapus baris '" + dgvBarangJasa.Rows[index].Cells["NAMABARANG"].Value.ToString() + "' ??", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         dgvBarangJasa.Rows.RemoveAt(index);
                     }
@@ -1022,8 +1027,10 @@ namespace BriviVan.Data_Master
         {
             if (tabControl1.SelectedTab == tpPengalihan)
             {
-                if (!_isEdited)
+                // The defaults are set the first time the tab is shown; later visits keep what was entered.
+                if (!_isEdited && !_isPengalihanDiisi)
                 {
+                    _isPengalihanDiisi = true;
                     dtTanggalKirim.Value = DateTime.Now;
                     dtTanggalTerima.Value = DateTime.Now;
                     txtEstimasiPengalihan.Value = 0;
