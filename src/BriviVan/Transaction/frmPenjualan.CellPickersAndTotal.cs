@@ -436,6 +436,34 @@ namespace BriviVan.Transaction
         #region Hitung Total
 
         /// <summary>
+        /// Adds the tax and service of grid row i to TotalPajak and TotalService, for HitungTotal
+        /// and for each invoice of a sale split by category.
+        /// </summary>
+        private void TambahPajakDanService(int i)
+        {
+            double nilaiPajakPersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
+            double nilaiServicePersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENSERVICE", i].Value);
+            double total = MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
+
+            if (isHargaJualIncTaxService)
+            {
+                // With prices that already include tax and service, each share is taken
+                // back out of the gross line total. Example: TOTAL 110 at 10% tax gives
+                // 110 - 110 / 1.10 = 10. Service is taken from the same gross, not from
+                // the net, so 5% service on 110 gives about 5.24.
+                TotalPajak += total - (total / ((100 + nilaiPajakPersen) / 100));
+                TotalService += total - (total / ((100 + nilaiServicePersen) / 100));
+            }
+            else
+            {
+                // With prices before tax and service, each is a plain percentage of the
+                // line total. Example: TOTAL 100 at 10% gives 10.
+                TotalPajak += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value) * (nilaiPajakPersen / 100);
+                TotalService += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value) * (nilaiServicePersen / 100);
+            }
+        }
+
+        /// <summary>
         /// Rebuilds every total from the grid rows each time it runs. All running sums are reset
         /// first, so repeated calls never add up twice.
         /// </summary>
@@ -462,26 +490,7 @@ namespace BriviVan.Transaction
                     
                     TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
 
-                    double nilaiPajakPersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
-                    double nilaiServicePersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENSERVICE", i].Value);
-                    double total = MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
-
-                    if (isHargaJualIncTaxService)
-                    {
-                        // With prices that already include tax and service, each share is taken
-                        // back out of the gross line total. Example: TOTAL 110 at 10% tax gives
-                        // 110 - 110 / 1.10 = 10. Service is taken from the same gross, not from
-                        // the net, so 5% service on 110 gives about 5.24.
-                        TotalPajak += total - (total / ((100 + nilaiPajakPersen) / 100));
-                        TotalService += total - (total / ((100 + nilaiServicePersen) / 100));
-                    }
-                    else
-                    {
-                        // With prices before tax and service, each is a plain percentage of the
-                        // line total. Example: TOTAL 100 at 10% gives 10.
-                        TotalPajak += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value) * (nilaiPajakPersen / 100);
-                        TotalService += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value) * (nilaiServicePersen / 100);
-                    }
+                    TambahPajakDanService(i);
 
 
                     // Transaction group 22 prices markup per ordered quantity (QTYORDER); every

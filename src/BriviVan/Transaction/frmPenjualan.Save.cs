@@ -268,20 +268,7 @@ namespace BriviVan.Transaction
                                     {
                                         txtSql += getSqlPenjualanDetail(i);
                                         TotalSubPenjualan += MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
-                                        // The row's tax and service, as HitungTotal takes them.
-                                        double total = MyConvert.ToDouble(dgvItemPenjualan["TOTAL", i].Value);
-                                        double nilaiPajakPersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENPAJAK", i].Value);
-                                        double nilaiServicePersen = MyConvert.ToDouble(dgvItemPenjualan["PERSENSERVICE", i].Value);
-                                        if (isHargaJualIncTaxService)
-                                        {
-                                            TotalPajak += total - (total / ((100 + nilaiPajakPersen) / 100));
-                                            TotalService += total - (total / ((100 + nilaiServicePersen) / 100));
-                                        }
-                                        else
-                                        {
-                                            TotalPajak += total * (nilaiPajakPersen / 100);
-                                            TotalService += total * (nilaiServicePersen / 100);
-                                        }
+                                        TambahPajakDanService(i);
                                     }
                                 }
                             }
